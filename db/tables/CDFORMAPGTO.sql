@@ -1,0 +1,4 @@
+CREATE TABLE CDFORMAPGTO (
+    CODFORMA integer PRIMARY KEY,
+    DESCRICAO varchar(60)
+);

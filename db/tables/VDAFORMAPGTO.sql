@@ -1,0 +1,6 @@
+CREATE TABLE VDAFORMAPGTO (
+    IDVDAPDV integer,
+    CODFORMA integer,
+    CODADMINISTRADORA integer,
+    VLRFORMAPGTO numeric(15,2)
+);
