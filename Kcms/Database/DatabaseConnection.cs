@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Globalization;
@@ -108,10 +109,16 @@ namespace Kcms.Database
         /// <summary>Runs an INSERT, UPDATE or DELETE; false when it fails.</summary>
         public bool ToModify(string sql)
         {
+            return ToModify(sql, new Dictionary<string, object>());
+        }
+
+        /// <summary>As ToModify(sql), with each @name of the text bound to its value.</summary>
+        internal bool ToModify(string sql, IDictionary<string, object> parameters)
+        {
             LastSql = sql;
             try
             {
-                connection.ExecuteNonQuery(sql);
+                connection.ExecuteNonQuery(sql, parameters);
                 return true;
             }
             catch (Exception E)

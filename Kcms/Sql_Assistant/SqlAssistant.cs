@@ -7,15 +7,14 @@ namespace Kcms.Sql_Assistant
 {
     /// <summary>
     /// Builds an INSERT, UPDATE or DELETE on Table from the fields added, and runs it through the
-    /// connection (so LastSql and LastError tell what happened). Values are written as safe SQL
-    /// literals: numbers in invariant culture, text with its quotes doubled, bool as 'S'/'N',
-    /// dates as getDbDateValue gives them, null as NULL. Fields stay until Clear(); adding a
-    /// field again replaces its value.
+    /// connection (so LastSql and LastError tell what happened). The values go as parameters:
+    /// bool as 'S'/'N', dates as getDbDateValue gives them, null as NULL. Fields stay until
+    /// Clear(); adding a field again replaces its value.
     /// </summary>
     public class SqlAssistant
     {
         private readonly DatabaseConnection db;
-        private readonly List<KeyValuePair<string, string>> fields = new List<KeyValuePair<string, string>>();
+        private readonly List<KeyValuePair<string, object>> fields = new List<KeyValuePair<string, object>>();
 
         public string Table { get; set; }
 
@@ -41,48 +40,56 @@ namespace Kcms.Sql_Assistant
 
         public void AddField(string name, string value)
         {
-            SetField(name, value == null ? "NULL" : "'" + value.Replace("'", "''") + "'");
+            SetField(name, value);
         }
 
         public void AddField(string name, int value)
         {
-            SetField(name, value.ToString(CultureInfo.InvariantCulture));
+            SetField(name, value);
         }
 
         public void AddField(string name, decimal value)
         {
-            SetField(name, value.ToString(CultureInfo.InvariantCulture));
+            SetField(name, value);
         }
 
         public void AddField(string name, bool value)
         {
-            SetField(name, value ? "'S'" : "'N'");
+            SetField(name, value ? "S" : "N");
         }
 
         public void AddField(string name, char value)
         {
-            AddField(name, value.ToString());
+            SetField(name, value.ToString());
         }
 
         public void AddField(string name, enmTypeDateField type, DateTime value)
         {
-            SetField(name, "'" + db.getDbDateValue(type, value) + "'");
+            SetField(name, DateTime.Parse(db.getDbDateValue(type, value), CultureInfo.InvariantCulture));
         }
 
-        private void SetField(string name, string literal)
+        private void SetField(string name, object value)
         {
             int i = fields.FindIndex(f => string.Equals(f.Key, name, StringComparison.OrdinalIgnoreCase));
             if (i >= 0)
-                fields[i] = new KeyValuePair<string, string>(name, literal);
+                fields[i] = new KeyValuePair<string, object>(name, value);
             else
-                fields.Add(new KeyValuePair<string, string>(name, literal));
+                fields.Add(new KeyValuePair<string, object>(name, value));
+        }
+
+        private Dictionary<string, object> Parameters()
+        {
+            var parameters = new Dictionary<string, object>();
+            foreach (KeyValuePair<string, object> field in fields)
+                parameters["@" + field.Key] = field.Value;
+            return parameters;
         }
 
         public bool Insert()
         {
             List<string> names = fields.ConvertAll(f => f.Key);
-            List<string> values = fields.ConvertAll(f => f.Value);
-            return db.ToModify("INSERT INTO " + Table + " (" + string.Join(", ", names) + ") VALUES (" + string.Join(", ", values) + ")");
+            List<string> values = fields.ConvertAll(f => "@" + f.Key);
+            return db.ToModify("INSERT INTO " + Table + " (" + string.Join(", ", names) + ") VALUES (" + string.Join(", ", values) + ")", Parameters());
         }
 
         public bool Insert(string keyColumn)
@@ -98,7 +105,7 @@ namespace Kcms.Sql_Assistant
         public bool Insert(out int id, string keyColumn)
         {
             int i = fields.FindIndex(f => string.Equals(f.Key, keyColumn, StringComparison.OrdinalIgnoreCase));
-            id = i >= 0 ? Kcms.Class.ConvertValue.ToInt(fields[i].Value.Trim('\'')) : 0;
+            id = i >= 0 ? Kcms.Class.ConvertValue.ToInt(fields[i].Value) : 0;
             if (id == 0)
             {
                 id = new dbUtils(db).GeneratorID(Table, keyColumn);
@@ -113,8 +120,8 @@ namespace Kcms.Sql_Assistant
         /// <summary>whereClause is given whole, with its WHERE.</summary>
         public bool Update(string whereClause)
         {
-            List<string> sets = fields.ConvertAll(f => f.Key + " = " + f.Value);
-            return db.ToModify("UPDATE " + Table + " SET " + string.Join(", ", sets) + " " + whereClause);
+            List<string> sets = fields.ConvertAll(f => f.Key + " = @" + f.Key);
+            return db.ToModify("UPDATE " + Table + " SET " + string.Join(", ", sets) + " " + whereClause, Parameters());
         }
 
         /// <summary>whereClause is given whole, with its WHERE.</summary>

@@ -3,6 +3,7 @@
 // sets DateStyle to 'ISO, DMY', and runs each T-SQL text the program sends through TSqlTranslator /
 // TSqlBatch, so that the caller gets SQL Server's result. See README, "Stand-ins".
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using Npgsql;
@@ -89,7 +90,15 @@ namespace SqlServer
         /// <summary>Rows affected by the text's INSERT/UPDATE/DELETE statements.</summary>
         public int ExecuteNonQuery(string tsql)
         {
+            return ExecuteNonQuery(tsql, new Dictionary<string, object>());
+        }
+
+        /// <summary>As ExecuteNonQuery(tsql), with each @name of the text bound to its value.</summary>
+        public int ExecuteNonQuery(string tsql, IDictionary<string, object> parameters)
+        {
             var batch = new TSqlBatch(connection);
+            foreach (KeyValuePair<string, object> parameter in parameters)
+                batch.Bind(parameter.Key, parameter.Value);
             batch.Run(TSqlTranslator.Parse(tsql));
             return batch.RecordsAffected;
         }

@@ -32,6 +32,15 @@ namespace SqlServer
             this.connection = connection;
         }
 
+        /// <summary>Binds @name to a value before Run (a variable typed from the value: int, decimal,
+        /// DateTime, or text for anything else).</summary>
+        public void Bind(string name, object value)
+        {
+            SqlDataTypeOption type = value is int ? SqlDataTypeOption.Int : value is decimal ? SqlDataTypeOption.Decimal
+                : value is DateTime ? SqlDataTypeOption.DateTime : SqlDataTypeOption.VarChar;
+            variables[name] = new Variable(type) { Value = value };
+        }
+
         /// <summary>Rows affected by the last Run.</summary>
         public int RecordsAffected { get; private set; }
 
@@ -263,6 +272,12 @@ namespace SqlServer
             private readonly SqlDataTypeOption type;
             private readonly int length;
             private readonly int scale;
+
+            public Variable(SqlDataTypeOption type)
+            {
+                this.type = type;
+                length = int.MaxValue;
+            }
 
             public Variable(SqlDataTypeReference dataType)
             {
