@@ -23,6 +23,7 @@ namespace SqlServer
         private readonly Dictionary<string, Variable> variables = new Dictionary<string, Variable>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, string> tableVariables = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, Cursor> cursors = new Dictionary<string, Cursor>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, TableDefinition> tables = new Dictionary<string, TableDefinition>(StringComparer.OrdinalIgnoreCase);
         private DataSet result;
         private int fetchStatus = -1;
         private int rowCount;
@@ -149,6 +150,8 @@ namespace SqlServer
             }
             else
             {
+                if (statement is CreateTableStatement)
+                    tables[((CreateTableStatement)statement).SchemaObjectName.BaseIdentifier.Value] = ((CreateTableStatement)statement).Definition;
                 int affected = NonQuery(Command(statement, "{0}"));
                 rowCount = Math.Max(affected, 0);
                 if (statement is InsertStatement || statement is UpdateStatement || statement is DeleteStatement)
@@ -236,7 +239,7 @@ namespace SqlServer
                 }
                 command.Parameters.Add(parameter);
                 return "@" + parameter.ParameterName;
-            });
+            }, tables);
         }
 
         private static DataTable Query(NpgsqlCommand command)

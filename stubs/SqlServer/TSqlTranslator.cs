@@ -3,7 +3,7 @@
 // back from its own tokens; only the constructs that the program's SQL uses and PostgreSQL does not
 // accept are rewritten (TOP, CONVERT, ISNULL, DATEPART/DATEADD/DATENAME/YEAR/MONTH, LEN, + on
 // strings, AS 'alias', VARCHAR(MAX)/DATETIME/IDENTITY, #temp tables, OBJECT_ID('tempdb..#t'),
-// '' compared with a column, LIKE with a number).
+// '' compared with a column, LIKE with a number, a time made a datetime).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -19,7 +19,9 @@ namespace SqlServer
         /// where a number is expected (the program puts empty filter boxes between quotes next to
         /// integer columns); PostgreSQL refuses '' as a number. Without knowing the column's type
         /// here, a '' compared with a column is written as pg_temp.empty_string_as(column), which
-        /// gives 0 for a numeric column and '' for any other, as SQL Server would compare.</summary>
+        /// gives 0 for a numeric column and '' for any other, as SQL Server would compare.
+        /// SQL Server makes a time a datetime of 1 Jan 1900 (CAST/CONVERT, or put into a datetime
+        /// column); PostgreSQL has no such cast, so those values go through pg_temp.datetime_value.</summary>
         public const string SessionSetup = @"SET DateStyle = 'ISO, DMY';
 CREATE OR REPLACE FUNCTION pg_temp.empty_string_as(value anyelement) RETURNS anyelement LANGUAGE plpgsql IMMUTABLE AS $$
 BEGIN
@@ -28,7 +30,10 @@ BEGIN
         RETURN 0;
     END IF;
     RETURN '';
-END $$";
+END $$;
+CREATE OR REPLACE FUNCTION pg_temp.datetime_value(value time) RETURNS timestamp LANGUAGE sql IMMUTABLE AS 'SELECT DATE ''1900-01-01'' + value';
+CREATE OR REPLACE FUNCTION pg_temp.datetime_value(value timestamp) RETURNS timestamp LANGUAGE sql IMMUTABLE AS 'SELECT value';
+CREATE OR REPLACE FUNCTION pg_temp.datetime_value(value text) RETURNS timestamp LANGUAGE sql STABLE AS 'SELECT CAST(value AS timestamp)'";
 
         private static readonly string[] MonthNames =
         {
@@ -48,10 +53,11 @@ END $$";
         }
 
         /// <summary>Renders one statement, expression or search condition of a parsed text as PostgreSQL SQL.
-        /// Every @variable reference is written as variable(name) (name with its '@').</summary>
-        public static string ToPostgres(TSqlFragment fragment, Func<string, string> variable)
+        /// Every @variable reference is written as variable(name) (name with its '@'); tables holds the
+        /// definitions of the tables created so far by name (with its '#').</summary>
+        public static string ToPostgres(TSqlFragment fragment, Func<string, string> variable, IDictionary<string, TableDefinition> tables)
         {
-            var collector = new Collector();
+            var collector = new Collector { Tables = tables };
             fragment.Accept(collector);
             return new Renderer(fragment.ScriptTokenStream, variable, collector).Render(fragment);
         }
@@ -62,6 +68,8 @@ END $$";
             public readonly List<TSqlFragment> Nodes = new List<TSqlFragment>();
             /// <summary>'' literals compared with a column, and that column.</summary>
             public readonly Dictionary<TSqlFragment, ScalarExpression> EmptyStrings = new Dictionary<TSqlFragment, ScalarExpression>();
+            /// <summary>The definitions of the tables the batch created so far, by name.</summary>
+            public IDictionary<string, TableDefinition> Tables;
 
             public override void Visit(QuerySpecification node)
             {
@@ -78,6 +86,31 @@ END $$";
             public override void Visit(TopRowFilter node) { Nodes.Add(node); }
 
             public override void Visit(ConvertCall node) { Nodes.Add(node); }
+
+            public override void Visit(CastCall node)
+            {
+                if (IsDateTime(node.DataType))
+                    Nodes.Add(node);
+            }
+
+            /// <summary>INSERT INTO t [(columns)] SELECT ...: the select-list items going into datetime columns
+            /// (without a column list, every column but the identity, as SQL Server fills them).</summary>
+            public override void Visit(InsertSpecification node)
+            {
+                var target = node.Target as NamedTableReference;
+                var source = node.InsertSource as SelectInsertSource;
+                var query = source == null ? null : source.Select as QuerySpecification;
+                TableDefinition table;
+                if (target == null || query == null || !Tables.TryGetValue(target.SchemaObject.BaseIdentifier.Value, out table))
+                    return;
+                List<ColumnDefinition> columns = node.Columns.Count == 0
+                    ? table.ColumnDefinitions.Where(column => column.IdentityOptions == null).ToList()
+                    : node.Columns.Select(column => table.ColumnDefinitions.First(definition => definition.ColumnIdentifier.Value.Equals(
+                        column.MultiPartIdentifier.Identifiers.Last().Value, StringComparison.OrdinalIgnoreCase))).ToList();
+                for (int i = 0; i < columns.Count && i < query.SelectElements.Count; i++)
+                    if (IsDateTime(columns[i].DataType) && query.SelectElements[i] is SelectScalarExpression)
+                        Nodes.Add(query.SelectElements[i]);
+            }
 
             public override void Visit(SqlDataTypeReference node)
             {
@@ -179,6 +212,11 @@ END $$";
             return IsConcatenation(expression);
         }
 
+        private static bool IsDateTime(DataTypeReference type)
+        {
+            return type is SqlDataTypeReference && ((SqlDataTypeReference)type).SqlDataTypeOption == SqlDataTypeOption.DateTime;
+        }
+
         /// <summary>"t" for OBJECT_ID('tempdb..#t'); null for any other call.</summary>
         private static string TempTableName(FunctionCall call)
         {
@@ -239,6 +277,8 @@ END $$";
             {
                 if (token.TokenType == TSqlTokenType.Variable)
                     return variable(token.Text);
+                if (token.TokenType == TSqlTokenType.Like)
+                    return "ILIKE"; // SQL Server's default collation compares without case
                 if (token.TokenType == TSqlTokenType.Identifier && token.Text.StartsWith("#"))
                     return token.Text.Substring(1);
                 return token.Text;
@@ -249,6 +289,13 @@ END $$";
                 ScalarExpression column;
                 if (collector.EmptyStrings.TryGetValue(node, out column))
                     return "pg_temp.empty_string_as(" + Render(column) + ")";
+                if (node is SelectScalarExpression)
+                {
+                    var item = (SelectScalarExpression)node;
+                    return "pg_temp.datetime_value(" + Render(item.Expression) + ")" + Range(item.Expression.LastTokenIndex + 1, item.LastTokenIndex);
+                }
+                if (node is CastCall)
+                    return "pg_temp.datetime_value(" + Render(((CastCall)node).Parameter) + ")";
                 if (node is QuerySpecification)
                     return Render(node) + " LIMIT " + Render(((QuerySpecification)node).TopRowFilter.Expression);
                 if (node is TopRowFilter)
@@ -307,6 +354,8 @@ END $$";
                     case "108":
                         return "to_char(" + Render(convert.Parameter) + ", 'HH24:MI:SS')";
                     default: // no style, or 113 (dd mon yyyy hh:mi:ss:mmm), used only to make a datetime
+                        if (IsDateTime(convert.DataType))
+                            return "pg_temp.datetime_value(" + Render(convert.Parameter) + ")";
                         return "CAST(" + Render(convert.Parameter) + " AS " + Render(convert.DataType) + ")";
                 }
             }

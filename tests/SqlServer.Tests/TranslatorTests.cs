@@ -38,8 +38,10 @@ INSERT INTO #t VALUES (5, 'abc', '01/01/2025')";
     [InlineData("SELECT CONVERT(VARCHAR, DATEADD(DAY, 1, CAST('31/12/2024' AS DATETIME)), 103) + ' ' + CONVERT(VARCHAR, DATEADD(MINUTE, 90, CAST('31/12/2024' AS DATETIME)), 108)", "01/01/2025 01:30:00")]
     [InlineData("SELECT DATENAME(MONTH, CAST('05/03/2024' AS DATETIME))", "Março")]
     [InlineData("SELECT LEN('ab  ')", "2")]
+    [InlineData("SELECT COUNT(*) FROM (SELECT 'Caixa' AS d) AS a WHERE d LIKE 'CAI%' AND d NOT LIKE 'b%'", "1")]
     [InlineData("SELECT COUNT(*) FROM dbo.EMPRESA WHERE CODLOJA = 1", "1")]
     [InlineData("SELECT CONVERT(VARCHAR(MAX), 12) + ' - ' + CONVERT(VARCHAR(MAX), 3 + 4)", "12 - 7")]
+    [InlineData("CREATE TABLE #h (d DATETIME, e DATETIME) INSERT INTO #h SELECT CAST('13:45:10' AS TIME), CAST(CAST('08:05' AS TIME) AS DATETIME) SELECT CONVERT(VARCHAR, d, 103) + ' ' + CONVERT(VARCHAR, d, 108) + ' ' + CONVERT(VARCHAR, e, 103) FROM #h", "01/01/1900 13:45:10 01/01/1900")]
     public void ExpressionGivesSqlServerResult(string tsql, string expected)
     {
         Assert.Equal(expected, Convert.ToString(connection.ExecuteScalar(tsql), CultureInfo.InvariantCulture));
