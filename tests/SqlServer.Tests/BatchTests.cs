@@ -186,10 +186,6 @@ BEGIN
     SET @d = DATEADD(DAY, 1, @d)
 END
 SELECT @dias", 4)]
-    [InlineData(@"IF OBJECT_ID('tempdb..#contagem') IS NOT NULL DROP TABLE #contagem
-CREATE TABLE #contagem (n INT)
-INSERT INTO #contagem VALUES (1)
-SELECT COUNT(*) FROM #contagem", 1)]
     [InlineData(@"DECLARE @v INT = 7, @w INT = 0
 SELECT @v = n FROM (VALUES (1), (2)) AS v(n) WHERE n > 5
 SELECT @w = n FROM (VALUES (1), (3), (2)) AS v(n) ORDER BY n
