@@ -1,12 +1,12 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using Draberix.Class;
-using Draberix.Database;
-using Draberix.Dialog;
+using Kcms.Class;
+using Kcms.Database;
+using Kcms.Dialog;
 using System.Data.SqlClient;
 using RelatorioPlanoContas;
-using Draberix.Models;
+using Kcms.Models;
 
 namespace RelatorioPlanoContas
 {
@@ -61,7 +61,7 @@ namespace RelatorioPlanoContas
 
             if (poFaltaPreencher !="")
             {
-                Draberix.Dialog.Msg.Warning("Falta preencher : \n" + poFaltaPreencher);
+                Kcms.Dialog.Msg.Warning("Falta preencher : \n" + poFaltaPreencher);
             }
 
             return poFaltaPreencher != "";

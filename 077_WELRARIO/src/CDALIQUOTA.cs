@@ -1,20 +1,20 @@
 using System;
-using Draberix.Class;
-using Draberix.Controls;
+using Kcms.Class;
+using Kcms.Controls;
 using System.Windows.Forms;
 using System.Data;
 
-using Draberix.Functions;
-using Draberix.Forms;
-using Draberix.LogEvents;
+using Kcms.Functions;
+using Kcms.Forms;
+using Kcms.LogEvents;
 
-using Draberix.Database;
-using Draberix.Security;
-using Draberix.Sql_Assistant;
-using Draberix.Solus.Data;
+using Kcms.Database;
+using Kcms.Security;
+using Kcms.Sql_Assistant;
+using Kcms.Solus.Data;
 
 using System.Drawing.Imaging;
-using Draberix.Help;
+using Kcms.Help;
 #region CDALIQUOTA
 ////////////////////////////////////////////////CDALIQUOTA
 public class CDALIQUOTA
@@ -97,14 +97,14 @@ public class bsCDALIQUOTA : mdlCrud
         base.sa.AddField("DESCRCAD", _Tab.DESCRCAD);
         base.sa.AddField("DESCRECF", _Tab.DESCRECF);
         base.sa.AddField("PERCENTUAL", _Tab.PERCENTUAL);
-        base.sa.AddField("DTALTER", Draberix.Database.enmTypeDateField.Date, _Tab.DTALTER);
-        base.sa.AddField("HRALTER", Draberix.Database.enmTypeDateField.Time, _Tab.HRALTER);
+        base.sa.AddField("DTALTER", Kcms.Database.enmTypeDateField.Date, _Tab.DTALTER);
+        base.sa.AddField("HRALTER", Kcms.Database.enmTypeDateField.Time, _Tab.HRALTER);
         base.sa.AddField("IDSERVER", _Tab.IDSERVER);
         base.sa.AddField("ENVIADO", _Tab.ENVIADO);
         base.sa.AddField("INATIVO", _Tab.INATIVO);
 
 
-        if (tp == Draberix.Sql_Assistant.enmCrud.Insert)
+        if (tp == Kcms.Sql_Assistant.enmCrud.Insert)
         {
             int NewId = 0;
             // The assistant hands back the generated key, which is written into Tab so a later

@@ -1,20 +1,20 @@
 using System;
-using Draberix.Class;
-using Draberix.Controls;
+using Kcms.Class;
+using Kcms.Controls;
 using System.Windows.Forms;
 using System.Data;
 
-using Draberix.Functions;
-using Draberix.Forms;
-using Draberix.LogEvents;
+using Kcms.Functions;
+using Kcms.Forms;
+using Kcms.LogEvents;
 
-using Draberix.Database;
-using Draberix.Security;
-using Draberix.Sql_Assistant;
-using Draberix.Solus.Data;
+using Kcms.Database;
+using Kcms.Security;
+using Kcms.Sql_Assistant;
+using Kcms.Solus.Data;
 
 using System.Drawing.Imaging;
-using Draberix.Help;
+using Kcms.Help;
 #region CDMOEDA
 ////////////////////////////////////////////////CDMOEDA
 public class CDMOEDA
@@ -89,7 +89,7 @@ public class bsCDMOEDA : mdlCrud
         base.sa.AddField("CIFRAOMOEDA", _Tab.CIFRAOMOEDA);
         base.sa.AddField("VLRMOEDA", _Tab.VLRMOEDA);
         base.sa.AddField("INATIVO", _Tab.INATIVO);
-        if (tp == Draberix.Sql_Assistant.enmCrud.Insert)
+        if (tp == Kcms.Sql_Assistant.enmCrud.Insert)
         {
             return base.sa.Insert("CODMOEDA");
         }

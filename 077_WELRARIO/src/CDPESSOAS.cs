@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 
-using Draberix.Class;
-using Draberix.Database;
-using Draberix.Sql_Assistant;
+using Kcms.Class;
+using Kcms.Database;
+using Kcms.Sql_Assistant;
 
 
 namespace WELRARIO

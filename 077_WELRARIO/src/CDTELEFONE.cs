@@ -1,8 +1,8 @@
 using System;
 
-using Draberix.Class;
-using Draberix.Database;
-using Draberix.Sql_Assistant;
+using Kcms.Class;
+using Kcms.Database;
+using Kcms.Sql_Assistant;
 
 namespace WELRARIO
 {

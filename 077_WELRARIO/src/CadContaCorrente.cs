@@ -34,7 +34,7 @@ namespace WELRARIO
 
         public static void Cadastrar()
         {
-            Draberix.Forms.Register Rg = new Draberix.Forms.Register(Global.Dados.db);
+            Kcms.Forms.Register Rg = new Kcms.Forms.Register(Global.Dados.db);
 
             Rg.AddColumn("Codigo", "CODCONTA", 90);
             Rg.AddColumn("Descição", "DESCRICAO", 120);
@@ -46,9 +46,9 @@ namespace WELRARIO
 
             Rg.Text = "Cadastro de conta corrente";
 
-            Rg.OnInsert += new Draberix.Forms.InsertEventHandler(Rg_OnInsert);
+            Rg.OnInsert += new Kcms.Forms.InsertEventHandler(Rg_OnInsert);
             // Rg_OnConsult is never attached here.
-            Rg.OnUpdate += new Draberix.Forms.UpdateConsultEventHandler(Rg_OnUpdate);
+            Rg.OnUpdate += new Kcms.Forms.UpdateConsultEventHandler(Rg_OnUpdate);
             Rg.Show();
         }
     }

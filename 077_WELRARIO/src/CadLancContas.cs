@@ -1,6 +1,6 @@
 using System.Windows.Forms;
-using Draberix.Models;
-using Draberix.Forms;
+using Kcms.Models;
+using Kcms.Forms;
 
 namespace WELRARIO
 {
@@ -61,10 +61,10 @@ namespace WELRARIO
             
             Rg1.PrimaryKey = "IDLANCCONTAS";
             Rg1.Text = "Lançamento de Contas";
-            Rg1.OnInsert += new Draberix.Forms.InsertEventHandler(Rg_OnInsert);
+            Rg1.OnInsert += new Kcms.Forms.InsertEventHandler(Rg_OnInsert);
             // Only insert and update handlers are attached here; Rg_OnConsult is never subscribed
             // in this method.
-            Rg1.OnUpdate += new Draberix.Forms.UpdateConsultEventHandler(Rg_onUpdate);
+            Rg1.OnUpdate += new Kcms.Forms.UpdateConsultEventHandler(Rg_onUpdate);
             Rg1.Show();
         }
 

@@ -1,20 +1,20 @@
 using System;
-using Draberix.Class;
-using Draberix.Controls;
+using Kcms.Class;
+using Kcms.Controls;
 using System.Windows.Forms;
 using System.Data;
 
-using Draberix.Functions;
-using Draberix.Forms;
-using Draberix.LogEvents;
+using Kcms.Functions;
+using Kcms.Forms;
+using Kcms.LogEvents;
 
-using Draberix.Database;
-using Draberix.Security;
-using Draberix.Sql_Assistant;
-using Draberix.Solus.Data;
+using Kcms.Database;
+using Kcms.Security;
+using Kcms.Sql_Assistant;
+using Kcms.Solus.Data;
 
 using System.Drawing.Imaging;
-using Draberix.Help;
+using Kcms.Help;
 #region FECHAMENTOCAIXA
 ////////////////////////////////////////////////FECHAMENTOCAIXA
 /// <summary>
@@ -144,7 +144,7 @@ public class bsFECHAMENTOCAIXA : mdlCrud
         base.sa.AddField("CODOPER", _Tab.CODOPER);
         base.sa.AddField("STATUS", _Tab.STATUS);
 
-        if (tp == Draberix.Sql_Assistant.enmCrud.Insert)
+        if (tp == Kcms.Sql_Assistant.enmCrud.Insert)
         {
             // The generated IDFECHAMENTO is not copied back into Tab; payment-method rows need it
             // in IDFECHAMENTO, so the caller has to obtain it some other way before saving them.

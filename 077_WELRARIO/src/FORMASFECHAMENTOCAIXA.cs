@@ -1,20 +1,20 @@
 using System;
-using Draberix.Class;
-using Draberix.Controls;
+using Kcms.Class;
+using Kcms.Controls;
 using System.Windows.Forms;
 using System.Data;
 
-using Draberix.Functions;
-using Draberix.Forms;
-using Draberix.LogEvents;
+using Kcms.Functions;
+using Kcms.Forms;
+using Kcms.LogEvents;
 
-using Draberix.Database;
-using Draberix.Security;
-using Draberix.Sql_Assistant;
-using Draberix.Solus.Data;
+using Kcms.Database;
+using Kcms.Security;
+using Kcms.Sql_Assistant;
+using Kcms.Solus.Data;
 
 using System.Drawing.Imaging;
-using Draberix.Help;
+using Kcms.Help;
 #region FORMASFECHAMENTOCAIXA
 ////////////////////////////////////////////////FORMASFECHAMENTOCAIXA
 /// <summary>
@@ -104,7 +104,7 @@ public class bsFORMASFECHAMENTOCAIXA : mdlCrud
         base.sa.AddField("DESCRICAO", _Tab.DESCRICAO);
         base.sa.AddField("IDCONDFORMA", _Tab.IDCONDFORMA);
         base.sa.AddField("VLRINFORMADO", _Tab.VLRINFORMADO);
-        if (tp == Draberix.Sql_Assistant.enmCrud.Insert)
+        if (tp == Kcms.Sql_Assistant.enmCrud.Insert)
         {
             base.sa.AddField("VLR_TOTAL_VENDA_FORMA", _Tab.VLRTOTALVENDAFORMA);
             return base.sa.Insert("IDFORMAFECHAMENTOCAIXA");

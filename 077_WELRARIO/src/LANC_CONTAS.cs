@@ -1,8 +1,8 @@
 using System;
 
-using Draberix.Sql_Assistant;
-using Draberix.Database;
-using Draberix.Class;
+using Kcms.Sql_Assistant;
+using Kcms.Database;
+using Kcms.Class;
 
 namespace WELRARIO
 {

@@ -1,20 +1,20 @@
 using System;
-using Draberix.Class;
-using Draberix.Controls;
+using Kcms.Class;
+using Kcms.Controls;
 using System.Windows.Forms;
 using System.Data;
 
-using Draberix.Functions;
-using Draberix.Forms;
-using Draberix.LogEvents;
+using Kcms.Functions;
+using Kcms.Forms;
+using Kcms.LogEvents;
 
-using Draberix.Database;
-using Draberix.Security;
-using Draberix.Sql_Assistant;
-using Draberix.Solus.Data;
+using Kcms.Database;
+using Kcms.Security;
+using Kcms.Sql_Assistant;
+using Kcms.Solus.Data;
 
 using System.Drawing.Imaging;
-using Draberix.Help;
+using Kcms.Help;
 #region LANC_CTA_CONTABIL
 ////////////////////////////////////////////////LANC_CTA_CONTABIL
 /// <summary>
@@ -114,13 +114,13 @@ public class bsLANC_CTA_CONTABIL : mdlCrud
         base.sa.AddField("CODPLANOCTA_CONTABILCRED", _Tab.CODPLANOCTA_CONTABILCRED);
         // Emission is stored with date and time together, unlike the split date and time fields in
         // the other tables.
-        base.sa.AddField("DHEMISSAO", Draberix.Database.enmTypeDateField.DateTime, _Tab.DHEMISSAO);
+        base.sa.AddField("DHEMISSAO", Kcms.Database.enmTypeDateField.DateTime, _Tab.DHEMISSAO);
         base.sa.AddField("VALOR", _Tab.VALOR);
         base.sa.AddField("CODORIGEM", _Tab.CODORIGEM);
         base.sa.AddField("IDREF", _Tab.IDREF);
 
 
-        if (tp == Draberix.Sql_Assistant.enmCrud.Insert)
+        if (tp == Kcms.Sql_Assistant.enmCrud.Insert)
         {
             // The generated key is not written back into Tab, so IDLANC_CTA_CONTABIL stays at its
             // previous value after an insert.

@@ -8,12 +8,12 @@ namespace WELRARIO
     using System.Windows.Forms;
     using WELRARIO.Contas.Baixas;
     using WELRARIO.Contas.Baixas.Receber;
-    using Draberix.Class;
-    using Draberix.Functions;
-    using Draberix.Solus;
-    using Draberix.Solus.Data;
-    using Draberix.Solus.Financeiro;
-    using Draberix.Dialog;
+    using Kcms.Class;
+    using Kcms.Functions;
+    using Kcms.Solus;
+    using Kcms.Solus.Data;
+    using Kcms.Solus.Financeiro;
+    using Kcms.Dialog;
 
     public class NewBaixa : Form
     {
@@ -63,17 +63,17 @@ namespace WELRARIO
         private PictureBox imgGrafico;
         private Button btnSair;
         private Button btnBaixar;
-        private Draberix.Controls.kcmListview lstTitulos;
-        private Draberix.Controls.kcmListview lstItens;
-        private Draberix.Controls.kcmListview lstTotalizacao;
+        private Kcms.Controls.kcmListview lstTitulos;
+        private Kcms.Controls.kcmListview lstItens;
+        private Kcms.Controls.kcmListview lstTotalizacao;
         private DateTimePicker dtTermino;
         private DateTimePicker dtInicio;
         private Button btnCliForn;
-        private Draberix.Controls.kcmTextBox txtCodCliForn;
+        private Kcms.Controls.kcmTextBox txtCodCliForn;
         private Button btnPesquisa;
         public GroupBox grpTotalAPagar;
         private TextBox txtTotalAPagar;
-        private Draberix.Controls.AccessControl.kcmAccess_Client clFin;
+        private Kcms.Controls.AccessControl.kcmAccess_Client clFin;
         private ContextMenuStrip mnEditaTitulo;
         private ToolStripMenuItem btnEditaTitulo;
         private Label lblVencAte;
@@ -83,7 +83,7 @@ namespace WELRARIO
         private Button btnEditCli;
         private TabPage tbDependentes;
         private Panel pnlItens;
-        private Draberix.Controls.kcmListview lstDependentes;
+        private Kcms.Controls.kcmListview lstDependentes;
         private GroupBox grpDepLegenda;
         private TextBox txtDepPrevisoes;
         private Label lblDepPrevisoes;
@@ -117,7 +117,7 @@ namespace WELRARIO
             this.InitializeComponent();
         }
 
-        public NewBaixa(Draberix.Controls.AccessControl.kcmAccess_Server Ac) : this()
+        public NewBaixa(Kcms.Controls.AccessControl.kcmAccess_Server Ac) : this()
         {
             // Rewrites stored permission rows from the receivables address to the "Baixa de
             // Titulos" address, so rights recorded under either reach btnBaixar. Runs on every
@@ -204,8 +204,8 @@ namespace WELRARIO
             if (Query.Tables.Count > 0)
             {
                 txtCodCliForn.AsInt = Convert.ToInt32(cod);
-                lblRazaoSocial.Text = Draberix.Class.ConvertValue.ToString("TIPOCLI", Query);
-                lblFantasia.Text = Draberix.Class.ConvertValue.ToString("DESCRICAO", Query);
+                lblRazaoSocial.Text = Kcms.Class.ConvertValue.ToString("TIPOCLI", Query);
+                lblFantasia.Text = Kcms.Class.ConvertValue.ToString("DESCRICAO", Query);
             }
 
             // Titles are searched whether or not a client type matched.
@@ -224,7 +224,7 @@ namespace WELRARIO
             // dialog leaves 0, and BuscaTitulosTipoCliente then does nothing.
             if (Cod == 0)
             {
-                Draberix.Forms.AdvancedQuery advNr = new Draberix.Forms.AdvancedQuery(Global.Dados.db, "Baixa", "tipocliente");
+                Kcms.Forms.AdvancedQuery advNr = new Kcms.Forms.AdvancedQuery(Global.Dados.db, "Baixa", "tipocliente");
                 advNr.AddColumn("Código", "TIPOCLI", 90);
                 advNr.AddColumn("Descrição", "DESCRICAO", 240);
                 advNr.Sql = sql;
@@ -245,8 +245,8 @@ namespace WELRARIO
                 if (tbl.Tables.Count != 0)
                 {
                     txtCodCliForn.AsInt = Cod;
-                    lblRazaoSocial.Text = Draberix.Class.ConvertValue.ToString("TIPOCLI", tbl);
-                    lblFantasia.Text = Draberix.Class.ConvertValue.ToString("DESCRICAO", tbl);
+                    lblRazaoSocial.Text = Kcms.Class.ConvertValue.ToString("TIPOCLI", tbl);
+                    lblFantasia.Text = Kcms.Class.ConvertValue.ToString("DESCRICAO", tbl);
                 }
 
                 string strSql = MontaSqlPesquisaTitulosPorTipoCliente(Cod);
@@ -283,22 +283,22 @@ namespace WELRARIO
                 sql += " (L.STATUS = 'BT' OR L.STATUS = 'BP') AND ";
             }
 
-            sql += " L.DTVENC >= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Draberix.Database.enmTypeDateField.IsDate, this.dtInicio.Value)) +
-                   " AND  L.DTVENC <= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Draberix.Database.enmTypeDateField.IsDate, this.dtTermino.Value)) + ")";
+            sql += " L.DTVENC >= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Kcms.Database.enmTypeDateField.IsDate, this.dtInicio.Value)) +
+                   " AND  L.DTVENC <= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Kcms.Database.enmTypeDateField.IsDate, this.dtTermino.Value)) + ")";
 
             if (chkExibirAtrasados.Checked)
             {
                 if (rbAberto.Checked)
                 {
-                    sql += " OR (L.STATUS = 'AB' AND L.DTVENC <= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Draberix.Database.enmTypeDateField.IsDate, dDtServer)) + ")";
+                    sql += " OR (L.STATUS = 'AB' AND L.DTVENC <= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Kcms.Database.enmTypeDateField.IsDate, dDtServer)) + ")";
                 }
                 else if (rbTotalEParcial.Checked)
                 {
-                    sql += " OR (L.STATUS = 'BT' OR L.STATUS = 'BP' AND L.DTVENC <= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Draberix.Database.enmTypeDateField.IsDate, dDtServer)) + ")";
+                    sql += " OR (L.STATUS = 'BT' OR L.STATUS = 'BP' AND L.DTVENC <= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Kcms.Database.enmTypeDateField.IsDate, dDtServer)) + ")";
                 }
                 else if (rbTodos.Checked)
                 {
-                    sql += " OR (L.DTVENC <= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Draberix.Database.enmTypeDateField.IsDate, dDtServer)) + ")";
+                    sql += " OR (L.DTVENC <= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Kcms.Database.enmTypeDateField.IsDate, dDtServer)) + ")";
                 }
             }
 
@@ -321,7 +321,7 @@ namespace WELRARIO
 
             if (Cod == 0)
             {
-                Draberix.Forms.AdvancedQuery advNr = new Draberix.Forms.AdvancedQuery(Global.Dados.db, "Baixa", "Cliente");
+                Kcms.Forms.AdvancedQuery advNr = new Kcms.Forms.AdvancedQuery(Global.Dados.db, "Baixa", "Cliente");
                 advNr.AddColumn("Código", "CODCLI", 90);
                 advNr.AddColumn("Razão Social", "RAZAOSOCIAL", 240);
                 advNr.AddColumn("Fantasia", "FANTASIA", 240);
@@ -344,11 +344,11 @@ namespace WELRARIO
                 if (tbl.Tables.Count != 0 && tbl.Tables[0].Rows.Count != 0)
                 {
                     int erro = CadCliente.getCodErrosCadastro(Cod);
-                    txtCodCliForn.AsInt = Draberix.Class.ConvertValue.ToInt("CODCLI", tbl);
+                    txtCodCliForn.AsInt = Kcms.Class.ConvertValue.ToInt("CODCLI", tbl);
                     // A non-zero registration error code prefixes the name and turns it maroon;
                     // for example, code 3 shows "[!3] " before the name.
-                    lblRazaoSocial.Text = (erro == 0 ? "" : "[!" + erro.ToString() + "] ") + Draberix.Class.ConvertValue.ToString("RAZAOSOCIAL", tbl);
-                    lblFantasia.Text = Draberix.Class.ConvertValue.ToString("FANTASIA", tbl);
+                    lblRazaoSocial.Text = (erro == 0 ? "" : "[!" + erro.ToString() + "] ") + Kcms.Class.ConvertValue.ToString("RAZAOSOCIAL", tbl);
+                    lblFantasia.Text = Kcms.Class.ConvertValue.ToString("FANTASIA", tbl);
                     lblRazaoSocial.ForeColor = erro == 0 ? Color.Blue : Color.Maroon;
                     // The title search runs only after the client is found and shown; a client
                     // that is not found clears the screen instead.
@@ -372,7 +372,7 @@ namespace WELRARIO
 
             if (Cod == 0)
             {
-                Draberix.Forms.AdvancedQuery advNr = new Draberix.Forms.AdvancedQuery(Global.Dados.db, "Baixa", "Fornecedor");
+                Kcms.Forms.AdvancedQuery advNr = new Kcms.Forms.AdvancedQuery(Global.Dados.db, "Baixa", "Fornecedor");
                 advNr.AddColumn("Código", "CODFORN", 90);
                 advNr.AddColumn("Razão Social", "RAZAOSOCIAL", 240);
                 advNr.AddColumn("Fantasia", "FANTASIA", 240);
@@ -393,9 +393,9 @@ namespace WELRARIO
 
                 if (tbl.Tables.Count != 0 && tbl.Tables[0].Rows.Count != 0)
                 {
-                    txtCodCliForn.AsInt = Draberix.Class.ConvertValue.ToInt("CODFORN", tbl);
-                    lblRazaoSocial.Text = Draberix.Class.ConvertValue.ToString("RAZAOSOCIAL", tbl);
-                    lblFantasia.Text = Draberix.Class.ConvertValue.ToString("FANTASIA", tbl);
+                    txtCodCliForn.AsInt = Kcms.Class.ConvertValue.ToInt("CODFORN", tbl);
+                    lblRazaoSocial.Text = Kcms.Class.ConvertValue.ToString("RAZAOSOCIAL", tbl);
+                    lblFantasia.Text = Kcms.Class.ConvertValue.ToString("FANTASIA", tbl);
                     PesquisaTitulo();
                 }
                 else
@@ -475,16 +475,16 @@ namespace WELRARIO
                 if (pesqNrTitulo.Tables.Count > 0 &&
                     pesqNrTitulo.Tables[0].Rows.Count > 0)
                 {
-                    int idLancfin = Draberix.Class.ConvertValue.ToInt("IDLANCFIN", pesqNrTitulo);
+                    int idLancfin = Kcms.Class.ConvertValue.ToInt("IDLANCFIN", pesqNrTitulo);
                     int cod = 0;
                     if (this.TipoBaixa == bsLANC_FIN.enmTipoTrans.D)
                     {
-                        cod = Draberix.Class.ConvertValue.ToInt("CODFORN", pesqNrTitulo);
+                        cod = Kcms.Class.ConvertValue.ToInt("CODFORN", pesqNrTitulo);
                         PesquisaFornecedor(cod);
                     }
                     else
                     {
-                        cod = Draberix.Class.ConvertValue.ToInt("CODCLI", pesqNrTitulo);
+                        cod = Kcms.Class.ConvertValue.ToInt("CODCLI", pesqNrTitulo);
                         PesquisaCliente(cod);
                     }
                     this.txtCodCliForn.AsInt = cod;
@@ -670,7 +670,7 @@ namespace WELRARIO
                     {
                         // The query is keyed by the dependent's own code, so the loop keeps the
                         // name from the last matching row.
-                        razCli = Draberix.Class.ConvertValue.ToString("RAZAOSOCIAL", x, razCliTbl);
+                        razCli = Kcms.Class.ConvertValue.ToString("RAZAOSOCIAL", x, razCliTbl);
                     }
                 }
 
@@ -694,34 +694,34 @@ namespace WELRARIO
                     // already loaded.
                     if (i == 250)
                     {
-                        if (!Draberix.Dialog.Msg.Question("Esta pesquisa ultrapassou 250 títulos. Deseja continuar pesquisando?"))
+                        if (!Kcms.Dialog.Msg.Question("Esta pesquisa ultrapassou 250 títulos. Deseja continuar pesquisando?"))
                         {
                             break;
                         }
                     }
 
                     bsLANC_FIN Lanca = new bsLANC_FIN(Global.Dados.db, Global.Dados.sa);
-                    Lanca.Tab.IDLANCFIN = Draberix.Class.ConvertValue.ToInt("IDLANCFIN", i, tbl);
-                    Lanca.Tab.IDLANCTELAS = Draberix.Class.ConvertValue.ToString("IDLANCTELAS", i, tbl);
-                    Lanca.Tab.IDREF = Draberix.Class.ConvertValue.ToInt("IDREF", i, tbl);
-                    Lanca.Tab.PERJUROS = Draberix.Class.ConvertValue.ToDecimal("PERJUROS", i, tbl);
-                    Lanca.Tab.NRTITULO = Draberix.Class.ConvertValue.ToString("NRTITULO", i, tbl);
-                    Lanca.Tab.CLIENTE = Draberix.Class.ConvertValue.ToString("RAZAOSOCIAL", i, tbl);
-                    Lanca.Tab.DTEMISSAO = Draberix.Class.ConvertValue.ToDateTime("DTEMISSAO", i, tbl);
-                    Lanca.Tab.DTVENC = Draberix.Class.ConvertValue.ToDateTime("DTVENC", i, tbl);
-                    Lanca.Tab.VLRINICIAL = Draberix.Class.ConvertValue.ToDecimal("VLRINICIAL", i, tbl);
-                    Lanca.Tab.VLRTITULO = Draberix.Class.ConvertValue.ToDecimal("VLRTITULO", i, tbl);
-                    Lanca.Tab.VLRDESC = Draberix.Class.ConvertValue.ToDecimal("VLRDESC", i, tbl);
-                    Lanca.Tab.VLRACRES = Draberix.Class.ConvertValue.ToDecimal("VLRACRES", i, tbl);
-                    Lanca.Tab.VLRJUROS = Draberix.Class.ConvertValue.ToDecimal("VLRJUROS", i, tbl);
-                    Lanca.Tab.VLRPAGO = Draberix.Class.ConvertValue.ToDecimal("VLRPAGO", i, tbl);
-                    Lanca.Tab.DTPGTO = Draberix.Class.ConvertValue.ToDateTime("DTPGTO", i, tbl);
-                    Lanca.Tab.STATUS = Draberix.Class.ConvertValue.ToString("STATUS", i, tbl);
-                    Lanca.Tab.DTVENC = Draberix.Class.ConvertValue.ToDateTime("DTVENC", i, tbl);
+                    Lanca.Tab.IDLANCFIN = Kcms.Class.ConvertValue.ToInt("IDLANCFIN", i, tbl);
+                    Lanca.Tab.IDLANCTELAS = Kcms.Class.ConvertValue.ToString("IDLANCTELAS", i, tbl);
+                    Lanca.Tab.IDREF = Kcms.Class.ConvertValue.ToInt("IDREF", i, tbl);
+                    Lanca.Tab.PERJUROS = Kcms.Class.ConvertValue.ToDecimal("PERJUROS", i, tbl);
+                    Lanca.Tab.NRTITULO = Kcms.Class.ConvertValue.ToString("NRTITULO", i, tbl);
+                    Lanca.Tab.CLIENTE = Kcms.Class.ConvertValue.ToString("RAZAOSOCIAL", i, tbl);
+                    Lanca.Tab.DTEMISSAO = Kcms.Class.ConvertValue.ToDateTime("DTEMISSAO", i, tbl);
+                    Lanca.Tab.DTVENC = Kcms.Class.ConvertValue.ToDateTime("DTVENC", i, tbl);
+                    Lanca.Tab.VLRINICIAL = Kcms.Class.ConvertValue.ToDecimal("VLRINICIAL", i, tbl);
+                    Lanca.Tab.VLRTITULO = Kcms.Class.ConvertValue.ToDecimal("VLRTITULO", i, tbl);
+                    Lanca.Tab.VLRDESC = Kcms.Class.ConvertValue.ToDecimal("VLRDESC", i, tbl);
+                    Lanca.Tab.VLRACRES = Kcms.Class.ConvertValue.ToDecimal("VLRACRES", i, tbl);
+                    Lanca.Tab.VLRJUROS = Kcms.Class.ConvertValue.ToDecimal("VLRJUROS", i, tbl);
+                    Lanca.Tab.VLRPAGO = Kcms.Class.ConvertValue.ToDecimal("VLRPAGO", i, tbl);
+                    Lanca.Tab.DTPGTO = Kcms.Class.ConvertValue.ToDateTime("DTPGTO", i, tbl);
+                    Lanca.Tab.STATUS = Kcms.Class.ConvertValue.ToString("STATUS", i, tbl);
+                    Lanca.Tab.DTVENC = Kcms.Class.ConvertValue.ToDateTime("DTVENC", i, tbl);
                     Lanca.Tab.CODUSER = DadosLogin.CodUsuario;
                     // Only open titles get interest and the amount due computed from the grace-day
                     // parameters; other statuses keep the values read from the table.
-                    if (Draberix.Class.ConvertValue.ToString("STATUS", i, tbl) == "AB")
+                    if (Kcms.Class.ConvertValue.ToString("STATUS", i, tbl) == "AB")
                     {
                         Lanca.CalcBaixa(Global.Dados.par.Financeiro.DiasCarenciaCobrarJurosPagar, Global.Dados.par.Financeiro.DiasCarenciaCobrarJurosReceber, TipoBaixa);
 
@@ -764,8 +764,8 @@ namespace WELRARIO
 
                         linha[op + 1 + extra] = Lanca.Tab.VLRDESC.ToString("#,##0.00");
                         linha[op + 2 + extra] = Lanca.Tab.VLRACRES.ToString("#,##0.00");
-                        if (Draberix.Class.ConvertValue.ToString("STATUS", i, tbl) == "BT" ||
-                            Draberix.Class.ConvertValue.ToString("STATUS", i, tbl) == "BP")
+                        if (Kcms.Class.ConvertValue.ToString("STATUS", i, tbl) == "BT" ||
+                            Kcms.Class.ConvertValue.ToString("STATUS", i, tbl) == "BP")
                         {
                             linha[op + 3 + extra] = Lanca.Tab.VLRPAGO.ToString("#,##0.00");
                             linha[op + 4 + extra] = Lanca.Tab.DTPGTO.ToString("dd/MM/yy");
@@ -787,14 +787,14 @@ namespace WELRARIO
                     else
                         k = 9 + extra;
 
-                    linha[k] = Draberix.Class.ConvertValue.ToString("FORMA", i, tbl);
+                    linha[k] = Kcms.Class.ConvertValue.ToString("FORMA", i, tbl);
 
                     if (Lista == enmTipoLista.PRINCIPAL)
                     {
                         lstTitulos.AddItems(linha);
                         // The main list is cleared before each load, so row i in the list is the
                         // i-th title added here.
-                        setColorTitulo((Draberix.Class.ConvertValue.ToInt("IDLANCPREVISOES", i, tbl) != 0), i, Draberix.Class.ConvertValue.ToString("STATUS", i, tbl), Draberix.Class.ConvertValue.ToDateTime("DTVENC", i, tbl), enmTipoLista.PRINCIPAL);
+                        setColorTitulo((Kcms.Class.ConvertValue.ToInt("IDLANCPREVISOES", i, tbl) != 0), i, Kcms.Class.ConvertValue.ToString("STATUS", i, tbl), Kcms.Class.ConvertValue.ToDateTime("DTVENC", i, tbl), enmTipoLista.PRINCIPAL);
                     }
                     else if (Lista == enmTipoLista.DEPENDENTES)
                     {
@@ -805,7 +805,7 @@ namespace WELRARIO
                         // dependent, so the row to colour is offset by the count held before this
                         // call. For example, with 3 rows already loaded, this call's fourth title
                         // (i = 3) lands at index 6.
-                        setColorTitulo((Draberix.Class.ConvertValue.ToInt("IDLANCPREVISOES", i, tbl) != 0), (nAntes + i), Draberix.Class.ConvertValue.ToString("STATUS", i, tbl), Draberix.Class.ConvertValue.ToDateTime("DTVENC", i, tbl), enmTipoLista.DEPENDENTES);
+                        setColorTitulo((Kcms.Class.ConvertValue.ToInt("IDLANCPREVISOES", i, tbl) != 0), (nAntes + i), Kcms.Class.ConvertValue.ToString("STATUS", i, tbl), Kcms.Class.ConvertValue.ToDateTime("DTVENC", i, tbl), enmTipoLista.DEPENDENTES);
                     }
                 }
             }
@@ -876,11 +876,11 @@ namespace WELRARIO
             {
                 DataSet Query = Global.Dados.db.AsDataset(" SELECT L.AGENCIA, L.CTACORRENTE, L.CODBANCO, L.NRCHEQUE, B.DESCRICAO FROM LANC_CHEQUES L LEFT OUTER JOIN CDBANCOS B ON B.CODBANCO = L.CODBANCO WHERE L.IDLANCFIN = " + idLancfin.ToString());
 
-                this.txtAgencia.Text = Draberix.Class.ConvertValue.ToString("AGENCIA", Query);
-                this.txtCtaCorrente.Text = Draberix.Class.ConvertValue.ToString("CTACORRENTE", Query);
-                this.txtCodBanco.Text = Draberix.Class.ConvertValue.ToString("CODBANCO", Query);
-                this.txtNrCheque.Text = Draberix.Class.ConvertValue.ToString("NRCHEQUE", Query);
-                this.txtBanco.Text = Draberix.Class.ConvertValue.ToString("DESCRICAO", Query);
+                this.txtAgencia.Text = Kcms.Class.ConvertValue.ToString("AGENCIA", Query);
+                this.txtCtaCorrente.Text = Kcms.Class.ConvertValue.ToString("CTACORRENTE", Query);
+                this.txtCodBanco.Text = Kcms.Class.ConvertValue.ToString("CODBANCO", Query);
+                this.txtNrCheque.Text = Kcms.Class.ConvertValue.ToString("NRCHEQUE", Query);
+                this.txtBanco.Text = Kcms.Class.ConvertValue.ToString("DESCRICAO", Query);
             }
             else
             {
@@ -916,11 +916,11 @@ namespace WELRARIO
             // Overdue and open are split on the server date: due before today counts as Atraso,
             // due today or later as Aberto.
             this.lstTotalizacao.AddItems(new string[] { "Atraso", Global.Dados.db.SQL(" SELECT SUM(VLRTITULO) FROM LANC_FIN " +
-                                                                                      " WHERE STATUS = 'AB' AND DTVENC < " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Draberix.Database.enmTypeDateField.IsDate, ServDate)) +
+                                                                                      " WHERE STATUS = 'AB' AND DTVENC < " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Kcms.Database.enmTypeDateField.IsDate, ServDate)) +
                                                                                       "   AND " + CampoCod + " = " + Cod.ToString() +
                                                                                       "   AND TIPOTRANS = " + CampoLetra).ToDecimal().ToString("#,##0.00") });
             this.lstTotalizacao.AddItems(new string[] { "Aberto", Global.Dados.db.SQL(" SELECT SUM(VLRTITULO) FROM LANC_FIN " +
-                                                                                      " WHERE STATUS = 'AB' AND DTVENC >= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Draberix.Database.enmTypeDateField.IsDate, ServDate)) +
+                                                                                      " WHERE STATUS = 'AB' AND DTVENC >= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Kcms.Database.enmTypeDateField.IsDate, ServDate)) +
                                                                                       "   AND " + CampoCod + " = " + Cod.ToString() +
                                                                                       "   AND TIPOTRANS = " + CampoLetra).ToDecimal().ToString("#,##0.00") });
             this.lstTotalizacao.AddItems(new string[] { "Baixa Total", BxT.ToString("#,##0.00") });
@@ -936,8 +936,8 @@ namespace WELRARIO
             {
                 DataSet Cli = Global.Dados.db.AsDataset("SELECT LIMITECRED, SALDO FROM CDCLIENTES WHERE CODCLI = " + Cod.ToString());
 
-                this.lstTotalizacao.AddItems(new string[] { "Limite", Draberix.Class.ConvertValue.ToDecimal("LIMITECRED", Cli).ToString("#,##0.00") });
-                this.lstTotalizacao.AddItems(new string[] { "Saldo", Draberix.Class.ConvertValue.ToDecimal("SALDO", Cli).ToString("#,##0.00") });
+                this.lstTotalizacao.AddItems(new string[] { "Limite", Kcms.Class.ConvertValue.ToDecimal("LIMITECRED", Cli).ToString("#,##0.00") });
+                this.lstTotalizacao.AddItems(new string[] { "Saldo", Kcms.Class.ConvertValue.ToDecimal("SALDO", Cli).ToString("#,##0.00") });
             }
         }
 
@@ -981,7 +981,7 @@ namespace WELRARIO
                     Venda = this.LancDependentes[i].Tab.IDREF;
                     Titulo = this.LancDependentes[i].Tab.NRTITULO;
                     // Dependent rows hold their client code in the Cód Cli column.
-                    Cliente = Draberix.Class.ConvertValue.ToInt(this.lstDependentes.Items[i].SubItems[2].Text);
+                    Cliente = Kcms.Class.ConvertValue.ToInt(this.lstDependentes.Items[i].SubItems[2].Text);
                 }
 
                 // IdTelas names the screen that generated the title. For receivables, P is a sales
@@ -1220,7 +1220,7 @@ namespace WELRARIO
             int CodMovConta = 0;
             mdfLancCtaCorrente LancCtaCorr = new mdfLancCtaCorrente();
             LancCtaCorr.QuemChamou = mdfLancCtaCorrente.Proprietario.prBaixaContas;
-            LancCtaCorr.StatusForm = Draberix.Models.enmStatusForm.New;
+            LancCtaCorr.StatusForm = Kcms.Models.enmStatusForm.New;
             LancCtaCorr.DtMovto = Baixa.Data_Pagamento;
             // The title's history is copied only for a single title; with several titles it stays
             // empty.
@@ -1371,9 +1371,9 @@ namespace WELRARIO
                     {
                         for (int y = 0; y < RatItems.Tables[0].Rows.Count; y++)
                         {
-                            int idDeb = Draberix.Class.ConvertValue.ToInt("IDPLANOCTA_CONTABILDEB", y, RatItems);
-                            int idCred = Draberix.Class.ConvertValue.ToInt("IDPLANOCTA_CONTABILCRED", y, RatItems);
-                            decimal vlrRat = Draberix.Class.ConvertValue.ToDecimal("VLRRATEIO", y, RatItems);
+                            int idDeb = Kcms.Class.ConvertValue.ToInt("IDPLANOCTA_CONTABILDEB", y, RatItems);
+                            int idCred = Kcms.Class.ConvertValue.ToInt("IDPLANOCTA_CONTABILCRED", y, RatItems);
+                            decimal vlrRat = Kcms.Class.ConvertValue.ToDecimal("VLRRATEIO", y, RatItems);
                             // Payable: debit the apportionment's debit account and credit the
                             // bank's ledger account. Receivable: debit the bank's ledger account
                             // and credit the apportionment's credit account.
@@ -1407,9 +1407,9 @@ namespace WELRARIO
                     {
                         for (int y = 0; y < RatItems.Tables[0].Rows.Count; y++)
                         {
-                            int idDeb = Draberix.Class.ConvertValue.ToInt("IDPLANOCTA_CONTABILDEB", y, RatItems);
-                            int idCred = Draberix.Class.ConvertValue.ToInt("IDPLANOCTA_CONTABILCRED", y, RatItems);
-                            decimal vlrRat = Draberix.Class.ConvertValue.ToDecimal("VLRRATEIO", y, RatItems);
+                            int idDeb = Kcms.Class.ConvertValue.ToInt("IDPLANOCTA_CONTABILDEB", y, RatItems);
+                            int idCred = Kcms.Class.ConvertValue.ToInt("IDPLANOCTA_CONTABILCRED", y, RatItems);
+                            decimal vlrRat = Kcms.Class.ConvertValue.ToDecimal("VLRRATEIO", y, RatItems);
                             if (this.TipoBaixa == bsLANC_FIN.enmTipoTrans.D)
                             {
                                 FNC.LancPlanoContabil('F', LancDependentes[j].Tab.IDLANCFIN, idDeb, contaCorr, vlrRat);
@@ -1428,7 +1428,7 @@ namespace WELRARIO
                 // an account movement exists.
                 if (CodMovConta != 0 && this.TipoBaixa == bsLANC_FIN.enmTipoTrans.C)
                 {
-                    FinanceiroBL.Atualiza_Saldo_Cliente(Global.Dados.db, Draberix.Class.ConvertValue.ToInt(this.txtCodCliForn.AsInt));
+                    FinanceiroBL.Atualiza_Saldo_Cliente(Global.Dados.db, Kcms.Class.ConvertValue.ToInt(this.txtCodCliForn.AsInt));
                     if (Global.Dados.par.Financeiro.ArqReport_Baixatitulos != "")
                     {
                         // Lists every title id settled here; for example, ids 10 and 12 give
@@ -1543,7 +1543,7 @@ namespace WELRARIO
                     {
                         for (int x = 0; x < dependenteTbl.Tables[0].Rows.Count; x++)
                         {
-                            cod = Draberix.Class.ConvertValue.ToInt("CODCLI", x, dependenteTbl);
+                            cod = Kcms.Class.ConvertValue.ToInt("CODCLI", x, dependenteTbl);
                             CarregarTitulos(cod, enmTipoLista.DEPENDENTES, "");
                         }
                     }
@@ -1561,11 +1561,11 @@ namespace WELRARIO
             // type. TipoBaixa must be set before Load, because the combo is filled only here.
             switch (this.TipoBaixa)
             {
-                case Draberix.Solus.Data.bsLANC_FIN.enmTipoTrans.D:
+                case Kcms.Solus.Data.bsLANC_FIN.enmTipoTrans.D:
                     this.cmbPesquisaPor.Items.Add("Fornecedor");
                     this.cmbPesquisaPor.Items.Add("Nr. Título");
                     break;
-                case Draberix.Solus.Data.bsLANC_FIN.enmTipoTrans.C:
+                case Kcms.Solus.Data.bsLANC_FIN.enmTipoTrans.C:
                     this.cmbPesquisaPor.Items.Add("Cliente");
                     this.cmbPesquisaPor.Items.Add("Nr. Título");
                     this.cmbPesquisaPor.Items.Add("Tipo de Cliente");
@@ -1629,22 +1629,22 @@ namespace WELRARIO
                 sql += " (L.STATUS = 'BT' OR L.STATUS = 'BP') AND ";
             }
 
-            sql += " L.DTVENC >= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Draberix.Database.enmTypeDateField.IsDate, this.dtInicio.Value)) +
-                   " AND  L.DTVENC <= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Draberix.Database.enmTypeDateField.IsDate, this.dtTermino.Value)) + ")";
+            sql += " L.DTVENC >= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Kcms.Database.enmTypeDateField.IsDate, this.dtInicio.Value)) +
+                   " AND  L.DTVENC <= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Kcms.Database.enmTypeDateField.IsDate, this.dtTermino.Value)) + ")";
 
             if (chkExibirAtrasados.Checked)
             {
                 if (rbAberto.Checked)
                 {
-                    sql += " OR (L.STATUS = 'AB' AND L.DTVENC <= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Draberix.Database.enmTypeDateField.IsDate, dDtServer)) + ")";
+                    sql += " OR (L.STATUS = 'AB' AND L.DTVENC <= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Kcms.Database.enmTypeDateField.IsDate, dDtServer)) + ")";
                 }
                 else if (rbTotalEParcial.Checked)
                 {
-                    sql += " OR (L.STATUS = 'BT' OR L.STATUS = 'BP' AND L.DTVENC <= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Draberix.Database.enmTypeDateField.IsDate, dDtServer)) + ")";
+                    sql += " OR (L.STATUS = 'BT' OR L.STATUS = 'BP' AND L.DTVENC <= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Kcms.Database.enmTypeDateField.IsDate, dDtServer)) + ")";
                 }
                 else if (rbTodos.Checked)
                 {
-                    sql += " OR (L.DTVENC <= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Draberix.Database.enmTypeDateField.IsDate, dDtServer)) + ")";
+                    sql += " OR (L.DTVENC <= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Kcms.Database.enmTypeDateField.IsDate, dDtServer)) + ")";
                 }
             }
 
@@ -1699,9 +1699,9 @@ namespace WELRARIO
         public void PesquisaNrTitulosPagarReceber()
         {
             string sqlVlidPeriodos = ""; string sqlDataVenc1 = ""; string sqlDataVenc2 = ""; string filtroPgto = "";
-            string strdtinicial = Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Draberix.Database.enmTypeDateField.IsDate, this.dtInicio.Value)).Replace("'", "");
+            string strdtinicial = Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Kcms.Database.enmTypeDateField.IsDate, this.dtInicio.Value)).Replace("'", "");
             // The dialog title shows the dates with quote marks removed.
-            string strdttermino = Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Draberix.Database.enmTypeDateField.IsDate, this.dtTermino.Value).Replace("'", "")).Replace("'", "");
+            string strdttermino = Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Kcms.Database.enmTypeDateField.IsDate, this.dtTermino.Value).Replace("'", "")).Replace("'", "");
             DateTime dDtServer = Global.Dados.db.DateTimeServer();
 
             if (rbAberto.Checked)
@@ -1715,8 +1715,8 @@ namespace WELRARIO
                 sqlVlidPeriodos = " AND (L.STATUS = 'BT' OR L.STATUS = 'BP')";
             };
 
-            sqlDataVenc1 = " AND L.DTVENC >= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Draberix.Database.enmTypeDateField.IsDate, this.dtInicio.Value));
-            sqlDataVenc2 = " AND L.DTVENC <= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Draberix.Database.enmTypeDateField.IsDate, this.dtTermino.Value));
+            sqlDataVenc1 = " AND L.DTVENC >= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Kcms.Database.enmTypeDateField.IsDate, this.dtInicio.Value));
+            sqlDataVenc2 = " AND L.DTVENC <= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Kcms.Database.enmTypeDateField.IsDate, this.dtTermino.Value));
 
             if (rbTodos.Checked)
                 filtroPgto = "Todos";
@@ -1734,7 +1734,7 @@ namespace WELRARIO
                 " WHERE L.TIPOTRANS = 'D'" + sqlDataVenc1 + sqlDataVenc2 + sqlVlidPeriodos;
 
 
-                Draberix.Forms.AdvancedQuery advNr = new Draberix.Forms.AdvancedQuery(Global.Dados.db, "LANC_FIN", "NRTITULO");
+                Kcms.Forms.AdvancedQuery advNr = new Kcms.Forms.AdvancedQuery(Global.Dados.db, "LANC_FIN", "NRTITULO");
                 advNr.Text = "Títulos a Pagar - Data de Vencimento de:\t " + strdtinicial + " Até:\t " + strdttermino + " - Status = \t" + filtroPgto;
                 advNr.AddColumn("Código", "IDLANCFIN", 60, HorizontalAlignment.Left);
                 advNr.AddColumn("Cód. For.", "L.CODFORN", 70, HorizontalAlignment.Center);
@@ -1771,7 +1771,7 @@ namespace WELRARIO
                                      " INNER  JOIN CDCLIENTES C ON  C.CODCLI = L.CODCLI" +
                                      " WHERE L.TIPOTRANS = 'C'" + sqlDataVenc1 + sqlDataVenc2 + sqlVlidPeriodos;
 
-                Draberix.Forms.AdvancedQuery advNr = new Draberix.Forms.AdvancedQuery(Global.Dados.db, "LANC_FIN", "NRTITULO");
+                Kcms.Forms.AdvancedQuery advNr = new Kcms.Forms.AdvancedQuery(Global.Dados.db, "LANC_FIN", "NRTITULO");
                 advNr.Text = "Títulos a Receber\t - Data de Vencimento de:\t " + strdtinicial + " Até:\t " + strdttermino + " - Status = \t" + filtroPgto;
                 advNr.AddColumn("Código", "IDLANCFIN", 60, HorizontalAlignment.Left);
                 advNr.AddColumn("Cód. Cli.", "L.CODCLI", 70, HorizontalAlignment.Center);
@@ -2055,14 +2055,14 @@ namespace WELRARIO
             this.tcTitulos = new TabControl();
             this.tbGeral = new TabPage();
             this.pnlTitulos = new Panel();
-            this.lstTitulos = new Draberix.Controls.kcmListview();
+            this.lstTitulos = new Kcms.Controls.kcmListview();
             this.mnEditaTitulo = new ContextMenuStrip(this.components);
             this.btnEditaTitulo = new ToolStripMenuItem();
             this.pnLegendaTitulosBuscados = new Panel();
             this.lblTituloList = new Label();
             this.tbDependentes = new TabPage();
             this.pnlItens = new Panel();
-            this.lstDependentes = new Draberix.Controls.kcmListview();
+            this.lstDependentes = new Kcms.Controls.kcmListview();
             this.grpDepLegenda = new GroupBox();
             this.txtDepPrevisoes = new TextBox();
             this.lblDepPrevisoes = new Label();
@@ -2079,7 +2079,7 @@ namespace WELRARIO
             this.pnlDependentes = new Panel();
             this.lbllstDependentes = new Label();
             this.tbItens = new TabPage();
-            this.lstItens = new Draberix.Controls.kcmListview();
+            this.lstItens = new Kcms.Controls.kcmListview();
             this.lblCaptionItensCompra = new Label();
             this.tbCheque = new TabPage();
             this.txtBanco = new TextBox();
@@ -2092,18 +2092,18 @@ namespace WELRARIO
             this.txtCodBanco = new TextBox();
             this.txtCtaCorrente = new TextBox();
             this.tbTotalizacoes = new TabPage();
-            this.lstTotalizacao = new Draberix.Controls.kcmListview();
+            this.lstTotalizacao = new Kcms.Controls.kcmListview();
             this.btnGerarGrafico = new Button();
             this.imgGrafico = new PictureBox();
             this.btnSair = new Button();
             this.btnBaixar = new Button();
             this.dtTermino = new DateTimePicker();
             this.dtInicio = new DateTimePicker();
-            this.txtCodCliForn = new Draberix.Controls.kcmTextBox(this.components);
+            this.txtCodCliForn = new Kcms.Controls.kcmTextBox(this.components);
             this.btnPesquisa = new Button();
             this.grpTotalAPagar = new GroupBox();
             this.txtTotalAPagar = new TextBox();
-            this.clFin = new Draberix.Controls.AccessControl.kcmAccess_Client(this.components);
+            this.clFin = new Kcms.Controls.AccessControl.kcmAccess_Client(this.components);
             this.lblVencAte = new Label();
             this.lblVencDe = new Label();
             this.cmbPesquisaPor = new ComboBox();

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Draberix.Database;
-using Draberix.Sql_Assistant;
-using Draberix.Class;
+using Kcms.Database;
+using Kcms.Sql_Assistant;
+using Kcms.Class;
 
 namespace WELRARIO
 {

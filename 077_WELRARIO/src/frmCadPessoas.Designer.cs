@@ -29,51 +29,51 @@ namespace WELRARIO
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.cmbTipoCliente = new Draberix.Controls.kcmCombobox(this.components);
+            this.cmbTipoCliente = new Kcms.Controls.kcmCombobox(this.components);
             this.chkInativo = new System.Windows.Forms.CheckBox();
             this.label25 = new System.Windows.Forms.Label();
-            this.txtObs = new Draberix.Controls.kcmTextBox(this.components);
+            this.txtObs = new Kcms.Controls.kcmTextBox(this.components);
             this.lblWebSite = new System.Windows.Forms.Label();
-            this.txtWebSite = new Draberix.Controls.kcmTextBox(this.components);
-            this.txtcpf = new Draberix.Controls.kcmMaskedTextBox(this.components);
-            this.txtEstado = new Draberix.Controls.kcmTextBox(this.components);
-            this.txtCEP = new Draberix.Controls.kcmMaskedTextBox(this.components);
-            this.txtCNPJ = new Draberix.Controls.kcmMaskedTextBox(this.components);
+            this.txtWebSite = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtcpf = new Kcms.Controls.kcmMaskedTextBox(this.components);
+            this.txtEstado = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtCEP = new Kcms.Controls.kcmMaskedTextBox(this.components);
+            this.txtCNPJ = new Kcms.Controls.kcmMaskedTextBox(this.components);
             this.lblRg = new System.Windows.Forms.Label();
             this.lblCfp = new System.Windows.Forms.Label();
             this.lblIe = new System.Windows.Forms.Label();
             this.lblCnpj = new System.Windows.Forms.Label();
-            this.txtRG = new Draberix.Controls.kcmTextBox(this.components);
-            this.txtIE = new Draberix.Controls.kcmTextBox(this.components);
+            this.txtRG = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtIE = new Kcms.Controls.kcmTextBox(this.components);
             this.lblEmail = new System.Windows.Forms.Label();
-            this.txtEmail = new Draberix.Controls.kcmTextBox(this.components);
+            this.txtEmail = new Kcms.Controls.kcmTextBox(this.components);
             this.lblUf = new System.Windows.Forms.Label();
             this.lblCidade = new System.Windows.Forms.Label();
-            this.txtCidade = new Draberix.Controls.kcmTextBox(this.components);
+            this.txtCidade = new Kcms.Controls.kcmTextBox(this.components);
             this.label13 = new System.Windows.Forms.Label();
             this.lblEndereco = new System.Windows.Forms.Label();
-            this.txtEndereco = new Draberix.Controls.kcmTextBox(this.components);
+            this.txtEndereco = new Kcms.Controls.kcmTextBox(this.components);
             this.lblDataNasc = new System.Windows.Forms.Label();
             this.lblFantasia = new System.Windows.Forms.Label();
-            this.txtFantasia = new Draberix.Controls.kcmTextBox(this.components);
-            this.txtRazaoSocial = new Draberix.Controls.kcmTextBox(this.components);
+            this.txtFantasia = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtRazaoSocial = new Kcms.Controls.kcmTextBox(this.components);
             this.lblRazaoSocial = new System.Windows.Forms.Label();
-            this.txtDtNasc = new Draberix.Controls.kcmTextBox(this.components);
+            this.txtDtNasc = new Kcms.Controls.kcmTextBox(this.components);
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.lstTelefone = new Draberix.Controls.kcmListview();
+            this.lstTelefone = new Kcms.Controls.kcmListview();
             this.btnRemover = new System.Windows.Forms.Button();
             this.btnAlterar = new System.Windows.Forms.Button();
             this.btnAdicionar = new System.Windows.Forms.Button();
-            this.cbPessoa = new Draberix.Controls.kcmCombobox(this.components);
+            this.cbPessoa = new Kcms.Controls.kcmCombobox(this.components);
             this.label3 = new System.Windows.Forms.Label();
-            this.txtNrCasa = new Draberix.Controls.kcmTextBox(this.components);
+            this.txtNrCasa = new Kcms.Controls.kcmTextBox(this.components);
             this.lblNrCasa = new System.Windows.Forms.Label();
             this.lblCaixaPostal = new System.Windows.Forms.Label();
-            this.txtCaixaPostal = new Draberix.Controls.kcmTextBox(this.components);
+            this.txtCaixaPostal = new Kcms.Controls.kcmTextBox(this.components);
             this.lblComplemento = new System.Windows.Forms.Label();
             this.lblBairro = new System.Windows.Forms.Label();
-            this.txtComplemento = new Draberix.Controls.kcmTextBox(this.components);
-            this.txtBairro = new Draberix.Controls.kcmTextBox(this.components);
+            this.txtComplemento = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtBairro = new Kcms.Controls.kcmTextBox(this.components);
             this.tbGeneral.SuspendLayout();
             this.tcEdit.SuspendLayout();
             this.groupBox1.SuspendLayout();
@@ -234,7 +234,7 @@ namespace WELRARIO
             0,
             0,
             0}));
-            this.txtEstado.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.StateBrasil;
+            this.txtEstado.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.StateBrasil;
             this.txtEstado.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtEstado.DestacaValorNegativo = false;
             this.txtEstado.Location = new System.Drawing.Point(541, 258);
@@ -311,7 +311,7 @@ namespace WELRARIO
             0,
             0}));
             this.txtRG.AutoFormat = false;
-            this.txtRG.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Alphanumeric;
+            this.txtRG.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.Alphanumeric;
             this.txtRG.DestacaValorNegativo = false;
             this.txtRG.Location = new System.Drawing.Point(595, 104);
             this.txtRG.MaxLength = 20;
@@ -512,7 +512,7 @@ namespace WELRARIO
             0,
             0,
             0}));
-            this.txtDtNasc.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Date;
+            this.txtDtNasc.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.Date;
             this.txtDtNasc.DestacaValorNegativo = false;
             this.txtDtNasc.Location = new System.Drawing.Point(595, 142);
             this.txtDtNasc.Name = "txtDtNasc";
@@ -611,7 +611,7 @@ namespace WELRARIO
             0,
             0,
             0}));
-            this.txtNrCasa.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Alphanumeric;
+            this.txtNrCasa.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.Alphanumeric;
             this.txtNrCasa.DestacaValorNegativo = false;
             this.txtNrCasa.Location = new System.Drawing.Point(595, 181);
             this.txtNrCasa.Name = "txtNrCasa";
@@ -648,7 +648,7 @@ namespace WELRARIO
             0,
             0}));
             this.txtCaixaPostal.AutoFormat = false;
-            this.txtCaixaPostal.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Alphanumeric;
+            this.txtCaixaPostal.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.Alphanumeric;
             this.txtCaixaPostal.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtCaixaPostal.DestacaValorNegativo = false;
             this.txtCaixaPostal.Location = new System.Drawing.Point(454, 219);
@@ -740,51 +740,51 @@ namespace WELRARIO
         }
 
         #endregion
-        private Draberix.Controls.kcmCombobox cmbTipoCliente;
+        private Kcms.Controls.kcmCombobox cmbTipoCliente;
         private System.Windows.Forms.CheckBox chkInativo;
         private System.Windows.Forms.Label label25;
-        private Draberix.Controls.kcmTextBox txtObs;
+        private Kcms.Controls.kcmTextBox txtObs;
         private System.Windows.Forms.Label lblWebSite;
-        private Draberix.Controls.kcmTextBox txtWebSite;
-        private Draberix.Controls.kcmMaskedTextBox txtcpf;
-        private Draberix.Controls.kcmTextBox txtEstado;
-        private Draberix.Controls.kcmMaskedTextBox txtCEP;
-        private Draberix.Controls.kcmMaskedTextBox txtCNPJ;
+        private Kcms.Controls.kcmTextBox txtWebSite;
+        private Kcms.Controls.kcmMaskedTextBox txtcpf;
+        private Kcms.Controls.kcmTextBox txtEstado;
+        private Kcms.Controls.kcmMaskedTextBox txtCEP;
+        private Kcms.Controls.kcmMaskedTextBox txtCNPJ;
         private System.Windows.Forms.Label lblRg;
         private System.Windows.Forms.Label lblCfp;
         private System.Windows.Forms.Label lblIe;
         private System.Windows.Forms.Label lblCnpj;
-        private Draberix.Controls.kcmTextBox txtRG;
-        private Draberix.Controls.kcmTextBox txtIE;
+        private Kcms.Controls.kcmTextBox txtRG;
+        private Kcms.Controls.kcmTextBox txtIE;
         private System.Windows.Forms.Label lblEmail;
-        private Draberix.Controls.kcmTextBox txtEmail;
+        private Kcms.Controls.kcmTextBox txtEmail;
         private System.Windows.Forms.Label lblUf;
         private System.Windows.Forms.Label lblCidade;
-        private Draberix.Controls.kcmTextBox txtCidade;
+        private Kcms.Controls.kcmTextBox txtCidade;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Label lblEndereco;
-        private Draberix.Controls.kcmTextBox txtEndereco;
+        private Kcms.Controls.kcmTextBox txtEndereco;
         private System.Windows.Forms.Label lblDataNasc;
         private System.Windows.Forms.Label lblFantasia;
-        private Draberix.Controls.kcmTextBox txtFantasia;
-        private Draberix.Controls.kcmTextBox txtRazaoSocial;
+        private Kcms.Controls.kcmTextBox txtFantasia;
+        private Kcms.Controls.kcmTextBox txtRazaoSocial;
         private System.Windows.Forms.Label lblRazaoSocial;
-        private Draberix.Controls.kcmTextBox txtDtNasc;
+        private Kcms.Controls.kcmTextBox txtDtNasc;
         private System.Windows.Forms.GroupBox groupBox1;
-        private Draberix.Controls.kcmListview lstTelefone;
+        private Kcms.Controls.kcmListview lstTelefone;
         private System.Windows.Forms.Button btnRemover;
         private System.Windows.Forms.Button btnAlterar;
         private System.Windows.Forms.Button btnAdicionar;
-        private Draberix.Controls.kcmCombobox cbPessoa;
+        private Kcms.Controls.kcmCombobox cbPessoa;
 
         private System.Windows.Forms.Label label3;
-        private Draberix.Controls.kcmTextBox txtNrCasa;
+        private Kcms.Controls.kcmTextBox txtNrCasa;
         private System.Windows.Forms.Label lblNrCasa;
         private System.Windows.Forms.Label lblCaixaPostal;
-        private Draberix.Controls.kcmTextBox txtCaixaPostal;
+        private Kcms.Controls.kcmTextBox txtCaixaPostal;
         private System.Windows.Forms.Label lblComplemento;
         private System.Windows.Forms.Label lblBairro;
-        private Draberix.Controls.kcmTextBox txtComplemento;
-        private Draberix.Controls.kcmTextBox txtBairro;
+        private Kcms.Controls.kcmTextBox txtComplemento;
+        private Kcms.Controls.kcmTextBox txtBairro;
     }
 }

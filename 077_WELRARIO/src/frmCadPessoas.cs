@@ -2,13 +2,13 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Draberix.Models;
-using Draberix.Class;
-using Draberix.Database;
-using Draberix.Controls;
-using Draberix.Functions;
-using Draberix.Dialog;
-using Draberix.Sql_Assistant;
+using Kcms.Models;
+using Kcms.Class;
+using Kcms.Database;
+using Kcms.Controls;
+using Kcms.Functions;
+using Kcms.Dialog;
+using Kcms.Sql_Assistant;
 
 namespace WELRARIO
 {

@@ -16,16 +16,16 @@ namespace WELRARIO
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.lstChequesAB = new Draberix.Controls.kcmListview();
+            this.lstChequesAB = new Kcms.Controls.kcmListview();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.txtPesquisaRapida = new Draberix.Controls.kcmTextBox(this.components);
+            this.txtPesquisaRapida = new Kcms.Controls.kcmTextBox(this.components);
             this.lblTotalSelecionado = new System.Windows.Forms.Label();
             this.lblVlrTitulo = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.lblRestante = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
-            this.lstChequesSelecionados = new Draberix.Controls.kcmListview();
+            this.lstChequesSelecionados = new Kcms.Controls.kcmListview();
             this.label3 = new System.Windows.Forms.Label();
             this.btnRefazer = new System.Windows.Forms.Button();
             this.btnPesquisar = new System.Windows.Forms.Button();
@@ -228,8 +228,8 @@ namespace WELRARIO
         }
 
         private System.Windows.Forms.Label label1;
-        private Draberix.Controls.kcmListview lstChequesAB;
-        private Draberix.Controls.kcmTextBox txtPesquisaRapida;
+        private Kcms.Controls.kcmListview lstChequesAB;
+        private Kcms.Controls.kcmTextBox txtPesquisaRapida;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label5;
         public System.Windows.Forms.Label lblTotalSelecionado;
@@ -237,7 +237,7 @@ namespace WELRARIO
         public System.Windows.Forms.Label lblRestante;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label3;
-        private Draberix.Controls.kcmListview lstChequesSelecionados;
+        private Kcms.Controls.kcmListview lstChequesSelecionados;
         private System.Windows.Forms.Button btnRefazer;
         private System.Windows.Forms.Button btnPesquisar;
     }

@@ -1,8 +1,8 @@
-using Draberix.Class;
-using Draberix.Controls;
-using Draberix.Dialog;
-using Draberix.Forms;
-using Draberix.Models;
+using Kcms.Class;
+using Kcms.Controls;
+using Kcms.Dialog;
+using Kcms.Forms;
+using Kcms.Models;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -48,7 +48,7 @@ namespace WELRARIO
             DataSet ds = null;
 
             // The cutoff is the current date and time, so only cheques due by now are listed.
-            string d = Global.Dados.db.getDbDateValue(Draberix.Database.enmTypeDateField.FieldIsDateTime, DateTime.Now);
+            string d = Global.Dados.db.getDbDateValue(Kcms.Database.enmTypeDateField.FieldIsDateTime, DateTime.Now);
 
             this.lstChequesAB.AddColumn("NumCheque", "NRCHEQUE", 100);
             this.lstChequesAB.AddColumn("NomeCliente", "RAZAOSOCIAL", 190);

@@ -1,19 +1,19 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Draberix.Solus.Data;
+using Kcms.Solus.Data;
 using WELRARIO.Contas.Baixas.Lote;
 using WELRARIO.Stuacao_Financeira;
 
 namespace WELRARIO
 {
-    public class frmPrincipal : Draberix.Models.mdlMain
+    public class frmPrincipal : Kcms.Models.mdlMain
     {
         #region DESIGNER
 
         private System.Windows.Forms.ImageList imgPrincipal;
         private System.Windows.Forms.Timer tmInicializacao;
-        private Draberix.Controls.AccessControl.kcmAccess_Server KCMSMAIN;
+        private Kcms.Controls.AccessControl.kcmAccess_Server KCMSMAIN;
         private System.Windows.Forms.OpenFileDialog dlOpen;
         private System.Windows.Forms.MenuStrip MenuPrincipal;
         private System.Windows.Forms.ToolStripMenuItem mnCadastro;
@@ -137,7 +137,7 @@ namespace WELRARIO
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPrincipal));
             this.imgPrincipal = new System.Windows.Forms.ImageList(this.components);
             this.tmInicializacao = new System.Windows.Forms.Timer(this.components);
-            this.KCMSMAIN = new Draberix.Controls.AccessControl.kcmAccess_Server(this.components);
+            this.KCMSMAIN = new Kcms.Controls.AccessControl.kcmAccess_Server(this.components);
             this.MenuPrincipal = new System.Windows.Forms.MenuStrip();
             this.mnCadastro = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItem5 = new System.Windows.Forms.ToolStripMenuItem();
@@ -270,7 +270,7 @@ namespace WELRARIO
             // KCMSMAIN
             // 
             this.KCMSMAIN.Menu = this.MenuPrincipal;
-            this.KCMSMAIN.Login += new Draberix.Controls.AccessControl.LoginEventHandler(this.AC_Login);
+            this.KCMSMAIN.Login += new Kcms.Controls.AccessControl.LoginEventHandler(this.AC_Login);
             // 
             // MenuPrincipal
             // 
@@ -995,12 +995,12 @@ namespace WELRARIO
                 {
                     // FNC.DataServidor is set only on success, so on failure it keeps its previous
                     // value.
-                    FNC.DataServidor = Draberix.Class.ConvertValue.ToDateTime(Global.Dados.db.DateTimeServer());
+                    FNC.DataServidor = Kcms.Class.ConvertValue.ToDateTime(Global.Dados.db.DateTimeServer());
                     return true;
                 }
                 catch
                 {
-                    Draberix.Dialog.Msg.Information("Erro ao conectar o banco de dados!");
+                    Kcms.Dialog.Msg.Information("Erro ao conectar o banco de dados!");
                 }
             }
             catch (Exception fe)
@@ -1024,7 +1024,7 @@ namespace WELRARIO
 
         private void GetFormTermosPrivacidade()
         {
-            Draberix.Help.frmAutorizacao frmPrivacidade = new Draberix.Help.frmAutorizacao(Global.Dados.db);
+            Kcms.Help.frmAutorizacao frmPrivacidade = new Kcms.Help.frmAutorizacao(Global.Dados.db);
             frmPrivacidade.ShowDialog();
         }
 
@@ -1041,7 +1041,7 @@ namespace WELRARIO
             }
             catch (Exception ex)
             {
-                Draberix.Log_Events.LogEvents le = new Draberix.Log_Events.LogEvents();
+                Kcms.Log_Events.LogEvents le = new Kcms.Log_Events.LogEvents();
                 le.Save("Erro ao informar os Termos de Utilização! Exception: " + ex.ToString(), ex);
             }
         }
@@ -1064,7 +1064,7 @@ namespace WELRARIO
             this.mnAjuda.DropDownItems.AddRange(GetUtilMenu());
             // ValidaRelatorios is handed to the report menu builder, which consults it per report
             // name.
-            Draberix.Report.Reports.MontarMenu(ref this.mnRelatorios, new Func<string, bool>(ValidaRelatorios));
+            Kcms.Report.Reports.MontarMenu(ref this.mnRelatorios, new Func<string, bool>(ValidaRelatorios));
             // The timer only starts here, so the startup checks in its Tick run after Load has
             // finished and the form is shown.
             tmInicializacao.Enabled = true;
@@ -1143,7 +1143,7 @@ namespace WELRARIO
                     // rule.
                     if (mnCadClientes.Available)
                     {
-                        Draberix.Solus.CadCliente.Cadastrar(DadosLogin.CodLoja, ((Draberix.Solus.CustomLogin)Global.Dados.lgAdm).CodUsuario);
+                        Kcms.Solus.CadCliente.Cadastrar(DadosLogin.CodLoja, ((Kcms.Solus.CustomLogin)Global.Dados.lgAdm).CodUsuario);
                     }
                     return true;
                 case System.Windows.Forms.Keys.F5:
@@ -1173,12 +1173,12 @@ namespace WELRARIO
 
         private void mnCondPgto_Click(object sender, System.EventArgs e)
         {
-            Draberix.Solus.CadCondPgto.Cadastrar();
+            Kcms.Solus.CadCondPgto.Cadastrar();
         }
 
         private void mnBancos_Click(object sender, System.EventArgs e)
         {
-            Draberix.Solus.CadBancos.Cadastrar();
+            Kcms.Solus.CadBancos.Cadastrar();
         }
 
         private void mnCentroDeCustos_Click(object sender, System.EventArgs e)
@@ -1193,7 +1193,7 @@ namespace WELRARIO
 
         private void mnFormasPgto_Click(object sender, System.EventArgs e)
         {
-            Draberix.Solus.CadFormaPgto.Cadastrar();
+            Kcms.Solus.CadFormaPgto.Cadastrar();
         }
 
         private void mnPlanoContas_Click(object sender, System.EventArgs e)
@@ -1206,12 +1206,12 @@ namespace WELRARIO
 
         private void mnOperacoesFinanceiras_Click(object sender, System.EventArgs e)
         {
-            Draberix.Solus.CadOperaFinanc.Cadastrar();
+            Kcms.Solus.CadOperaFinanc.Cadastrar();
         }
 
         private void mnTipoCliente_Click(object sender, System.EventArgs e)
         {
-            Draberix.Solus.CadTipoCli.Cadastrar();
+            Kcms.Solus.CadTipoCli.Cadastrar();
         }
 
         private void mnLancContaCorrente_Click(object sender, System.EventArgs e)
@@ -1230,7 +1230,7 @@ namespace WELRARIO
             }
             catch (Exception ex)
             {
-                Draberix.Log_Events.LogEvents le = new Draberix.Log_Events.LogEvents();
+                Kcms.Log_Events.LogEvents le = new Kcms.Log_Events.LogEvents();
                 le.Save(ex);
             }
         }
@@ -1253,7 +1253,7 @@ namespace WELRARIO
             Contas.Descontos_Cheques_Boletos.DescontosChequesBoletos frmDescTitulos = new Contas.Descontos_Cheques_Boletos.DescontosChequesBoletos();
             try
             {
-                frmDescTitulos.StatusForm = global::Draberix.Models.enmStatusForm.Add;
+                frmDescTitulos.StatusForm = global::Kcms.Models.enmStatusForm.Add;
                 frmDescTitulos.ShowDialog();
             }
             catch { }
@@ -1281,7 +1281,7 @@ namespace WELRARIO
                 string SQLTitDescLiq = "SELECT * " +
                                     "FROM  LANC_FIN " +
                                     "WHERE STATUS = 'DC' " +
-                                    "AND DTVENC <= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Draberix.Database.enmTypeDateField.dbData, DTSRV)) +
+                                    "AND DTVENC <= " + Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Kcms.Database.enmTypeDateField.dbData, DTSRV)) +
                                     " AND IDLANCFIN NOT IN " +
                                     "(SELECT IDLANCFIN " +
                                         "FROM LANC_DESCONTOS " +
@@ -1304,7 +1304,7 @@ namespace WELRARIO
                         if (MostraMensagem)
                         {
                             string resposta = "Não há títulos descontados com a data de vencimento menor ou igual à de hoje!";
-                            Draberix.Dialog.Msg.Information(resposta);
+                            Kcms.Dialog.Msg.Information(resposta);
                         }
                     }
                 }
@@ -1313,7 +1313,7 @@ namespace WELRARIO
                     if (MostraMensagem)
                     {
                         string resposta = "Não há títulos descontados com a data de vencimento menor ou igual à de hoje!";
-                        Draberix.Dialog.Msg.Information(resposta);
+                        Kcms.Dialog.Msg.Information(resposta);
                     }
                 }
             }
@@ -1334,7 +1334,7 @@ namespace WELRARIO
             }
             catch (Exception ex)
             {
-                Draberix.Log_Events.LogEvents le = new Draberix.Log_Events.LogEvents();
+                Kcms.Log_Events.LogEvents le = new Kcms.Log_Events.LogEvents();
                 le.Save(ex);
             }
         }
@@ -1349,7 +1349,7 @@ namespace WELRARIO
             tmInicializacao.Enabled = false;
             // The due-title and collection-notice checks run only when the "VerificacoesIniciais"
             // app setting converts to true.
-            if (Draberix.Functions.Utils.GetAppConfig("VerificacoesIniciais").ToBool())
+            if (Kcms.Functions.Utils.GetAppConfig("VerificacoesIniciais").ToBool())
             {
                 Verifica_Titulos_A_Liquidar();
                 Verifica_Clientes_AvisoCobranca();
@@ -1378,7 +1378,7 @@ namespace WELRARIO
 
         private void mnFornecedores_Click(object sender, System.EventArgs e)
         {
-            Draberix.Solus.CadFornecedores.Cadastrar(DadosLogin.CodLoja, ((Draberix.Solus.CustomLogin)Global.Dados.lgAdm).CodUsuario);
+            Kcms.Solus.CadFornecedores.Cadastrar(DadosLogin.CodLoja, ((Kcms.Solus.CustomLogin)Global.Dados.lgAdm).CodUsuario);
         }
 
         private void ToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -1444,12 +1444,12 @@ namespace WELRARIO
             DadosLogin.DescrLoja = "";
 
             UserLogged("");
-            Draberix.Solus.CustomLogin lg = new Draberix.Solus.Logoff(Global.Dados.db, Global.Dados.dbu);
+            Kcms.Solus.CustomLogin lg = new Kcms.Solus.Logoff(Global.Dados.db, Global.Dados.dbu);
             if (lg.Show())
             {
                 // These fields must be filled before ShowLogin, because AC_Login answers the
                 // access server's Login event from DadosLogin.
-                DadosLogin.CodLoja = Draberix.Class.ConvertValue.ToInt(lg.Loja.Codigo);
+                DadosLogin.CodLoja = Kcms.Class.ConvertValue.ToInt(lg.Loja.Codigo);
                 DadosLogin.CodUsuario = lg.CodUsuario;
                 DadosLogin.DescrLoja = lg.Loja.Descricao;
                 DadosLogin.Senha = lg.Senha;
@@ -1462,7 +1462,7 @@ namespace WELRARIO
         /// <summary>
         /// Credentials for the access server come from DadosLogin and not from a prompt of its own.
         /// </summary>
-        private void AC_Login(object sender, Draberix.Controls.AccessControl.LoginEventArgs e)
+        private void AC_Login(object sender, Kcms.Controls.AccessControl.LoginEventArgs e)
         {
             e.User = DadosLogin.Usuario;
             e.Password = DadosLogin.Senha;
@@ -1509,7 +1509,7 @@ namespace WELRARIO
 
         private void situaçãoTributáriaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Draberix.Solus.CadSitTrib.Cadastrar();
+            Kcms.Solus.CadSitTrib.Cadastrar();
         }
 
         private void alíquotasToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1592,7 +1592,7 @@ namespace WELRARIO
         {
             if (!Verifica_Clientes_AvisoCobranca())
             {
-                Draberix.Dialog.Msg.Warning("Não há Clientes com Avisos Pendentes.");
+                Kcms.Dialog.Msg.Warning("Não há Clientes com Avisos Pendentes.");
             }
         }
 
@@ -1600,7 +1600,7 @@ namespace WELRARIO
         {
             try
             {
-                Draberix.Solus.CadTipoDependente.Cadastrar();
+                Kcms.Solus.CadTipoDependente.Cadastrar();
             }
             catch
             {
@@ -1626,7 +1626,7 @@ namespace WELRARIO
 
         private void picHelp_Click(object sender, EventArgs e)
         {
-            Draberix.Help.WebHelp.ShowHelp(Draberix.Functions.Utils.AppName() + ".html");
+            Kcms.Help.WebHelp.ShowHelp(Kcms.Functions.Utils.AppName() + ".html");
         }
 
         private void frmPrincipal_Resize(object sender, EventArgs e)
@@ -1655,7 +1655,7 @@ namespace WELRARIO
 
         private void btnCadClientes_Click(object sender, EventArgs e)
         {
-            Draberix.Solus.CadCliente.Cadastrar(DadosLogin.CodLoja, ((Draberix.Solus.CustomLogin)Global.Dados.lgAdm).CodUsuario);
+            Kcms.Solus.CadCliente.Cadastrar(DadosLogin.CodLoja, ((Kcms.Solus.CustomLogin)Global.Dados.lgAdm).CodUsuario);
         }
 
         private void mnuAjudaAutoColetaDados_Click(object sender, System.EventArgs e)
@@ -1665,16 +1665,16 @@ namespace WELRARIO
 
         private void mnCadClientes_Click(object sender, EventArgs e)
         {
-            Draberix.Solus.CadCliente.Cadastrar(DadosLogin.CodLoja, ((Draberix.Solus.CustomLogin)Global.Dados.lgAdm).CodUsuario);
+            Kcms.Solus.CadCliente.Cadastrar(DadosLogin.CodLoja, ((Kcms.Solus.CustomLogin)Global.Dados.lgAdm).CodUsuario);
         }
         private void mnAssistentePontos_Click(object sender, EventArgs e)
         {
-            new Draberix.Solus.frmAtualizaPontosCliente(Global.Dados.db).ShowDialog();
+            new Kcms.Solus.frmAtualizaPontosCliente(Global.Dados.db).ShowDialog();
         }
 
         private void mnTermo_Click(object sender, EventArgs e)
         {
-            new Draberix.Solus.frmTermoCond(Global.Dados.db).ShowDialog();
+            new Kcms.Solus.frmTermoCond(Global.Dados.db).ShowDialog();
         }
 
         private void bloqueioDeCartoesToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1705,11 +1705,11 @@ namespace WELRARIO
                     {
                         // The chosen salesperson id is passed as the VENDEDOR parameter, as a
                         // string.
-                        Draberix.Report.Reports.Exibir(report, new string[] { "VENDEDOR" }, new object[] { idVendedor.ToString() });
+                        Kcms.Report.Reports.Exibir(report, new string[] { "VENDEDOR" }, new object[] { idVendedor.ToString() });
                     }
                     else
                     {
-                        Draberix.Dialog.Msg.Warning("É necessário informar um vendedor!"); 
+                        Kcms.Dialog.Msg.Warning("É necessário informar um vendedor!"); 
                     }
                     ret = false;
                     break;

@@ -5,13 +5,13 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Draberix.Models;
-using Draberix.Controls;
-using Draberix.Dialog;
-using Draberix.Database;
-using Draberix.Forms;
+using Kcms.Models;
+using Kcms.Controls;
+using Kcms.Dialog;
+using Kcms.Database;
+using Kcms.Forms;
 
-using Draberix.Class;
+using Kcms.Class;
 #endregion
 
 
@@ -99,7 +99,7 @@ namespace WELRARIO
             this.label2 = new System.Windows.Forms.Label();
             this.lblCodigo = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.txtSaldo = new Draberix.Controls.kcmTextBox(this.components);
+            this.txtSaldo = new Kcms.Controls.kcmTextBox(this.components);
             this.txtCodContabil = new System.Windows.Forms.TextBox();
             this.btnPlanoContabilCred = new System.Windows.Forms.Button();
             this.label8 = new System.Windows.Forms.Label();
@@ -107,17 +107,17 @@ namespace WELRARIO
             this.label10 = new System.Windows.Forms.Label();
             this.label11 = new System.Windows.Forms.Label();
             this.label12 = new System.Windows.Forms.Label();
-            this.txtModalidade = new Draberix.Controls.kcmTextBox(this.components);
-            this.txtCodCedente = new Draberix.Controls.kcmTextBox(this.components);
-            this.txtConvenio = new Draberix.Controls.kcmTextBox(this.components);
-            this.txtCarteira = new Draberix.Controls.kcmTextBox(this.components);
+            this.txtModalidade = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtCodCedente = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtConvenio = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtCarteira = new Kcms.Controls.kcmTextBox(this.components);
             this.lblDescrPlanoContas = new System.Windows.Forms.Label();
-            this.txtEspecieDoc = new Draberix.Controls.kcmTextBox(this.components);
+            this.txtEspecieDoc = new Kcms.Controls.kcmTextBox(this.components);
             this.label13 = new System.Windows.Forms.Label();
-            this.txtDescricao = new Draberix.Controls.kcmTextBox(this.components);
-            this.txtCodBanco = new Draberix.Controls.kcmTextBox(this.components);
-            this.txtAgencia = new Draberix.Controls.kcmTextBox(this.components);
-            this.txtContaCorrente = new Draberix.Controls.kcmTextBox(this.components);
+            this.txtDescricao = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtCodBanco = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtAgencia = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtContaCorrente = new Kcms.Controls.kcmTextBox(this.components);
             this.tbGeneral.SuspendLayout();
             this.tcEdit.SuspendLayout();
             this.SuspendLayout();
@@ -322,7 +322,7 @@ namespace WELRARIO
             0,
             0,
             131072});
-            this.txtSaldo.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.DOUBLE;
+            this.txtSaldo.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.DOUBLE;
             this.txtSaldo.DestacaValorNegativo = false;
             this.txtSaldo.Location = new System.Drawing.Point(476, 84);
             this.txtSaldo.Name = "txtSaldo";
@@ -403,7 +403,7 @@ namespace WELRARIO
             0,
             0,
             0});
-            this.txtModalidade.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.INT;
+            this.txtModalidade.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.INT;
             this.txtModalidade.DestacaValorNegativo = false;
             this.txtModalidade.Location = new System.Drawing.Point(74, 141);
             this.txtModalidade.MaxLength = 20;
@@ -422,7 +422,7 @@ namespace WELRARIO
             0,
             0,
             0});
-            this.txtCodCedente.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.INT;
+            this.txtCodCedente.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.INT;
             this.txtCodCedente.DestacaValorNegativo = false;
             this.txtCodCedente.Location = new System.Drawing.Point(74, 170);
             this.txtCodCedente.MaxLength = 30;
@@ -441,7 +441,7 @@ namespace WELRARIO
             0,
             0,
             0});
-            this.txtConvenio.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.INT;
+            this.txtConvenio.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.INT;
             this.txtConvenio.DestacaValorNegativo = false;
             this.txtConvenio.Location = new System.Drawing.Point(230, 141);
             this.txtConvenio.MaxLength = 20;
@@ -532,7 +532,7 @@ namespace WELRARIO
             0,
             0});
             this.txtCodBanco.AutoSelectNextControl = false;
-            this.txtCodBanco.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.INT;
+            this.txtCodBanco.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.INT;
             this.txtCodBanco.DestacaValorNegativo = false;
             this.txtCodBanco.Location = new System.Drawing.Point(64, 57);
             this.txtCodBanco.MaxLength = 3;

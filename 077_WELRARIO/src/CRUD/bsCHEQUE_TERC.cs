@@ -1,12 +1,12 @@
 using System.Collections.Generic;
-using Draberix.Database;
-using Draberix.Sql_Assistant;
-using Draberix.Class;
-using Draberix.Solus;
-using Draberix.Solus.Cliente;
-using Draberix.Solus.Financeiro.ML;
-using Draberix.Solus.Financeiro.DO;
-using Draberix.Solus.Financeiro.DAL;
+using Kcms.Database;
+using Kcms.Sql_Assistant;
+using Kcms.Class;
+using Kcms.Solus;
+using Kcms.Solus.Cliente;
+using Kcms.Solus.Financeiro.ML;
+using Kcms.Solus.Financeiro.DO;
+using Kcms.Solus.Financeiro.DAL;
 
 namespace WELRARIO.CRUD
 {

@@ -28,9 +28,9 @@ namespace WELRARIO.Cadastro {
             this.lblecf = new System.Windows.Forms.Label();
             this.lbldescr = new System.Windows.Forms.Label();
             this.chkInativo = new System.Windows.Forms.CheckBox();
-            this.txtPerc = new Draberix.Controls.talsatorTextBox(this.components);
-            this.txtDescrEcf = new Draberix.Controls.talsatorTextBox(this.components);
-            this.txtDescrCad = new Draberix.Controls.talsatorTextBox(this.components);
+            this.txtPerc = new Kcms.Controls.talsatorTextBox(this.components);
+            this.txtDescrEcf = new Kcms.Controls.talsatorTextBox(this.components);
+            this.txtDescrCad = new Kcms.Controls.talsatorTextBox(this.components);
             this.label4 = new System.Windows.Forms.Label();
             this.lblcod = new System.Windows.Forms.Label();
             this.tbGeneral.SuspendLayout();
@@ -113,7 +113,7 @@ namespace WELRARIO.Cadastro {
             0,
             0,
             131072});
-            this.txtPerc.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Numeric;
+            this.txtPerc.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.Numeric;
             this.txtPerc.Location = new System.Drawing.Point(84, 91);
             this.txtPerc.MaxLength = 7;
             this.txtPerc.Name = "txtPerc";

@@ -2,15 +2,15 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.OleDb;
-using Draberix.Sql_Assistant;
-using Draberix.Forms;
-using Draberix.Controls;
-using Draberix.Models;
-using Draberix.Security;
-using Draberix.LogEvents;
-using Draberix.Class;
-using Draberix.Dialog;
-using Draberix.Solus;
+using Kcms.Sql_Assistant;
+using Kcms.Forms;
+using Kcms.Controls;
+using Kcms.Models;
+using Kcms.Security;
+using Kcms.LogEvents;
+using Kcms.Class;
+using Kcms.Dialog;
+using Kcms.Solus;
 
 namespace WELRARIO.Cadastro
 {

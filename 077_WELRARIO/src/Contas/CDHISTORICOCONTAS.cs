@@ -1,9 +1,9 @@
 #region "Using Directives"
 
 using System;
-using Draberix.Class;
-using Draberix.Sql_Assistant;
-using Draberix.Database;
+using Kcms.Class;
+using Kcms.Sql_Assistant;
+using Kcms.Database;
 using System.Data;
 
 #endregion

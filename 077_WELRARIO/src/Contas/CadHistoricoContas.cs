@@ -1,5 +1,5 @@
-using Draberix.Class;
-using Draberix.Forms;
+using Kcms.Class;
+using Kcms.Forms;
 
 
 namespace WELRARIO.Contas

@@ -3,14 +3,14 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
-using Draberix.Dialog;
+using Kcms.Dialog;
 using Global;
 using static Global.Dados;
 
-using Draberix.Class;
-using Draberix.Database;
-using Draberix.Functions;
-using Draberix.Models;
+using Kcms.Class;
+using Kcms.Database;
+using Kcms.Functions;
+using Kcms.Models;
 
 namespace WELRARIO.Contas
 {
@@ -556,7 +556,7 @@ namespace WELRARIO.Contas
 	
 		private void btnContaOrigem_Click(object sender, System.EventArgs e)
 		{
-			Draberix.Forms.AdvancedQuery aq = new Draberix.Forms.AdvancedQuery(db, this.Name, "ContaCorr");
+			Kcms.Forms.AdvancedQuery aq = new Kcms.Forms.AdvancedQuery(db, this.Name, "ContaCorr");
 			aq.Sql = "SELECT CODCONTA,DESCRICAO,SALDO FROM CDCONTACORR";
 			aq.AddColumn("Código", "CODCONTA", 60, HorizontalAlignment.Right);		
 			aq.AddColumn("Descricao", "DESCRICAO", 300);		
@@ -575,7 +575,7 @@ namespace WELRARIO.Contas
 
 		private void btnContaDestino_Click(object sender, System.EventArgs e)
 		{
-			Draberix.Forms.AdvancedQuery aq = new Draberix.Forms.AdvancedQuery(db, this.Name, "ContaCorr");
+			Kcms.Forms.AdvancedQuery aq = new Kcms.Forms.AdvancedQuery(db, this.Name, "ContaCorr");
 			aq.Sql = "SELECT CODCONTA,DESCRICAO,SALDO FROM CDCONTACORR";
 			aq.AddColumn("Código", "CODCONTA", 60, HorizontalAlignment.Right);		
 			aq.AddColumn("Descricao", "DESCRICAO", 300);		
@@ -592,7 +592,7 @@ namespace WELRARIO.Contas
 
 		private void btnFormaPGTO_Click(object sender, System.EventArgs e)
 		{
-			Draberix.Forms.AdvancedQuery aq = new Draberix.Forms.AdvancedQuery(db, this.Name, "FormaPGTO");
+			Kcms.Forms.AdvancedQuery aq = new Kcms.Forms.AdvancedQuery(db, this.Name, "FormaPGTO");
 			aq.Sql = "SELECT CODFORMA,DESCRICAO FROM CDFORMAPGTO";
 			aq.AditionalFilter = " MOVI_CONTA = 'S' ";
 			aq.AddColumn("Código", "CODFORMA", 60, HorizontalAlignment.Right);		

@@ -1,6 +1,6 @@
-using Draberix.Class;
-using Draberix.Dialog;
-using Draberix.Models;
+using Kcms.Class;
+using Kcms.Dialog;
+using Kcms.Models;
 using System.Windows.Forms;
 
 namespace WELRARIO.Contas

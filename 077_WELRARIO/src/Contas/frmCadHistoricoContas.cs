@@ -4,10 +4,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Draberix.Controls;
-using Draberix.Models;
-using Draberix.Dialog;
-using Draberix.Class;
+using Kcms.Controls;
+using Kcms.Models;
+using Kcms.Dialog;
+using Kcms.Class;
 
 namespace WELRARIO.Contas
 {
@@ -18,7 +18,7 @@ namespace WELRARIO.Contas
     public class frmCadHistoricoContas : mdlBaseEdit
     {
         private bsCDHISTORICOCONTAS bs = new bsCDHISTORICOCONTAS(Global.Dados.db, Global.Dados.sa);
-        private Draberix.Sql_Assistant.enmCrud CrudTipo = Draberix.Sql_Assistant.enmCrud.Insert;
+        private Kcms.Sql_Assistant.enmCrud CrudTipo = Kcms.Sql_Assistant.enmCrud.Insert;
         private System.ComponentModel.IContainer components = null;
 
 
@@ -50,10 +50,10 @@ namespace WELRARIO.Contas
             if (!FaltaPreencher())
             {
                 bs.Tab.HISTORICO = txtDescricao.Text;
-                bs.Tab.IDHISTORICOCONTAS = Draberix.Class.ConvertValue.ToInt(txtCodHistorico.Text);
+                bs.Tab.IDHISTORICOCONTAS = Kcms.Class.ConvertValue.ToInt(txtCodHistorico.Text);
                 // The account id comes from Tag, set only by setEditPlanoContas. Typed text alone
                 // leaves Tag unset even though it passes the required-field check.
-                bs.Tab.IDPLANO_CTA_CONTABIL = Draberix.Class.ConvertValue.ToInt( txtCodPlanoContaContabil.Tag);
+                bs.Tab.IDPLANO_CTA_CONTABIL = Kcms.Class.ConvertValue.ToInt( txtCodPlanoContaContabil.Tag);
                 bs.Tab.DHCADASTRO = dtNow;
                 bs.Tab.INATIVO = chkInativo.Checked;
                     
@@ -125,18 +125,18 @@ namespace WELRARIO.Contas
 
         private void frmCadHistoricoContas_Load(object sender, EventArgs e)
         {
-            if (this.StatusForm == Draberix.Models.enmStatusForm.Insert)
+            if (this.StatusForm == Kcms.Models.enmStatusForm.Insert)
             {
-                CrudTipo = Draberix.Sql_Assistant.enmCrud.Insert;
+                CrudTipo = Kcms.Sql_Assistant.enmCrud.Insert;
                 // The new code is generated when the form opens, not at save, so a cancelled
                 // insert still consumes one generated value.
-                txtCodHistorico.Text = Global.Dados.dbu.GeneratorID("CDHISTORICOCONTAS", "IDHISTORICOCONTAS", Draberix.Database.enmTypeGenerator.Write).ToString();
+                txtCodHistorico.Text = Global.Dados.dbu.GeneratorID("CDHISTORICOCONTAS", "IDHISTORICOCONTAS", Kcms.Database.enmTypeGenerator.Write).ToString();
             }
-            else if (this.StatusForm == Draberix.Models.enmStatusForm.Edit)
+            else if (this.StatusForm == Kcms.Models.enmStatusForm.Edit)
             {
                 // The key cannot change on edit because the update is keyed by it.
                 txtCodHistorico.Enabled = false;
-                CrudTipo = Draberix.Sql_Assistant.enmCrud.Update;
+                CrudTipo = Kcms.Sql_Assistant.enmCrud.Update;
                 CarregaDados();
             }
 
@@ -175,9 +175,9 @@ namespace WELRARIO.Contas
         {
             this.components = new global::System.ComponentModel.Container();
             global::System.ComponentModel.ComponentResourceManager componentResourceManager = new global::System.ComponentModel.ComponentResourceManager(typeof(frmCadHistoricoContas));
-            this.txtCodHistorico = new global::Draberix.Controls.kcmTextBox(this.components);
-            this.txtDescricao = new global::Draberix.Controls.kcmTextBox(this.components);
-            this.txtCodPlanoContaContabil = new global::Draberix.Controls.kcmTextBox(this.components);
+            this.txtCodHistorico = new global::Kcms.Controls.kcmTextBox(this.components);
+            this.txtDescricao = new global::Kcms.Controls.kcmTextBox(this.components);
+            this.txtCodPlanoContaContabil = new global::Kcms.Controls.kcmTextBox(this.components);
             this.lblDescricaoContabil = new global::System.Windows.Forms.Label();
             this.chkInativo = new global::System.Windows.Forms.CheckBox();
             this.btnPlanoContabil = new global::System.Windows.Forms.Button();
@@ -207,7 +207,7 @@ namespace WELRARIO.Contas
             this.btnConfirmar.TabIndex = 1;
             this.txtCodHistorico.AsDateTime = new global::System.DateTime(2009, 3, 13, 14, 49, 59, 968);
             this.txtCodHistorico.AsDecimal = 187.62278746754852m;
-            this.txtCodHistorico.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Codigo;
+            this.txtCodHistorico.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.Codigo;
             this.txtCodHistorico.Enabled = false;
             this.txtCodHistorico.Location = new global::System.Drawing.Point(13, 22);
             this.txtCodHistorico.Name = "txtCodHistorico";
@@ -227,7 +227,7 @@ namespace WELRARIO.Contas
             this.txtDescricao.UnSelectedColor = global::System.Drawing.SystemColors.Window;
             this.txtCodPlanoContaContabil.AsDateTime = new global::System.DateTime(2009, 3, 13, 14, 49, 59, 921);
             this.txtCodPlanoContaContabil.AsDecimal = 187.62278608534774m;
-            this.txtCodPlanoContaContabil.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Codigo;
+            this.txtCodPlanoContaContabil.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.Codigo;
             this.txtCodPlanoContaContabil.Location = new global::System.Drawing.Point(13, 61);
             this.txtCodPlanoContaContabil.Name = "txtCodPlanoContaContabil";
             this.txtCodPlanoContaContabil.SelectedColor = global::System.Drawing.SystemColors.Info;

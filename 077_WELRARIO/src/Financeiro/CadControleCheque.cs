@@ -1,10 +1,10 @@
-using Draberix.Data;
-using Draberix.Class;
-using Draberix.Controls;
-using Draberix.Forms;
-using Draberix.Models;
+using Kcms.Data;
+using Kcms.Class;
+using Kcms.Controls;
+using Kcms.Forms;
+using Kcms.Models;
 using System.Windows.Forms;
-using Draberix.Solus.Cliente;
+using Kcms.Solus.Cliente;
 
 
 namespace WELRARIO.Financeiro

@@ -2,14 +2,14 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Draberix.Models;
-using Draberix.Database;
-using Draberix.Dialog;
-using Draberix.Class;
+using Kcms.Models;
+using Kcms.Database;
+using Kcms.Dialog;
+using Kcms.Class;
 
 namespace WELRARIO.Plano_de_Contas
 {
-    public class mdfCadPlanoContas : Draberix.Models.mdlBaseEdit
+    public class mdfCadPlanoContas : Kcms.Models.mdlBaseEdit
     {
         #region Windows Form Designer generated code
 
@@ -30,14 +30,14 @@ namespace WELRARIO.Plano_de_Contas
         private System.Windows.Forms.Label lblDescrContabilDeb;
         private System.Windows.Forms.Label lblDescrContabilCred;
         private System.Windows.Forms.Label lblCodNaturezaConta;
-        private Draberix.Controls.kcmCombobox cmbCodNaturezaConta;
-        private Draberix.Controls.kcmCombobox cmbIndTipoConta;
+        private Kcms.Controls.kcmCombobox cmbCodNaturezaConta;
+        private Kcms.Controls.kcmCombobox cmbIndTipoConta;
         private System.Windows.Forms.Label lblIndTipoConta;
-        private Draberix.Controls.kcmTextBox txtDescricao;
-        public Draberix.Controls.kcmTextBox txtCodigoPlanoConta;
-        private Draberix.Controls.kcmTextBox txtCodReduzido;
-        private Draberix.Controls.kcmTextBox txtCodContabilDeb;
-        private Draberix.Controls.kcmTextBox txtCodContabilCred;
+        private Kcms.Controls.kcmTextBox txtDescricao;
+        public Kcms.Controls.kcmTextBox txtCodigoPlanoConta;
+        private Kcms.Controls.kcmTextBox txtCodReduzido;
+        private Kcms.Controls.kcmTextBox txtCodContabilDeb;
+        private Kcms.Controls.kcmTextBox txtCodContabilCred;
         private System.Windows.Forms.Button btnHelpSped;
         private System.ComponentModel.IContainer components = null;
 
@@ -61,14 +61,14 @@ namespace WELRARIO.Plano_de_Contas
             this.lblDescrContabilCred = new System.Windows.Forms.Label();
             this.lblDescrContabilDeb = new System.Windows.Forms.Label();
             this.lblCodNaturezaConta = new System.Windows.Forms.Label();
-            this.cmbCodNaturezaConta = new Draberix.Controls.kcmCombobox(this.components);
+            this.cmbCodNaturezaConta = new Kcms.Controls.kcmCombobox(this.components);
             this.lblIndTipoConta = new System.Windows.Forms.Label();
-            this.cmbIndTipoConta = new Draberix.Controls.kcmCombobox(this.components);
-            this.txtDescricao = new Draberix.Controls.kcmTextBox(this.components);
-            this.txtCodReduzido = new Draberix.Controls.kcmTextBox(this.components);
-            this.txtCodigoPlanoConta = new Draberix.Controls.kcmTextBox(this.components);
-            this.txtCodContabilCred = new Draberix.Controls.kcmTextBox(this.components);
-            this.txtCodContabilDeb = new Draberix.Controls.kcmTextBox(this.components);
+            this.cmbIndTipoConta = new Kcms.Controls.kcmCombobox(this.components);
+            this.txtDescricao = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtCodReduzido = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtCodigoPlanoConta = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtCodContabilCred = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtCodContabilDeb = new Kcms.Controls.kcmTextBox(this.components);
             this.btnHelpSped = new System.Windows.Forms.Button();
             this.tbGeneral.SuspendLayout();
             this.tcEdit.SuspendLayout();
@@ -442,7 +442,7 @@ namespace WELRARIO.Plano_de_Contas
                             FNC.Log.Save(Global.Dados.db.LastError);
                     }
                     else
-                        Draberix.Dialog.Msg.Information("Já existe outro plano de contas com este código!");
+                        Kcms.Dialog.Msg.Information("Já existe outro plano de contas com este código!");
                 }
             }
         }
@@ -457,11 +457,11 @@ namespace WELRARIO.Plano_de_Contas
         /// before GravaBaseCodPlanoContas reads it. In Incluir mode Sup_ID, Nivel and
         /// CodPlanoContas must be set by the caller before Load.
         /// </summary>
-        private void CarregaFormulário(Draberix.Models.enmStatusForm enm)
+        private void CarregaFormulário(Kcms.Models.enmStatusForm enm)
         {
             switch (enm)
             {
-                case Draberix.Models.enmStatusForm.Incluir:
+                case Kcms.Models.enmStatusForm.Incluir:
                     this.Text = "Incluir Plano de Contas";
                     // In Incluir mode the id is generated when the form loads, before any save.
                     // Insert then returns the id that is actually stored.
@@ -469,7 +469,7 @@ namespace WELRARIO.Plano_de_Contas
                     this.txtCodigoPlanoConta.Text = this.CodPlanoContas;
                     break;
 
-                case Draberix.Models.enmStatusForm.Alterar:
+                case Kcms.Models.enmStatusForm.Alterar:
                     this.Text = "Alterar Plano de Contas";
                     CarregaValoresAlteracao();
                     break;
@@ -498,8 +498,8 @@ namespace WELRARIO.Plano_de_Contas
                     this.rbDebito.Checked = dst.Tables[0].Rows[0]["TIPO_DC"].ToString() == "D" ? true : false;
                     this.rbCredito.Checked = dst.Tables[0].Rows[0]["TIPO_DC"].ToString() == "C" ? true : false;
                     this.txtCodReduzido.Text = dst.Tables[0].Rows[0]["CODREDUZIDO"].ToString();
-                    setEditPlanoContas(Draberix.Solus.Financeiro.DO.TipoTransEnum.Debitar, ConvertValue.ToInt("IDPLANOCTA_CONTABILDEB", dst));
-                    setEditPlanoContas(Draberix.Solus.Financeiro.DO.TipoTransEnum.Creditar, ConvertValue.ToInt("IDPLANOCTA_CONTABILCRED", dst));
+                    setEditPlanoContas(Kcms.Solus.Financeiro.DO.TipoTransEnum.Debitar, ConvertValue.ToInt("IDPLANOCTA_CONTABILDEB", dst));
+                    setEditPlanoContas(Kcms.Solus.Financeiro.DO.TipoTransEnum.Creditar, ConvertValue.ToInt("IDPLANOCTA_CONTABILCRED", dst));
                     this.cbInativo.Checked = dst.Tables[0].Rows[0]["INATIVO"].ToString() == "S" ? true : false;
                     this.txtCodigoPlanoConta.Text = dst.Tables[0].Rows[0]["CODPLANOCONTAS"].ToString();
                     this.CodPlanoContas = this.txtCodigoPlanoConta.Text;
@@ -575,7 +575,7 @@ namespace WELRARIO.Plano_de_Contas
                 closeFocus += ("Erro de preenchimento: " + invalido);
 
             if (closeFocus != "")
-                Draberix.Dialog.Msg.Information(closeFocus);
+                Kcms.Dialog.Msg.Information(closeFocus);
 
             // Returns true when something is missing or invalid. The caller aborts the save on
             // true.
@@ -620,12 +620,12 @@ namespace WELRARIO.Plano_de_Contas
                 // and Remove(-1, 1) throws.
                 codTmp = codTmp.Remove(codTmp.Length - 1, 1);
 
-                Draberix.Dialog.Msg.Information("O formato do código do plano de contas deve ser \"" + codTmp + "\"");
+                Kcms.Dialog.Msg.Information("O formato do código do plano de contas deve ser \"" + codTmp + "\"");
                 this.txtCodigoPlanoConta.Select();
             }
             else if ((this.txtCodigoPlanoConta.Text.Trim() == "") || ((this.txtCodigoPlanoConta.Text.IndexOf("..") > 0) || (this.txtCodigoPlanoConta.Text.Trim()[this.txtCodigoPlanoConta.Text.Trim().Length - 1] == '.')))
             {
-                Draberix.Dialog.Msg.Information("O código do plano de contas é inválido");
+                Kcms.Dialog.Msg.Information("O código do plano de contas é inválido");
                 this.txtCodigoPlanoConta.Select();
             }
             else
@@ -651,26 +651,26 @@ namespace WELRARIO.Plano_de_Contas
                     // rule applies only when the parent code itself contains a dot at position 1
                     // or later, so a single-segment parent does not constrain its children.
                     if ((this.CodPlanoContas.Substring(0, this.BaseCodPlanoContas.Length) != this.BaseCodPlanoContas) && (this.BaseCodPlanoContas.IndexOf('.') > 0))
-                        Draberix.Dialog.Msg.Information("O código do plano de contas deverá iniciar com " + this.BaseCodPlanoContas);
+                        Kcms.Dialog.Msg.Information("O código do plano de contas deverá iniciar com " + this.BaseCodPlanoContas);
                     else
                         result = true;
 
                 }
                 catch
                 {
-                    Draberix.Dialog.Msg.Information("O código do plano de contas deverá iniciar com " + this.BaseCodPlanoContas);
+                    Kcms.Dialog.Msg.Information("O código do plano de contas deverá iniciar com " + this.BaseCodPlanoContas);
                 }
             }
             return result;
         }
 
-        private void setEditPlanoContas(Draberix.Solus.Financeiro.DO.TipoTransEnum Tipo, int IdPlanoContabil)
+        private void setEditPlanoContas(Kcms.Solus.Financeiro.DO.TipoTransEnum Tipo, int IdPlanoContabil)
         {
             // An id of 0 or an unknown id yields no row. The text and label are then filled from
             // an empty result, and the Tag still stores the id.
             DataSet dstt = Global.Dados.db.AsDataset("SELECT CODPLANOCONTAS, DESCRICAO FROM PLANO_CTA_CONTABIL WHERE IDPLANO_CTA_CONTABIL = " + IdPlanoContabil);
 
-            if (Tipo == Draberix.Solus.Financeiro.DO.TipoTransEnum.Creditar)
+            if (Tipo == Kcms.Solus.Financeiro.DO.TipoTransEnum.Creditar)
             {
                 this.txtCodContabilCred.Text = ConvertValue.ToString("CODPLANOCONTAS", dstt);
                 this.lblDescrContabilCred.Text = ConvertValue.ToString("DESCRICAO", dstt);
@@ -680,7 +680,7 @@ namespace WELRARIO.Plano_de_Contas
             }
             else
             {
-                if (Tipo == Draberix.Solus.Financeiro.DO.TipoTransEnum.Debitar)
+                if (Tipo == Kcms.Solus.Financeiro.DO.TipoTransEnum.Debitar)
                 {
                     this.txtCodContabilDeb.Text = ConvertValue.ToString("CODPLANOCONTAS", dstt);
                     this.lblDescrContabilDeb.Text = ConvertValue.ToString("DESCRICAO", dstt);
@@ -758,7 +758,7 @@ namespace WELRARIO.Plano_de_Contas
             this.BaseCodPlanoContas = cod;
         }
 
-        private bool Gravar(Draberix.Models.enmStatusForm enm)
+        private bool Gravar(Kcms.Models.enmStatusForm enm)
         {
             bool result = false;
             int wcod = ConvertValue.ToInt(this.lblCodigo.Text);
@@ -784,15 +784,15 @@ namespace WELRARIO.Plano_de_Contas
             
             // The ledger links are written only when they are non-zero. On an update, an existing
             // link is left unchanged rather than cleared.
-            if (Draberix.Class.ConvertValue.ToInt(this.txtCodContabilDeb.Tag) != 0)
-                Global.Dados.sa.AddField("IDPLANOCTA_CONTABILDEB", Draberix.Class.ConvertValue.ToInt(this.txtCodContabilDeb.Tag));
-            if (Draberix.Class.ConvertValue.ToInt(this.txtCodContabilCred.Tag) != 0)
-                Global.Dados.sa.AddField("IDPLANOCTA_CONTABILCRED", Draberix.Class.ConvertValue.ToInt(this.txtCodContabilCred.Tag));
+            if (Kcms.Class.ConvertValue.ToInt(this.txtCodContabilDeb.Tag) != 0)
+                Global.Dados.sa.AddField("IDPLANOCTA_CONTABILDEB", Kcms.Class.ConvertValue.ToInt(this.txtCodContabilDeb.Tag));
+            if (Kcms.Class.ConvertValue.ToInt(this.txtCodContabilCred.Tag) != 0)
+                Global.Dados.sa.AddField("IDPLANOCTA_CONTABILCRED", Kcms.Class.ConvertValue.ToInt(this.txtCodContabilCred.Tag));
             
 
             switch (enm)
             {
-                case Draberix.Models.enmStatusForm.Incluir:
+                case Kcms.Models.enmStatusForm.Incluir:
                     Global.Dados.sa.AddField("DTCADAST", enmTypeDateField.enmDateAtual, dataHora);
                     // base.ID.CentralObject receives the id that Insert returned. This may differ
                     // from the one shown in lblCodigo.
@@ -800,7 +800,7 @@ namespace WELRARIO.Plano_de_Contas
                     base.ID.CentralObject = wcod;
                     break;
 
-                case Draberix.Models.enmStatusForm.Alterar:
+                case Kcms.Models.enmStatusForm.Alterar:
                     // The update targets the id shown in lblCodigo, which was loaded from
                     // PlanoModificado.
                     result = Global.Dados.sa.Update(" WHERE IDPLANOCONTAS = " + wcod.ToString());
@@ -898,17 +898,17 @@ namespace WELRARIO.Plano_de_Contas
         {
             // FNC.getIdPlanoContabil supplies the chosen ledger account id, and the text, label
             // and Tag are refreshed from it.
-            this.setEditPlanoContas(Draberix.Solus.Financeiro.DO.TipoTransEnum.Creditar, FNC.getIdPlanoContabil());
+            this.setEditPlanoContas(Kcms.Solus.Financeiro.DO.TipoTransEnum.Creditar, FNC.getIdPlanoContabil());
         }
 
         private void btnPlanoContabilDeb_Click(object sender, EventArgs e)
         {
-            this.setEditPlanoContas(Draberix.Solus.Financeiro.DO.TipoTransEnum.Debitar, FNC.getIdPlanoContabil());
+            this.setEditPlanoContas(Kcms.Solus.Financeiro.DO.TipoTransEnum.Debitar, FNC.getIdPlanoContabil());
         }
 
         private void btnHelpSped_Click(object sender, EventArgs e)
         {
-            Draberix.Solus.SolusApplication.AbrirBrowserLinkSped();
+            Kcms.Solus.SolusApplication.AbrirBrowserLinkSped();
         }
     }
 }

@@ -1,4 +1,4 @@
-using Draberix.Solus.Data;
+using Kcms.Solus.Data;
 using System;
 
 namespace WELRARIO.Contas.Baixas

@@ -3,13 +3,13 @@ using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Draberix.Class;
-using Draberix.Models;
-using Draberix.Database;
-using Draberix.Forms;
+using Kcms.Class;
+using Kcms.Models;
+using Kcms.Database;
+using Kcms.Forms;
 using System.Data;
-using Draberix.Dialog;
-using Draberix.Controls;
+using Kcms.Dialog;
+using Kcms.Controls;
 using System.ComponentModel;
 
 namespace WELRARIO.Contas.Descontos_Cheques_Boletos

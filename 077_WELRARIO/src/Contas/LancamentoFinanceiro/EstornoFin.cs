@@ -1,16 +1,16 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Draberix.Class;
-using Draberix.Database;
-using Draberix.Dialog;
+using Kcms.Class;
+using Kcms.Database;
+using Kcms.Dialog;
 using Modelos;
 using Modelos.Forms_Base;
-using Draberix.Solus.Data;
+using Kcms.Solus.Data;
 using System.Collections.Generic;
-using Draberix.Sql_Assistant;
-using Draberix.Solus.TalravioCMC7;
-using Draberix.Solus.Financeiro;
+using Kcms.Sql_Assistant;
+using Kcms.Solus.TalravioCMC7;
+using Kcms.Solus.Financeiro;
 
 namespace WELRARIO.Contas.LancamentoFinanceiro {
     public partial class EstornoFin : BaseCadastro {
@@ -194,7 +194,7 @@ namespace WELRARIO.Contas.LancamentoFinanceiro {
             Global.Dados.sa.Table = "LANC_FIN";
             Global.Dados.sa.AddField("DTALTER", enmTypeDateField.Date, dataAtual);
             Global.Dados.sa.AddField("HRALTER", enmTypeDateField.Time, dataAtual);
-            Global.Dados.sa.AddField("DTVENC", enmTypeDateField.Date, Draberix.Class.ConvertValue.ToDateTime("DTPGTO", dataSet));
+            Global.Dados.sa.AddField("DTVENC", enmTypeDateField.Date, Kcms.Class.ConvertValue.ToDateTime("DTPGTO", dataSet));
             Global.Dados.sa.AddField("STATUS", "AB");
             Global.Dados.sa.AddField("IDLANCCONTAS", (string)null);
             Global.Dados.sa.AddField("PERJUROS", (string)null);
@@ -208,9 +208,9 @@ namespace WELRARIO.Contas.LancamentoFinanceiro {
             // discount minus surcharge. For example, paid 95 + discount 10 − surcharge 5 gives
             // 100.
             if (sqlStr == "BP") {
-                Global.Dados.sa.AddField("VLRTITULO", Draberix.Class.ConvertValue.ToDecimal("VLRPAGO", dataSet)
-                + Draberix.Class.ConvertValue.ToDecimal("VLRDESC", dataSet)
-                - Draberix.Class.ConvertValue.ToDecimal("VLRACRES", dataSet));
+                Global.Dados.sa.AddField("VLRTITULO", Kcms.Class.ConvertValue.ToDecimal("VLRPAGO", dataSet)
+                + Kcms.Class.ConvertValue.ToDecimal("VLRDESC", dataSet)
+                - Kcms.Class.ConvertValue.ToDecimal("VLRACRES", dataSet));
             }
             result = Global.Dados.sa.Update("WHERE IDLANCFIN = " + nrLanc);
             // The customer balance and the reversal history are updated only after the title
@@ -227,23 +227,23 @@ namespace WELRARIO.Contas.LancamentoFinanceiro {
         /// reopened.
         /// </summary>
         private void btnExcluir_Click(object sender, EventArgs e) {
-            int nrLanc = Draberix.Class.ConvertValue.ToInt(this.RetornaCampo((DataSet)this.GridDados.DataSource, "IDLANCFIN"));
+            int nrLanc = Kcms.Class.ConvertValue.ToInt(this.RetornaCampo((DataSet)this.GridDados.DataSource, "IDLANCFIN"));
             string sqlStr = FNC.getSqlStr("SELECT STATUS FROM LANC_FIN WHERE IDLANCFIN = " + nrLanc);
             // A zero id means no grid row is selected.
             if (nrLanc != 0) {
                 if (Msg.Question("Confirma estornar o título?")) {
                     if (sqlStr != "CA") {
-                        int idLancContas = Draberix.Class.ConvertValue.ToInt(this.RetornaCampo((DataSet)this.GridDados.DataSource, "IDLANCCONTAS"));
+                        int idLancContas = Kcms.Class.ConvertValue.ToInt(this.RetornaCampo((DataSet)this.GridDados.DataSource, "IDLANCCONTAS"));
                         DataSet dataSet = new DataSet();
                         try {
                             dataSet = Global.Dados.db.AsDataset("SELECT * FROM LANC_CONTAS WHERE IDLANCCONTAS = " + idLancContas, "LANC_CONTAS");
                             if (dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0) {
-                                int codConta = Draberix.Class.ConvertValue.ToInt("CODCONTA", dataSet);
-                                int codForma = Draberix.Class.ConvertValue.ToInt("CODFORMA", dataSet);
-                                string nrCheque = Draberix.Class.ConvertValue.ToString("NRCHEQUE", dataSet);
-                                string baixado = Draberix.Class.ConvertValue.ToString("BAIXADO", dataSet);
-                                string historico = Draberix.Class.ConvertValue.ToString("HISTORICO", dataSet);
-                                string tipoTrans = Draberix.Class.ConvertValue.ToString("TIPOTRANS", dataSet);
+                                int codConta = Kcms.Class.ConvertValue.ToInt("CODCONTA", dataSet);
+                                int codForma = Kcms.Class.ConvertValue.ToInt("CODFORMA", dataSet);
+                                string nrCheque = Kcms.Class.ConvertValue.ToString("NRCHEQUE", dataSet);
+                                string baixado = Kcms.Class.ConvertValue.ToString("BAIXADO", dataSet);
+                                string historico = Kcms.Class.ConvertValue.ToString("HISTORICO", dataSet);
+                                string tipoTrans = Kcms.Class.ConvertValue.ToString("TIPOTRANS", dataSet);
                                 decimal vlrPago = Global.Dados.db.SQL("SELECT VLRPAGO FROM LANC_FIN WHERE IDLANCFIN = " + nrLanc).ToDecimal();
                                 DateTime dataAtual = Global.Dados.db.DateTimeServer();
                                 // The reversing entry is the opposite of the original: a C entry

@@ -1,13 +1,13 @@
 using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using Draberix.Sql_Assistant;
-using Draberix.Forms;
-using Draberix.Controls;
-using Draberix.Models;
-using Draberix.Security;
-using Draberix.LogEvents;
-using Draberix.Dialog ;
+using Kcms.Sql_Assistant;
+using Kcms.Forms;
+using Kcms.Controls;
+using Kcms.Models;
+using Kcms.Security;
+using Kcms.LogEvents;
+using Kcms.Dialog ;
 
 namespace WELRARIO.Contas.Baixas.Lote
 {

@@ -6,7 +6,7 @@ using System.Drawing;
 
 namespace WELRARIO.Contas.Baixas.Receber
 {
-	public class PagarTerceiros : Draberix.Models.mdlBaseEdit
+	public class PagarTerceiros : Kcms.Models.mdlBaseEdit
 	{
 		private System.Windows.Forms.TextBox txtTotalRestante;
 		private System.Windows.Forms.Label label7;
@@ -325,7 +325,7 @@ namespace WELRARIO.Contas.Baixas.Receber
 							arr = new string[6];
 							arr[0] = DateTime.Parse(dsTitulos.Tables[0].Rows[j]["DTEMISSAO"].ToString()).ToString("dd/MM/yyyy");
 							arr[1] = DateTime.Parse(dsTitulos.Tables[0].Rows[j]["DTVENC"].ToString()).ToString("dd/MM/yyyy");
-							arr[2] = Draberix.Class.ConvertValue.ToDecimal(dsTitulos.Tables[0].Rows[j]["VLRTITULO"].ToString()).ToString("#,##0.00");
+							arr[2] = Kcms.Class.ConvertValue.ToDecimal(dsTitulos.Tables[0].Rows[j]["VLRTITULO"].ToString()).ToString("#,##0.00");
 							arr[3] = dsTitulos.Tables[0].Rows[j]["RAZAOSOCIAL"].ToString();
 							arr[4] = dsTitulos.Tables[0].Rows[j]["HISTORICO"].ToString();
 							arr[5] = dsTitulos.Tables[0].Rows[j]["IDLANCFIN"].ToString();
@@ -389,7 +389,7 @@ namespace WELRARIO.Contas.Baixas.Receber
 				for(int i=0; i<=dsPesqCtaCorrente.Tables[0].Rows.Count-1; i++)
 				{	
 					cbContaCorrente.Items.Add(new ContasCorrentes(
-						Draberix.Class.ConvertValue.ToInt(dsPesqCtaCorrente.Tables[0].Rows[i]["CODCONTA"].ToString()), 
+						Kcms.Class.ConvertValue.ToInt(dsPesqCtaCorrente.Tables[0].Rows[i]["CODCONTA"].ToString()), 
 						dsPesqCtaCorrente.Tables[0].Rows[i]["DESCRICAO"].ToString()));
 				}
 			}
@@ -401,7 +401,7 @@ namespace WELRARIO.Contas.Baixas.Receber
 			mdfCadContaCorrente Dialog = new mdfCadContaCorrente();
 			try
 			{
-				Dialog.StatusForm = Draberix.Models.enmStatusForm.Insert;
+				Dialog.StatusForm = Kcms.Models.enmStatusForm.Insert;
 				Dialog.ShowDialog();
 				if(Dialog.ID.ToInt() != 0)
 				{
@@ -530,12 +530,12 @@ namespace WELRARIO.Contas.Baixas.Receber
 			lstTitulos.Items[e.Index].Selected = true;
 
 			string Sinal = "";
-			decimal ValorItem = Draberix.Class.ConvertValue.ToDecimal(lstTitulos.Items[e.Index].SubItems[3].Text);
+			decimal ValorItem = Kcms.Class.ConvertValue.ToDecimal(lstTitulos.Items[e.Index].SubItems[3].Text);
 
 			ValorLancado = 0;
 			for(int i=0; i <= lstTitulos.CheckedItems.Count-1 ; i++)
 			{
-				ValorLancado += Draberix.Class.ConvertValue.ToDecimal(lstTitulos.CheckedItems[i].SubItems[3].Text);
+				ValorLancado += Kcms.Class.ConvertValue.ToDecimal(lstTitulos.CheckedItems[i].SubItems[3].Text);
 			}
 
 			if (e.NewValue == CheckState.Checked)
@@ -574,17 +574,17 @@ namespace WELRARIO.Contas.Baixas.Receber
 			if(VerificarValorRestante()==false)
 			{
 				string msgErro = "O valor restante está com valor negativo, favor verificar!";
-				Draberix.Dialog.Msg.Information(msgErro);
+				Kcms.Dialog.Msg.Information(msgErro);
 			}
 			else if (lstTitulos.CheckedItems.Count == 0)
 			{
 				string msgErro = "Selecione pelo menos um título para poder iniciar o processo!";
-				Draberix.Dialog.Msg.Information(msgErro);
+				Kcms.Dialog.Msg.Information(msgErro);
 			}
 			else if (cbContaCorrente.Text == "")
 			{
 				string msgErro = "Informe uma Conta Corrente para ser utilizada na baixa dos títulos!";
-				Draberix.Dialog.Msg.Information(msgErro);
+				Kcms.Dialog.Msg.Information(msgErro);
 			}
 			else if (ValorRestante > 0){
 				string TextoDialog = "Foi selecionado " + ValorLancado.ToString(Msk.mskValorRelacional) +
@@ -595,7 +595,7 @@ namespace WELRARIO.Contas.Baixas.Receber
 					"lançamento com valor igual à " + 
 					"diferença encontrada para completar o valor do lançamento" + "\n" + 
 					"Confirma o pagamento com os cheques selecionados?";
-				Confirmou = Draberix.Dialog.Msg.Question(TextoDialog);
+				Confirmou = Kcms.Dialog.Msg.Question(TextoDialog);
 			}
 			else if (ValorRestante == 0)
 			{
