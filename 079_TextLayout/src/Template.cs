@@ -280,10 +280,8 @@ namespace TextLayout
                 Linha = Linha + Ret + Delimitador;
             }
 
-            // Removes just one character, so this trims the trailing delimiter correctly only when
-            // Delimitador is a single character.
             if (Linha != "" && Delimitador != "")
-                Linha = Linha.Remove(Linha.Length - 1);
+                Linha = Linha.Remove(Linha.Length - Delimitador.Length);
 
             return Linha;
         }
@@ -300,7 +298,7 @@ namespace TextLayout
             }
 
             if (Linha != "" && Delimitador != "")
-                Linha = Linha.Remove(Linha.Length - 1);
+                Linha = Linha.Remove(Linha.Length - Delimitador.Length);
 
             return Linha;
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Globalization;
+using System.Windows.Forms;
 
 namespace Kcms.Class
 {
@@ -9,7 +10,6 @@ namespace Kcms.Class
     /// DBNull, empty text, text that does not convert, a column or row not in the DataSet) gives
     /// 0, DateTime.MinValue, false, '\0' or "". Text is read in the current culture (the program
     /// runs in pt-BR: "1.234,56", "31/12/2024"). A DataTable stands for its first cell.
-    /// ToInt, ToDecimal and ToBool are also extension methods on any value.
     /// </summary>
     public static class ConvertValue
     {
@@ -31,7 +31,7 @@ namespace Kcms.Class
             return table.Rows[row][column];
         }
 
-        public static int ToInt(this object value)
+        public static int ToInt(object value)
         {
             value = Value(value);
             if (value is string)
@@ -50,7 +50,7 @@ namespace Kcms.Class
 
         public static int ToInt(string column, int row, DataSet ds) { return ToInt(Field(column, row, ds)); }
 
-        public static decimal ToDecimal(this object value)
+        public static decimal ToDecimal(object value)
         {
             value = Value(value);
             string text = value as string;
@@ -88,7 +88,7 @@ namespace Kcms.Class
         public static DateTime ToDateTime(string column, int row, DataSet ds) { return ToDateTime(Field(column, row, ds)); }
 
         /// <summary>True for S, 1, TRUE, T and Y (any case), as the code writes flags ('S'/'N') and bools.</summary>
-        public static bool ToBool(this object value)
+        public static bool ToBool(object value)
         {
             value = Value(value);
             switch (value == null ? "" : value.ToString().Trim().ToUpperInvariant())
@@ -118,10 +118,34 @@ namespace Kcms.Class
 
         public static string ToString(string column, int row, DataSet ds) { return ToString(Field(column, row, ds)); }
 
+        /// <summary>The text padded or cut to width, placed as the alignment says (printer lines).</summary>
+        public static string ToString(string text, int width, HorizontalAlignment alignment)
+        {
+            text = (text ?? "").Length > width ? text.Substring(0, width) : text ?? "";
+            if (alignment == HorizontalAlignment.Right)
+                return text.PadLeft(width);
+            if (alignment == HorizontalAlignment.Center)
+                return text.PadLeft((width + text.Length) / 2).PadRight(width);
+            return text.PadRight(width);
+        }
+
         public static char ToChar(string column, DataSet ds)
         {
             string text = ToString(Field(column, 0, ds));
             return text.Length > 0 ? text[0] : '\0';
         }
     }
+}
+
+/// <summary>
+/// ToInt, ToDecimal and ToBool on any value (database results, settings, text), as ConvertValue
+/// reads them; in the global namespace, as the program calls them in files that import no Kcms namespace.
+/// </summary>
+public static class ConvertValueExtensions
+{
+    public static int ToInt(this object value) { return Kcms.Class.ConvertValue.ToInt(value); }
+
+    public static decimal ToDecimal(this object value) { return Kcms.Class.ConvertValue.ToDecimal(value); }
+
+    public static bool ToBool(this object value) { return Kcms.Class.ConvertValue.ToBool(value); }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
+using System.Data.Common;
 using System.Globalization;
 using Kcms.Class;
 using SqlServer;
@@ -19,6 +20,9 @@ namespace Kcms.Database
         public string LastError { get; private set; } = "";
 
         public string LastSql { get; private set; } = "";
+
+        /// <summary>The connection values as a SQL Server connection string (Data Source, Initial Catalog, User ID, Password).</summary>
+        public string ConnectionString { get; private set; } = "";
 
         public enmDatabaseStatus Status
         {
@@ -56,6 +60,12 @@ namespace Kcms.Database
 
         private void Connect(string server, string database, string user, string password)
         {
+            var builder = new DbConnectionStringBuilder();
+            builder["Data Source"] = server;
+            builder["Initial Catalog"] = database;
+            builder["User ID"] = user;
+            builder["Password"] = password;
+            ConnectionString = builder.ConnectionString;
             try
             {
                 connection = new SqlServerConnection(server, database, user, password);
