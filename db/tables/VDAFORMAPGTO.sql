@@ -2,5 +2,6 @@ CREATE TABLE VDAFORMAPGTO (
     IDVDAPDV integer,
     CODFORMA integer,
     CODADMINISTRADORA integer,
-    VLRFORMAPGTO numeric(15,2)
+    VLRFORMAPGTO numeric(15,2),
+    VLRACRES numeric(15,2)
 );

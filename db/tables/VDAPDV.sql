@@ -3,7 +3,11 @@ CREATE TABLE VDAPDV (
     CODPDV integer,
     CODMOVIMENTO integer,
     DTMOVTO timestamp,
+    DTEMISSAO timestamp,
+    HREMISSAO time,
+    TIPO integer,
     CANCELADO char(1),
     VLRACRES numeric(15,2),
-    VLRDESC numeric(15,2)
+    VLRDESC numeric(15,2),
+    VLRTOTAL numeric(15,2)
 );

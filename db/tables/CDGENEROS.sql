@@ -1,0 +1,4 @@
+CREATE TABLE CDGENEROS (
+    CODGENERO integer PRIMARY KEY,
+    DESCRICAO varchar(60)
+);

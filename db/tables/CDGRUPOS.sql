@@ -1,0 +1,6 @@
+CREATE TABLE CDGRUPOS (
+    CODGENERO integer,
+    CODGRUPO integer,
+    GRUPO varchar(60),
+    PRIMARY KEY (CODGENERO, CODGRUPO)
+);

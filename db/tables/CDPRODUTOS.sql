@@ -1,0 +1,5 @@
+CREATE TABLE CDPRODUTOS (
+    CODBARRA varchar(20) PRIMARY KEY,
+    DESCRICAO varchar(100),
+    UNIDADE varchar(6)
+);

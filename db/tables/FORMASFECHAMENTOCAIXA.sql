@@ -1,0 +1,9 @@
+CREATE TABLE FORMASFECHAMENTOCAIXA (
+    IDFECHAMENTO integer,
+    VLRFORMA numeric(15,2),
+    VLR_TOTAL_VENDA_FORMA numeric(15,2),
+    VLRINFORMADO numeric(15,2),
+    VLRSANGRIAFORMA numeric(15,2),
+    VLRSUPRIMENTOFORMA numeric(15,2),
+    VLRRECARGA numeric(15,2)
+);

@@ -1,0 +1,6 @@
+CREATE TABLE LANC_FIN_RATEIOS (
+    IDLANCFIN numeric(10),
+    IDCUSTO integer,
+    IDPLANOCONTAS integer,
+    VLRRATEIO numeric(15,2)
+);

@@ -1,0 +1,8 @@
+CREATE TABLE PLANO_CONTAS (
+    IDPLANOCONTAS integer PRIMARY KEY,
+    SUP_ID integer,
+    CODPLANOCONTAS varchar(30),
+    DESCRICAO varchar(60),
+    NIVEL integer,
+    INATIVO char(1) DEFAULT 'N'
+);

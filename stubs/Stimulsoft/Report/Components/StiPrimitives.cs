@@ -1,0 +1,22 @@
+// Stand-in for the Stimulsoft report engine: lines and sub-reports; the reports only place them, nothing is drawn.
+namespace Stimulsoft.Report.Components
+{
+    public class StiLinePrimitive : StiComponent
+    {
+    }
+
+    public class StiVerticalLinePrimitive : StiLinePrimitive { }
+    public class StiHorizontalLinePrimitive : StiLinePrimitive { }
+
+    public class StiPointPrimitive : StiComponent
+    {
+        public string ReferenceToGuid { get; set; }
+    }
+
+    public class StiStartPointPrimitive : StiPointPrimitive { }
+    public class StiEndPointPrimitive : StiPointPrimitive { }
+
+    public class StiSubReport : StiContainer
+    {
+    }
+}

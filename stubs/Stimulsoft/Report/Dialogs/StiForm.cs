@@ -1,0 +1,208 @@
+// Stand-in for the Stimulsoft report engine: a dialog page of the report, shown as a plain WinForms dialog
+// before the report renders.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Stimulsoft.Report.Components;
+using Stimulsoft.Report.Dictionary;
+
+namespace Stimulsoft.Report.Dialogs
+{
+    public class StiForm : StiPage
+    {
+        private DialogResult dialogResult;
+
+        public string Text { get; set; }
+        public Font Font { get; set; }
+        public Color BackColor { get; set; }
+        public bool Visible { get; set; } = true;
+
+        public new Point Location
+        {
+            get { return new Point((int)Left, (int)Top); }
+            set { Left = value.X; Top = value.Y; }
+        }
+
+        public new System.Drawing.Size Size
+        {
+            get { return new System.Drawing.Size((int)Width, (int)Height); }
+            set { Width = value.Width; Height = value.Height; }
+        }
+
+        // Setting it while the form is shown closes the form with that result.
+        public DialogResult DialogResult
+        {
+            get { return dialogResult; }
+            set
+            {
+                dialogResult = value;
+                if (Window != null)
+                    Window.DialogResult = value;
+            }
+        }
+
+        public event EventHandler LoadForm;
+
+        public void InvokeLoadForm(EventArgs e)
+        {
+            LoadForm?.Invoke(this, e);
+        }
+
+        internal Form Window { get; set; }
+
+        public void Close()
+        {
+            Window?.Close();
+        }
+
+        // Shows the form modally; its controls keep the values entered.
+        public DialogResult ShowDialog()
+        {
+            return StiFormDialog.Show(this);
+        }
+    }
+
+    // Builds and runs the WinForms dialog of a StiForm.
+    internal static class StiFormDialog
+    {
+        internal static bool Pushing;
+
+        internal static DialogResult Show(StiForm form)
+        {
+            var report = form.Report;
+            var controls = new List<StiReportControl>();
+            using (var window = new Form())
+            {
+                window.Text = form.Text ?? "";
+                window.StartPosition = FormStartPosition.CenterScreen;
+                window.FormBorderStyle = FormBorderStyle.FixedDialog;
+                window.MaximizeBox = false;
+                window.MinimizeBox = false;
+                if (form.Width > 0 && form.Height > 0)
+                    window.Size = form.Size;
+                if (form.Font != null)
+                    window.Font = form.Font;
+                if (!form.BackColor.IsEmpty)
+                    window.BackColor = form.BackColor;
+                AddControls(form.Components, window, window, controls);
+                foreach (var list in controls.OfType<StiListBoxControl>())
+                    list.Bind(report);
+                foreach (var combo in controls.OfType<StiComboBoxControl>())
+                    combo.Bind(report);
+                form.Window = window;
+                form.DialogResult = DialogResult.None;
+                window.Load += (sender, e) =>
+                {
+                    Push(controls);
+                    Run(form, controls, () => form.InvokeLoadForm(e));
+                };
+                try
+                {
+                    DialogResult result = window.ShowDialog();
+                    Pull(controls);
+                    form.DialogResult = result;
+                    return result;
+                }
+                finally
+                {
+                    form.Window = null;
+                    foreach (var control in controls)
+                        control.Window = null;
+                }
+            }
+        }
+
+        private static void AddControls(StiComponentsCollection components, Control parent, Form window, List<StiReportControl> controls)
+        {
+            foreach (var control in components.OfType<StiReportControl>())
+            {
+                Control shown = control.CreateWindow();
+                shown.Bounds = new Rectangle(control.Location, control.Size);
+                if (control.Font != null)
+                    shown.Font = control.Font;
+                if (!control.ForeColor.IsEmpty)
+                    shown.ForeColor = control.ForeColor;
+                if (!control.BackColor.IsEmpty && !(control is StiButtonControl))
+                    shown.BackColor = control.BackColor;
+                control.Window = shown;
+                controls.Add(control);
+                parent.Controls.Add(shown);
+                if (control is StiButtonControl button)
+                {
+                    shown.Click += (sender, e) => Run(control, () => button.InvokeClick(e));
+                    if (button.Cancel)
+                        window.CancelButton = (Button)shown;
+                    if (button.DialogResult == DialogResult.OK)
+                        window.AcceptButton = (Button)shown;
+                }
+                if (control is StiGroupBoxControl group)
+                    AddControls(group.Components, shown, window, controls);
+            }
+        }
+
+        // Runs a handler of the report's code: values in from the shown controls, handler, values back out.
+        internal static void Run(StiReportControl control, Action handler)
+        {
+            var form = control.Page as StiForm;
+            if (Pushing || form?.Window == null)
+                return;
+            Run(form, AllControls(form.Components).ToList(), handler);
+        }
+
+        private static void Run(StiForm form, List<StiReportControl> controls, Action handler)
+        {
+            Pull(controls);
+            handler();
+            if (form.Window != null && !form.Window.IsDisposed)
+                Push(controls);
+        }
+
+        private static IEnumerable<StiReportControl> AllControls(StiComponentsCollection components)
+        {
+            foreach (var control in components.OfType<StiReportControl>())
+            {
+                yield return control;
+                if (control is StiGroupBoxControl group)
+                    foreach (var inner in AllControls(group.Components))
+                        yield return inner;
+            }
+        }
+
+        private static void Pull(List<StiReportControl> controls)
+        {
+            foreach (var control in controls)
+                control.Pull();
+        }
+
+        private static void Push(List<StiReportControl> controls)
+        {
+            Pushing = true;
+            try
+            {
+                foreach (var control in controls.Where(c => c.Window != null))
+                    control.PushToWindow();
+            }
+            finally
+            {
+                Pushing = false;
+            }
+        }
+
+        // The values of a column named "Source.Column", read from the (connected) data source.
+        internal static object[] ColumnValues(StiReport report, string binding)
+        {
+            int dot = binding.IndexOf('.');
+            var source = dot > 0 ? report.Dictionary.DataSources[binding.Substring(0, dot)] : null;
+            if (source == null)
+                return new object[0];
+            if (!source.IsConnected)
+                source.Connect();
+            string column = binding.Substring(dot + 1);
+            return source.DataTable.Rows.Cast<System.Data.DataRow>()
+                .Select(row => StiDataRow.ValueOf(row, column))
+                .Select(value => value == DBNull.Value ? null : value).ToArray();
+        }
+    }
+}
