@@ -18,7 +18,7 @@ using Xunit;
 /// cross-tab or chart, the rows the report read) must show a value that the report computed from
 /// the rows the test inserted. Each report gets its own keys and dates.
 /// </summary>
-public class ReportsTests : IDisposable
+public partial class ReportsTests : IDisposable
 {
     private readonly DatabaseConnection db = new DatabaseConnection("localhost", "welrario", "postgres", "postgres");
     private readonly List<string> removals = new List<string>();
