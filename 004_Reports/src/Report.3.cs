@@ -1,36 +1,8 @@
 namespace Reports
 {
     
-    public class Report : Stimulsoft.Report.StiReport
+    public partial class Report : Stimulsoft.Report.StiReport
     {
-        
-        public Stimulsoft.Report.Dialogs.StiDateTimePickerControl DataInicial;
-        
-        public Stimulsoft.Report.Dialogs.StiDateTimePickerControl DataFinal;
-        
-        public Stimulsoft.Report.Dialogs.StiTextBoxControl CodFornDe;
-        
-        public Stimulsoft.Report.Dialogs.StiTextBoxControl CodFornAte;
-        
-        public Stimulsoft.Report.Dialogs.StiTextBoxControl CodPlanoContaDe;
-        
-        public Stimulsoft.Report.Dialogs.StiTextBoxControl CodPlanoContaAte;
-        
-        public Stimulsoft.Report.Dialogs.StiTextBoxControl FormaDe;
-        
-        public Stimulsoft.Report.Dialogs.StiTextBoxControl FormaAte;
-        
-        public Stimulsoft.Report.Dialogs.StiTextBoxControl OpeFinDe;
-        
-        public Stimulsoft.Report.Dialogs.StiTextBoxControl OpeFinAte;
-        
-        public FinanceiroDataSource Financeiro;
-        
-        public LstPlanoContasDataSource LstPlanoContas;
-        
-        public LstFornDataSource LstForn;
-        
-        public EmpresaDataSource Empresa;
         
         /// <summary>
         /// Doubles each single quote so the typed text stays inside its quoted SQL literal, so

@@ -1,4 +1,8 @@
 CREATE TABLE CDFORMAPGTO (
     CODFORMA integer PRIMARY KEY,
-    DESCRICAO varchar(60)
+    DESCRICAO varchar(60),
+    HABILITADO char(1) DEFAULT 'S',
+    MOVI_CONTA char(1) DEFAULT 'N',
+    CARTAO_PROMOCAO char(1) DEFAULT 'N',
+    INATIVO char(1) DEFAULT 'N'
 );

@@ -1,5 +1,9 @@
 CREATE TABLE CDPRODUTOS (
     CODBARRA varchar(20) PRIMARY KEY,
     DESCRICAO varchar(100),
-    UNIDADE varchar(6)
+    UNIDADE varchar(6),
+    INATIVO char(1),
+    CODGENERO integer,
+    CODGRUPO integer,
+    CODSUBGRUPO integer
 );

@@ -4,5 +4,7 @@ CREATE TABLE PLANO_CONTAS (
     CODPLANOCONTAS varchar(30),
     DESCRICAO varchar(60),
     NIVEL integer,
-    INATIVO char(1) DEFAULT 'N'
+    INATIVO char(1) DEFAULT 'N',
+    TIPO_DC char(1),
+    GERA_MOVTO char(1) DEFAULT 'N'
 );

@@ -9,5 +9,9 @@ CREATE TABLE VDAPDV (
     CANCELADO char(1),
     VLRACRES numeric(15,2),
     VLRDESC numeric(15,2),
-    VLRTOTAL numeric(15,2)
+    VLRTOTAL numeric(15,2),
+    CODCLI integer,
+    COO integer,
+    MODELO_DOC varchar(2),
+    NUMSERIEECF varchar(20)
 );

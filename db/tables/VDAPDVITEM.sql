@@ -13,5 +13,9 @@ CREATE TABLE VDAPDVITEM (
     TOTALITEM numeric(15,2),
     VLRACRES numeric(15,2),
     VLRDESC numeric(15,2),
-    TOTALITEMLIQ numeric(15,2)
+    TOTALITEMLIQ numeric(15,2),
+    DESCRICAO varchar(100),
+    PRECOVENDA numeric(15,2),
+    DESCRALIQ varchar(60),
+    CSTICMS varchar(3)
 );

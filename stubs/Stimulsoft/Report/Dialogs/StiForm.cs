@@ -82,6 +82,8 @@ namespace Stimulsoft.Report.Dialogs
                 window.MinimizeBox = false;
                 if (form.Width > 0 && form.Height > 0)
                     window.Size = form.Size;
+                else
+                    window.AutoSize = true;
                 if (form.Font != null)
                     window.Font = form.Font;
                 if (!form.BackColor.IsEmpty)
@@ -116,10 +118,18 @@ namespace Stimulsoft.Report.Dialogs
 
         private static void AddControls(StiComponentsCollection components, Control parent, Form window, List<StiReportControl> controls)
         {
+            int next = 8;
             foreach (var control in components.OfType<StiReportControl>())
             {
                 Control shown = control.CreateWindow();
                 shown.Bounds = new Rectangle(control.Location, control.Size);
+                // A control the report gives no size is stacked below the previous one, so the dialog stays usable.
+                bool stacked = control.Size.IsEmpty;
+                if (stacked)
+                {
+                    shown.Bounds = new Rectangle(8, next, 240, shown.PreferredSize.Height);
+                    shown.AutoSize = shown is GroupBox;
+                }
                 if (control.Font != null)
                     shown.Font = control.Font;
                 if (!control.ForeColor.IsEmpty)
@@ -139,6 +149,8 @@ namespace Stimulsoft.Report.Dialogs
                 }
                 if (control is StiGroupBoxControl group)
                     AddControls(group.Components, shown, window, controls);
+                if (stacked)
+                    next = shown.Bottom + 4;
             }
         }
 

@@ -102,7 +102,19 @@ namespace Stimulsoft.Report.Dialogs
             set { isChecked = value; }
         }
 
-        internal override Control CreateWindow() => new CheckBox();
+        public event EventHandler CheckedChanged;
+
+        public void InvokeCheckedChanged(EventArgs e)
+        {
+            CheckedChanged?.Invoke(this, e);
+        }
+
+        internal override Control CreateWindow()
+        {
+            var box = new CheckBox();
+            box.CheckedChanged += (sender, e) => StiFormDialog.Run(this, () => InvokeCheckedChanged(e));
+            return box;
+        }
 
         internal override void PullFromWindow()
         {

@@ -23,6 +23,8 @@ namespace Stimulsoft.Report.Engine
             public StiSimpleText Copy;
             public int PageNumber;
             public int Line;
+            // The row each data source stood on there: a deferred value that reads a column gets that row's.
+            public List<KeyValuePair<StiDataSource, DataRow>> CurrentRows;
         }
 
         // A data band with the bands printed around it.
@@ -100,8 +102,11 @@ namespace Stimulsoft.Report.Engine
         private void WithPlace(StoredText text, Action action)
         {
             int pageNumber = report.PageNumber, line = report.Line;
+            var currentRows = text.CurrentRows.Select(r => new KeyValuePair<StiDataSource, DataRow>(r.Key, r.Key.CurrentRow)).ToList();
             report.PageNumber = text.PageNumber;
             report.Line = text.Line;
+            foreach (var row in text.CurrentRows)
+                row.Key.CurrentRow = row.Value;
             try
             {
                 action();
@@ -110,6 +115,8 @@ namespace Stimulsoft.Report.Engine
             {
                 report.PageNumber = pageNumber;
                 report.Line = line;
+                foreach (var row in currentRows)
+                    row.Key.CurrentRow = row.Value;
             }
         }
 
@@ -117,6 +124,8 @@ namespace Stimulsoft.Report.Engine
         {
             sourcePage = reportPage;
             page = null;
+            // The page's BeforePrint comes before its bands (a report may switch bands on or off there).
+            reportPage.InvokeBeforePrint(reportPage, EventArgs.Empty);
             var units = new List<DataUnit>();
             var before = new List<StiBand>();
             var components = reportPage.Components.Cast<StiComponent>().ToList();
@@ -432,7 +441,8 @@ namespace Stimulsoft.Report.Engine
 
         private string TextOf(StiSimpleText source, StiSimpleText copy)
         {
-            var place = new StoredText { Source = source, Copy = copy, PageNumber = report.PageNumber, Line = report.Line };
+            var place = new StoredText { Source = source, Copy = copy, PageNumber = report.PageNumber, Line = report.Line,
+                CurrentRows = report.DataSources.Cast<StiDataSource>().Select(s => new KeyValuePair<StiDataSource, DataRow>(s, s.CurrentRow)).ToList() };
             string text;
             if (source.HasGetValue)
             {

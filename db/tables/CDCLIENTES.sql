@@ -1,0 +1,22 @@
+CREATE TABLE CDCLIENTES (
+    CODCLI integer PRIMARY KEY,
+    RAZAOSOCIAL varchar(100),
+    SEXO varchar(1),
+    FANTASIA varchar(100),
+    CPF varchar(20),
+    RG varchar(20),
+    CNPJ varchar(20),
+    IE varchar(20),
+    TIPOCLI integer,
+    NRCARTAO varchar(20),
+    LIMITECRED numeric(15,2) DEFAULT 0,
+    SALDO numeric(15,2) DEFAULT 0,
+    PERMITEBARRAR char(1) DEFAULT 'N',
+    BLOQCLI char(1) DEFAULT 'N',
+    MOTBLOQCLI varchar(100),
+    BLOQCARTAO varchar(1) DEFAULT 'N',
+    MOTBLOQCARD varchar(100),
+    INATIVO char(1) DEFAULT 'N',
+    PONTOS integer DEFAULT 0,
+    SALDO_CONTA_ASSINADA numeric(15,2)
+);

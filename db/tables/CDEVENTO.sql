@@ -1,0 +1,4 @@
+CREATE TABLE CDEVENTO (
+    IDEVENTO integer PRIMARY KEY,
+    DESCRICAO varchar(100)
+);
