@@ -177,9 +177,7 @@ namespace Reports
         /// </summary>
         public void DataBand1__EndRender(object sender, System.EventArgs e)
         {
-            this.Text20.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text20_GetValue_End));
             this.Text37.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text37_GetValue_End));
-            this.Text46.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text46_GetValue_End));
         }
 
         public void GroupHeaderBand2__BeginRender(object sender, System.EventArgs e)
@@ -221,15 +219,13 @@ namespace Reports
         }
 
         /// <summary>
-        /// This runs once per row. Text46 collects credit and debit title values in separate sums,
-        /// while Text20 and Text37 each collect only one side.
+        /// This runs once per credit row. Text46 collects the credits here and the debits, like
+        /// Text20, once per debit row in GroupHeaderBand3__Rendering.
         /// </summary>
         public void DataBand1__Rendering(object sender, System.EventArgs e)
         {
-            this.Text20_Sum.CalcItem(this.Debitos.VLRTITULO);
             this.Text37_Sum.CalcItem(this.Creditos.vlrtitulo);
             this.Text46_Sum1.CalcItem(this.Creditos.vlrtitulo);
-            this.Text46_Sum2.CalcItem(this.Debitos.VLRTITULO);
         }
 
         /// <summary>
@@ -252,11 +248,15 @@ namespace Reports
             this.Text30_Sum.CalcItem(this.Debitos.VLRINICIAL);
             this.Text31_Sum.CalcItem(this.Debitos.VLRTITULO);
             this.Text32_Sum.CalcItem(this.Debitos.VLRJUROS);
+            this.Text20_Sum.CalcItem(this.Debitos.VLRTITULO);
+            this.Text46_Sum2.CalcItem(this.Debitos.VLRTITULO);
         }
 
         public void ReportWordsToEnd__EndRender(object sender, System.EventArgs e)
         {
             this.Text6.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text6_GetValue_End));
+            this.Text20.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text20_GetValue_End));
+            this.Text46.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text46_GetValue_End));
         }
 
         #endregion

@@ -352,8 +352,8 @@ namespace Reports
 
         public void Text42__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // "HH" is the 24-hour clock, so 14:05:09 prints as it stands rather than as 02:05:09.
-            e.Value = string.Format("{0:HH:mm:ss}", this.Creditos.hremissao);
+            // hremissao is a TimeSpan: its hours (hh) run from 00 to 23, so 14:05:09 prints as it stands.
+            e.Value = string.Format("{0:hh\\:mm\\:ss}", this.Creditos.hremissao);
         }
 
         public void Text45__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

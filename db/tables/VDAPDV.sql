@@ -13,5 +13,7 @@ CREATE TABLE VDAPDV (
     CODCLI integer,
     COO integer,
     MODELO_DOC varchar(2),
-    NUMSERIEECF varchar(20)
+    NUMSERIEECF varchar(20),
+    VLRCOMPRA numeric(15,2),
+    DESC_COMISSAO numeric(15,2)
 );

@@ -17,5 +17,7 @@ CREATE TABLE VDAPDVITEM (
     DESCRICAO varchar(100),
     PRECOVENDA numeric(15,2),
     DESCRALIQ varchar(60),
-    CSTICMS varchar(3)
+    CSTICMS varchar(3),
+    DTEMISSAO timestamp,
+    COMISSAO numeric(15,4)
 );

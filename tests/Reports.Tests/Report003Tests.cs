@@ -1,0 +1,40 @@
+using System;
+using Kcms.Report;
+using Stimulsoft.Report;
+using Xunit;
+
+public partial class ReportsTests
+{
+    [Fact]
+    public void Report003ExtratoContaAssinadaTotalsTheCustomersDebitsAndCreditsOfThePeriod()
+    {
+        Row("INSERT INTO CDCLIENTES (CODCLI, RAZAOSOCIAL, FANTASIA, SALDO_CONTA_ASSINADA) VALUES (9031, 'CLIENTE 003', 'FANTASIA 003', 70)",
+            "DELETE FROM CDCLIENTES WHERE CODCLI = 9031");
+        Row("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO) VALUES (9031, 'CONTA ASSINADA'), (9032, 'DINHEIRO 003')", "DELETE FROM CDFORMAPGTO WHERE CODFORMA IN (9031, 9032)");
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, COO, DTEMISSAO, HREMISSAO, CANCELADO) VALUES " +
+            "(903001, 3, 1520, '2031-07-10', '14:05:09', 'N'), (903002, 3, 1521, '2031-07-11', '09:30:00', 'N'), (903003, 3, 1522, '2031-07-11', '10:00:00', 'N')",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV IN (903001, 903002, 903003)");
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, DESCRICAO, QTDE, PRECOVENDA, TOTALITEM, TOTALITEMLIQ, CANCELADO) VALUES (903001, 'T003', 'PRODUTO 003', 2, 50, 100, 100, 'N')",
+            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV = 903001");
+        // A debit sold on the account, two credits paying it off, and an older debit before the period.
+        Row("INSERT INTO LANC_FIN (IDLANCFIN, CODCLI, CODFORMA, NRTITULO, DTEMISSAO, IDREF, IDLANCTELAS, STATUS, HISTORICO, VLRINICIAL, VLRTITULO, VLRJUROS) VALUES " +
+            "(903001, 9031, 9031, '903001', '2031-07-10', 903001, 'C', 'AB', 'VENDA', 100, 100, 0), " +
+            "(903002, 9031, 9032, '903002', '2031-07-11', 903002, 'C', 'PG', 'CRÉDITO CONTA ASSINADA', 40, 40, 0), " +
+            "(903003, 9031, 9032, '903003', '2031-07-11', 903003, 'C', 'PG', 'CRÉDITO CONTA ASSINADA', 15, 15, 0), " +
+            "(903004, 9031, 9031, '903004', '2031-06-01', NULL, 'C', 'AB', 'VENDA', 25, 25, 0)",
+            "DELETE FROM LANC_FIN WHERE IDLANCFIN IN (903001, 903002, 903003, 903004)");
+
+        StiReport report = Reports.Load("Fin_ExtratoCliente_ContaAssinada.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2031, 7, 10));
+        Set(report, "DataFinal", new DateTime(2031, 7, 11));
+        Set(report, "CodCliDe", "9031");
+        Ok(report, "ButtonControl1");
+
+        Assert.Equal(new[] { "55,00" }, Printed(report, "Text4"));
+        Assert.Equal(new[] { "100,00" }, Printed(report, "Text20"));
+        // The balance at the end: 25,00 before the period + 55,00 - 100,00.
+        Assert.Equal(new[] { "-20,00" }, Printed(report, "Text46"));
+        // Without chkItens the sale's items stay out.
+        Assert.Empty(Printed(report, "Text71"));
+    }
+}
