@@ -107,6 +107,21 @@ namespace Kcms.Database
             }
         }
 
+        /// <summary>As AsDataset(sql), with each @name of the text bound to its value.</summary>
+        internal DataSet AsDataset(string sql, IDictionary<string, object> parameters)
+        {
+            LastSql = sql;
+            try
+            {
+                return connection.ExecuteDataSet(sql, parameters);
+            }
+            catch (Exception E)
+            {
+                LastError = E.Message;
+                return new DataSet();
+            }
+        }
+
         /// <summary>As AsDataset(sql), with the first table named tableName.</summary>
         public DataSet AsDataset(string sql, string tableName)
         {

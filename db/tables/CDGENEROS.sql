@@ -1,4 +1,5 @@
 CREATE TABLE CDGENEROS (
     CODGENERO integer PRIMARY KEY,
-    DESCRICAO varchar(60)
+    DESCRICAO varchar(60),
+    INATIVO char(1)
 );

@@ -2,5 +2,6 @@ CREATE TABLE CDGRUPOS (
     CODGENERO integer,
     CODGRUPO integer,
     GRUPO varchar(60),
+    INATIVO char(1),
     PRIMARY KEY (CODGENERO, CODGRUPO)
 );

@@ -5,5 +5,6 @@ CREATE TABLE CDPRODUTOS (
     INATIVO char(1),
     CODGENERO integer,
     CODGRUPO integer,
-    CODSUBGRUPO integer
+    CODSUBGRUPO integer,
+    PERCTAXA_SERV numeric(15,2)
 );

@@ -15,5 +15,6 @@ CREATE TABLE VDAPDV (
     MODELO_DOC varchar(2),
     NUMSERIEECF varchar(20),
     VLRCOMPRA numeric(15,2),
-    DESC_COMISSAO numeric(15,2)
+    DESC_COMISSAO numeric(15,2),
+    CODCOMANDA integer
 );

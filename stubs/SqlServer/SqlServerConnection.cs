@@ -78,6 +78,15 @@ namespace SqlServer
             return new TSqlBatch(connection).Run(TSqlTranslator.Parse(tsql));
         }
 
+        /// <summary>As ExecuteDataSet(tsql), with each @name of the text bound to its value.</summary>
+        public DataSet ExecuteDataSet(string tsql, IDictionary<string, object> parameters)
+        {
+            var batch = new TSqlBatch(connection);
+            foreach (KeyValuePair<string, object> parameter in parameters)
+                batch.Bind(parameter.Key, parameter.Value);
+            return batch.Run(TSqlTranslator.Parse(tsql));
+        }
+
         /// <summary>First column of the first row of the first result set; null when there is none.</summary>
         public object ExecuteScalar(string tsql)
         {

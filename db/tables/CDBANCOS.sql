@@ -1,0 +1,5 @@
+CREATE TABLE CDBANCOS (
+    CODBANCO varchar(3) PRIMARY KEY,
+    DESCRICAO varchar(60),
+    INATIVO char(1) DEFAULT 'N'
+);

@@ -1,0 +1,4 @@
+CREATE TABLE CDCONDPGTO (
+    CODCOND integer PRIMARY KEY,
+    DESCRICAO varchar(60)
+);

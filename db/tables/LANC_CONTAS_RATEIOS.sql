@@ -1,0 +1,5 @@
+CREATE TABLE LANC_CONTAS_RATEIOS (
+    IDLANCCONTAS integer,
+    IDPLANOCONTAS integer,
+    VLRRATEIO numeric(15,2)
+);

@@ -1,0 +1,4 @@
+CREATE TABLE TIPOCLIENTE (
+    TIPOCLI integer PRIMARY KEY,
+    DESCRICAO varchar(60)
+);

@@ -1,0 +1,4 @@
+CREATE TABLE USR_ACCESS (
+    IDUSER integer,
+    ACCESS_ADDRESS varchar(200)
+);
