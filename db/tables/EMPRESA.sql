@@ -6,7 +6,9 @@ CREATE TABLE EMPRESA (
     IE varchar(20),
     ENDERECO varchar(100),
     CIDADE varchar(60),
-    ESTADO varchar(2)
+    ESTADO varchar(2),
+    BAIRRO varchar(60),
+    NRCASA varchar(10)
 );
 
 INSERT INTO EMPRESA (CODLOJA, RAZAOSOCIAL, FANTASIA) VALUES (1, 'EMPRESA', 'EMPRESA');

@@ -16,5 +16,17 @@ CREATE TABLE VDAPDV (
     NUMSERIEECF varchar(20),
     VLRCOMPRA numeric(15,2),
     DESC_COMISSAO numeric(15,2),
-    CODCOMANDA integer
+    CODCOMANDA integer,
+    DHEMISSAO timestamp,
+    CODVENDEDOR integer,
+    VLRTROCO numeric(15,2),
+    TOTIMPOSTOCF numeric(15,2),
+    CHAVE_ACESSO varchar(44),
+    ASSINATURA_QRCODE varchar(500),
+    CLI_DOC varchar(20),
+    SERIE integer,
+    PROTOCOLOAUTORIZACAO varchar(20),
+    DATAHORAAUTORIZACAO timestamp,
+    AMBIENTE integer,
+    CODOPER integer
 );

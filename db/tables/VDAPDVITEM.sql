@@ -19,5 +19,7 @@ CREATE TABLE VDAPDVITEM (
     DESCRALIQ varchar(60),
     CSTICMS varchar(3),
     DTEMISSAO timestamp,
-    COMISSAO numeric(15,4)
+    COMISSAO numeric(15,4),
+    IDVDAPDVITEM integer,
+    HREMISSAO time
 );

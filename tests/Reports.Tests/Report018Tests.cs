@@ -1,0 +1,32 @@
+using System;
+using Kcms.Report;
+using Stimulsoft.Report;
+using Stimulsoft.Report.Dialogs;
+using Xunit;
+
+public partial class ReportsTests
+{
+    [Fact]
+    public void Report018MapaResumoRzTotalsTheBookValueOfEachDay()
+    {
+        Row("INSERT INTO EXP_PDV_RZ (ID_PDV_RZ, DATA_MOVTO, COD_PDV, NUM_SERIE_ECF, VLR_GT_INICIO, VLR_GT_FINAL, VLR_ICMS_CANC, VLR_ICMS_DESCONTO) VALUES " +
+            "(918001, '2031-08-18', 18, 'ECF918A', 10000, 12500, 20, 30), (918002, '2031-08-18', 18, 'ECF918B', 5000, 6000, 0, 10), " +
+            "(918003, '2031-08-19', 18, 'ECF918A', 12500, 13000, 0, 0), (918004, '2031-08-20', 18, 'ECF918A', 13000, 14000, 0, 0)",
+            "DELETE FROM EXP_PDV_RZ WHERE ID_PDV_RZ IN (918001, 918002, 918003, 918004)");
+        Row("INSERT INTO EXP_PDV_RZ_CONTADOR (ID_PDV_RZ, CRZ, CRO, COO_INICIO, COO_FINAL) VALUES " +
+            "(918001, 1, 1, 1, 40), (918002, 1, 1, 1, 20), (918003, 2, 1, 41, 60), (918004, 3, 1, 61, 80)",
+            "DELETE FROM EXP_PDV_RZ_CONTADOR WHERE ID_PDV_RZ IN (918001, 918002, 918003, 918004)");
+
+        StiReport report = Reports.Load("PDV_MapaResumoECF_RZ.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2031, 8, 18));
+        Set(report, "DataFinal", new DateTime(2031, 8, 19));
+        Control<StiCheckBoxControl>(report, "CheckBoxControl1").Checked = true;
+        Ok(report, "ButtonControl1");
+
+        // Book value: grand total difference less cancellations and discounts, per reduction and per day.
+        Assert.Equal(new[] { "2450,00", "990,00", "500,00" }, Printed(report, "Text40"));
+        Assert.Equal(new[] { "3440,00", "500,00" }, Printed(report, "Text50"));
+        // The rates page was not asked for.
+        Assert.Empty(Printed(report, "Text48"));
+    }
+}
