@@ -1,0 +1,257 @@
+namespace Reports
+{
+    using System.Windows.Forms;
+    using Stimulsoft.Report.Components;
+    using Stimulsoft.Report.Components.TextFormats;
+    using Stimulsoft.Report.Dialogs;
+    using Stimulsoft.Report.Dictionary;
+    using Stimulsoft.Report.Events;
+
+    public partial class Comissão_por_Vendedor_PDV___Vendas_Itens_Líquido_PDV___Sintético : Stimulsoft.Report.StiReport
+    {
+        /// <summary>
+        /// First part of the designer code: creates every component that InitializeComponent3 places (the data
+        /// sources, the aggregates, the page with its bands, texts and lines, the dialog form and its controls),
+        /// names them, wires the texts' GetValue, the two groups' keys and the dialog's handlers, and hands over to
+        /// InitializeComponent3, which builds the component tree and wires the render handlers.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.ReportName = "Comissão por Vendedor PDV - Vendas Itens Líquido PDV - Sintético";
+            this.ReportAlias = "Comissão por Vendedor PDV - Vendas Itens Líquido PDV - Sintético";
+            this.Produtos = new ProdutosDataSource();
+            this.Empresa = new EmpresaDataSource();
+            this.Text25_Sum = new StiSumDecimalFunctionService();
+            this.Text58_Sum = new StiSumDecimalFunctionService();
+            this.Text59_Sum = new StiSumDecimalFunctionService();
+            this.Text60_Sum = new StiSumDecimalFunctionService();
+            this.Text52_Sum = new StiSumDecimalFunctionService();
+            this.Text11_Sum = new StiSumDecimalFunctionService();
+            this.Text19_Sum = new StiSumDecimalFunctionService();
+            this.Text38_Sum = new StiSumDecimalFunctionService();
+            this.Text40_Sum = new StiSumDecimalFunctionService();
+            this.Text17_Sum = new StiSumDecimalFunctionService();
+            this.Text21_CountDistinct = new StiCountDistinctFunctionService();
+            this.Text41_Sum = new StiSumDecimalFunctionService();
+            this.Text45_Sum = new StiSumDecimalFunctionService();
+            this.Text54_Sum = new StiSumDecimalFunctionService();
+            this.Text26_Sum = new StiSumDecimalFunctionService();
+            this.totVdaLiq_Sum = new StiSumDecimalFunctionService();
+            this.totComissBruto_Sum = new StiSumDecimalFunctionService();
+            this.totComissLiq_Sum = new StiSumDecimalFunctionService();
+            this.Text28_Sum = new StiSumDecimalFunctionService();
+            this.Text42_Sum = new StiSumDecimalFunctionService();
+            this.Text53_Sum = new StiSumDecimalFunctionService();
+            this.Text20_Sum = new StiSumDecimalFunctionService();
+            this.Text12_CountDistinct = new StiCountDistinctFunctionService();
+
+            this.Page1 = new StiPage();
+            this.Page1.Name = "Page1";
+            this.RodapePagina = new StiPageFooterBand();
+            this.RodapePagina.Name = "RodapePagina";
+            this.Text6 = NewText("Text6", this.Text6__GetValue);
+            this.Text7 = NewText("Text7", this.Text7__GetValue);
+            this.Text7.GetHyperlink += new StiValueEventHandler(this.Text7__GetHyperlink);
+            this.nomeFantasia = NewText("nomeFantasia", this.nomeFantasia__GetValue);
+            this.HeaderBand1 = new StiHeaderBand();
+            this.HeaderBand1.Name = "HeaderBand1";
+            this.Text13 = NewText("Text13", this.Text13__GetValue);
+            this.Text5 = NewText("Text5", this.Text5__GetValue);
+            this.Text34 = NewText("Text34", this.Text34__GetValue);
+            this.Text27 = NewText("Text27", this.Text27__GetValue);
+            this.Text24 = NewText("Text24", this.Text24__GetValue);
+            this.Text33 = NewText("Text33", this.Text33__GetValue);
+            this.Text31 = NewText("Text31", this.Text31__GetValue);
+            this.Text35 = NewText("Text35", this.Text35__GetValue);
+            this.Text16 = NewText("Text16", this.Text16__GetValue);
+            // The salesperson group: its header holds the salesperson and the column titles.
+            this.CabecalhoGrupo = new StiGroupHeaderBand();
+            this.CabecalhoGrupo.Name = "CabecalhoGrupo";
+            this.CabecalhoGrupo.GetValue += new StiValueEventHandler(this.CabecalhoGrupo__GetValue);
+            this.Text8 = NewText("Text8", this.Text8__GetValue);
+            this.Text15 = NewText("Text15", this.Text15__GetValue);
+            this.Text29 = NewText("Text29", this.Text29__GetValue);
+            this.Text10 = NewText("Text10", this.Text10__GetValue);
+            this.Text22 = NewText("Text22", this.Text22__GetValue);
+            this.Text46 = NewText("Text46", this.Text46__GetValue);
+            this.Text1 = NewText("Text1", this.Text1__GetValue);
+            this.Text9 = NewText("Text9", this.Text9__GetValue);
+            this.venda = NewText("venda", this.venda__GetValue);
+            this.Text14 = NewText("Text14", this.Text14__GetValue);
+            this.Text50 = NewText("Text50", this.Text50__GetValue);
+            this.Text4 = NewText("Text4", this.Text4__GetValue);
+            this.Text2 = NewText("Text2", this.Text2__GetValue);
+            this.Text18 = NewText("Text18", this.Text18__GetValue);
+            this.StartPointPrimitive7 = NewStartPoint("StartPointPrimitive7");
+            this.EndPointPrimitive6 = NewEndPoint("EndPointPrimitive6");
+            // The customer (or product) group, inside the salesperson's; its footer is the report's line.
+            this.Agrupamento = new StiGroupHeaderBand();
+            this.Agrupamento.Name = "Agrupamento";
+            this.Agrupamento.GetValue += new StiValueEventHandler(this.Agrupamento__GetValue);
+            this.StartPointPrimitive5 = NewStartPoint("StartPointPrimitive5");
+            this.DataBand1 = new StiDataBand();
+            this.DataBand1.Name = "DataBand1";
+            this.DataBand1.DataSourceName = "Produtos";
+            this.StartPointPrimitive1 = NewStartPoint("StartPointPrimitive1");
+            this.GroupFooterBand1 = new StiGroupFooterBand();
+            this.GroupFooterBand1.Name = "GroupFooterBand1";
+            this.Text25 = NewNumber("Text25", this.Text25__GetValue);
+            this.Text58 = NewNumber("Text58", this.Text58__GetValue);
+            this.Text59 = NewNumber("Text59", this.Text59__GetValue);
+            this.Text60 = NewNumber("Text60", this.Text60__GetValue);
+            this.lblCodigo = NewText("lblCodigo", this.lblCodigo__GetValue);
+            this.lblDescricao_Cliente = NewText("lblDescricao_Cliente", this.lblDescricao_Cliente__GetValue);
+            this.Text23 = NewText("Text23", this.Text23__GetValue);
+            this.Text52 = NewNumber("Text52", this.Text52__GetValue);
+            this.Text3 = NewText("Text3", this.Text3__GetValue);
+            this.Text11 = NewNumber("Text11", this.Text11__GetValue);
+            this.Text19 = NewNumber("Text19", this.Text19__GetValue);
+            this.StartPointPrimitive6 = NewStartPoint("StartPointPrimitive6");
+            this.StartPointPrimitive9 = NewStartPoint("StartPointPrimitive9");
+            this.EndPointPrimitive8 = NewEndPoint("EndPointPrimitive8");
+            this.EndPointPrimitive1 = NewEndPoint("EndPointPrimitive1");
+            // The salesperson's footer.
+            this.Rodape = new StiGroupFooterBand();
+            this.Rodape.Name = "Rodape";
+            this.totVdaLiq = NewNumber("totVdaLiq", this.totVdaLiq__GetValue);
+            this.Text37 = NewText("Text37", this.Text37__GetValue);
+            this.totComissBruto = NewNumber("totComissBruto", this.totComissBruto__GetValue);
+            this.totComissLiq = NewNumber("totComissLiq", this.totComissLiq__GetValue);
+            this.Text12 = NewText("Text12", this.Text12__GetValue);
+            this.Text28 = NewNumber("Text28", this.Text28__GetValue);
+            this.Text42 = NewNumber("Text42", this.Text42__GetValue);
+            this.Text53 = NewNumber("Text53", this.Text53__GetValue);
+            this.Text20 = NewNumber("Text20", this.Text20__GetValue);
+            this.StartPointPrimitive3 = NewStartPoint("StartPointPrimitive3");
+            this.EndPointPrimitive2 = NewEndPoint("EndPointPrimitive2");
+            this.StartPointPrimitive10 = NewStartPoint("StartPointPrimitive10");
+            this.EndPointPrimitive9 = NewEndPoint("EndPointPrimitive9");
+            this.EndPointPrimitive5 = NewEndPoint("EndPointPrimitive5");
+            // The footer of the data band: the grand total.
+            this.RodapeGrupo = new StiFooterBand();
+            this.RodapeGrupo.Name = "RodapeGrupo";
+            this.Text32 = NewText("Text32", this.Text32__GetValue);
+            this.Text38 = NewNumber("Text38", this.Text38__GetValue);
+            this.Text40 = NewNumber("Text40", this.Text40__GetValue);
+            this.Text17 = NewNumber("Text17", this.Text17__GetValue);
+            this.Text21 = NewText("Text21", this.Text21__GetValue);
+            this.Text41 = NewNumber("Text41", this.Text41__GetValue);
+            this.Text45 = NewNumber("Text45", this.Text45__GetValue);
+            this.Text54 = NewNumber("Text54", this.Text54__GetValue);
+            this.Text26 = NewNumber("Text26", this.Text26__GetValue);
+            this.StartPointPrimitive4 = NewStartPoint("StartPointPrimitive4");
+            this.EndPointPrimitive3 = NewEndPoint("EndPointPrimitive3");
+            this.StartPointPrimitive11 = NewStartPoint("StartPointPrimitive11");
+            this.EndPointPrimitive10 = NewEndPoint("EndPointPrimitive10");
+            this.VerticalLinePrimitive1 = NewVerticalLine("VerticalLinePrimitive1");
+            this.VerticalLinePrimitive3 = NewVerticalLine("VerticalLinePrimitive3");
+            this.VerticalLinePrimitive4 = NewVerticalLine("VerticalLinePrimitive4");
+            this.VerticalLinePrimitive5 = NewVerticalLine("VerticalLinePrimitive5");
+            this.StartPointPrimitive2 = NewStartPoint("StartPointPrimitive2");
+            this.EndPointPrimitive4 = NewEndPoint("EndPointPrimitive4");
+
+            // The dialog, with the captions of the family's dialog (019, 020).
+            this.Form1 = new StiForm();
+            this.Form1.Name = "Form1";
+            this.Form1.LoadForm += new System.EventHandler(this.Form1_LoadForm);
+            this.GroupBoxControl3 = NewControl(new StiGroupBoxControl(), "GroupBoxControl3", null);
+            this.DataInicial = NewControl(new StiDateTimePickerControl(), "DataInicial", null);
+            this.DataFinal = NewControl(new StiDateTimePickerControl(), "DataFinal", null);
+            this.VendedorDe = NewControl(new StiTextBoxControl(), "VendedorDe", null);
+            this.VendedorAte = NewControl(new StiTextBoxControl(), "VendedorAte", null);
+            this.LabelControl3 = NewControl(new StiLabelControl(), "LabelControl3", "Data");
+            this.LabelControl4 = NewControl(new StiLabelControl(), "LabelControl4", "Até :");
+            this.LabelControl1 = NewControl(new StiLabelControl(), "LabelControl1", "Vendedor");
+            this.LabelControl2 = NewControl(new StiLabelControl(), "LabelControl2", "Até:");
+            this.GroupBoxControl1 = NewControl(new StiGroupBoxControl(), "GroupBoxControl1", "Ordenar por:");
+            this.lbSortingColumns = NewControl(new StiListBoxControl(), "lbSortingColumns", null);
+            this.lbAvailableColumns = NewControl(new StiListBoxControl(), "lbAvailableColumns", null);
+            this.btLeftAll = NewControl(new StiButtonControl(), "btLeftAll", "");
+            this.btLeftAll.Click += new System.EventHandler(this.btLeftAll_Click);
+            this.btLeft = NewControl(new StiButtonControl(), "btLeft", "");
+            this.btLeft.Click += new System.EventHandler(this.btLeft_Click);
+            this.btRight = NewControl(new StiButtonControl(), "btRight", "");
+            this.btRight.Click += new System.EventHandler(this.btRight_Click);
+            this.btRightAll = NewControl(new StiButtonControl(), "btRightAll", "");
+            this.btRightAll.Click += new System.EventHandler(this.btRightAll_Click);
+            this.GroupBoxControl2 = NewControl(new StiGroupBoxControl(), "GroupBoxControl2", "Tipo de Ordem");
+            this.rbAscending = NewControl(new StiRadioButtonControl(), "rbAscending", "Ascendente");
+            this.rbAscending.Checked = true;
+            this.rbDescending = NewControl(new StiRadioButtonControl(), "rbDescending", "Descendente");
+            this.ButtonControl1 = NewControl(new StiButtonControl(), "ButtonControl1", "&OK");
+            this.ButtonControl1.DialogResult = DialogResult.OK;
+            this.ButtonControl1.Click += new System.EventHandler(this.ButtonControl1_Click);
+            this.ButtonControl2 = NewControl(new StiButtonControl(), "ButtonControl2", "&Cancelar");
+            this.ButtonControl2.Cancel = true;
+            this.ButtonControl2.DialogResult = DialogResult.Cancel;
+            this.LabelControl5 = NewControl(new StiLabelControl(), "LabelControl5", "(c) DRABERIX Solus Report");
+            this.LabelControl6 = NewControl(new StiLabelControl(), "LabelControl6", "De:");
+            this.LabelControl7 = NewControl(new StiLabelControl(), "LabelControl7", "De:");
+            this.GroupBoxControl4 = NewControl(new StiGroupBoxControl(), "GroupBoxControl4", "Tipo de Agrupamento");
+            this.rbCliente = NewControl(new StiRadioButtonControl(), "rbCliente", "Cliente");
+            this.rbCliente.Checked = true;
+            this.rbProduto = NewControl(new StiRadioButtonControl(), "rbProduto", "Produto");
+
+            this.InitializeComponent3();
+            // InitializeComponent3 puts the page's bands and texts in place but, unlike the dialog's controls,
+            // gives them no page or parent (the data band finds its groups through them).
+            SetPlace(this.Page1, this.Page1);
+        }
+
+        private static void SetPlace(StiContainer container, StiPage page)
+        {
+            foreach (StiComponent component in container.Components)
+            {
+                component.Page = page;
+                component.Parent = container;
+                if (component is StiContainer inner)
+                    SetPlace(inner, page);
+            }
+        }
+
+        private static StiText NewText(string name, StiGetValueEventHandler getValue)
+        {
+            StiText text = new StiText();
+            text.Name = name;
+            text.GetValue += getValue;
+            return text;
+        }
+
+        // The money and quantity columns, in the number format of the family's texts (020).
+        private static StiText NewNumber(string name, StiGetValueEventHandler getValue)
+        {
+            StiText text = NewText(name, getValue);
+            text.TextFormat = new StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
+            return text;
+        }
+
+        private static StiStartPointPrimitive NewStartPoint(string name)
+        {
+            StiStartPointPrimitive point = new StiStartPointPrimitive();
+            point.Name = name;
+            return point;
+        }
+
+        private static StiEndPointPrimitive NewEndPoint(string name)
+        {
+            StiEndPointPrimitive point = new StiEndPointPrimitive();
+            point.Name = name;
+            return point;
+        }
+
+        private static StiVerticalLinePrimitive NewVerticalLine(string name)
+        {
+            StiVerticalLinePrimitive line = new StiVerticalLinePrimitive();
+            line.Name = name;
+            return line;
+        }
+
+        private static T NewControl<T>(T control, string name, string text) where T : StiReportControl
+        {
+            control.Name = name;
+            if (text != null)
+                control.Text = text;
+            return control;
+        }
+    }
+}
