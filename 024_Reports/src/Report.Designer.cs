@@ -1,0 +1,144 @@
+using System.Windows.Forms;
+using Stimulsoft.Report.Components;
+using Stimulsoft.Report.Components.TextFormats;
+using Stimulsoft.Report.Dialogs;
+using Stimulsoft.Report.Events;
+
+namespace Reports
+{
+    public partial class Report
+    {
+        /// <summary>
+        /// First half of the report setup: creates the data sources, the page with its bands and texts, and
+        /// the dialog controls that InitializeComponent2 does not create, names them, wires each text to its
+        /// handlers, the group to its sale and the data band to Venda, then hands over to InitializeComponent2,
+        /// which creates the last labels and places everything.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.Venda = new VendaDataSource();
+            this.FormaPgto = new FormaPgtoDataSource();
+            this.DescAcre = new DescAcreDataSource();
+            this.EMPRESA = new EMPRESADataSource();
+            this.Page1 = new StiPage();
+            this.Page1.Name = "Page1";
+            this.Page1_Watermark = new StiWatermark();
+            this.ReportTitleBand1 = new StiReportTitleBand();
+            this.ReportTitleBand1.Name = "ReportTitleBand1";
+            this.Text13 = NewText("Text13", this.Text13__GetValue);
+            this.Text5 = NewText("Text5", this.Text5__GetValue);
+            this.Text9 = NewText("Text9", this.Text9__GetValue);
+            this.Text10 = NewText("Text10", this.Text10__GetValue);
+            this.Text11 = NewText("Text11", this.Text11__GetValue);
+            this.Text12 = NewText("Text12", this.Text12__GetValue);
+            this.Text28 = NewText("Text28", this.Text28__GetValue);
+            this.Text41 = NewText("Text41", this.Text41__GetValue);
+            this.Text42 = NewText("Text42", this.Text42__GetValue);
+            this.Text43 = NewText("Text43", this.Text43__GetValue);
+            this.Text44 = NewText("Text44", this.Text44__GetValue);
+            this.Text45 = NewText("Text45", this.Text45__GetValue);
+            this.GroupHeaderBand1 = new StiGroupHeaderBand();
+            this.GroupHeaderBand1.Name = "GroupHeaderBand1";
+            this.GroupHeaderBand1.GetValue += new StiValueEventHandler(this.GroupHeaderBand1__GetValue);
+            this.Text22 = NewText("Text22", this.Text22__GetValue);
+            this.Text23 = NewText("Text23", this.Text23__GetValue);
+            this.Text25 = NewText("Text25", this.Text25__GetValue);
+            this.Text27 = NewText("Text27", this.Text27__GetValue);
+            this.Text14 = NewText("Text14", this.Text14__GetValue);
+            this.Text15 = NewText("Text15", this.Text15__GetValue);
+            this.DataBand1 = new StiDataBand();
+            this.DataBand1.Name = "DataBand1";
+            this.DataBand1.DataSourceName = "Venda";
+            // The amounts the handlers pass through TextFormat.Format are numbers (the format of the same
+            // texts in the family's CF-e receipt, 025).
+            this.Text17 = NewNumber("Text17", this.Text17__GetValue, this.Text17_Conditions);
+            this.Text34 = NewText("Text34", this.Text34__GetValue, this.Text34_Conditions);
+            this.Text19 = NewNumber("Text19", this.Text19__GetValue, this.Text19_Conditions);
+            this.Text35 = NewText("Text35", this.Text35__GetValue, this.Text35_Conditions);
+            this.Text36 = NewText("Text36", this.Text36__GetValue, this.Text36_Conditions);
+            this.Text37 = NewText("Text37", this.Text37__GetValue, this.Text37_Conditions);
+            this.Text38 = NewNumber("Text38", this.Text38__GetValue, this.Text38_Conditions);
+            this.Text39 = NewNumber("Text39", this.Text39__GetValue, this.Text39_Conditions);
+            this.GroupFooterBand1 = new StiGroupFooterBand();
+            this.GroupFooterBand1.Name = "GroupFooterBand1";
+            this.Text16 = NewText("Text16", this.Text16__GetValue, this.Text16_Conditions);
+            this.Text18 = NewText("Text18", this.Text18__GetValue, this.Text18_Conditions);
+            // The folder holds no handler for the remaining texts of the footers: they print no value.
+            this.Text32 = NewText("Text32");
+            this.Text33 = NewText("Text33");
+            this.Text4 = NewText("Text4");
+            this.Text7 = NewText("Text7");
+            this.Text3 = NewText("Text3");
+            this.Text1 = NewText("Text1");
+            this.FooterBand1 = new StiFooterBand();
+            this.FooterBand1.Name = "FooterBand1";
+            this.Text20 = NewText("Text20");
+            this.Text8 = NewText("Text8");
+            this.Text46 = NewText("Text46");
+            this.Text50 = NewText("Text50");
+            this.Text51 = NewText("Text51");
+            this.Text24 = NewText("Text24");
+            this.Text6 = NewText("Text6");
+            this.Text21 = NewText("Text21");
+            this.Text30 = NewText("Text30");
+            this.Text47 = NewText("Text47");
+            this.Text48 = NewText("Text48");
+            this.Text2 = NewText("Text2");
+            this.Text29 = NewText("Text29");
+            // The dialog: the sale's emission date, PDV and receipt number. The captions are those of the
+            // family's CF-e receipt (025); OK closes the dialog so that the report renders.
+            this.Form1 = new StiForm();
+            this.Form1.Name = "Form1";
+            this.Form1.Text = "Informe os Critérios";
+            this.DataEmissao = new StiDateTimePickerControl();
+            this.DataEmissao.Name = "DataEmissao";
+            this.CodPdv = new StiTextBoxControl();
+            this.CodPdv.Name = "CodPdv";
+            this.CodCupom = new StiTextBoxControl();
+            this.CodCupom.Name = "CodCupom";
+            this.ButtonControl1 = new StiButtonControl();
+            this.ButtonControl1.Name = "ButtonControl1";
+            this.ButtonControl1.Text = "&OK";
+            this.ButtonControl1.DialogResult = DialogResult.OK;
+            this.ButtonControl2 = new StiButtonControl();
+            this.ButtonControl2.Name = "ButtonControl2";
+            this.ButtonControl2.Text = "&Cancelar";
+            this.ButtonControl2.DialogResult = DialogResult.Cancel;
+            this.ButtonControl2.Cancel = true;
+            this.LabelControl1 = new StiLabelControl();
+            this.LabelControl1.Name = "LabelControl1";
+            this.LabelControl1.Text = "Data Emissão : ";
+            this.LabelControl2 = new StiLabelControl();
+            this.LabelControl2.Name = "LabelControl2";
+            this.InitializeComponent2();
+        }
+
+        private static StiText NewText(string name)
+        {
+            StiText text = new StiText();
+            text.Name = name;
+            return text;
+        }
+
+        private static StiText NewText(string name, StiGetValueEventHandler getValue)
+        {
+            StiText text = NewText(name);
+            text.GetValue += getValue;
+            return text;
+        }
+
+        private static StiText NewText(string name, StiGetValueEventHandler getValue, System.EventHandler conditions)
+        {
+            StiText text = NewText(name, getValue);
+            text.BeforePrint += conditions;
+            return text;
+        }
+
+        private static StiText NewNumber(string name, StiGetValueEventHandler getValue, System.EventHandler conditions)
+        {
+            StiText text = NewText(name, getValue, conditions);
+            text.TextFormat = new StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
+            return text;
+        }
+    }
+}
