@@ -549,7 +549,7 @@ namespace Reports
         public void Text41__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // The time is cut to hours and minutes before the text format is applied.
-            e.Value = Text41.TextFormat.Format(CheckExcelValue(sender, Format("{0:HH:mm}", Venda.HREMISSAO)));
+            e.Value = Text41.TextFormat.Format(CheckExcelValue(sender, Format("{0:hh\\:mm}", Venda.HREMISSAO)));
             
         }
         

@@ -1,0 +1,4 @@
+CREATE TABLE CDOPERADORES (
+    CODOPER integer PRIMARY KEY,
+    NOME varchar(60)
+);
