@@ -28,5 +28,8 @@ CREATE TABLE VDAPDV (
     PROTOCOLOAUTORIZACAO varchar(20),
     DATAHORAAUTORIZACAO timestamp,
     AMBIENTE integer,
-    CODOPER integer
+    CODOPER integer,
+    CHAVE_ACESSO_CANC varchar(44),
+    ASSINATURA_QRCODE_CANC varchar(500),
+    DATAHORA_CANC timestamp
 );

@@ -427,6 +427,20 @@ namespace Stimulsoft.Report.Engine
             if (component.GetType() == typeof(StiContainer))
                 foreach (StiComponent child in ((StiContainer)component).Components)
                     PrintComponent(child, left + component.Left, top + component.Top);
+            // A data band inside a container (a detail printed within another band) prints its components once
+            // per row, each row under the one before.
+            if (component is StiDataBand nested && nested.DataSource != null)
+            {
+                var rows = RowsOf(nested);
+                var current = nested.DataSource.CurrentRow;
+                for (int i = 0; i < rows.Count; i++)
+                {
+                    nested.DataSource.CurrentRow = rows[i];
+                    foreach (StiComponent child in nested.Components)
+                        PrintComponent(child, left + component.Left, top + component.Top + i * component.Height);
+                }
+                nested.DataSource.CurrentRow = current;
+            }
             var hyperlink = new StiValueEventArgs();
             copy.InvokeGetHyperlink(copy, hyperlink);
             if (hyperlink.Value != null)

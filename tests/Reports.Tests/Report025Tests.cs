@@ -1,0 +1,37 @@
+using System;
+using Kcms.Report;
+using Stimulsoft.Report;
+using Xunit;
+
+public partial class ReportsTests
+{
+    [Fact]
+    public void Report025ConsultaCFeReprintsTheItemsAndThePaymentsOfTheSale()
+    {
+        Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO) VALUES ('T025A', 'PRODUTO 025 A'), ('T025B', 'PRODUTO 025 B')",
+            "DELETE FROM CDPRODUTOS WHERE CODBARRA IN ('T025A', 'T025B')");
+        Row("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO) VALUES (9251, 'DINHEIRO 025'), (9252, 'CARTAO 025')", "DELETE FROM CDFORMAPGTO WHERE CODFORMA IN (9251, 9252)");
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, COO, CODMOVIMENTO, MODELO_DOC, DTEMISSAO, DHEMISSAO, CANCELADO, VLRCOMPRA, VLRDESC, VLRACRES, VLRTOTAL, NUMSERIEECF) VALUES " +
+            "(925001, 25, 92501, 100, '59', '2031-07-25', '2031-07-25 10:30:00', 'N', 30, 2, 1, 29, '900001234')",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV = 925001");
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, CANCELADO, QTDE, PRECOVENDA, TOTALITEM, VLRDESC, VLRACRES) VALUES " +
+            "(925001, 'T025A', 'N', 2, 10, 20, 0, 0), (925001, 'T025B', 'N', 1, 10, 10, 0, 0)",
+            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV = 925001");
+        // The payment of another sale stays out of this receipt.
+        Row("INSERT INTO VDAFORMAPGTO (IDVDAPDV, CODFORMA, VLRFORMAPGTO) VALUES (925001, 9251, 20), (925001, 9252, 9), (925002, 9251, 99)",
+            "DELETE FROM VDAFORMAPGTO WHERE IDVDAPDV IN (925001, 925002)");
+
+        StiReport report = Reports.Load("PDV_ConsultaCFe_Reimpressao.dll", new string[0], new object[0]);
+        Set(report, "DataEmissao", new DateTime(2031, 7, 25));
+        Set(report, "CodPdv", "25");
+        Set(report, "CodCupom", "92501");
+        Ok(report, "ButtonControl1");
+
+        Assert.Equal(new[] { "PRODUTO 025 A", "PRODUTO 025 B" }, Printed(report, "Text37"));
+        Assert.Equal(new[] { "DINHEIRO 025", "CARTAO 025" }, Printed(report, "Text29"));
+        Assert.Equal(new[] { "20,00", "9,00" }, Printed(report, "Text2"));
+        // The gross total prints as the sale has both a discount and a surcharge; the cancellation part does not.
+        Assert.Equal(new[] { "30,00" }, Printed(report, "Text3"));
+        Assert.Empty(Printed(report, "Text59"));
+    }
+}
