@@ -2,5 +2,6 @@ CREATE TABLE CDADMINISTRADORAS (
     CODADMINISTRADORA integer PRIMARY KEY,
     NOME varchar(60),
     PERCTAXAADM numeric(15,2),
-    CODFORMAPGTO integer
+    CODFORMAPGTO integer,
+    IDTEF integer
 );

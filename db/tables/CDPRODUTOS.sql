@@ -6,5 +6,6 @@ CREATE TABLE CDPRODUTOS (
     CODGENERO integer,
     CODGRUPO integer,
     CODSUBGRUPO integer,
-    PERCTAXA_SERV numeric(15,2)
+    PERCTAXA_SERV numeric(15,2),
+    CODPROD integer
 );

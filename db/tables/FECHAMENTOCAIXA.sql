@@ -1,5 +1,20 @@
 CREATE TABLE FECHAMENTOCAIXA (
     IDFECHAMENTO integer PRIMARY KEY,
     DTMOVTO timestamp,
-    VLRTOTALABERTURA numeric(15,2)
+    VLRTOTALABERTURA numeric(15,2),
+    VLRTOTALBAIXATITULO numeric(15,2),
+    VLRTOTALRECARGA numeric(15,2),
+    VLRTOTALCONTRAVALE numeric(15,2),
+    CODOPER integer,
+    PDV integer,
+    VLRTOTALCANCELADOS numeric(15,2),
+    NRCANCELAMENTOS integer,
+    STATUS varchar(10),
+    DTFECHAMENTO timestamp,
+    VLRTOTALVENDAS numeric(15,2),
+    VLRTOTALSUPRIMENTO numeric(15,2),
+    VLRTOTALSANGRIA numeric(15,2),
+    VLRTOTALDESCONTO numeric(15,2),
+    VLRTOTALACRESCIMO numeric(15,2),
+    VLR_TROCO numeric(15,2)
 );

@@ -5,5 +5,7 @@ CREATE TABLE FORMASFECHAMENTOCAIXA (
     VLRINFORMADO numeric(15,2),
     VLRSANGRIAFORMA numeric(15,2),
     VLRSUPRIMENTOFORMA numeric(15,2),
-    VLRRECARGA numeric(15,2)
+    VLRRECARGA numeric(15,2),
+    DESCRICAO varchar(60),
+    IDCONDFORMA integer
 );

@@ -3,5 +3,6 @@ CREATE TABLE VDAFORMAPGTO (
     CODFORMA integer,
     CODADMINISTRADORA integer,
     VLRFORMAPGTO numeric(15,2),
-    VLRACRES numeric(15,2)
+    VLRACRES numeric(15,2),
+    IDVDAFORMAPGTO integer
 );

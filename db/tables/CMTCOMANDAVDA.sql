@@ -1,0 +1,8 @@
+CREATE TABLE CMTCOMANDAVDA (
+    IDPDV integer,
+    CODCOMANDA integer,
+    DTMOVTO timestamp,
+    NRPESSOAS integer,
+    STATUS integer,
+    VLRTOTAL numeric(15,2)
+);

@@ -1,0 +1,7 @@
+CREATE TABLE ITEMFECHAMENTOCAIXA (
+    IDFECHAMENTO integer,
+    TIPOFECHAMENTO char(2),
+    IDREF integer,
+    QTDEVENDIDO numeric(15,3),
+    QTDEINFORMADO numeric(15,3)
+);
