@@ -1,0 +1,145 @@
+using Stimulsoft.Report.Components;
+using Stimulsoft.Report.Components.TextFormats;
+using Stimulsoft.Report.Dialogs;
+using Stimulsoft.Report.Events;
+
+namespace Reports
+{
+    public partial class Comissão_por_Vendedor_PDV___Vendas_Itens_Líquido_PDV___Analítico
+    {
+        /// <summary>
+        /// Second part of the report setup: creates the components that neither InitializeComponent nor
+        /// InitializeComponent3 creates (the rest of the inner group footer, the salesperson footer Rodape, the
+        /// grand-total footer RodapeGrupo, the page lines and the dialog form with its dates, salesperson range
+        /// and sort picker), names them, wires each text and sort button to its handler, then hands over to
+        /// InitializeComponent3, which places them and registers the pages and data sources.
+        /// </summary>
+        private void InitializeComponent2()
+        {
+            this.Text36 = NewText("Text36", this.Text36__GetValue);
+            // The totals keep the number format of the inner group's first total, Text25.
+            this.Text39 = NewNumber("Text39", this.Text39__GetValue);
+            this.Text47 = NewNumber("Text47", this.Text47__GetValue);
+            this.Text57 = NewText("Text57", this.Text57__GetValue);
+            this.Text58 = NewNumber("Text58", this.Text58__GetValue);
+            this.Text59 = NewNumber("Text59", this.Text59__GetValue);
+            this.Text60 = NewNumber("Text60", this.Text60__GetValue);
+            this.Text18 = NewNumber("Text18", this.Text18__GetValue);
+            this.StartPointPrimitive6 = new StiStartPointPrimitive();
+            this.StartPointPrimitive6.Name = "StartPointPrimitive6";
+            this.EndPointPrimitive5 = new StiEndPointPrimitive();
+            this.EndPointPrimitive5.Name = "EndPointPrimitive5";
+            this.StartPointPrimitive9 = new StiStartPointPrimitive();
+            this.StartPointPrimitive9.Name = "StartPointPrimitive9";
+            this.EndPointPrimitive8 = new StiEndPointPrimitive();
+            this.EndPointPrimitive8.Name = "EndPointPrimitive8";
+            this.Rodape = new StiGroupFooterBand();
+            this.Rodape.Name = "Rodape";
+            this.totVdaLiq = NewNumber("totVdaLiq", this.totVdaLiq__GetValue);
+            this.Text37 = NewText("Text37", this.Text37__GetValue);
+            this.totComissBruto = NewNumber("totComissBruto", this.totComissBruto__GetValue);
+            this.totComissLiq = NewNumber("totComissLiq", this.totComissLiq__GetValue);
+            this.Text12 = NewText("Text12", this.Text12__GetValue);
+            this.Text28 = NewNumber("Text28", this.Text28__GetValue);
+            this.Text42 = NewNumber("Text42", this.Text42__GetValue);
+            this.Text53 = NewNumber("Text53", this.Text53__GetValue);
+            this.Text20 = NewNumber("Text20", this.Text20__GetValue);
+            this.StartPointPrimitive3 = new StiStartPointPrimitive();
+            this.StartPointPrimitive3.Name = "StartPointPrimitive3";
+            this.EndPointPrimitive2 = new StiEndPointPrimitive();
+            this.EndPointPrimitive2.Name = "EndPointPrimitive2";
+            this.StartPointPrimitive10 = new StiStartPointPrimitive();
+            this.StartPointPrimitive10.Name = "StartPointPrimitive10";
+            this.EndPointPrimitive9 = new StiEndPointPrimitive();
+            this.EndPointPrimitive9.Name = "EndPointPrimitive9";
+            this.RodapeGrupo = new StiFooterBand();
+            this.RodapeGrupo.Name = "RodapeGrupo";
+            this.Text32 = NewText("Text32", this.Text32__GetValue);
+            this.Text38 = NewNumber("Text38", this.Text38__GetValue);
+            this.Text40 = NewNumber("Text40", this.Text40__GetValue);
+            this.Text17 = NewNumber("Text17", this.Text17__GetValue);
+            this.Text21 = NewText("Text21", this.Text21__GetValue);
+            this.Text41 = NewNumber("Text41", this.Text41__GetValue);
+            this.Text45 = NewNumber("Text45", this.Text45__GetValue);
+            this.Text54 = NewNumber("Text54", this.Text54__GetValue);
+            this.Text26 = NewNumber("Text26", this.Text26__GetValue);
+            this.StartPointPrimitive4 = new StiStartPointPrimitive();
+            this.StartPointPrimitive4.Name = "StartPointPrimitive4";
+            this.EndPointPrimitive3 = new StiEndPointPrimitive();
+            this.EndPointPrimitive3.Name = "EndPointPrimitive3";
+            this.StartPointPrimitive11 = new StiStartPointPrimitive();
+            this.StartPointPrimitive11.Name = "StartPointPrimitive11";
+            this.EndPointPrimitive10 = new StiEndPointPrimitive();
+            this.EndPointPrimitive10.Name = "EndPointPrimitive10";
+            this.VerticalLinePrimitive1 = new StiVerticalLinePrimitive();
+            this.VerticalLinePrimitive1.Name = "VerticalLinePrimitive1";
+            this.VerticalLinePrimitive2 = new StiVerticalLinePrimitive();
+            this.VerticalLinePrimitive2.Name = "VerticalLinePrimitive2";
+            this.VerticalLinePrimitive3 = new StiVerticalLinePrimitive();
+            this.VerticalLinePrimitive3.Name = "VerticalLinePrimitive3";
+            this.VerticalLinePrimitive4 = new StiVerticalLinePrimitive();
+            this.VerticalLinePrimitive4.Name = "VerticalLinePrimitive4";
+            this.VerticalLinePrimitive5 = new StiVerticalLinePrimitive();
+            this.VerticalLinePrimitive5.Name = "VerticalLinePrimitive5";
+            this.StartPointPrimitive2 = new StiStartPointPrimitive();
+            this.StartPointPrimitive2.Name = "StartPointPrimitive2";
+            this.Page1_Watermark = new StiWatermark();
+            this.Form1 = new StiForm();
+            this.Form1.Name = "Form1";
+            this.GroupBoxControl3 = new StiGroupBoxControl();
+            this.GroupBoxControl3.Name = "GroupBoxControl3";
+            this.DataInicial = new StiDateTimePickerControl();
+            this.DataInicial.Name = "DataInicial";
+            this.DataFinal = new StiDateTimePickerControl();
+            this.DataFinal.Name = "DataFinal";
+            this.VendedorDe = new StiTextBoxControl();
+            this.VendedorDe.Name = "VendedorDe";
+            this.VendedorAte = new StiTextBoxControl();
+            this.VendedorAte.Name = "VendedorAte";
+            this.LabelControl3 = new StiLabelControl();
+            this.LabelControl3.Name = "LabelControl3";
+            this.LabelControl4 = new StiLabelControl();
+            this.LabelControl4.Name = "LabelControl4";
+            this.LabelControl1 = new StiLabelControl();
+            this.LabelControl1.Name = "LabelControl1";
+            this.LabelControl2 = new StiLabelControl();
+            this.LabelControl2.Name = "LabelControl2";
+            this.GroupBoxControl1 = new StiGroupBoxControl();
+            this.GroupBoxControl1.Name = "GroupBoxControl1";
+            this.lbSortingColumns = new StiListBoxControl();
+            this.lbSortingColumns.Name = "lbSortingColumns";
+            this.lbAvailableColumns = new StiListBoxControl();
+            this.lbAvailableColumns.Name = "lbAvailableColumns";
+            this.btLeftAll = new StiButtonControl();
+            this.btLeftAll.Name = "btLeftAll";
+            this.btLeftAll.Click += new System.EventHandler(this.btLeftAll_Click);
+            this.btLeft = new StiButtonControl();
+            this.btLeft.Name = "btLeft";
+            this.btLeft.Click += new System.EventHandler(this.btLeft_Click);
+            this.btRight = new StiButtonControl();
+            this.btRight.Name = "btRight";
+            this.btRight.Click += new System.EventHandler(this.btRight_Click);
+            this.btRightAll = new StiButtonControl();
+            this.btRightAll.Name = "btRightAll";
+            this.btRightAll.Click += new System.EventHandler(this.btRightAll_Click);
+            this.GroupBoxControl2 = new StiGroupBoxControl();
+            this.GroupBoxControl2.Name = "GroupBoxControl2";
+            this.InitializeComponent3();
+        }
+
+        private static StiText NewText(string name, StiGetValueEventHandler getValue)
+        {
+            StiText text = new StiText();
+            text.Name = name;
+            text.GetValue += getValue;
+            return text;
+        }
+
+        private static StiText NewNumber(string name, StiGetValueEventHandler getValue)
+        {
+            StiText text = NewText(name, getValue);
+            text.TextFormat = new StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
+            return text;
+        }
+    }
+}
