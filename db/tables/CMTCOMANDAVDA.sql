@@ -4,5 +4,6 @@ CREATE TABLE CMTCOMANDAVDA (
     DTMOVTO timestamp,
     NRPESSOAS integer,
     STATUS integer,
-    VLRTOTAL numeric(15,2)
+    VLRTOTAL numeric(15,2),
+    CODPDV integer
 );

@@ -4,5 +4,6 @@ CREATE TABLE VDAFORMAPGTO (
     CODADMINISTRADORA integer,
     VLRFORMAPGTO numeric(15,2),
     VLRACRES numeric(15,2),
-    IDVDAFORMAPGTO integer
+    IDVDAFORMAPGTO integer,
+    CODCOND integer
 );

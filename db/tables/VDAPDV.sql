@@ -31,5 +31,6 @@ CREATE TABLE VDAPDV (
     CODOPER integer,
     CHAVE_ACESSO_CANC varchar(44),
     ASSINATURA_QRCODE_CANC varchar(500),
-    DATAHORA_CANC timestamp
+    DATAHORA_CANC timestamp,
+    IDPDV_FEC_COMANDA integer
 );

@@ -1,0 +1,6 @@
+CREATE TABLE CDTURNOTRABALHO (
+    DESCRICAO varchar(100),
+    HRPERIODODE varchar(5),
+    HRPERIODOATE varchar(5),
+    INATIVO char(1)
+);
