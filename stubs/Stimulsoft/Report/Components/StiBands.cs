@@ -73,7 +73,11 @@ namespace Stimulsoft.Report.Components
                 var report = Report ?? Page?.Report;
                 if (report == null || string.IsNullOrEmpty(DataSourceName))
                     return null;
-                return report.Dictionary.DataSources[DataSourceName];
+                var source = report.Dictionary.DataSources[DataSourceName];
+                // "Source.Relation": the band walks Source's rows, each reading its parent row through the relation.
+                if (source == null && DataSourceName.Contains("."))
+                    source = report.Dictionary.DataSources[DataSourceName.Substring(0, DataSourceName.IndexOf('.'))];
+                return source;
             }
         }
     }

@@ -18,5 +18,7 @@ namespace Stimulsoft.Report.Components
 
     public class StiSubReport : StiContainer
     {
+        // The page whose bands the engine renders in place of the sub-report (that page is not rendered by itself).
+        public StiPage SubReportPage { get; set; }
     }
 }

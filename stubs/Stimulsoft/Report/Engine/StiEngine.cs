@@ -1,5 +1,6 @@
 // Stand-in for the Stimulsoft report engine: the plain render loop. It walks each page's bands over the data
-// rows (report title, page header/footer, headers, groups, data bands with their details, footers, summary),
+// rows (report title, page header/footer, headers, groups, data bands with their details, footers, summary; a
+// sub-report's page where the sub-report stands),
 // raises the components' events, and puts copies of the printed texts, with their final Text, on the rendered
 // pages. Nothing is drawn.
 using System;
@@ -50,6 +51,10 @@ namespace Stimulsoft.Report.Engine
         private StiPage page;
         private double y;
         private double contentStart;
+        // The getters that a data band's EndRender gave its deferred texts (SetText), kept until that band renders
+        // again: a deferred text printed after the band ended (in a summary) takes its value from them at once.
+        private readonly Dictionary<StiSimpleText, KeyValuePair<StiDataBand, StiGetValue>> endedTexts = new Dictionary<StiSimpleText, KeyValuePair<StiDataBand, StiGetValue>>();
+        private StiDataBand endingBand;
 
         public StiEngine(StiReport report)
         {
@@ -69,7 +74,7 @@ namespace Stimulsoft.Report.Engine
                     source.Connect();
             report.InvokeBeginRender();
             foreach (StiPage reportPage in report.Pages)
-                if (!(reportPage is StiForm) && reportPage.Enabled)
+                if (!(reportPage is StiForm) && reportPage.Enabled && !IsSubReportPage(reportPage))
                     RenderPage(reportPage);
             report.TotalPageCount = report.RenderedPages.Count;
             report.InvokeEndRender();
@@ -96,6 +101,26 @@ namespace Stimulsoft.Report.Engine
                 WithPlace(waiting, () => waiting.Copy.Text = getValue(waiting.Copy));
                 waiting.Copy.TextValue = waiting.Copy.Text;
                 stored.Remove(waiting);
+            }
+            if (endingBand != null)
+                endedTexts[text] = new KeyValuePair<StiDataBand, StiGetValue>(endingBand, getValue);
+        }
+
+        // A page that a sub-report shows: its bands are rendered where the sub-report is printed.
+        private bool IsSubReportPage(StiPage reportPage)
+        {
+            return report.Pages.Cast<StiPage>().Any(p => SubReportsIn(p).Any(s => s.SubReportPage == reportPage));
+        }
+
+        private static IEnumerable<StiSubReport> SubReportsIn(StiContainer container)
+        {
+            foreach (StiComponent component in container.Components)
+            {
+                if (component is StiSubReport subReport)
+                    yield return subReport;
+                if (component is StiContainer inner)
+                    foreach (var nested in SubReportsIn(inner))
+                        yield return nested;
             }
         }
 
@@ -126,9 +151,18 @@ namespace Stimulsoft.Report.Engine
             page = null;
             // The page's BeforePrint comes before its bands (a report may switch bands on or off there).
             reportPage.InvokeBeforePrint(reportPage, EventArgs.Empty);
+            NewPage();
+            RenderBands(reportPage);
+            FinishPage();
+        }
+
+        // Renders the bands of a page, or of a sub-report's page at the place of the sub-report: a data band whose
+        // master stands elsewhere (the band holding the sub-report) walks the rows of that master's current row.
+        private void RenderBands(StiPage bandsPage)
+        {
             var units = new List<DataUnit>();
             var before = new List<StiBand>();
-            var components = reportPage.Components.Cast<StiComponent>().ToList();
+            var components = bandsPage.Components.Cast<StiComponent>().ToList();
             for (int i = 0; i < components.Count; i++)
             {
                 var component = components[i];
@@ -155,16 +189,14 @@ namespace Stimulsoft.Report.Engine
                 if (unit.Band.MasterComponent != null)
                     units.FirstOrDefault(master => master.Band == unit.Band.MasterComponent)?.Details.Add(unit);
 
-            NewPage();
             foreach (var title in components.OfType<StiReportTitleBand>())
                 PrintBand(title);
             foreach (var component in components.Where(c => !(c is StiBand) && c.Enabled))
                 PrintBand(component);
-            foreach (var unit in units.Where(u => u.Band.MasterComponent == null))
+            foreach (var unit in units.Where(u => !units.Any(master => master.Band == u.Band.MasterComponent)))
                 RenderUnit(unit);
             foreach (var summary in components.OfType<StiReportSummaryBand>())
                 PrintBand(summary);
-            FinishPage();
         }
 
         private void RenderUnit(DataUnit unit)
@@ -172,6 +204,8 @@ namespace Stimulsoft.Report.Engine
             var band = unit.Band;
             var source = band.DataSource;
             var rows = RowsOf(band);
+            foreach (var ended in endedTexts.Where(t => t.Value.Key == band).ToList())
+                endedTexts.Remove(ended.Key);
             if (source == null || rows.Count == 0)
                 return;
             int line = report.Line;
@@ -217,7 +251,9 @@ namespace Stimulsoft.Report.Engine
                 PrintBand(footer);
             for (int k = groupCount - 1; k >= 0; k--)
                 unit.Groups[k].InvokeEndRender();
+            endingBand = band;
             band.InvokeEndRender();
+            endingBand = null;
             report.Line = line;
         }
 
@@ -381,6 +417,9 @@ namespace Stimulsoft.Report.Engine
                 Place(band);
             }
             report.States.ClearState(stateName);
+            if (printed && band is StiContainer container)
+                foreach (var subReport in container.Components.OfType<StiSubReport>().Where(s => s.Enabled && s.SubReportPage != null))
+                    RenderBands(subReport.SubReportPage);
         }
 
         private bool Place(StiComponent band)
@@ -463,7 +502,9 @@ namespace Stimulsoft.Report.Engine
                 var e = new StiGetValueEventArgs();
                 copy.InvokeGetValue(copy, e);
                 text = report.ToString(e.Value);
-                if (e.StoreToPrinted)
+                if (e.StoreToPrinted && endedTexts.TryGetValue(source, out var ended))
+                    text = ended.Value(copy);
+                else if (e.StoreToPrinted)
                     storedNow.Add(place);
             }
             else
