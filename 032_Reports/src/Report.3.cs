@@ -232,8 +232,6 @@ namespace Reports
             DataBand1.Name = "DataBand1";
             DataBand1.Page = Page1;
             DataBand1.Parent = Page1;
-            // DataBand1 and DataBand2 both read VENDASPDV, so each prints every row of that
-            // source.
             DataBand1.DataSourceName = "VENDASPDV";
             DataBand1.Width = 277.2;
             DataBand1.Height = 6;
@@ -370,7 +368,7 @@ namespace Reports
             DataBand2.Name = "DataBand2";
             DataBand2.Page = Page1;
             DataBand2.Parent = Page1;
-            DataBand2.DataSourceName = "VENDASPDV";
+            DataBand2.DataSourceName = "FORMAS";
             DataBand2.Width = 277.2;
             DataBand2.Height = 6;
             DataBand2.CanGrow = true;
@@ -493,7 +491,7 @@ namespace Reports
             DataBand5.Name = "DataBand5";
             DataBand5.Page = Page1;
             DataBand5.Parent = Page1;
-            DataBand5.DataSourceName = "FORMAS";
+            DataBand5.DataSourceName = "CUPONSCANCELADOS";
             DataBand5.Width = 277.2;
             DataBand5.Height = 6;
             DataBand5.CanGrow = true;
@@ -821,7 +819,7 @@ namespace Reports
             DataBand3.Name = "DataBand3";
             DataBand3.Page = Page1;
             DataBand3.Parent = Page1;
-            DataBand3.DataSourceName = "CUSTOVENDA";
+            DataBand3.DataSourceName = "PRODUTOS";
             DataBand3.Width = 277.2;
             DataBand3.Height = 6;
             DataBand3.CanGrow = true;
@@ -958,7 +956,7 @@ namespace Reports
             DataBand4.Name = "DataBand4";
             DataBand4.Page = Page1;
             DataBand4.Parent = Page1;
-            DataBand4.DataSourceName = "PRODUTOS";
+            DataBand4.DataSourceName = "CUSTOVENDA";
             DataBand4.Width = 277.2;
             DataBand4.Height = 6;
             DataBand4.CanGrow = true;

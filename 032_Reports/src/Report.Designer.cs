@@ -1,0 +1,200 @@
+// The first designer part of this report, which the folder lacks: it creates each component, aggregate, chart part
+// and data source that InitializeComponent3 (Report.3.cs) names, places, lists and registers but does not create,
+// wires each handler whose name names its component and event, gives the dialog's buttons their results, DataBand1
+// its sort and the hourly takings series its columns, and then calls InitializeComponent3.
+namespace Reports
+{
+    using System;
+    using System.Windows.Forms;
+    using Stimulsoft.Report.Chart;
+    using Stimulsoft.Report.Components;
+    using Stimulsoft.Report.Dialogs;
+    using Stimulsoft.Report.Dictionary;
+    using Stimulsoft.Report.Events;
+
+    public partial class Report : Stimulsoft.Report.StiReport
+    {
+        // InitializeComponent3 sets up Text79 in DataBand4 but lists it in no band, so it is never printed.
+        public StiText Text79;
+
+        private void InitializeComponent()
+        {
+            this.ReportName = "Report";
+            this.ReportAlias = "PDV - Resumo Dia";
+            this.VendasPdv = new VendasPdvDataSource();
+            this.Empresa = new EmpresaDataSource();
+            this.Formas = new FormasDataSource();
+            this.Produtos = new ProdutosDataSource();
+            this.CustoVenda = new CustoVendaDataSource();
+            this.CuponsCancelados = new CuponsCanceladosDataSource();
+            this.ItensCancelados = new ItensCanceladosDataSource();
+            this.Pessoas = new PessoasDataSource();
+            this.ComandasCancelamento = new ComandasCancelamentoDataSource();
+            this.FaturamentoHora = new FaturamentoHoraDataSource();
+
+            // Page1: the day's sales, payment methods, cancellations, orders and the top 10 products.
+            this.Page1 = new StiPage();
+            this.Page1_Watermark = new StiWatermark();
+            this.PageFooterBand1 = new StiPageFooterBand();
+            this.Text6 = NewText(this.Text6__GetValue);
+            this.Text7 = NewText(this.Text7__GetValue);
+            this.Text7.GetHyperlink += new StiValueEventHandler(this.Text7__GetHyperlink);
+            this.Text26 = NewText(this.Text26__GetValue);
+            this.ReportTitleBand1 = new StiReportTitleBand();
+            this.Text13 = NewText(this.Text13__GetValue);
+            this.Text5 = NewText(this.Text5__GetValue);
+            this.Text9 = NewText(this.Text9__GetValue);
+            this.Text34 = NewText(this.Text34__GetValue);
+
+            this.GroupHeaderBand1 = new StiGroupHeaderBand();
+            this.GroupHeaderBand1.GetValue += new StiValueEventHandler(this.GroupHeaderBand1__GetValue);
+            this.Text1 = NewText(this.Text1__GetValue);
+            this.Text3 = NewText(this.Text3__GetValue);
+            this.Text4 = NewText(this.Text4__GetValue);
+            this.Text10 = NewText(this.Text10__GetValue);
+            this.Text14 = NewText(this.Text14__GetValue);
+            this.Text19 = NewText(this.Text19__GetValue);
+            this.Text52 = NewText(this.Text52__GetValue);
+            this.DataBand1 = new StiDataBand();
+            this.DataBand1.Sort = new String[] { "ASC", "{GetDataBand1_Sort1}" };
+            this.Text17 = NewText(this.Text17__GetValue);
+            this.Text22 = NewText(this.Text22__GetValue);
+            this.Text23 = NewText(this.Text23__GetValue);
+            this.Text24 = NewText(this.Text24__GetValue);
+            this.Text11 = NewText(this.Text11__GetValue);
+            this.Text18 = NewText(this.Text18__GetValue);
+
+            this.GroupHeaderBand2 = new StiGroupHeaderBand();
+            this.GroupHeaderBand2.GetValue += new StiValueEventHandler(this.GroupHeaderBand2__GetValue);
+            this.Text12 = NewText(this.Text12__GetValue);
+            this.TxtVendaBruta = NewText(this.TxtVendaBruta__GetValue);
+            this.Text20 = NewText(this.Text20__GetValue);
+            this.TxtVendaLiq = NewText(this.TxtVendaLiq__GetValue);
+            this.Text27 = NewText(this.Text27__GetValue);
+            this.Text28 = NewText(this.Text28__GetValue);
+            this.Text29 = NewText(this.Text29__GetValue);
+            this.DataBand2 = new StiDataBand();
+            this.Text16 = NewText(this.Text16__GetValue);
+            this.Text31 = NewText(this.Text31__GetValue);
+            this.Text32 = NewText(this.Text32__GetValue);
+            this.Text36 = NewText(this.Text36__GetValue);
+            this.Text44 = NewText(this.Text44__GetValue);
+            this.TextPercVendliq = NewText(this.TextPercVendliq__GetValue);
+            this.TextPercVendliq_Sum1 = new StiSumDecimalFunctionService();
+            this.TextPercVendliq_Sum2 = new StiSumDecimalFunctionService();
+            this.Text21 = NewText(this.Text21__GetValue);
+            this.Text21_Sum = new StiSumDecimalFunctionService();
+
+            this.GroupHeaderBand4 = new StiGroupHeaderBand();
+            this.Text72 = NewText(this.Text72__GetValue);
+            this.Text62 = NewText(this.Text62__GetValue);
+            this.Text64 = NewText(this.Text64__GetValue);
+            this.Text70 = NewText(this.Text70__GetValue);
+            this.DataBand5 = new StiDataBand();
+            this.Text87 = NewText(this.Text87__GetValue);
+            this.Text71 = NewText(this.Text71__GetValue);
+            this.Text73 = NewText(this.Text73__GetValue);
+
+            this.GroupHeaderBand5 = new StiGroupHeaderBand();
+            this.Text25 = NewText(this.Text25__GetValue);
+            this.Text83 = NewText(this.Text83__GetValue);
+            this.Text84 = NewText(this.Text84__GetValue);
+            this.DataBand7 = new StiDataBand();
+            this.Text86 = NewText(this.Text86__GetValue);
+            this.Text89 = NewText(this.Text89__GetValue);
+
+            this.HeaderBand2 = new StiHeaderBand();
+            this.Text2 = NewText(this.Text2__GetValue);
+            this.Text8 = NewText(this.Text8__GetValue);
+            this.Text35 = NewText(this.Text35__GetValue);
+            this.Text37 = NewText(this.Text37__GetValue);
+            this.Text38 = NewText(this.Text38__GetValue);
+            this.Text41 = NewText(this.Text41__GetValue);
+            this.Text15 = NewText(this.Text15__GetValue);
+            this.DataBand6 = new StiDataBand();
+            this.Text53 = NewText(this.Text53__GetValue);
+            this.Text60 = NewText(this.Text60__GetValue);
+            this.Text65 = NewText(this.Text65__GetValue);
+            this.Text66 = NewText(this.Text66__GetValue);
+            this.Text74 = NewText(this.Text74__GetValue);
+            this.Text81 = NewText(this.Text81__GetValue);
+
+            this.HeaderBand1 = new StiHeaderBand();
+            this.Text39 = NewText(this.Text39__GetValue);
+            this.Text40 = NewText(this.Text40__GetValue);
+            this.Text42 = NewText(this.Text42__GetValue);
+            this.Text54 = NewText(this.Text54__GetValue);
+            this.Text55 = NewText(this.Text55__GetValue);
+            this.Text56 = NewText(this.Text56__GetValue);
+            this.Text57 = NewText(this.Text57__GetValue);
+            this.Text58 = NewText(this.Text58__GetValue);
+            this.Text59 = NewText(this.Text59__GetValue);
+            this.Text30 = NewText(this.Text30__GetValue);
+            this.DataBand3 = new StiDataBand();
+            this.Text45 = NewText(this.Text45__GetValue);
+            this.Text46 = NewText(this.Text46__GetValue);
+            this.Text47 = NewText(this.Text47__GetValue);
+            this.Text48 = NewText(this.Text48__GetValue);
+            this.Text49 = NewText(this.Text49__GetValue);
+            this.Text43 = NewText(this.Text43__GetValue);
+            this.Text33 = NewText(this.Text33__GetValue);
+            this.Text50 = NewText(this.Text50__GetValue);
+            this.Text51 = NewText(this.Text51__GetValue);
+
+            this.GroupHeaderBand3 = new StiGroupHeaderBand();
+            this.Text67 = NewText(this.Text67__GetValue);
+            this.Text75 = NewText(this.Text75__GetValue);
+            this.Text61 = NewText(this.Text61__GetValue);
+            this.Text63 = NewText(this.Text63__GetValue);
+            this.DataBand4 = new StiDataBand();
+            this.Text78 = NewText(this.Text78__GetValue);
+            this.Text82 = NewText(this.Text82__GetValue);
+            this.Text76 = NewText(this.Text76__GetValue);
+            this.Text79 = new StiText();
+
+            // Form1: the day; OK closes it and the data sources connect for that day.
+            this.Form1 = new StiForm();
+            this.LabelControl5 = new StiLabelControl();
+            this.GroupBoxControl1 = new StiGroupBoxControl();
+            this.DataInicial = new StiDateTimePickerControl();
+            this.LabelControl1 = new StiLabelControl();
+            this.ButtonControl1 = new StiButtonControl();
+            this.ButtonControl1.DialogResult = DialogResult.OK;
+            this.ButtonControl2 = new StiButtonControl();
+            this.ButtonControl2.DialogResult = DialogResult.Cancel;
+
+            // Page2: the day's takings by hour as a chart.
+            this.Page2 = new StiPage();
+            this.PageFooterBand2 = new StiPageFooterBand();
+            this.Text85 = NewText(this.Text85__GetValue);
+            this.Text88 = NewText(this.Text88__GetValue);
+            this.Text88.GetHyperlink += new StiValueEventHandler(this.Text88__GetHyperlink);
+            this.Text91 = NewText(this.Text91__GetValue);
+            this.ReportTitleBand2 = new StiReportTitleBand();
+            this.Text92 = NewText(this.Text92__GetValue);
+            this.Text93 = NewText(this.Text93__GetValue);
+            this.Text94 = NewText(this.Text94__GetValue);
+            this.Chart1 = new StiChart();
+            this.Chart1_Area = new StiClusteredColumnArea();
+            this.Chart1_Legend = new StiLegend();
+            this.Chart1_SeriesLabels = new StiInsideEndAxisLabels();
+            this.Item131 = new StiClusteredColumnSeries();
+            this.Item131.ArgumentDataColumn = "FaturamentoHora.hremissao";
+            this.Item131.ValueDataColumn = "FaturamentoHora.vlrtotal";
+            this.Item131.GetTitle += new StiGetTitleEventHandler(this.Item131__GetTitle);
+            this.Item131_SeriesLabels = new StiCenterAxisLabels();
+            this.Item132 = new StiClusteredColumnSeries();
+            this.Item132.GetTitle += new StiGetTitleEventHandler(this.Item132__GetTitle);
+            this.Item132_SeriesLabels = new StiCenterAxisLabels();
+
+            this.InitializeComponent3();
+        }
+
+        private static StiText NewText(StiGetValueEventHandler getValue)
+        {
+            StiText text = new StiText();
+            text.GetValue += getValue;
+            return text;
+        }
+    }
+}
