@@ -62,10 +62,6 @@ namespace Reports
         }
         public void Text51__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // Returns 0 when no receipts for closed tabs were summed. Otherwise the summed tab
-            // value is divided by the qtdcomandas of the row current at evaluation time, not by
-            // Text53_Sum4. Text53_Sum4 only decides whether that divisor is replaced by 1.
-            // Example: a total of 900 with a current row holding 3 gives 300.
             e.Value = "#%#{Sum(VendasPdv.nrpessoas)}";
             e.StoreToPrinted = true;
         }
@@ -84,7 +80,7 @@ namespace Reports
         }
         public void Text53__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = "#%#{IIF(\r\n\t\tSum(VendasPdv.nrcuponscomandasfechadas) == 0,\r\n\t\t0,\r\n\t\tSum(VendasPdv.vlrtotalcomandas) / ((Sum(VendasPdv.qtdcomandas)==0)?1:VendasPdv.qtdcomandas))\r\n}";
+            e.Value = "#%#{IIF(\r\n\t\tSum(VendasPdv.nrcuponscomandasfechadas) == 0,\r\n\t\t0,\r\n\t\tSum(VendasPdv.vlrtotalcomandas) / ((Sum(VendasPdv.qtdcomandas)==0)?1:Sum(VendasPdv.qtdcomandas)))\r\n}";
             e.StoreToPrinted = true;
         }
         public string Text53_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
@@ -92,7 +88,7 @@ namespace Reports
             // Uses the same rule as the expression in Text53__GetValue. The IIF result is passed
             // to CheckExcelValue before formatting, so a change to one side must be made to the
             // other as well.
-            return Text53.TextFormat.Format(CheckExcelValue(sender, IIF((decimal)ChangeType(Text53_Sum2.GetValue(), typeof(decimal), true) == 0, 0, ((decimal)ChangeType(Text53_Sum3.GetValue(), typeof(decimal), true) / (decimal)((decimal)ChangeType(Text53_Sum4.GetValue(), typeof(decimal), true) == 0 ? 1 : VendasPdv.qtdcomandas)))));
+            return Text53.TextFormat.Format(CheckExcelValue(sender, IIF((decimal)ChangeType(Text53_Sum2.GetValue(), typeof(decimal), true) == 0, 0, ((decimal)ChangeType(Text53_Sum3.GetValue(), typeof(decimal), true) / (decimal)((decimal)ChangeType(Text53_Sum4.GetValue(), typeof(decimal), true) == 0 ? 1 : (decimal)ChangeType(Text53_Sum4.GetValue(), typeof(decimal), true))))));
         }
         public void Text54__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
