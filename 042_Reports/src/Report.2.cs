@@ -50,7 +50,7 @@ Sum(Produtos.TOTALCUSTO)- 1 * 100 : 100
             // Sum1 and Sum3 are both fed TOTALCUSTO in DataBand1__Rendering, and Sum2 is fed
             // TOTALVENDA. The zero test on Sum1 therefore guards the divisor Sum3. Keep the feeds
             // in that order, or the guard stops covering the division.
-            return Text41.TextFormat.Format(CheckExcelValue(sender, ((decimal)StiReport.ChangeType(Text41_Sum1.GetValue(), typeof(decimal), true) != 0 ? (decimal)StiReport.ChangeType(Text41_Sum2.GetValue(), typeof(decimal), true) / (decimal)StiReport.ChangeType(Text41_Sum3.GetValue(), typeof(decimal), true) - 1 * 100 : 100)));
+            return Text41.TextFormat.Format(CheckExcelValue(sender, ((decimal)StiReport.ChangeType(Text41_Sum1.GetValue(), typeof(decimal), true) != 0 ? ((decimal)StiReport.ChangeType(Text41_Sum2.GetValue(), typeof(decimal), true) / (decimal)StiReport.ChangeType(Text41_Sum3.GetValue(), typeof(decimal), true) - 1) * 100 : 100)));
         }
         
         public void Text54__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

@@ -9,10 +9,8 @@ namespace Reports
     using Stimulsoft.Report.Print;
     using Stimulsoft.Report.Styles;
     using System.Collections.Generic;
-    using Solus.Opl.Base;
     using System.Windows;
     using System.Windows.Forms;
-    using Fireball.Data;
 
     public partial class Report : StiReport
     {
