@@ -7,5 +7,6 @@ CREATE TABLE CDPRODUTOS (
     CODGRUPO integer,
     CODSUBGRUPO integer,
     PERCTAXA_SERV numeric(15,2),
-    CODPROD integer
+    CODPROD integer,
+    CODALIQECF integer
 );

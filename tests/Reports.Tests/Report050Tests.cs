@@ -1,0 +1,53 @@
+using System;
+using Kcms.Report;
+using Stimulsoft.Report;
+using Xunit;
+
+public partial class ReportsTests
+{
+    [Fact]
+    public void Report050ItensSintetTotalsEachAliquotaAndTheSubgrupo()
+    {
+        Row("INSERT INTO CDGENEROS (CODGENERO, DESCRICAO) VALUES (950, 'GENERO 050')", "DELETE FROM CDGENEROS WHERE CODGENERO = 950");
+        Row("INSERT INTO CDGRUPOS (CODGENERO, CODGRUPO, GRUPO) VALUES (950, 9501, 'GRUPO 050')", "DELETE FROM CDGRUPOS WHERE CODGENERO = 950");
+        Row("INSERT INTO CDSUBGRUPOS (CODGENERO, CODGRUPO, CODSUBGRUPO, DESCRICAO) VALUES (950, 9501, 9501, 'SUBGRUPO 050')",
+            "DELETE FROM CDSUBGRUPOS WHERE CODGENERO = 950");
+        Row("INSERT INTO CDALIQUOTA (CODALIQ, DESCRECF, DESCRCAD) VALUES (9501, 'T050', 'ICMS 050'), (9502, 'F050', 'SUBST 050')",
+            "DELETE FROM CDALIQUOTA WHERE CODALIQ IN (9501, 9502)");
+        Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO, CODALIQECF) VALUES ('T050A', 'PRODUTO 050 A', 9501), ('T050B', 'PRODUTO 050 B', 9502)",
+            "DELETE FROM CDPRODUTOS WHERE CODBARRA IN ('T050A', 'T050B')");
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, CODMOVIMENTO, DTMOVTO, TIPO, CANCELADO) VALUES " +
+            "(950001, 50, 100, '2031-09-15', 0, 'N'), (950002, 50, 100, '2031-09-15', 0, 'S')",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV IN (950001, 950002)");
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, CODGENERO, CODGRUPO, CODSUBGRUPO, DTMOVTO, CANCELADO, QTDE, PRECOCUSTO, TOTALITEM) VALUES " +
+            "(950001, 'T050A', 950, 9501, 9501, '2031-09-15', 'N', 2, 3, 10), (950001, 'T050B', 950, 9501, 9501, '2031-09-15', 'N', 1, 4, 8), " +
+            "(950001, 'T050A', 950, 9501, 9501, '2031-09-15', 'S', 1, 3, 100), (950002, 'T050B', 950, 9501, 9501, '2031-09-15', 'N', 1, 4, 50)",
+            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV IN (950001, 950002)");
+
+        StiReport report = Reports.Load("PDV_Vda_ItensSintet_Aliq.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2031, 9, 15));
+        Set(report, "DataFinal", new DateTime(2031, 9, 15));
+        Set(report, "CodBarraDe", "T050A");
+        Set(report, "CodBarraAte", "T050B");
+        Set(report, "CodGeneroDe", "950");
+        Set(report, "CodGeneroAte", "950");
+        Set(report, "CodGrupoDe", "9501");
+        Set(report, "CodGrupoAte", "9501");
+        Set(report, "CodSubgrupoDe", "9501");
+        Set(report, "CodSubgrupoAte", "9501");
+        Set(report, "PdvDe", "50");
+        Set(report, "PdvAte", "50");
+        Set(report, "CodAliqDe", "9501");
+        Set(report, "CodAliqAte", "9502");
+        Ok(report, "ButtonControl1");
+
+        // One rate group per product (the cancelled item and sale left out): sales 10 and 8 on costs 6 and 4,
+        // markups 66,67% and 100%; the subgrupo and the report total 18 on 10.
+        Assert.Equal(new[] { "9502 - ( F050 ) SUBST 050", "9501 - ( T050 ) ICMS 050" }, Printed(report, "Text70"));
+        Assert.Equal(new[] { "8,00", "10,00" }, Printed(report, "Text43"));
+        Assert.Equal(new[] { "100,00", "66,67" }, Printed(report, "Text39"));
+        Assert.Equal(new[] { "18,00" }, Printed(report, "Text51"));
+        Assert.Equal(new[] { "80,00" }, Printed(report, "Text33"));
+        Assert.Equal(new[] { "Nr. de Registros: 2" }, Printed(report, "Text12"));
+    }
+}
