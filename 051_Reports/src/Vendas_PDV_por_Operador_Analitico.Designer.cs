@@ -1,0 +1,226 @@
+using System.Windows.Forms;
+using Stimulsoft.Report.Components;
+using Stimulsoft.Report.Components.TextFormats;
+using Stimulsoft.Report.Dialogs;
+using Stimulsoft.Report.Dictionary;
+using Stimulsoft.Report.Events;
+
+namespace Reports
+{
+    public partial class Vendas_PDV_por_Operador_Analítico
+    {
+        /// <summary>
+        /// First part of the report setup: creates the data sources, the relations of each sales row to its
+        /// day's, operator's and PDV's totals, the aggregates, the page with its bands and texts and the dialog,
+        /// names them and wires each to its handlers, then hands over to InitializeComponent3, which places
+        /// everything and declares the columns.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.ReportName = "Vendas_PDV_por_Operador_Analítico";
+            this.ReportAlias = "PDV - Vendas por Operador Analítico";
+            this.VendasPdv = new VendasPdvDataSource();
+            this.Abertura = new AberturaDataSource();
+            this.Sangria = new SangriaDataSource();
+            this.Suprimento = new SuprimentoDataSource();
+            this.DescAcresc = new DescAcrescDataSource();
+            this.TotalCupons = new TotalCuponsDataSource();
+            this.TotalizadorDia = new TotalizadorDiaDataSource();
+            this.TotalizadorOperAcresDesc = new TotalizadorOperAcresDescDataSource();
+            this.TotalizadorOperSupr = new TotalizadorOperSuprDataSource();
+            this.TotalizadorOperSangr = new TotalizadorOperSangrDataSource();
+            this.TotalizadorOperAbert = new TotalizadorOperAbertDataSource();
+            this.Empresa = new EmpresaDataSource();
+            this.TotalizadorRecargaOpr = new TotalizadorRecargaOprDataSource();
+            this.TotalizadorBaixaTitulosOpr = new TotalizadorBaixaTitulosOprDataSource();
+            this.TotalizadorRecargaDia = new TotalizadorRecargaDiaDataSource();
+            this.TotalizadorBaixaTitulosDia = new TotalizadorBaixaTitulosDiaDataSource();
+            this.TotalizadorRecargaPDV = new TotalizadorRecargaPDVDataSource();
+            this.TotalizadorBaixaTitulosPDV = new TotalizadorBaixaTitulosPDVDataSource();
+            this.TotalizadorRecargaPeriodo = new TotalizadorRecargaPeriodoDataSource();
+            this.TotalizadorBaixaTituloPeriodo = new TotalizadorBaixaTituloPeriodoDataSource();
+            this.TotalizadorAberturaDia = new TotalizadorAberturaDiaDataSource();
+            this.TotalizadorSangriaDia = new TotalizadorSangriaDiaDataSource();
+            this.TotalizadorSuprementoDia = new TotalizadorSuprementoDiaDataSource();
+            this.TotalizadorPDVDescAcres = new TotalizadorPDVDescAcresDataSource();
+            // Each sales row reads its totals through these, on the keys its totals source is grouped by.
+            string[] day = { "DTMOVTO" }, oper = { "DTMOVTO", "CODOPER" }, pdv = { "DTMOVTO", "CODOPER", "CODPDV" };
+            this.ParentAbert = Relation("Abert", this.Abertura, pdv, pdv);
+            this.ParentSangr = Relation("Sangr", this.Sangria, pdv, pdv);
+            this.ParentSupr = Relation("Supr", this.Suprimento, pdv, pdv);
+            this.ParentDescAcres = Relation("DescAcres", this.DescAcresc, pdv, pdv);
+            this.ParentTotOperAbert = Relation("TotOperAbert", this.TotalizadorOperAbert, oper, oper);
+            this.ParentTotOperSupr = Relation("TotOperSupr", this.TotalizadorOperSupr, oper, oper);
+            this.ParentTotOperSangr = Relation("TotOperSangr", this.TotalizadorOperSangr, oper, oper);
+            this.ParentTotOperAcresDesc = Relation("TotOperAcresDesc", this.TotalizadorOperAcresDesc, oper, oper);
+            this.ParentTotRecargaOpr = Relation("TotRecargaOpr", this.TotalizadorRecargaOpr, oper, oper);
+            this.ParentTotBaixaTitulosOpr = Relation("TotBaixaTitulosOpr", this.TotalizadorBaixaTitulosOpr, oper, oper);
+            this.ParentTotRecargaPDV = Relation("TotRecargaPDV", this.TotalizadorRecargaPDV, pdv, pdv);
+            this.ParentTotRecargaDia = Relation("TotRecargaDia", this.TotalizadorRecargaDia, day, day);
+            this.ParentTotBaixaTituloDia = Relation("TotBaixaTituloDia", this.TotalizadorBaixaTitulosDia, day, day);
+            this.ParentTotBaixaTitulosPDV = Relation("TotBaixaTitulosPDV", this.TotalizadorBaixaTitulosPDV, pdv, pdv);
+            this.ParentTotAberturaDia = Relation("TotAberturaDia", this.TotalizadorAberturaDia, new[] { "dtmovto" }, day);
+            this.ParentTotSangriaDia = Relation("TotSangriaDia", this.TotalizadorSangriaDia, new[] { "dtmovto" }, day);
+            this.ParentTotSuprementoDia = Relation("TotSuprementoDia", this.TotalizadorSuprementoDia, new[] { "dtmovto" }, day);
+            this.ParentTotDiaDescAcres = Relation("TotDiaDescAcres", this.TotalizadorDia, new[] { "dtmovto" }, day);
+            this.ParentTotPDVDescAcres = Relation("TotPDVDescAcres", this.TotalizadorPDVDescAcres, new[] { "dtmovto", "codoper", "codpdv" }, pdv);
+            this.Text21_Sum = new StiSumDecimalFunctionService();
+            this.Text24_Sum = new StiSumDecimalFunctionService();
+            this.Text29_Sum = new StiSumDecimalFunctionService();
+            this.Text32_Sum = new StiSumDecimalFunctionService();
+            this.Text37_Sum = new StiSumDecimalFunctionService();
+            this.Text40_Sum = new StiSumDecimalFunctionService();
+            this.Text44_Sum = new StiSumDecimalFunctionService();
+            this.Text47_Sum = new StiSumDecimalFunctionService();
+
+            this.Page1 = new StiPage { Name = "Page1" };
+            this.PageFooterBand1 = new StiPageFooterBand { Name = "PageFooterBand1" };
+            this.Text6 = NewText("Text6", this.Text6__GetValue);
+            this.Text7 = NewText("Text7", this.Text7__GetValue);
+            this.Text7.GetHyperlink += new StiValueEventHandler(this.Text7__GetHyperlink);
+            this.Text12 = NewText("Text12", this.Text12__GetValue);
+            this.Text12.GetHyperlink += new StiValueEventHandler(this.Text12__GetHyperlink);
+            this.ReportTitleBand1 = new StiReportTitleBand { Name = "ReportTitleBand1" };
+            this.Text13 = NewText("Text13", this.Text13__GetValue);
+            this.Text5 = NewText("Text5", this.Text5__GetValue);
+            this.Text9 = NewText("Text9", this.Text9__GetValue);
+            // Day, then operator, then PDV (the order of the bands in InitializeComponent3).
+            this.GroupHeaderBand1 = new StiGroupHeaderBand { Name = "GroupHeaderBand1" };
+            this.GroupHeaderBand1.GetValue += new StiValueEventHandler(this.GroupHeaderBand1__GetValue);
+            this.Text8 = NewText("Text8", this.Text8__GetValue);
+            this.Text8.TextFormat = new StiDateFormatService("d", " ");
+            this.Text15 = NewText("Text15", this.Text15__GetValue);
+            this.GroupHeaderBand3 = new StiGroupHeaderBand { Name = "GroupHeaderBand3" };
+            this.GroupHeaderBand3.GetValue += new StiValueEventHandler(this.GroupHeaderBand3__GetValue);
+            this.Text1 = NewText("Text1", this.Text1__GetValue);
+            this.Text3 = NewText("Text3", this.Text3__GetValue);
+            this.GroupHeaderBand2 = new StiGroupHeaderBand { Name = "GroupHeaderBand2" };
+            this.GroupHeaderBand2.GetValue += new StiValueEventHandler(this.GroupHeaderBand2__GetValue);
+            this.Text10 = NewText("Text10", this.Text10__GetValue);
+            this.Text19 = NewText("Text19", this.Text19__GetValue);
+            this.Text68 = NewText("Text68", this.Text68__GetValue);
+            this.Text69 = NewText("Text69", this.Text69__GetValue);
+            this.Text72 = NewText("Text72", this.Text72__GetValue);
+            this.Text73 = NewText("Text73", this.Text73__GetValue);
+            this.Text17 = NewText("Text17", this.Text17__GetValue);
+            this.Text45 = NewText("Text45", this.Text45__GetValue);
+            this.DataBand1 = new StiDataBand { Name = "DataBand1", DataSourceName = "VendasPdv" };
+            this.DataBand1.BeforePrint += new System.EventHandler(this.DataBand1_Conditions);
+            this.Text18 = NewText("Text18", this.Text18__GetValue);
+            this.Text16 = NewText("Text16", this.Text16__GetValue);
+            this.Text65 = NewText("Text65", this.Text65__GetValue);
+            this.Text66 = NewText("Text66", this.Text66__GetValue);
+            this.Text67 = NewText("Text67", this.Text67__GetValue);
+            this.Text39 = NewText("Text39", this.Text39__GetValue);
+            this.Text84 = NewText("Text84", this.Text84__GetValue);
+            // The PDV's totals.
+            this.GroupFooterBand3 = new StiGroupFooterBand { Name = "GroupFooterBand3" };
+            this.Text36 = NewText("Text36", this.Text36__GetValue);
+            this.Text44 = NewText("Text44", this.Text44__GetValue);
+            this.Text47 = NewText("Text47", this.Text47__GetValue);
+            this.Text50 = NewText("Text50", this.Text50__GetValue);
+            this.Text51 = NewText("Text51", this.Text51__GetValue);
+            this.Text30 = NewNumber("Text30", this.Text30__GetValue);
+            this.Text33 = NewText("Text33", this.Text33__GetValue);
+            this.txtAbertura = NewNumber("txtAbertura", this.txtAbertura__GetValue);
+            this.Text48 = NewText("Text48", this.Text48__GetValue);
+            this.Text58 = NewText("Text58", this.Text58__GetValue);
+            this.Text59 = NewText("Text59", this.Text59__GetValue);
+            this.Text60 = NewText("Text60", this.Text60__GetValue);
+            this.Text61 = NewText("Text61", this.Text61__GetValue);
+            this.Text46 = NewNumber("Text46", this.Text46__GetValue);
+            this.Text49 = NewText("Text49", this.Text49__GetValue);
+            this.Text42 = NewText("Text42", this.Text42__GetValue);
+            this.Text62 = NewText("Text62", this.Text62__GetValue);
+            this.Text63 = NewNumber("Text63", this.Text63__GetValue);
+            this.Text64 = NewNumber("Text64", this.Text64__GetValue);
+            // The operator's totals.
+            this.GroupFooterBand2 = new StiGroupFooterBand { Name = "GroupFooterBand2" };
+            this.Text28 = NewText("Text28", this.Text28__GetValue);
+            this.Text29 = NewText("Text29", this.Text29__GetValue);
+            this.Text32 = NewText("Text32", this.Text32__GetValue);
+            this.Text35 = NewText("Text35", this.Text35__GetValue);
+            this.Text14 = NewText("Text14", this.Text14__GetValue);
+            this.Text38 = NewNumber("Text38", this.Text38__GetValue);
+            this.Text41 = NewText("Text41", this.Text41__GetValue);
+            this.Text31 = NewNumber("Text31", this.Text31__GetValue);
+            this.Text34 = NewText("Text34", this.Text34__GetValue);
+            this.Text70 = NewText("Text70", this.Text70__GetValue);
+            this.Text71 = NewText("Text71", this.Text71__GetValue);
+            this.Text74 = NewNumber("Text74", this.Text74__GetValue);
+            this.Text75 = NewNumber("Text75", this.Text75__GetValue);
+            // The day's totals.
+            this.GroupFooterBand1 = new StiGroupFooterBand { Name = "GroupFooterBand1" };
+            this.Text4 = NewText("Text4", this.Text4__GetValue);
+            this.Text21 = NewText("Text21", this.Text21__GetValue);
+            this.Text24 = NewText("Text24", this.Text24__GetValue);
+            this.Text27 = NewText("Text27", this.Text27__GetValue);
+            this.Text11 = NewText("Text11", this.Text11__GetValue);
+            this.Text52 = NewNumber("Text52", this.Text52__GetValue);
+            this.Text53 = NewText("Text53", this.Text53__GetValue);
+            this.Text54 = NewText("Text54", this.Text54__GetValue);
+            this.Text55 = NewText("Text55", this.Text55__GetValue);
+            this.Text56 = NewText("Text56", this.Text56__GetValue);
+            this.Text57 = NewNumber("Text57", this.Text57__GetValue);
+            this.Text22 = NewNumber("Text22", this.Text22__GetValue);
+            this.Text23 = NewNumber("Text23", this.Text23__GetValue);
+            this.Text25 = NewText("Text25", this.Text25__GetValue);
+            this.Text26 = NewText("Text26", this.Text26__GetValue);
+            this.Text80 = NewText("Text80", this.Text80__GetValue);
+            this.Text81 = NewText("Text81", this.Text81__GetValue);
+            this.Text82 = NewNumber("Text82", this.Text82__GetValue);
+            this.Text83 = NewNumber("Text83", this.Text83__GetValue);
+            // The period's totals.
+            this.FooterBand1 = new StiFooterBand { Name = "FooterBand1" };
+            this.Text2 = NewText("Text2", this.Text2__GetValue);
+            this.Text37 = NewText("Text37", this.Text37__GetValue);
+            this.Text40 = NewText("Text40", this.Text40__GetValue);
+            this.Text43 = NewText("Text43", this.Text43__GetValue);
+            this.Text20 = NewText("Text20", this.Text20__GetValue);
+            this.Text76 = NewText("Text76", this.Text76__GetValue);
+            this.Text77 = NewText("Text77", this.Text77__GetValue);
+            this.Text78 = NewNumber("Text78", this.Text78__GetValue);
+            this.Text79 = NewNumber("Text79", this.Text79__GetValue);
+
+            // The dialog: period, operator and PDV ranges (labels and defaults as in the sibling reports 053 and 054).
+            this.Form1 = new StiForm { Name = "Form1", Text = "Informe os Critérios" };
+            this.LabelControl5 = new StiLabelControl { Name = "LabelControl5", Text = "(c) DRABERIX Solus Report" };
+            this.ButtonControl1 = new StiButtonControl { Name = "ButtonControl1", Text = "&OK", DialogResult = DialogResult.OK };
+            this.ButtonControl1.Click += new System.EventHandler(this.ButtonControl1_Click);
+            this.ButtonControl2 = new StiButtonControl { Name = "ButtonControl2", Text = "&Cancelar", DialogResult = DialogResult.Cancel, Cancel = true };
+            this.LabelControl1 = new StiLabelControl { Name = "LabelControl1", Text = "Nr. Pdv De :" };
+            this.LabelControl2 = new StiLabelControl { Name = "LabelControl2", Text = "Nr. Pdv Até :" };
+            this.LabelControl3 = new StiLabelControl { Name = "LabelControl3", Text = "Data Movto. De :" };
+            this.LabelControl4 = new StiLabelControl { Name = "LabelControl4", Text = "Data Movto. Até :" };
+            this.LabelControl6 = new StiLabelControl { Name = "LabelControl6", Text = "Cod. Oper De :" };
+            this.LabelControl7 = new StiLabelControl { Name = "LabelControl7", Text = "Cod. Oper Até :" };
+            this.DataInicial = new StiDateTimePickerControl { Name = "DataInicial", Format = DateTimePickerFormat.Short };
+            this.DataFinal = new StiDateTimePickerControl { Name = "DataFinal", Format = DateTimePickerFormat.Short };
+            this.OperadorInicial = new StiTextBoxControl { Name = "OperadorInicial", Text = "1" };
+            this.OperadorFinal = new StiTextBoxControl { Name = "OperadorFinal", Text = "999" };
+            this.PdvInicial = new StiTextBoxControl { Name = "PdvInicial", Text = "1" };
+            this.PdvFinal = new StiTextBoxControl { Name = "PdvFinal", Text = "199" };
+            this.InitializeComponent3();
+        }
+
+        private StiDataRelation Relation(string name, StiDataSource parent, string[] parentColumns, string[] childColumns)
+        {
+            return new StiDataRelation(name, name, name, parent, this.VendasPdv, parentColumns, childColumns);
+        }
+
+        private static StiText NewText(string name, StiGetValueEventHandler getValue)
+        {
+            StiText text = new StiText();
+            text.Name = name;
+            text.GetValue += getValue;
+            return text;
+        }
+
+        private static StiText NewNumber(string name, StiGetValueEventHandler getValue)
+        {
+            StiText text = NewText(name, getValue);
+            text.TextFormat = new StiNumberFormatService(1, ",", 2, ".", 3, true, true, " ");
+            return text;
+        }
+    }
+}
