@@ -21,5 +21,7 @@ CREATE TABLE VDAPDVITEM (
     DTEMISSAO timestamp,
     COMISSAO numeric(15,4),
     IDVDAPDVITEM integer,
-    HREMISSAO time
+    HREMISSAO time,
+    IDREF integer,
+    DHEMISSAO timestamp
 );
