@@ -1,0 +1,5 @@
+CREATE TABLE PEDIDOITEM (
+    CODPEDIDOITEM integer PRIMARY KEY,
+    CODBARRA varchar(20),
+    VLRDESC numeric(15,2)
+);

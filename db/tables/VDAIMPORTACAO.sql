@@ -1,0 +1,4 @@
+CREATE TABLE VDAIMPORTACAO (
+    IDVDAPDV integer,
+    IDREF integer
+);
