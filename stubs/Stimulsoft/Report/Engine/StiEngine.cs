@@ -432,6 +432,13 @@ namespace Stimulsoft.Report.Engine
                 copy.InvokeBeforePrint(copy, EventArgs.Empty);
                 if (!copy.Enabled)
                     return false;
+                // A BeforePrint that switches its band off by the band's own field (GroupHeaderBand2.Enabled = false) hides
+                // this print; the band's next print asks its BeforePrint again.
+                if (!band.Enabled)
+                {
+                    band.Enabled = true;
+                    return false;
+                }
                 foreach (StiComponent child in ((StiBand)band).Components)
                     PrintComponent(child, band.Left, y);
                 copy.InvokeAfterPrint(copy, EventArgs.Empty);
