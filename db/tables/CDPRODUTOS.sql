@@ -8,5 +8,7 @@ CREATE TABLE CDPRODUTOS (
     CODSUBGRUPO integer,
     PERCTAXA_SERV numeric(15,2),
     CODPROD integer,
-    CODALIQECF integer
+    CODALIQECF integer,
+    ESTOATU numeric(15,3),
+    EMBALAGEM varchar(1)
 );
