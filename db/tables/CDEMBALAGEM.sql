@@ -1,3 +1,5 @@
 CREATE TABLE CDEMBALAGEM (
-    CODBARRA_EMBALAGEM varchar(20)
+    CODBARRA_EMBALAGEM varchar(20),
+    CODBARRA_EMBAL varchar(20),
+    QTDE numeric(15,3)
 );

@@ -23,5 +23,6 @@ CREATE TABLE VDAPDVITEM (
     IDVDAPDVITEM integer,
     HREMISSAO time,
     IDREF integer,
-    DHEMISSAO timestamp
+    DHEMISSAO timestamp,
+    CODBARRA_EMBALAGEM varchar(20)
 );

@@ -1,5 +1,6 @@
 // Stand-in for the Stimulsoft report engine: data sources, their rows, columns and relations.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using SqlServer;
@@ -104,6 +105,9 @@ namespace Stimulsoft.Report.Dictionary
         public bool ConnectOnStart { get; set; }
         public int CommandTimeout { get; set; }
 
+        // The values of the SqlCommand's @names (the SQL this project writes for a report takes its values so).
+        public List<StiDataParameter> Parameters { get; } = new List<StiDataParameter>();
+
         // Raises Connecting (where the reports build their SQL), then runs SqlCommand on the database named NameInSource.
         public override void Connect()
         {
@@ -114,11 +118,24 @@ namespace Stimulsoft.Report.Dictionary
             using (var connection = new SqlServerConnection(database.ConnectionString))
             {
                 connection.Open();
-                DataSet result = connection.ExecuteDataSet(SqlCommand);
+                DataSet result = connection.ExecuteDataSet(SqlCommand, Parameters.ToDictionary(p => p.Name, p => p.Value));
                 DataTable = result.Tables.Count > 0 ? result.Tables[0] : new DataTable(Name);
             }
             CurrentRow = null;
         }
+    }
+
+    // A value bound to an @name of a StiSqlSource's SqlCommand.
+    public class StiDataParameter
+    {
+        public StiDataParameter(string name, object value)
+        {
+            Name = name;
+            Value = value;
+        }
+
+        public string Name { get; }
+        public object Value { get; }
     }
 
     // One row of a data source; the reports' ParentXRelation classes derive from it.

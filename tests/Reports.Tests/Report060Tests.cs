@@ -1,0 +1,47 @@
+using System;
+using Kcms.Report;
+using Stimulsoft.Report;
+using Stimulsoft.Report.Dialogs;
+using Xunit;
+
+public partial class ReportsTests
+{
+    [Fact]
+    public void Report060VdaProdPromocaoTotalsThePromotionSalesAndCountsPackagesInItems()
+    {
+        Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO, EMBALAGEM) VALUES ('T060A', 'PRODUTO 060', 'N'), ('T060P', 'CAIXA 060', 'S')",
+            "DELETE FROM CDPRODUTOS WHERE CODBARRA IN ('T060A', 'T060P')");
+        Row("INSERT INTO CDPROMOCAOITEM (CODBARRA, DESCRICAO, DATADE, DATAATE, PRECOPROMO, PERCENTUAL, PROMO_SEM_VENC) VALUES " +
+            "('T060A', 'PROMO 060 A', '2060-03-01', '2060-03-31', 15, 10, 'N'), ('T060P', 'PROMO 060 P', '2060-03-01', NULL, 60, 20, 'S')",
+            "DELETE FROM CDPROMOCAOITEM WHERE CODBARRA IN ('T060A', 'T060P')");
+        // The box holds 4 + 2 items.
+        Row("INSERT INTO CDEMBALAGEM (CODBARRA_EMBAL, QTDE) VALUES ('T060P', 4), ('T060P', 2)", "DELETE FROM CDEMBALAGEM WHERE CODBARRA_EMBAL = 'T060P'");
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, CODMOVIMENTO, DTMOVTO, TIPO, CANCELADO) VALUES (960001, 60, 100, '2060-03-10', 0, 'N')",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV = 960001");
+        // Two sales of the product, and 12 items sold from boxes (counted as the box's barcode).
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, CODBARRA_EMBALAGEM, DTEMISSAO, QTDE, PRECOCUSTO, TOTALITEM) VALUES " +
+            "(960001, 'T060A', NULL, '2060-03-10', 2, 10, 30), (960001, 'T060A', '', '2060-03-10', 1, 10, 15), " +
+            "(960001, 'T060X', 'T060P', '2060-03-10', 12, 5, 120)",
+            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV = 960001");
+
+        StiReport report = Reports.Load("PDV_Vda_ProdPromocao.dll", new string[0], new object[0]);
+        Set(report, "DtMovtoDe", new DateTime(2060, 3, 10));
+        Set(report, "DtMovtoAte", new DateTime(2060, 3, 10));
+        Set(report, "CodBarraDe", "T060A");
+        Set(report, "CodBarraAte", "T060P");
+        Set(report, "txtPdvDe", "60");
+        Set(report, "txtPdvAte", "60");
+        ((StiForm)report.Pages["Form1"]).InvokeLoadForm(EventArgs.Empty);
+        Control<StiButtonControl>(report, "btLeftAll").InvokeClick(EventArgs.Empty);
+        Ok(report, "ButtonControl1");
+
+        // The promotion with no end date comes first; its 12 items are 2 boxes of 6.
+        Assert.Equal(new[] { "Sem Venc.", "31/03/2060" }, Printed(report, "Text19"));
+        Assert.Equal(new[] { "2,00", "3,00" }, Printed(report, "Text22"));
+        Assert.Equal(new[] { "100,00", "50,00" }, Printed(report, "Text29"));
+        // Sales 165 on cost 90: an average margin of 83,33%.
+        Assert.Equal(new[] { "165,00" }, Printed(report, "Text31"));
+        Assert.Equal(new[] { "83,33" }, Printed(report, "Text32"));
+        Assert.Equal(new[] { "Nr. de Registros: 2" }, Printed(report, "Text12"));
+    }
+}
