@@ -48,16 +48,27 @@ WHERE
     FIN.TIPOTRANS = 'C' AND
     FIN.IDLANCTELAS = 'C' AND
     FIN.STATUS IN ('BT', 'BP') AND
-    FIN.DTPGTO >= '" + this.DataInicial.Value.ToString("dd/MM/yyyy") + @"' AND
-    FIN.DTPGTO <= '" + this.DataFinal.Value.ToString("dd/MM/yyyy") + @"' AND
+    FIN.DTPGTO >= @DATAINICIAL AND
+    FIN.DTPGTO <= @DATAFINAL AND
     ITEM.CANCELADO = 'N' AND
-    ITEM.CODVENDEDOR >= '" + (this.VendedorDe.Text ?? "").Replace("'", "''") + @"' AND
-    ITEM.CODVENDEDOR <= '" + (this.VendedorAte.Text ?? "").Replace("'", "''") + @"'
+    ITEM.CODVENDEDOR >= @VENDEDORDE AND
+    ITEM.CODVENDEDOR <= @VENDEDORATE
 GROUP BY
     FIN.IDLANCFIN, FIN.IDREF, FIN.NRTITULO, FIN.DTPGTO, FIN.VLRTITULO, FIN.IDLANCTELAS, FIN.DTEMISSAO,
     FIN.CODCLI, CLI.FANTASIA, ITEM.CODVENDEDOR, VDA.IDVDAPDV, VDA.VLRCOMPRA, VDA.COO, COL.NOME, ITEM.COMISSAO
 ORDER BY
     COL.NOME, ITEM.CODVENDEDOR, FIN.DTPGTO, FIN.NRTITULO";
+            this.Financeiro.Parameters.Clear();
+            this.Financeiro.Parameters.Add(new Stimulsoft.Report.Dictionary.StiDataParameter("@DATAINICIAL", this.DataInicial.Value.Date));
+            this.Financeiro.Parameters.Add(new Stimulsoft.Report.Dictionary.StiDataParameter("@DATAFINAL", this.DataFinal.Value.Date));
+            this.Financeiro.Parameters.Add(new Stimulsoft.Report.Dictionary.StiDataParameter("@VENDEDORDE", Code(this.VendedorDe.Text)));
+            this.Financeiro.Parameters.Add(new Stimulsoft.Report.Dictionary.StiDataParameter("@VENDEDORATE", Code(this.VendedorAte.Text)));
+        }
+
+        /// <summary>A salesperson code typed in the dialog; an empty box is 0, as SQL Server reads ''.</summary>
+        private static int Code(string text)
+        {
+            return string.IsNullOrWhiteSpace(text) ? 0 : int.Parse(text);
         }
 
         /// <summary>The active salespeople, for the two look-ups (key CODIGO, text NOME).</summary>

@@ -380,24 +380,39 @@ INNER JOIN
       ITEM.CODBARRA = PROD.CODBARRA
 
 WHERE
-   ITEM.DTMOVTO >= '" + DataInicial.Value.ToString("dd/MM/yyyy") + @"' and
-   ITEM.DTMOVTO <= '" + DataFinal.Value.ToString("dd/MM/yyyy") + @"' and
-   VDA.CODOPER >= '" + SqlLiteral(CodOperDe.Text) + @"' and
-   VDA.CODOPER <= '" + SqlLiteral(CodOperAte.Text) + @"' and
-   ITEM.CODBARRA >= '" + SqlLiteral(CodBarraDe.Text) + @"' and
-   ITEM.CODBARRA <= '" + SqlLiteral(CodBarraAte.Text) + @"' and
-   ITEM.CODGENERO >= '" + SqlLiteral(CodGeneroDe.Text) + @"' and
-   ITEM.CODGENERO <= '" + SqlLiteral(CodGeneroAte.Text) + @"' and
-   ITEM.CODGRUPO >= '" + SqlLiteral(CodGrupoDe.Text) + @"' and
-   ITEM.CODGRUPO <= '" + SqlLiteral(CodGrupoAte.Text) + @"' and
-   ITEM.CODSUBGRUPO >= '" + SqlLiteral(CodSubgrupoDe.Text) + @"' and
-   ITEM.CODSUBGRUPO <= '" + SqlLiteral(CodSubgrupoAte.Text) + @"' and
-   VDA.CODPDV >= '" + SqlLiteral(CodPdvDe.Text) + @"' and
-   VDA.CODPDV <= '" + SqlLiteral(CodPdvAte.Text) + @"' and
+   ITEM.DTMOVTO >= @DATAINICIAL and
+   ITEM.DTMOVTO <= @DATAFINAL and
+   VDA.CODOPER >= @CODOPERDE and
+   VDA.CODOPER <= @CODOPERATE and
+   ITEM.CODBARRA >= @CODBARRADE and
+   ITEM.CODBARRA <= @CODBARRAATE and
+   ITEM.CODGENERO >= @CODGENERODE and
+   ITEM.CODGENERO <= @CODGENEROATE and
+   ITEM.CODGRUPO >= @CODGRUPODE and
+   ITEM.CODGRUPO <= @CODGRUPOATE and
+   ITEM.CODSUBGRUPO >= @CODSUBGRUPODE and
+   ITEM.CODSUBGRUPO <= @CODSUBGRUPOATE and
+   VDA.CODPDV >= @CODPDVDE and
+   VDA.CODPDV <= @CODPDVATE and
    ITEM.CANCELADO = 'N'
 
 ORDER BY
   VDA.CODOPER, PROD.DESCRICAO";
+            Vda.Parameters.Clear();
+            Vda.Parameters.Add(new StiDataParameter("@DATAINICIAL", DataInicial.Value.Date));
+            Vda.Parameters.Add(new StiDataParameter("@DATAFINAL", DataFinal.Value.Date));
+            Vda.Parameters.Add(new StiDataParameter("@CODOPERDE", Code(CodOperDe.Text)));
+            Vda.Parameters.Add(new StiDataParameter("@CODOPERATE", Code(CodOperAte.Text)));
+            Vda.Parameters.Add(new StiDataParameter("@CODBARRADE", CodBarraDe.Text ?? ""));
+            Vda.Parameters.Add(new StiDataParameter("@CODBARRAATE", CodBarraAte.Text ?? ""));
+            Vda.Parameters.Add(new StiDataParameter("@CODGENERODE", Code(CodGeneroDe.Text)));
+            Vda.Parameters.Add(new StiDataParameter("@CODGENEROATE", Code(CodGeneroAte.Text)));
+            Vda.Parameters.Add(new StiDataParameter("@CODGRUPODE", Code(CodGrupoDe.Text)));
+            Vda.Parameters.Add(new StiDataParameter("@CODGRUPOATE", Code(CodGrupoAte.Text)));
+            Vda.Parameters.Add(new StiDataParameter("@CODSUBGRUPODE", Code(CodSubgrupoDe.Text)));
+            Vda.Parameters.Add(new StiDataParameter("@CODSUBGRUPOATE", Code(CodSubgrupoAte.Text)));
+            Vda.Parameters.Add(new StiDataParameter("@CODPDVDE", Code(CodPdvDe.Text)));
+            Vda.Parameters.Add(new StiDataParameter("@CODPDVATE", Code(CodPdvAte.Text)));
         }
 
         public void GetEmpresa_SqlCommand(object sender, EventArgs e)
@@ -405,9 +420,10 @@ ORDER BY
             Empresa.SqlCommand = @"SELECT CODLOJA, FANTASIA FROM EMPRESA";
         }
 
-        private static string SqlLiteral(string value)
+        /// <summary>A code typed in the dialog; an empty box is 0, as SQL Server reads ''.</summary>
+        private static int Code(string text)
         {
-            return value == null ? null : value.Replace("'", "''");
+            return string.IsNullOrWhiteSpace(text) ? 0 : int.Parse(text);
         }
 
         public class VdaDataSource : StiSqlSource

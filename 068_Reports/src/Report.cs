@@ -32,7 +32,7 @@ namespace Reports
         // Produtos row its sale's row).
         public void GetPagamentos_SqlCommand(object sender, System.EventArgs e)
         {
-            this.Pagamentos.SqlCommand = this.ToString((@"SELECT
+            this.Pagamentos.SqlCommand = @"SELECT
 	VDAFORMA.IDVDAPDV,
 	VDA.VLRTOTAL AS TOTALCUPOM,
 	VDAFORMA.CODFORMA, FORMAPGTO.DESCRICAO,
@@ -43,9 +43,13 @@ FROM
 	INNER JOIN CDFORMAPGTO FORMAPGTO ON FORMAPGTO.CODFORMA = VDAFORMA.CODFORMA
 WHERE
      VDA.CANCELADO='N' AND VDA.CODMOVIMENTO = 100 AND
-     VDA.DTEMISSAO>='" + DataInicial.Value.ToString("dd/MM/yyyy") + "' AND\r\n     VDA.DTEMISSAO<='" + DataFinal.Value.ToString("dd/MM/yyyy") + @"'
+     VDA.DTEMISSAO>=@DATAINICIAL AND
+     VDA.DTEMISSAO<=@DATAFINAL
 GROUP BY
-     VDAFORMA.IDVDAPDV, VDA.VLRTOTAL, VDAFORMA.CODFORMA, FORMAPGTO.DESCRICAO"));
+     VDAFORMA.IDVDAPDV, VDA.VLRTOTAL, VDAFORMA.CODFORMA, FORMAPGTO.DESCRICAO";
+            this.Pagamentos.Parameters.Clear();
+            this.Pagamentos.Parameters.Add(new Stimulsoft.Report.Dictionary.StiDataParameter("@DATAINICIAL", DataInicial.Value.Date));
+            this.Pagamentos.Parameters.Add(new Stimulsoft.Report.Dictionary.StiDataParameter("@DATAFINAL", DataFinal.Value.Date));
         }
 
         public void CabecalhoVendedor__GetValue(object sender, Stimulsoft.Report.Events.StiValueEventArgs e)

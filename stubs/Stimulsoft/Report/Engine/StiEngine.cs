@@ -151,6 +151,13 @@ namespace Stimulsoft.Report.Engine
             page = null;
             // The page's BeforePrint comes before its bands (a report may switch bands on or off there).
             reportPage.InvokeBeforePrint(reportPage, EventArgs.Empty);
+            // A BeforePrint that switches its own page off (Recargas.Enabled = false) hides the page this time; the
+            // next render asks its BeforePrint again.
+            if (!reportPage.Enabled)
+            {
+                reportPage.Enabled = true;
+                return;
+            }
             NewPage();
             RenderBands(reportPage);
             FinishPage();

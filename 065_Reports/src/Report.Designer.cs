@@ -1,0 +1,258 @@
+namespace Reports
+{
+    using System.Windows.Forms;
+    using Stimulsoft.Report;
+    using Stimulsoft.Report.Components;
+    using Stimulsoft.Report.Components.TextFormats;
+    using Stimulsoft.Report.Dialogs;
+    using Stimulsoft.Report.Dictionary;
+    using Stimulsoft.Report.Events;
+
+    public partial class Report : StiReport
+    {
+        /// <summary>
+        /// First part of the designer code (the folder came without it, nor the second part): creates the data
+        /// sources and their relations, the aggregates, the page with its bands and texts (groups by date, gênero,
+        /// grupo and subgrupo over the item totals of Produtos, their footers and the report's totals) and the
+        /// dialog controls, names them, ties the texts to their bands, wires the texts and the group keys to their
+        /// handlers, then hands over to InitializeComponent3, which places the dialog controls, wires the render
+        /// events and fills the bands, pages and dictionary.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.ReportName = "Vendas PDV por Data e Subgrupo - Analítico";
+            this.ReportAlias = "Vendas PDV por Data e Subgrupo - Analítico";
+            this.Produtos = new ProdutosDataSource();
+            this.Generos = new GenerosDataSource();
+            this.Grupos = new GruposDataSource();
+            this.SubGrupos = new SubGruposDataSource();
+            this.Empresa = new EmpresaDataSource();
+            this.ParentGenero = new StiDataRelation("Genero", "Genero", "Genero", this.Generos, this.Produtos,
+                new string[] { "CODGENERO" }, new string[] { "CODGENERO" });
+            this.ParentGrupo = new StiDataRelation("Grupo", "Grupo", "Grupo", this.Grupos, this.Produtos,
+                new string[] { "CODGENERO", "CODGRUPO" }, new string[] { "CODGENERO", "CODGRUPO" });
+            this.ParentSubGrupo = new StiDataRelation("SubGrupo", "SubGrupo", "SubGrupo", this.SubGrupos, this.Produtos,
+                new string[] { "CODGENERO", "CODGRUPO", "CODSUBGRUPO" }, new string[] { "CODGENERO", "CODGRUPO", "CODSUBGRUPO" });
+
+            this.Text43_Sum = new StiSumDecimalFunctionService();
+            this.Text48_Count = new StiCountFunctionService();
+            this.Text53_Sum = new StiSumDecimalFunctionService();
+            this.Text54_Sum = new StiSumDecimalFunctionService();
+            this.Text56_Sum1 = new StiSumDecimalFunctionService();
+            this.Text56_Sum2 = new StiSumDecimalFunctionService();
+            this.Text59_Sum1 = new StiSumDecimalFunctionService();
+            this.Text59_Sum2 = new StiSumDecimalFunctionService();
+            this.Text59_Sum3 = new StiSumDecimalFunctionService();
+            this.Text60_Sum1 = new StiSumDecimalFunctionService();
+            this.Text60_Sum2 = new StiSumDecimalFunctionService();
+            this.Text39_Count = new StiCountFunctionService();
+            this.Text1_Sum = new StiSumDecimalFunctionService();
+            this.Text36_Sum = new StiSumDecimalFunctionService();
+            this.Text32_Sum1 = new StiSumDecimalFunctionService();
+            this.Text32_Sum2 = new StiSumDecimalFunctionService();
+            this.Text38_Sum1 = new StiSumDecimalFunctionService();
+            this.Text38_Sum2 = new StiSumDecimalFunctionService();
+            this.Text38_Sum3 = new StiSumDecimalFunctionService();
+            this.Text40_Sum1 = new StiSumDecimalFunctionService();
+            this.Text40_Sum2 = new StiSumDecimalFunctionService();
+            this.Text44_Count = new StiCountFunctionService();
+            this.Text41_Sum = new StiSumDecimalFunctionService();
+            this.Text42_Sum = new StiSumDecimalFunctionService();
+            this.Text46_Sum1 = new StiSumDecimalFunctionService();
+            this.Text46_Sum2 = new StiSumDecimalFunctionService();
+            this.Text47_Sum1 = new StiSumDecimalFunctionService();
+            this.Text47_Sum2 = new StiSumDecimalFunctionService();
+            this.Text47_Sum3 = new StiSumDecimalFunctionService();
+            this.Text61_Sum1 = new StiSumDecimalFunctionService();
+            this.Text61_Sum2 = new StiSumDecimalFunctionService();
+            this.Text12_Count = new StiCountFunctionService();
+            this.Text50_Sum1 = new StiSumDecimalFunctionService();
+            this.Text50_Sum2 = new StiSumDecimalFunctionService();
+            this.Text51_Sum = new StiSumDecimalFunctionService();
+            this.Text62_Sum = new StiSumDecimalFunctionService();
+            this.Text63_Sum1 = new StiSumDecimalFunctionService();
+            this.Text63_Sum2 = new StiSumDecimalFunctionService();
+            this.Text63_Sum3 = new StiSumDecimalFunctionService();
+            this.Text64_Sum1 = new StiSumDecimalFunctionService();
+            this.Text64_Sum2 = new StiSumDecimalFunctionService();
+
+            this.Page1 = new StiPage();
+            this.Page1.Name = "Page1";
+
+            this.PageFooterBand1 = NewBand(new StiPageFooterBand(), "PageFooterBand1");
+            this.Text6 = NewText("Text6", this.PageFooterBand1, this.Text6__GetValue);
+            this.Text7 = NewText("Text7", this.PageFooterBand1, this.Text7__GetValue);
+            this.Text7.GetHyperlink += new StiValueEventHandler(this.Text7__GetHyperlink);
+            this.Text65 = NewText("Text65", this.PageFooterBand1, this.Text65__GetValue);
+
+            this.ReportTitleBand1 = NewBand(new StiReportTitleBand(), "ReportTitleBand1");
+            this.Text13 = NewText("Text13", this.ReportTitleBand1, this.Text13__GetValue);
+            this.Text5 = NewText("Text5", this.ReportTitleBand1, this.Text5__GetValue);
+            this.Text34 = NewText("Text34", this.ReportTitleBand1, this.Text34__GetValue);
+            this.Text27 = NewText("Text27", this.ReportTitleBand1, this.Text27__GetValue);
+
+            this.GroupHeaderBand4 = NewGroup("GroupHeaderBand4", this.GroupHeaderBand4__GetValue);
+            this.Text33 = NewText("Text33", this.GroupHeaderBand4, this.Text33__GetValue);
+            this.Text35 = NewText("Text35", this.GroupHeaderBand4, this.Text35__GetValue);
+
+            this.GroupHeaderBand1 = NewGroup("GroupHeaderBand1", this.GroupHeaderBand1__GetValue);
+            this.Text3 = NewText("Text3", this.GroupHeaderBand1, this.Text3__GetValue);
+            this.Text4 = NewText("Text4", this.GroupHeaderBand1, this.Text4__GetValue);
+            this.Text9 = NewText("Text9", this.GroupHeaderBand1, this.Text9__GetValue);
+
+            this.GroupHeaderBand2 = NewGroup("GroupHeaderBand2", this.GroupHeaderBand2__GetValue);
+            this.Text8 = NewText("Text8", this.GroupHeaderBand2, this.Text8__GetValue);
+            this.Text14 = NewText("Text14", this.GroupHeaderBand2, this.Text14__GetValue);
+            this.Text15 = NewText("Text15", this.GroupHeaderBand2, this.Text15__GetValue);
+
+            this.GroupHeaderBand3 = NewGroup("GroupHeaderBand3", this.GroupHeaderBand3__GetValue);
+            this.Text23 = NewText("Text23", this.GroupHeaderBand3, this.Text23__GetValue);
+            this.Text24 = NewText("Text24", this.GroupHeaderBand3, this.Text24__GetValue);
+            this.Text25 = NewText("Text25", this.GroupHeaderBand3, this.Text25__GetValue);
+            this.Text20 = NewText("Text20", this.GroupHeaderBand3, this.Text20__GetValue);
+            this.Text26 = NewText("Text26", this.GroupHeaderBand3, this.Text26__GetValue);
+            this.Text28 = NewText("Text28", this.GroupHeaderBand3, this.Text28__GetValue);
+            this.Text29 = NewText("Text29", this.GroupHeaderBand3, this.Text29__GetValue);
+            this.Text10 = NewText("Text10", this.GroupHeaderBand3, this.Text10__GetValue);
+            this.Text2 = NewText("Text2", this.GroupHeaderBand3, this.Text2__GetValue);
+            this.Text11 = NewText("Text11", this.GroupHeaderBand3, this.Text11__GetValue);
+            this.Text16 = NewText("Text16", this.GroupHeaderBand3, this.Text16__GetValue);
+            this.Text57 = NewText("Text57", this.GroupHeaderBand3, this.Text57__GetValue);
+
+            this.DataBand1 = NewBand(new StiDataBand(), "DataBand1");
+            this.DataBand1.DataSourceName = "Produtos";
+            this.Text17 = NewNumber("Text17", this.DataBand1, this.Text17__GetValue);
+            this.Text19 = NewNumber("Text19", this.DataBand1, this.Text19__GetValue);
+            this.Text18 = NewText("Text18", this.DataBand1, this.Text18__GetValue);
+            this.Text21 = NewText("Text21", this.DataBand1, this.Text21__GetValue);
+            this.Text22 = NewNumber("Text22", this.DataBand1, this.Text22__GetValue);
+            this.Text30 = NewNumber("Text30", this.DataBand1, this.Text30__GetValue);
+            this.Text31 = NewNumber("Text31", this.DataBand1, this.Text31__GetValue);
+            this.Text43 = NewNumber("Text43", this.DataBand1, this.Text43__GetValue);
+            this.Text52 = NewNumber("Text52", this.DataBand1, this.Text52__GetValue);
+            this.Text58 = NewNumber("Text58", this.DataBand1, this.Text58__GetValue);
+
+            this.GroupFooterBand1 = NewBand(new StiGroupFooterBand(), "GroupFooterBand1");
+            this.Text48 = NewText("Text48", this.GroupFooterBand1, this.Text48__GetValue);
+            this.Text53 = NewNumber("Text53", this.GroupFooterBand1, this.Text53__GetValue);
+            this.Text54 = NewNumber("Text54", this.GroupFooterBand1, this.Text54__GetValue);
+            this.Text55 = NewText("Text55", this.GroupFooterBand1, this.Text55__GetValue);
+            this.Text56 = NewNumber("Text56", this.GroupFooterBand1, this.Text56__GetValue);
+            this.Text59 = NewNumber("Text59", this.GroupFooterBand1, this.Text59__GetValue);
+            this.Text60 = NewNumber("Text60", this.GroupFooterBand1, this.Text60__GetValue);
+
+            this.GroupFooterBand2 = NewBand(new StiGroupFooterBand(), "GroupFooterBand2");
+            this.Text39 = NewText("Text39", this.GroupFooterBand2, this.Text39__GetValue);
+            this.Text1 = NewNumber("Text1", this.GroupFooterBand2, this.Text1__GetValue);
+            this.Text36 = NewNumber("Text36", this.GroupFooterBand2, this.Text36__GetValue);
+            this.Text37 = NewText("Text37", this.GroupFooterBand2, this.Text37__GetValue);
+            this.Text32 = NewNumber("Text32", this.GroupFooterBand2, this.Text32__GetValue);
+            this.Text38 = NewNumber("Text38", this.GroupFooterBand2, this.Text38__GetValue);
+            this.Text40 = NewNumber("Text40", this.GroupFooterBand2, this.Text40__GetValue);
+
+            this.GroupFooterBand3 = NewBand(new StiGroupFooterBand(), "GroupFooterBand3");
+            this.Text44 = NewText("Text44", this.GroupFooterBand3, this.Text44__GetValue);
+            this.Text41 = NewNumber("Text41", this.GroupFooterBand3, this.Text41__GetValue);
+            this.Text42 = NewNumber("Text42", this.GroupFooterBand3, this.Text42__GetValue);
+            this.Text45 = NewText("Text45", this.GroupFooterBand3, this.Text45__GetValue);
+            this.Text46 = NewNumber("Text46", this.GroupFooterBand3, this.Text46__GetValue);
+            this.Text47 = NewNumber("Text47", this.GroupFooterBand3, this.Text47__GetValue);
+            this.Text61 = NewNumber("Text61", this.GroupFooterBand3, this.Text61__GetValue);
+
+            this.FooterBand1 = NewBand(new StiFooterBand(), "FooterBand1");
+            this.Text12 = NewText("Text12", this.FooterBand1, this.Text12__GetValue);
+            this.Text49 = NewText("Text49", this.FooterBand1, this.Text49__GetValue);
+            this.Text50 = NewNumber("Text50", this.FooterBand1, this.Text50__GetValue);
+            this.Text51 = NewNumber("Text51", this.FooterBand1, this.Text51__GetValue);
+            this.Text62 = NewNumber("Text62", this.FooterBand1, this.Text62__GetValue);
+            this.Text63 = NewNumber("Text63", this.FooterBand1, this.Text63__GetValue);
+            this.Text64 = NewNumber("Text64", this.FooterBand1, this.Text64__GetValue);
+
+            // The dialog, with the texts and start values of the same form in 066 (Vendas Pdv por Subgrupo -
+            // Sintético); InitializeComponent3 ties the controls other than the ranges to their page and parent.
+            this.Form1 = new StiForm();
+            this.Form1.Name = "Form1";
+            this.Form1.Text = "Informe os Critérios";
+            this.GroupBoxControl1 = NewControl(new StiGroupBoxControl(), "GroupBoxControl1", null, this.Form1);
+            this.DataInicial = NewControl(new StiDateTimePickerControl(), "DataInicial", null, this.GroupBoxControl1);
+            this.DataFinal = NewControl(new StiDateTimePickerControl(), "DataFinal", null, this.GroupBoxControl1);
+            this.GeneroDe = NewControl(new StiTextBoxControl(), "GeneroDe", "1", this.GroupBoxControl1);
+            this.GeneroAte = NewControl(new StiTextBoxControl(), "GeneroAte", "999", this.GroupBoxControl1);
+            this.GrupoDe = NewControl(new StiTextBoxControl(), "GrupoDe", "1", this.GroupBoxControl1);
+            this.GrupoAte = NewControl(new StiTextBoxControl(), "GrupoAte", "999", this.GroupBoxControl1);
+            this.SubgrupoDe = NewControl(new StiTextBoxControl(), "SubgrupoDe", "1", this.GroupBoxControl1);
+            this.SubgrupoAte = NewControl(new StiTextBoxControl(), "SubgrupoAte", "999", this.GroupBoxControl1);
+            this.LabelControl1 = NewControl(new StiLabelControl(), "LabelControl1", "Gênero De:", null);
+            this.LabelControl3 = NewControl(new StiLabelControl(), "LabelControl3", "Data Venda De :", null);
+            this.LabelControl6 = NewControl(new StiLabelControl(), "LabelControl6", "Grupo De :", null);
+            this.LabelControl8 = NewControl(new StiLabelControl(), "LabelControl8", "Subgrupo De :", null);
+            this.LabelControl4 = NewControl(new StiLabelControl(), "LabelControl4", "Até :", null);
+            this.LabelControl2 = NewControl(new StiLabelControl(), "LabelControl2", "Até :", null);
+            this.LabelControl10 = NewControl(new StiLabelControl(), "LabelControl10", "Até :", null);
+            this.LabelControl7 = NewControl(new StiLabelControl(), "LabelControl7", "Até :", null);
+            this.GroupBoxControl3 = NewControl(new StiGroupBoxControl(), "GroupBoxControl3", null, null);
+            this.lbSortingColumns = NewControl(new StiListBoxControl(), "lbSortingColumns", null, null);
+            this.lbAvailableColumns = NewControl(new StiListBoxControl(), "lbAvailableColumns", null, null);
+            this.btLeftAll = NewControl(new StiButtonControl(), "btLeftAll", null, null);
+            this.btLeft = NewControl(new StiButtonControl(), "btLeft", null, null);
+            this.btRight = NewControl(new StiButtonControl(), "btRight", null, null);
+            this.btRightAll = NewControl(new StiButtonControl(), "btRightAll", null, null);
+            this.GroupBoxControl2 = NewControl(new StiGroupBoxControl(), "GroupBoxControl2", "Tipo de Ordem", null);
+            this.rbDescending = NewControl(new StiRadioButtonControl(), "rbDescending", "Descendente", null);
+            this.rbAscending = NewControl(new StiRadioButtonControl(), "rbAscending", "Ascendente", null);
+            this.ButtonControl1 = NewControl(new StiButtonControl(), "ButtonControl1", "&OK", null);
+            this.ButtonControl1.DialogResult = DialogResult.OK;
+            this.ButtonControl2 = NewControl(new StiButtonControl(), "ButtonControl2", "&Cancelar", null);
+            this.ButtonControl2.DialogResult = DialogResult.Cancel;
+            this.LabelControl5 = NewControl(new StiLabelControl(), "LabelControl5", "(c) DRABERIX Solus Report", null);
+
+            this.InitializeComponent3();
+        }
+
+        private T NewBand<T>(T band, string name) where T : StiBand
+        {
+            band.Name = name;
+            band.Page = this.Page1;
+            band.Parent = this.Page1;
+            return band;
+        }
+
+        private StiGroupHeaderBand NewGroup(string name, StiValueEventHandler getValue)
+        {
+            StiGroupHeaderBand group = NewBand(new StiGroupHeaderBand(), name);
+            group.GetValue += getValue;
+            return group;
+        }
+
+        private StiText NewText(string name, StiContainer parent, StiGetValueEventHandler getValue)
+        {
+            StiText text = new StiText();
+            text.Name = name;
+            text.Page = this.Page1;
+            text.Parent = parent;
+            text.GetValue += getValue;
+            return text;
+        }
+
+        private StiText NewNumber(string name, StiContainer parent, StiGetValueEventHandler getValue)
+        {
+            StiText text = NewText(name, parent, getValue);
+            text.TextFormat = new StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
+            return text;
+        }
+
+        /// <summary>A dialog control; a null parent leaves its page and parent to InitializeComponent3.</summary>
+        private T NewControl<T>(T control, string name, string text, StiContainer parent) where T : StiReportControl
+        {
+            control.Name = name;
+            if (text != null)
+                control.Text = text;
+            if (parent != null)
+            {
+                control.Page = this.Form1;
+                control.Parent = parent;
+            }
+            return control;
+        }
+    }
+}
