@@ -5,5 +5,9 @@ CREATE TABLE CMTCOMANDAVDA (
     NRPESSOAS integer,
     STATUS integer,
     VLRTOTAL numeric(15,2),
-    CODPDV integer
+    CODPDV integer,
+    CODBARRA varchar(20),
+    HORA timestamp,
+    HRFECHAMENTO timestamp,
+    HRPERMANENCIA timestamp
 );
