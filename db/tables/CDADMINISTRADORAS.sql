@@ -3,5 +3,6 @@ CREATE TABLE CDADMINISTRADORAS (
     NOME varchar(60),
     PERCTAXAADM numeric(15,2),
     CODFORMAPGTO integer,
-    IDTEF integer
+    IDTEF integer,
+    TEF char(1)
 );
