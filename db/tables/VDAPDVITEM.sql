@@ -24,5 +24,6 @@ CREATE TABLE VDAPDVITEM (
     HREMISSAO time,
     IDREF integer,
     DHEMISSAO timestamp,
-    CODBARRA_EMBALAGEM varchar(20)
+    CODBARRA_EMBALAGEM varchar(20),
+    COD_COMANDA integer
 );

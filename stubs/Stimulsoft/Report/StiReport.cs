@@ -124,6 +124,9 @@ namespace Stimulsoft.Report
                 return Enum.ToObject(type, value);
             if (value is string text && text.Trim() == "" && type.IsValueType)
                 return Activator.CreateInstance(type);
+            // A datetime column read as a time (a SQL time of day comes back on a date) gives its time of day.
+            if (type == typeof(TimeSpan) && value is DateTime dateTime)
+                return dateTime.TimeOfDay;
             return Convert.ChangeType(value, type, CultureInfo.CurrentCulture);
         }
 
