@@ -31,5 +31,6 @@ CREATE TABLE LANC_FIN (
     PERCDESC numeric(15,4),
     VLRDESC numeric(15,2),
     PERCACRES numeric(15,4),
-    VLRACRES numeric(15,2)
+    VLRACRES numeric(15,2),
+    CODSIT_TITULO integer
 );
