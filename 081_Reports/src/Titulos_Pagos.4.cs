@@ -6,10 +6,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Runtime.Serialization.Formatters.Binary;
-using Omu.ValueInjecter;
-#if !STIMULSOFT_2010 && !STIMULSOFT_2012 && !STIMULSOFT_2013 && !STIMULSOFT_2014 && !STIMULSOFT_2015
-using Omu.ValueInjecter.Utils;
-#endif
 using System.Reflection.Emit;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Localization;

@@ -93,7 +93,7 @@ GROUP BY
    FIN.VLRJUROS, FIN.VLRPAGO, FIN.STATUS, FIN.HISTORICO,
    FORMA.DESCRICAO, OPEFIN.DESCRICAO,CODUSUARIO,USER_NAME
 
-order by '", SqlValue(cmbOrder.Text), "'");
+order by FIN.", SqlName(cmbOrder.Text));
         }
         
         /// <summary>
