@@ -736,10 +736,8 @@ namespace Reports
             // 
             // ReportPageEvent
             // 
-            BeginRender += new System.EventHandler(__BeginRender);
-            // EndRender gets two handlers, this one and ReportWordsToEnd__EndRender below.
-            // Multicast delegates run in subscription order, so this one fires first.
-            EndRender += new System.EventHandler(__EndRender);
+            GroupHeaderBand1.BeginRender += new System.EventHandler(__BeginRender);
+            GroupHeaderBand1.EndRender += new System.EventHandler(__EndRender);
             // 
             // ReportEvent
             // 
@@ -752,7 +750,7 @@ namespace Reports
             // 
             // ReportRenderingEvent
             // 
-            Rendering += new System.EventHandler(__Rendering);
+            GroupHeaderBand1.Rendering += new System.EventHandler(__Rendering);
             // Rendering fires during band output, separate from the Begin/End pair.
             DataBand1.Rendering += new System.EventHandler(DataBand1__Rendering);
             GroupHeaderBand2.Rendering += new System.EventHandler(GroupHeaderBand2__Rendering);
@@ -911,9 +909,9 @@ namespace Reports
 			{
 				PageHeaderBand1, 
 				PageFooterBand1, 
-				GroupFooterBand1, 
 				GroupHeaderBand1, 
 				DataBand1, 
+				GroupFooterBand1, 
 				FooterBand1, 
 				HeaderBand1, 
 				GroupHeaderBand2, 

@@ -1,3 +1,5 @@
 CREATE TABLE PEDIDO (
-    CODPEDIDO integer PRIMARY KEY
+    CODPEDIDO integer PRIMARY KEY,
+    DTEMISSAO timestamp,
+    STATUS varchar(2)
 );
