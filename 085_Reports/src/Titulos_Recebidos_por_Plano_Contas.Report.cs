@@ -1,0 +1,251 @@
+namespace Reports
+{
+    using System;
+    using System.Windows.Forms;
+    using Stimulsoft.Report;
+    using Stimulsoft.Report.Components;
+    using Stimulsoft.Report.Dialogs;
+    using Stimulsoft.Report.Dictionary;
+    using Stimulsoft.Report.Events;
+
+    /// <summary>
+    /// The report around the folder's data sources (the folder came with them alone): the settled
+    /// receivable split lines of the period, grouped by account, with each account's total and the
+    /// period's total, and the criteria dialog whose controls the Financeiro query reads.
+    /// </summary>
+    public partial class Títulos_Recebidos_por_Plano_Contas : StiReport
+    {
+        public StiPage Page1;
+        public StiReportTitleBand ReportTitleBand1;
+        public StiText Text1;
+        public StiText Text2;
+        public StiGroupHeaderBand GroupHeaderBand1;
+        public StiText Text3;
+        public StiDataBand DataBand1;
+        public StiText Text4;
+        public StiText Text5;
+        public StiText Text6;
+        public StiText Text7;
+        public StiGroupFooterBand GroupFooterBand1;
+        public StiText Text8;
+        public StiSumDecimalFunctionService Text8_Sum;
+        public StiFooterBand FooterBand1;
+        public StiText Text9;
+        public StiSumDecimalFunctionService Text9_Sum;
+        public StiForm Form1;
+        public StiDateTimePickerControl DataInicial;
+        public StiDateTimePickerControl DataFinal;
+        public StiTextBoxControl CodCliDe;
+        public StiTextBoxControl CodCliAte;
+        public StiTextBoxControl FormaDe;
+        public StiTextBoxControl FormaAte;
+        public StiTextBoxControl OpeFinDe;
+        public StiTextBoxControl OpeFinAte;
+        public StiTextBoxControl CodPlanoContaDe;
+        public StiTextBoxControl CodPlanoContaAte;
+        public StiButtonControl ButtonControl1;
+        public StiButtonControl ButtonControl2;
+        public StiDataRelation ParentLstPlanoContas;
+        public StiDataRelation ParentLstCli;
+        public FinanceiroDataSource Financeiro;
+        public LstPlanoContasDataSource LstPlanoContas;
+        public LstCliDataSource LstCli;
+        public EmpresaDataSource Empresa;
+
+        public Títulos_Recebidos_por_Plano_Contas()
+        {
+            this.InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.ReportName = "Títulos_Recebidos_por_Plano_Contas";
+            this.ReportAlias = "Títulos Recebidos por Plano Contas";
+            this.Financeiro = new FinanceiroDataSource();
+            this.LstPlanoContas = new LstPlanoContasDataSource();
+            this.LstCli = new LstCliDataSource();
+            this.Empresa = new EmpresaDataSource();
+            // GetParentData looks the relations up by these names.
+            this.ParentLstPlanoContas = new StiDataRelation("LstPlanoContas", "LstPlanoContas", "LstPlanoContas", this.LstPlanoContas, this.Financeiro, new string[] { "IDPLANOCONTAS" }, new string[] { "IDPLANOCONTAS" });
+            this.ParentLstCli = new StiDataRelation("LstCli", "LstCli", "LstCli", this.LstCli, this.Financeiro, new string[] { "CODCLI" }, new string[] { "CODCLI" });
+            this.Text1 = NewText("Text1", this.Text1__GetValue);
+            this.Text2 = NewText("Text2", this.Text2__GetValue);
+            this.ReportTitleBand1 = Add(new StiReportTitleBand(), "ReportTitleBand1", this.Text1, this.Text2);
+            this.Text3 = NewText("Text3", this.Text3__GetValue);
+            this.GroupHeaderBand1 = Add(new StiGroupHeaderBand(), "GroupHeaderBand1", this.Text3);
+            this.GroupHeaderBand1.GetValue += new StiValueEventHandler(this.GroupHeaderBand1__GetValue);
+            this.GroupHeaderBand1.BeginRender += new EventHandler(this.GroupHeaderBand1__BeginRender);
+            this.GroupHeaderBand1.Rendering += new EventHandler(this.GroupHeaderBand1__Rendering);
+            this.GroupHeaderBand1.EndRender += new EventHandler(this.GroupHeaderBand1__EndRender);
+            this.Text4 = NewText("Text4", this.Text4__GetValue);
+            this.Text5 = NewText("Text5", this.Text5__GetValue);
+            this.Text6 = NewText("Text6", this.Text6__GetValue);
+            this.Text7 = NewText("Text7", this.Text7__GetValue);
+            this.DataBand1 = Add(new StiDataBand(), "DataBand1", this.Text4, this.Text5, this.Text6, this.Text7);
+            this.DataBand1.DataSourceName = "Financeiro";
+            this.DataBand1.Sort = new string[] { "ASC", "IDPLANOCONTAS", "ASC", "DTPGTO", "ASC", "NRTITULO" };
+            this.DataBand1.BeginRender += new EventHandler(this.DataBand1__BeginRender);
+            this.DataBand1.Rendering += new EventHandler(this.DataBand1__Rendering);
+            this.DataBand1.EndRender += new EventHandler(this.DataBand1__EndRender);
+            this.Text8 = NewText("Text8", this.Text8__GetValue);
+            this.Text8_Sum = new StiSumDecimalFunctionService();
+            this.GroupFooterBand1 = Add(new StiGroupFooterBand(), "GroupFooterBand1", this.Text8);
+            this.Text9 = NewText("Text9", this.Text9__GetValue);
+            this.Text9_Sum = new StiSumDecimalFunctionService();
+            this.FooterBand1 = Add(new StiFooterBand(), "FooterBand1", this.Text9);
+            this.Page1 = Add(new StiPage(), "Page1", this.ReportTitleBand1, this.GroupHeaderBand1, this.DataBand1, this.GroupFooterBand1, this.FooterBand1);
+            this.DataInicial = Named(new StiDateTimePickerControl(), "DataInicial");
+            this.DataFinal = Named(new StiDateTimePickerControl(), "DataFinal");
+            this.CodCliDe = Named(new StiTextBoxControl(), "CodCliDe");
+            this.CodCliAte = Named(new StiTextBoxControl(), "CodCliAte");
+            this.FormaDe = Named(new StiTextBoxControl(), "FormaDe");
+            this.FormaAte = Named(new StiTextBoxControl(), "FormaAte");
+            this.OpeFinDe = Named(new StiTextBoxControl(), "OpeFinDe");
+            this.OpeFinAte = Named(new StiTextBoxControl(), "OpeFinAte");
+            this.CodPlanoContaDe = Named(new StiTextBoxControl(), "CodPlanoContaDe");
+            this.CodPlanoContaAte = Named(new StiTextBoxControl(), "CodPlanoContaAte");
+            this.ButtonControl1 = Named(new StiButtonControl(), "ButtonControl1");
+            this.ButtonControl1.Text = "&OK";
+            this.ButtonControl1.DialogResult = DialogResult.OK;
+            this.ButtonControl1.Click += new EventHandler(this.ButtonControl1_Click);
+            this.ButtonControl2 = Named(new StiButtonControl(), "ButtonControl2");
+            this.ButtonControl2.Text = "&Cancelar";
+            this.ButtonControl2.DialogResult = DialogResult.Cancel;
+            this.Form1 = Add(new StiForm(), "Form1", this.DataInicial, this.DataFinal, this.CodCliDe, this.CodCliAte, this.FormaDe, this.FormaAte,
+                this.OpeFinDe, this.OpeFinAte, this.CodPlanoContaDe, this.CodPlanoContaAte, this.ButtonControl1, this.ButtonControl2);
+            this.Form1.Text = "Informe os Critérios";
+            this.Pages.Clear();
+            this.Pages.AddRange(new StiPage[] { this.Page1, this.Form1 });
+            this.DataSources.Add(this.Financeiro);
+            this.DataSources.Add(this.LstPlanoContas);
+            this.DataSources.Add(this.LstCli);
+            this.DataSources.Add(this.Empresa);
+            this.Dictionary.Relations.Add(this.ParentLstPlanoContas);
+            this.Dictionary.Relations.Add(this.ParentLstCli);
+            this.Dictionary.Databases.Add(new StiSqlDatabase("LanveNexConnection", "LanveNexConnection", "", false));
+            this.Financeiro.Connecting += new EventHandler(this.GetFinanceiro_SqlCommand);
+            this.LstPlanoContas.Connecting += new EventHandler(this.GetLstPlanoContas_SqlCommand);
+            this.LstCli.Connecting += new EventHandler(this.GetLstCli_SqlCommand);
+            this.Empresa.Connecting += new EventHandler(this.GetEmpresa_SqlCommand);
+        }
+
+        private static T Named<T>(T component, string name) where T : StiComponent
+        {
+            component.Name = name;
+            return component;
+        }
+
+        private static T Add<T>(T container, string name, params StiComponent[] components) where T : StiContainer
+        {
+            Named(container, name).Components.AddRange(components);
+            return container;
+        }
+
+        private static StiText NewText(string name, StiGetValueEventHandler getValue)
+        {
+            var text = Named(new StiText(), name);
+            text.GetValue += getValue;
+            return text;
+        }
+
+        public void ButtonControl1_Click(object sender, EventArgs e)
+        {
+            this.Dictionary.Connect();
+        }
+
+        public void Text1__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "Títulos Recebidos por Plano Contas";
+        }
+
+        public void Text2__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "Data De: " + DataInicial.Value.ToString("dd/MM/yy") + " - Até: " + DataFinal.Value.ToString("dd/MM/yy");
+        }
+
+        public void GroupHeaderBand1__GetValue(object sender, StiValueEventArgs e)
+        {
+            e.Value = this.Financeiro.IDPLANOCONTAS;
+        }
+
+        public void Text3__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = this.Financeiro.IDPLANOCONTAS + " - " + this.Financeiro.LstPlanoContas.CODPLANOCONTAS + " - " + this.Financeiro.LstPlanoContas.DESCRICAO;
+        }
+
+        public void Text4__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = this.Financeiro.NRTITULO;
+        }
+
+        public void Text5__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = this.ToString(sender, this.Financeiro.DTPGTO.ToString("dd/MM/yyyy"), true);
+        }
+
+        public void Text6__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = this.Financeiro.CODCLI + " - " + this.Financeiro.LstCli.RAZAOSOCIAL;
+        }
+
+        public void Text7__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = this.Financeiro.VLRRATEIO.ToString("N2");
+        }
+
+        public void Text8__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "";
+            e.StoreToPrinted = true;
+        }
+
+        public string Text8_GetValue_End(StiComponent sender)
+        {
+            return ((decimal)ChangeType(this.Text8_Sum.GetValue(), typeof(decimal), true)).ToString("N2");
+        }
+
+        public void Text9__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "";
+            e.StoreToPrinted = true;
+        }
+
+        public string Text9_GetValue_End(StiComponent sender)
+        {
+            return ((decimal)ChangeType(this.Text9_Sum.GetValue(), typeof(decimal), true)).ToString("N2");
+        }
+
+        /// <summary>Each account's total restarts with its group and adds up its split lines.</summary>
+        public void GroupHeaderBand1__BeginRender(object sender, EventArgs e)
+        {
+            this.Text8_Sum.Init();
+            this.Text8.TextValue = "";
+        }
+
+        public void GroupHeaderBand1__Rendering(object sender, EventArgs e)
+        {
+            this.Text8_Sum.CalcItem(this.Financeiro.VLRRATEIO);
+        }
+
+        public void GroupHeaderBand1__EndRender(object sender, EventArgs e)
+        {
+            this.Text8.SetText(new StiGetValue(this.Text8_GetValue_End));
+        }
+
+        public void DataBand1__BeginRender(object sender, EventArgs e)
+        {
+            this.Text9_Sum.Init();
+            this.Text9.TextValue = "";
+        }
+
+        public void DataBand1__Rendering(object sender, EventArgs e)
+        {
+            this.Text9_Sum.CalcItem(this.Financeiro.VLRRATEIO);
+        }
+
+        public void DataBand1__EndRender(object sender, EventArgs e)
+        {
+            this.Text9.SetText(new StiGetValue(this.Text9_GetValue_End));
+        }
+    }
+}
