@@ -151,13 +151,8 @@ namespace Stimulsoft.Report.Engine
             page = null;
             // The page's BeforePrint comes before its bands (a report may switch bands on or off there).
             reportPage.InvokeBeforePrint(reportPage, EventArgs.Empty);
-            // A BeforePrint that switches its own page off (Recargas.Enabled = false) hides the page this time; the
-            // next render asks its BeforePrint again.
-            if (!reportPage.Enabled)
-            {
-                reportPage.Enabled = true;
+            if (SwitchedItselfOff(reportPage))
                 return;
-            }
             NewPage();
             RenderBands(reportPage);
             FinishPage();
@@ -439,13 +434,8 @@ namespace Stimulsoft.Report.Engine
                 copy.InvokeBeforePrint(copy, EventArgs.Empty);
                 if (!copy.Enabled)
                     return false;
-                // A BeforePrint that switches its band off by the band's own field (GroupHeaderBand2.Enabled = false) hides
-                // this print; the band's next print asks its BeforePrint again.
-                if (!band.Enabled)
-                {
-                    band.Enabled = true;
+                if (SwitchedItselfOff(band))
                     return false;
-                }
                 foreach (StiComponent child in ((StiBand)band).Components)
                     PrintComponent(child, band.Left, y);
                 copy.InvokeAfterPrint(copy, EventArgs.Empty);
@@ -508,8 +498,7 @@ namespace Stimulsoft.Report.Engine
 
         private string TextOf(StiSimpleText source, StiSimpleText copy)
         {
-            var place = new StoredText { Source = source, Copy = copy, PageNumber = report.PageNumber, Line = report.Line,
-                CurrentRows = report.DataSources.Cast<StiDataSource>().Select(s => new KeyValuePair<StiDataSource, DataRow>(s, s.CurrentRow)).ToList() };
+            var place = new StoredText { Source = source, Copy = copy, PageNumber = report.PageNumber, Line = report.Line };
             string text;
             if (source.HasGetValue)
             {
@@ -519,16 +508,33 @@ namespace Stimulsoft.Report.Engine
                 if (e.StoreToPrinted && endedTexts.TryGetValue(source, out var ended))
                     text = ended.Value(copy);
                 else if (e.StoreToPrinted)
-                    storedNow.Add(place);
+                    storedNow.Add(Kept(place));
             }
             else
             {
                 text = Expand(source, source.Text, false);
                 if (PageCount.IsMatch(text))
-                    lateExpressions.Add(place);
+                    lateExpressions.Add(Kept(place));
             }
             copy.TextValue = text;
             return text;
+        }
+
+        // A text whose value comes later keeps the row each data source stands on now.
+        private StoredText Kept(StoredText place)
+        {
+            place.CurrentRows = report.DataSources.Cast<StiDataSource>().Select(s => new KeyValuePair<StiDataSource, DataRow>(s, s.CurrentRow)).ToList();
+            return place;
+        }
+
+        // A BeforePrint that switches its own band or page off (GroupHeaderBand2.Enabled = false) hides it this time;
+        // its next print asks its BeforePrint again.
+        private static bool SwitchedItselfOff(StiComponent component)
+        {
+            if (component.Enabled)
+                return false;
+            component.Enabled = true;
+            return true;
         }
 
         // Replaces each {Source.Column}, {PageNumber}, {PageNofM}, {TotalPageCount}, {Line}, {Time}, {Variable} of the
