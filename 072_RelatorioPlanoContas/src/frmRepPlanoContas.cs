@@ -175,7 +175,7 @@ namespace RelatorioPlanoContas
         private void frmRepPlanoContas_Load(object sender, EventArgs e)
         {
             // On load the initial picker is set to the month and year one month before today.
-            txtDataInicial.Text = DateTime.Now.AddMonths(-1).ToString("MM/yyyy");
+            txtDataInicial.Value = DateTime.Parse(DateTime.Now.AddMonths(-1).ToString("MM/yyyy"));
         }
 
         public override void ToConfirm()

@@ -1,6 +1,4 @@
 using Kcms.Forms;
-using WELRARIO.CD;
-using WELRARIO.Global;
 
 namespace WELRARIO
 {
@@ -15,13 +13,13 @@ namespace WELRARIO
         static void Rg_OnUpdate(ref int Code )
         {
             S = new frmCadPessoas();
-            Global.Global.TelaDados(ref Code, "Primeiro Selecione o Registro para alterar", S);
+            Global.TelaDados(ref Code, "Primeiro Selecione o Registro para alterar", S);
             S.Dispose();
         }
         static void Rg_OnConsult(ref int Code)
         {
             S = new frmCadPessoas();
-            Global.Global.TelaDados(ref Code, "Primeiro Selecione o Registro para Consultar", S);
+            Global.TelaDados(ref Code, "Primeiro Selecione o Registro para Consultar", S);
             S.Dispose();
         }
         /// <summary>
@@ -30,7 +28,7 @@ namespace WELRARIO
         static void Rg_OnInsert(out int Code)
         {
             S = new frmCadPessoas();
-            Code = Global.Global.Run(S);
+            Code = Global.Run(S);
             S.Dispose();
         }
 
@@ -40,7 +38,7 @@ namespace WELRARIO
         /// </summary>
         public static void Cadastrar()
         {
-            Kcms.Forms.Register Rg = new Kcms.Forms.Register(Global.Global.Dados.db);
+            Kcms.Forms.Register Rg = new Kcms.Forms.Register(Global.Dados.db);
 
             Rg.AddColumn("Codigo", "CODPESSOA", 90);
             Rg.AddColumn("Nome", "RAZAOSOCIAL", 240);

@@ -1,5 +1,4 @@
 using Kcms.Forms;
-using WELRARIO.Global;
 
 namespace WELRARIO
 {
@@ -15,21 +14,21 @@ namespace WELRARIO
         static void Rg_OnUpdate(ref int Code)
         {
             S = new frmCadTipoTelefone();
-            Global.Global.TelaDados(ref Code, "Primeiro selecione um registro para alterar", S);
+            Global.TelaDados(ref Code, "Primeiro selecione um registro para alterar", S);
             S.Dispose();
         }
 
         static void Rg_OnConsult(ref int Code)
         {
             S = new frmCadTipoTelefone();
-            Global.Global.TelaDados(ref Code, "Primeiro selecione uma registro para consultar", S);
+            Global.TelaDados(ref Code, "Primeiro selecione uma registro para consultar", S);
             S.Dispose();
         }
 
         static void Rg_OnInsert(out int Code)
         {
             S = new frmCadTipoTelefone();
-            Code = Global.Global.Run(S);
+            Code = Global.Run(S);
             S.Dispose();
         }
         #endregion
@@ -41,7 +40,7 @@ namespace WELRARIO
         public static void Incluir(out int Code)
         {
            S = new frmCadTipoTelefone();
-           Code = Global.Global.Run(S);
+           Code = Global.Run(S);
            S.Dispose();        
         }
 
@@ -50,12 +49,12 @@ namespace WELRARIO
         /// </summary>
         public static void Cadastrar()
         {
-            Kcms.Forms.Register Rg = new Kcms.Forms.Register(Global.Global.Dados.db);
+            Kcms.Forms.Register Rg = new Kcms.Forms.Register(Global.Dados.db);
 
             Rg.AddColumn("Codigo", "CODTELEFONETIPO", 90);
             Rg.AddColumn("Descrição", "DESCRICAO", 120);
 
-            Rg.SQL = "SELECT CODTELEFONETIPO, DESCRICAO FROM CAD_TELEFONETIPO";
+            Rg.SQL = "SELECT CODTELEFONETIPO, DESCRICAO FROM CDTELEFONETIPO";
 
             Rg.PrimaryKey = "CODTELEFONETIPO";
             Rg.Text=" Cadastro de Tipos de Telefone";

@@ -16,19 +16,10 @@ using System.Drawing.Printing;
 using Kcms.Solus;
 using Kcms.Models;
 
-using Kcms.Solus.UI;
 
-using Kcms.Solus.Param.UI;
-using Kcms.Solus.Security.UI;
-using Kcms.Solus.Security.DO.Token;
 using Kcms.Help;
-using Kcms.Solus.Estoque.UI;
-using Kcms.Solus.Estoque.DO;
-using Kcms.Solus.Security;
 using Kcms.Solus.Data;
-using Kcms.Solus.PDV.DO;
 using Kcms.Solus.Param;
-using Kcms.Solus.Security.UI.Editor;
 using RelatorioPlanoContas;
 using System.Diagnostics;
 using System.IO;
@@ -138,7 +129,7 @@ namespace WELRARIO
                  " FROM PLANO_CTA_CONTABIL WHERE IDPLANO_CTA_CONTABIL = " + IdPlanoDeb.ToString()).ToString();
                 lctabil.Tab.VALOR = Valor;
                 lctabil.Tab.DHEMISSAO = PDateHour;
-                lctabil.Save();
+                lctabil.Save(enmCrud.Insert);
             }
         }
 

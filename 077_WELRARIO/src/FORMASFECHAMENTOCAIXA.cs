@@ -77,7 +77,7 @@ public class bsFORMASFECHAMENTOCAIXA : mdlCrud
                 _Tab.IDFORMAFECHAMENTOCAIXA = ConvertValue.ToInt("IDFORMAFECHAMENTOCAIXA", wd);
                 _Tab.IDFECHAMENTO = ConvertValue.ToInt("IDFECHAMENTO", wd);
                 _Tab.VLRFORMA = ConvertValue.ToDecimal("VLRFORMA", wd);
-                _Tab.VLRTOTALVENDAFORMA = ConvertValue.ToDecimal("VLRTOTALVENDAFORMA", wd);
+                _Tab.VLRTOTALVENDAFORMA = ConvertValue.ToDecimal("VLR_TOTAL_VENDA_FORMA", wd);
                 _Tab.DESCRICAO = ConvertValue.ToString("DESCRICAO", wd);
                 _Tab.IDCONDFORMA = ConvertValue.ToInt("IDCONDFORMA", wd);
                 _Tab.VLRINFORMADO = ConvertValue.ToDecimal("VLRINFORMADO", wd);

@@ -66,7 +66,7 @@ namespace WELRARIO
 
         public static void Lancar()
         {
-            Forms.LancFin F = new Forms.LancFin(Global.Dados.db);
+            LancFin F = new LancFin(Global.Dados.db);
 
             Kcms.Forms.Register SReg = new Kcms.Forms.Register(Global.Dados.db);
             SReg.FormConsult = F;

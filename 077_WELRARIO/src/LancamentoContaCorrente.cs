@@ -4,7 +4,6 @@ using Kcms.Models;
 using Kcms.Security;
 using Kcms.Solus.Data;
 using Kcms.Solus.Financeiro;
-using WELRARIO.Auxiliar;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

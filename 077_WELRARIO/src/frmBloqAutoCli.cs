@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Kcms.Database;
 using Kcms.Dialog;
 using Kcms.Controls;
-using Global;
+using static WELRARIO.Global;
 
 namespace WELRARIO
 {

@@ -1,6 +1,5 @@
 using System;
 using Kcms.Forms;
-using WELRARIO.Global;
 
 namespace WELRARIO
 {
@@ -11,7 +10,7 @@ namespace WELRARIO
         private System.Windows.Forms.Label lblDescricao;
         private System.Windows.Forms.Label lblNrCod;
         private System.Windows.Forms.Label lblDescCod;
-        private bsCDTELEFONETIPO bs = new bsCDTELEFONETIPO(Global.Global.Dados.db,Global.Global.Dados.sa);
+        private bsCDTELEFONETIPO bs = new bsCDTELEFONETIPO(Global.Dados.db,Global.Dados.sa);
         /// <summary>
         /// Starts as insert. Load switches it to update only when StatusForm is Update.
         /// </summary>
@@ -35,7 +34,7 @@ namespace WELRARIO
               this.Text = "Incluir Tipo de Telefone";
               CrudTipo = Kcms.Sql_Assistant.enmCrud.CrudInsert;
               // The generated code shown here is the one ToConfirm parses back and saves.
-              lblNrCod.Text = Global.Global.Dados.dbu.GeneratorID("CDTELEFONETIPO", "CODTELEFONETIPO", Kcms.Database.enmTypeGenerator.Output).ToString();
+              lblNrCod.Text = Global.Dados.dbu.GeneratorID("CDTELEFONETIPO", "CODTELEFONETIPO", Kcms.Database.enmTypeGenerator.Output).ToString();
             }
 
             else if (this.StatusForm == Kcms.Models.enmStatusForm.Update)

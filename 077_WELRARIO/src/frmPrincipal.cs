@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Kcms.Solus.Data;
 using WELRARIO.Contas.Baixas.Lote;
-using WELRARIO.Stuacao_Financeira;
+using WELRARIO.Situacao_Financeira;
 
 namespace WELRARIO
 {

@@ -118,10 +118,16 @@ namespace Kcms.Class
 
         public static string ToString(string column, int row, DataSet ds) { return ToString(Field(column, row, ds)); }
 
+        /// <summary>The text cut to at most width characters (a field's length).</summary>
+        public static string ToString(string text, int width)
+        {
+            return (text ?? "").Length > width ? text.Substring(0, width) : text ?? "";
+        }
+
         /// <summary>The text padded or cut to width, placed as the alignment says (printer lines).</summary>
         public static string ToString(string text, int width, HorizontalAlignment alignment)
         {
-            text = (text ?? "").Length > width ? text.Substring(0, width) : text ?? "";
+            text = ToString(text, width);
             if (alignment == HorizontalAlignment.Right)
                 return text.PadLeft(width);
             if (alignment == HorizontalAlignment.Center)

@@ -16,5 +16,6 @@ CREATE TABLE FECHAMENTOCAIXA (
     VLRTOTALSANGRIA numeric(15,2),
     VLRTOTALDESCONTO numeric(15,2),
     VLRTOTALACRESCIMO numeric(15,2),
-    VLR_TROCO numeric(15,2)
+    VLR_TROCO numeric(15,2),
+    VLRINFORMADO numeric(15,2)
 );

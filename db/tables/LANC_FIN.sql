@@ -32,5 +32,6 @@ CREATE TABLE LANC_FIN (
     VLRDESC numeric(15,2),
     PERCACRES numeric(15,4),
     VLRACRES numeric(15,2),
-    CODSIT_TITULO integer
+    CODSIT_TITULO integer,
+    IDLANCPREVISOES integer
 );

@@ -222,9 +222,8 @@ namespace WELRARIO.CRUD
                     {
                         _sa = new SqlAssistant(_db, "LANC_CHEQUES_ITEM");
                         _sa.AddField("cpf_cnpj", Lanc_cheque_item[i].cpf_cnpj);
-                        // Each item keeps the cheque id stored on it; after an insert that id came
-                        // from Open and was not reassigned to the new cheque.
-                        _sa.AddField("IDLANCCHEQUES", Lanc_cheque_item[i].IDLANCCHEQUES);
+                        // Each item is written with the cheque's id, which an insert has just read.
+                        _sa.AddField("IDLANCCHEQUES", _cheques.IDLANCCHEQUES);
                         // The paid entry link is written only when set, so unlinked items store no
                         // value.
                         if (Lanc_cheque_item[i].IDLANCFIN_PAGO>0)

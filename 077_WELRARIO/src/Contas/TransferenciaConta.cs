@@ -4,8 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using Kcms.Dialog;
-using Global;
-using static Global.Dados;
+using static WELRARIO.Global;
 
 using Kcms.Class;
 using Kcms.Database;
@@ -512,7 +511,7 @@ namespace WELRARIO.Contas
 		{
             // Only active accounts return a balance. The description lookup does not filter on
             // INATIVO.
-            DataTable DT = db.SQL("SELECT SALDO " +
+            object DT = Dados.db.SQL("SELECT SALDO " +
 								  "  FROM CDCONTACORR " + 
 								  " WHERE INATIVO = 'N' " +
 								  "   AND CODCONTA = " + CodConta);
@@ -556,7 +555,7 @@ namespace WELRARIO.Contas
 	
 		private void btnContaOrigem_Click(object sender, System.EventArgs e)
 		{
-			Kcms.Forms.AdvancedQuery aq = new Kcms.Forms.AdvancedQuery(db, this.Name, "ContaCorr");
+			Kcms.Forms.AdvancedQuery aq = new Kcms.Forms.AdvancedQuery(Dados.db, this.Name, "ContaCorr");
 			aq.Sql = "SELECT CODCONTA,DESCRICAO,SALDO FROM CDCONTACORR";
 			aq.AddColumn("Código", "CODCONTA", 60, HorizontalAlignment.Right);		
 			aq.AddColumn("Descricao", "DESCRICAO", 300);		
@@ -575,7 +574,7 @@ namespace WELRARIO.Contas
 
 		private void btnContaDestino_Click(object sender, System.EventArgs e)
 		{
-			Kcms.Forms.AdvancedQuery aq = new Kcms.Forms.AdvancedQuery(db, this.Name, "ContaCorr");
+			Kcms.Forms.AdvancedQuery aq = new Kcms.Forms.AdvancedQuery(Dados.db, this.Name, "ContaCorr");
 			aq.Sql = "SELECT CODCONTA,DESCRICAO,SALDO FROM CDCONTACORR";
 			aq.AddColumn("Código", "CODCONTA", 60, HorizontalAlignment.Right);		
 			aq.AddColumn("Descricao", "DESCRICAO", 300);		
@@ -592,7 +591,7 @@ namespace WELRARIO.Contas
 
 		private void btnFormaPGTO_Click(object sender, System.EventArgs e)
 		{
-			Kcms.Forms.AdvancedQuery aq = new Kcms.Forms.AdvancedQuery(db, this.Name, "FormaPGTO");
+			Kcms.Forms.AdvancedQuery aq = new Kcms.Forms.AdvancedQuery(Dados.db, this.Name, "FormaPGTO");
 			aq.Sql = "SELECT CODFORMA,DESCRICAO FROM CDFORMAPGTO";
 			aq.AditionalFilter = " MOVI_CONTA = 'S' ";
 			aq.AddColumn("Código", "CODFORMA", 60, HorizontalAlignment.Right);		
@@ -617,26 +616,26 @@ namespace WELRARIO.Contas
 		{
             // The server clock is used for the change stamp, so rows written from different
             // machines share one time source.
-            DateTime DtServer = db.DateTimeServer();
+            DateTime DtServer = Dados.db.DateTimeServer();
 
-			sa.Clear();
-			sa.Table = "LANC_CONTAS";
-			sa.AddField("CODCONTA", CodConta);			
-			sa.AddField("CODFORMA", CodForma);			
-			sa.AddField("DTMOVTO", enmTypeDateField.Date, dtPgto.Value);			
-			sa.AddField("DTPGTO", enmTypeDateField.Date, dtPgto.Value);			
-			sa.AddField("TIPOTRANS", TipoTrans);			
-			sa.AddField("NRCHEQUE", null);			
-			sa.AddField("BAIXADO", "S");			
-			sa.AddField("HISTORICO", Historico);			
-			sa.AddField("VLRTOTAL", Valor);			
-			sa.AddField("ESTORNOS", "N");
-			sa.AddField("DTALTER", enmTypeDateField.Date, DtServer);
-			sa.AddField("HRALTER", enmTypeDateField.Time, DtServer);
-			sa.AddField("ESTORNOS", "N");
+			Dados.sa.Clear();
+			Dados.sa.Table = "LANC_CONTAS";
+			Dados.sa.AddField("CODCONTA", CodConta);			
+			Dados.sa.AddField("CODFORMA", CodForma);			
+			Dados.sa.AddField("DTMOVTO", enmTypeDateField.Date, dtPgto.Value);			
+			Dados.sa.AddField("DTPGTO", enmTypeDateField.Date, dtPgto.Value);			
+			Dados.sa.AddField("TIPOTRANS", TipoTrans);			
+			Dados.sa.AddField("NRCHEQUE", null);			
+			Dados.sa.AddField("BAIXADO", "S");			
+			Dados.sa.AddField("HISTORICO", Historico);			
+			Dados.sa.AddField("VLRTOTAL", Valor);			
+			Dados.sa.AddField("ESTORNOS", "N");
+			Dados.sa.AddField("DTALTER", enmTypeDateField.Date, DtServer);
+			Dados.sa.AddField("HRALTER", enmTypeDateField.Time, DtServer);
+			Dados.sa.AddField("ESTORNOS", "N");
 			// A failed insert only shows a message. The caller still goes on to the balance update
 			// and the second entry.
-			if(!sa.Insert("IDLANCCONTAS"))
+			if(!Dados.sa.Insert("IDLANCCONTAS"))
 			{
 				Msg.Error("Ocorreu um erro enquanto o sistema tentava gravar no banco");
 			}
@@ -648,14 +647,14 @@ namespace WELRARIO.Contas
 		/// </summary>
 		private void AtualizaSaldo(decimal Saldo, int CodConta)
 		{
-            DateTime DtServer = db.DateTimeServer();
+            DateTime DtServer = Dados.db.DateTimeServer();
 
-			sa.Clear();
-			sa.Table = "CDCONTACORR";
-			sa.AddField("DTALTER", enmTypeDateField.Date, DtServer);
-			sa.AddField("HRALTER", enmTypeDateField.Time, DtServer);
-			sa.AddField("SALDO", Saldo);
-			if(!sa.Update("WHERE CODCONTA = " + CodConta))
+			Dados.sa.Clear();
+			Dados.sa.Table = "CDCONTACORR";
+			Dados.sa.AddField("DTALTER", enmTypeDateField.Date, DtServer);
+			Dados.sa.AddField("HRALTER", enmTypeDateField.Time, DtServer);
+			Dados.sa.AddField("SALDO", Saldo);
+			if(!Dados.sa.Update("WHERE CODCONTA = " + CodConta))
 			{
 				Msg.Error("Ocorreu um erro enquanto o sistema tentava gravar no banco");
 			}
@@ -681,7 +680,7 @@ namespace WELRARIO.Contas
 				Msg.Information("O saldo da conta de origem é insuficiente para realizar a transferência. \nFavor informar login de administrador para prosseguir ou escolher outra conta!");
 				
 				// Se o admin logar o sistema vai dar seguimento normalmente, se não ele vai para o campo de conta origem
-				if(!lgAdm.Show())
+				if(!Dados.lgAdm.Show())
 				{
 					txtCodContaOrigem.Select();
 					return true;

@@ -1,4 +1,3 @@
-using Kcms.Data;
 using Kcms.Class;
 using Kcms.Controls;
 using Kcms.Forms;

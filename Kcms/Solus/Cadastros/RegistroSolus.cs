@@ -8,6 +8,8 @@ using Kcms.Models;
 using Modelos.Forms_Base;
 
 [assembly: InternalsVisibleTo("Kcms.Tests")]
+[assembly: InternalsVisibleTo("WELRARIO")]
+[assembly: InternalsVisibleTo("RelatorioPlanoContas")]
 
 namespace Kcms.Solus
 {

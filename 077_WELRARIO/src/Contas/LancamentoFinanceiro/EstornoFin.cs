@@ -9,7 +9,6 @@ using Modelos.Forms_Base;
 using Kcms.Solus.Data;
 using System.Collections.Generic;
 using Kcms.Sql_Assistant;
-using Kcms.Solus.TalravioCMC7;
 using Kcms.Solus.Financeiro;
 
 namespace WELRARIO.Contas.LancamentoFinanceiro {

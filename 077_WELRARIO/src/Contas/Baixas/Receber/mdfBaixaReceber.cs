@@ -692,7 +692,7 @@ namespace WELRARIO.Contas.Baixas.Receber
             for (int i = 0; i < Titulos_A_Baixar.Count(); i++)
             {
                 bsLANC_FIN.enmTipoTrans tt = bsLANC_FIN.enmTipoTrans.Pagar;
-                if (Titulos_A_Baixar[i].TipoTrans == bsLANC_FIN.enmTipoTrans.Pagar)
+                if ((bsLANC_FIN.enmTipoTrans)Titulos_A_Baixar[i].TipoTrans == bsLANC_FIN.enmTipoTrans.Pagar)
                 {
                     tt = bsLANC_FIN.enmTipoTrans.Receber;
                 }

@@ -1,0 +1,4 @@
+CREATE TABLE CDCONDFORMA (
+    CODFORMA integer,
+    CODCOND integer
+);

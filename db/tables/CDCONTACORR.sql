@@ -1,0 +1,20 @@
+CREATE TABLE CDCONTACORR (
+    CODCONTA integer PRIMARY KEY,
+    DESCRICAO varchar(60),
+    CODBANCO varchar(10),
+    AGENCIA varchar(10),
+    NRCONTACORR varchar(20),
+    SALDOABERTURA numeric(15,2),
+    SALDO numeric(15,2),
+    CONTABANCARIA char(1) DEFAULT 'N',
+    IDPLANO_CTA_CONTABIL integer,
+    IDLANCCONTAS integer,
+    INATIVO char(1) DEFAULT 'N',
+    CODCEDENTE varchar(20),
+    MODALIDADE integer,
+    CONVENIO integer,
+    CARTEIRA varchar(10),
+    ESPECIEDOC varchar(10),
+    DTALTER timestamp,
+    HRALTER timestamp
+);

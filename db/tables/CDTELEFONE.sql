@@ -1,0 +1,7 @@
+CREATE TABLE CDTELEFONE (
+    IDTELEFONE integer PRIMARY KEY,
+    CODTELEFONETIPO integer,
+    CODPESSOA integer,
+    NRTEL varchar(20),
+    CONTATO varchar(60)
+);

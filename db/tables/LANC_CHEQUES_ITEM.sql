@@ -1,0 +1,8 @@
+CREATE TABLE LANC_CHEQUES_ITEM (
+    IDLANC_CHEQUES_ITEM integer PRIMARY KEY,
+    IDLANCCHEQUES integer,
+    PROPRIETARIO varchar(100),
+    CPF_CNPJ varchar(20),
+    IDLANCFIN_PAGO integer,
+    STATUS varchar(2)
+);

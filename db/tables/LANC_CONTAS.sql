@@ -1,0 +1,22 @@
+CREATE TABLE LANC_CONTAS (
+    IDLANCCONTAS integer PRIMARY KEY,
+    CODCONTA integer,
+    CODFORMA integer,
+    IDLANCFIN integer,
+    IDHISTORICOCONTAS integer,
+    DTMOVTO timestamp,
+    DTVENC timestamp,
+    DTPGTO timestamp,
+    TIPOTRANS char(1),
+    NRCHEQUE varchar(20),
+    BAIXADO char(1) DEFAULT 'N',
+    STATUS varchar(2),
+    HISTORICO varchar(200),
+    VLRTOTAL numeric(15,2),
+    SALDO numeric(15,2),
+    ESTORNOS char(1) DEFAULT 'N',
+    ENVIADO char(1) DEFAULT 'N',
+    IDSERVER integer,
+    DTALTER timestamp,
+    HRALTER timestamp
+);
