@@ -665,7 +665,7 @@ namespace WELRARIO
         }
 
         /// <summary>Sets the account's balance to the given value, stamping the change.</summary>
-        private bool AtualizaSaldo(int IdConta, decimal Saldo)
+        internal static bool AtualizaSaldo(int IdConta, decimal Saldo)
         {
             DateTime agora = Global.Dados.db.DateTimeServer();
             Global.Dados.sa.Clear();

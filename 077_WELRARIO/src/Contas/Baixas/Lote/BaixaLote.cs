@@ -682,14 +682,7 @@ namespace WELRARIO.Contas.Baixas.Lote
                 return false;
             }
             t.IdLancConta = idLancConta;
-
-            Global.Dados.sa.Clear();
-            Global.Dados.sa.Table = "CDCONTACORR";
-            Global.Dados.sa.AddField("CODCONTA", codConta);
-            Global.Dados.sa.AddField("SALDO", saldo);
-            Global.Dados.sa.AddField("DTALTER", enmTypeDateField.Date, agora);
-            Global.Dados.sa.AddField("HRALTER", enmTypeDateField.Time, agora);
-            return Global.Dados.sa.Update("WHERE CODCONTA = @CODCONTA");
+            return mdfLancCtaCorrente.AtualizaSaldo(codConta, saldo);
         }
     }
 }
