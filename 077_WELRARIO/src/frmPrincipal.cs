@@ -43,6 +43,9 @@ namespace WELRARIO
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem13;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem15;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem16;
+        private System.Windows.Forms.ToolStripMenuItem situaçãoTributáriaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem alíquotasToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem mnEstornos;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem14;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem17;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem18;
@@ -169,6 +172,9 @@ namespace WELRARIO
             this.ToolStripMenuItem13 = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItem15 = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItem16 = new System.Windows.Forms.ToolStripMenuItem();
+            this.situaçãoTributáriaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.alíquotasToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnEstornos = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItem14 = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItem17 = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItem18 = new System.Windows.Forms.ToolStripMenuItem();
@@ -509,7 +515,9 @@ namespace WELRARIO
             // ToolStripMenuItem15
             // 
             this.ToolStripMenuItem15.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.ToolStripMenuItem16});
+            this.ToolStripMenuItem16,
+            this.situaçãoTributáriaToolStripMenuItem,
+            this.alíquotasToolStripMenuItem});
             this.ToolStripMenuItem15.Name = "ToolStripMenuItem15";
             this.ToolStripMenuItem15.Size = new System.Drawing.Size(53, 23);
             this.ToolStripMenuItem15.Text = "Fiscal";
@@ -520,6 +528,20 @@ namespace WELRARIO
             this.ToolStripMenuItem16.Size = new System.Drawing.Size(166, 24);
             this.ToolStripMenuItem16.Text = "Mapa Resumo";
             this.ToolStripMenuItem16.Click += new System.EventHandler(this.ToolStripMenuItem16_Click);
+            // 
+            // situaçãoTributáriaToolStripMenuItem
+            // 
+            this.situaçãoTributáriaToolStripMenuItem.Name = "situaçãoTributáriaToolStripMenuItem";
+            this.situaçãoTributáriaToolStripMenuItem.Size = new System.Drawing.Size(166, 24);
+            this.situaçãoTributáriaToolStripMenuItem.Text = "Situação Tributária";
+            this.situaçãoTributáriaToolStripMenuItem.Click += new System.EventHandler(this.situaçãoTributáriaToolStripMenuItem_Click);
+            // 
+            // alíquotasToolStripMenuItem
+            // 
+            this.alíquotasToolStripMenuItem.Name = "alíquotasToolStripMenuItem";
+            this.alíquotasToolStripMenuItem.Size = new System.Drawing.Size(166, 24);
+            this.alíquotasToolStripMenuItem.Text = "Alíquotas";
+            this.alíquotasToolStripMenuItem.Click += new System.EventHandler(this.alíquotasToolStripMenuItem_Click);
             // 
             // ToolStripMenuItem14
             // 
@@ -551,7 +573,8 @@ namespace WELRARIO
             this.mnConsultaLancContaCorrente,
             this.ToolStripMenuItem10,
             this.ToolStripMenuItem9,
-            this.mnTransContCorr});
+            this.mnTransContCorr,
+            this.mnEstornos});
             this.mnContas.Name = "mnContas";
             this.mnContas.Size = new System.Drawing.Size(64, 23);
             this.mnContas.Text = "Co&ntas";
@@ -588,6 +611,13 @@ namespace WELRARIO
             this.mnTransContCorr.Size = new System.Drawing.Size(250, 24);
             this.mnTransContCorr.Text = "&Transferencia de Conta";
             this.mnTransContCorr.Click += new System.EventHandler(this.ToolStripMenuItem11_Click);
+            // 
+            // mnEstornos
+            // 
+            this.mnEstornos.Name = "mnEstornos";
+            this.mnEstornos.Size = new System.Drawing.Size(250, 24);
+            this.mnEstornos.Text = "&Estornos";
+            this.mnEstornos.Click += new System.EventHandler(this.mnEstornos_Click);
             // 
             // mnFinanceiro1
             // 

@@ -3,6 +3,10 @@ using System.Threading;
 using System.Windows.Forms;
 using Kcms.Solus;
 using WELRARIO;
+using Xunit;
+
+// The jobs share the database, the login and the open windows: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
 /// What Program.Main sets up before the licence check, for the tests that begin behind it: the splash,
