@@ -85,12 +85,12 @@ public class bsCDALIQUOTA : mdlCrud
     }
 
     /// <summary>
-    /// Unlike the other savers, this one does not clear the assistant first, so fields left from an
-    /// earlier save on the same assistant may still be pending. CODALIQ is sent on both insert and
-    /// update.
+    /// Clears the shared assistant first, so no field left from an earlier save on it is sent.
+    /// CODALIQ is sent on both insert and update.
     /// </summary>
     public override bool Save(enmCrud tp)
     {
+        base.sa.Clear();
         base.sa.Table = "CDALIQUOTA";
 
         base.sa.AddField("CODALIQ", _Tab.CODALIQ);

@@ -88,8 +88,6 @@ namespace WELRARIO
             int IdPlanoDeb = ConvertValue.ToInt("IDPLANOCTA_CONTABILDEB", dsPlano);
             int IdPlanoCred = ConvertValue.ToInt("IDPLANOCTA_CONTABILCRED", dsPlano);
 
-            // Argument order matters: the second overload takes the credit account first and then
-            // the debit account.
             LancPlanoContabil('F', IdRef, IdPlanoDeb, IdPlanoCred, Valor);
             
         }
@@ -99,7 +97,7 @@ namespace WELRARIO
         /// row is deleted first and a new one is saved, so calling this again for the same title
         /// does not leave duplicate entries.
         /// </summary>
-        public static void LancPlanoContabil(char CodOrigem, int IdRef, int IdPlanoCred, int IdPlanoDeb, decimal Valor)
+        public static void LancPlanoContabil(char CodOrigem, int IdRef, int IdPlanoDeb, int IdPlanoCred, decimal Valor)
         {
             /// Procura se o lancamento existe para excluir....
 
@@ -108,8 +106,8 @@ namespace WELRARIO
                 Global.Dados.db.ToModify(" DELETE FROM LANC_CTA_CONTABIL " +
                   " WHERE CODORIGEM = " + Global.Dados.dbu.QuotedStr(CodOrigem.ToString()) +
                   " AND  IDREF = " + IdRef.ToString() +
-                  " AND  CODPLANOCTA_CONTABILDEB = " + IdPlanoDeb.ToString() +
-                  " AND  CODPLANOCTA_CONTABILCRED = " + IdPlanoCred.ToString()
+                  " AND  IDPLANOCTA_CONTABILDEB = " + IdPlanoDeb.ToString() +
+                  " AND  IDPLANOCTA_CONTABILCRED = " + IdPlanoCred.ToString()
                 );
 
                 // The emission timestamp comes from the database server, not the local clock, so

@@ -308,7 +308,6 @@ namespace WELRARIO
             // 
             this.btnConfirmar.Location = new System.Drawing.Point(60, 200);
             this.btnConfirmar.TabIndex = 1;
-            this.btnConfirmar.Click += new System.EventHandler(this.btnConfirmar_Click);
             // 
             // label3
             // 
@@ -417,7 +416,7 @@ namespace WELRARIO
 
         #endregion
 
-        private void btnConfirmar_Click(object sender, EventArgs e)
+        public override void ToConfirm()
         {
             if (Kcms.Dialog.Msg.Question("A Análize de Saldo porderá levar alguns minutos .\n Tem certeza que deseja executar agora ?"))
             {
@@ -460,7 +459,7 @@ namespace WELRARIO
             // form.
             if (e.KeyData == Keys.F3)
             {
-                btnConfirmar_Click(sender, e);
+                ToConfirm();
             }
             else if (e.KeyData == Keys.F4)
             {

@@ -494,7 +494,10 @@ namespace WELRARIO
                         try
                         {
                             // Setting the index fires SelectedValueChanged, and ticking the row
-                            // fires ItemCheck, which adds the title to the running total.
+                            // fires ItemCheck, which adds the title to the running total. DelDados
+                            // keeps that change from clearing the owner and titles just loaded, for
+                            // a number typed in the code box as for one picked in the lookup.
+                            DelDados = false;
                             cmbPesquisaPor.SelectedIndex = 0;
                             int idx = Lancamentos.FindIndex(delegate (bsLANC_FIN a) { return a.Tab.NRTITULO == nrTitulo; });
                             if (!(idx < 0))

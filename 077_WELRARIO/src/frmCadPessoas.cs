@@ -231,7 +231,7 @@ namespace WELRARIO
                 // This literal is the text the CPF mask box shows when no digit has been typed. A
                 // blank CPF is detected only by matching it, so changing the mask means changing
                 // this string too.
-                if (txtcpf.Text == "   .   .  -" || txtRG.Text == "")
+                if (txtcpf.Text == "   .   .   -" || txtRG.Text == "")
                 {
                     if (Falta == "")
                     {
@@ -244,7 +244,7 @@ namespace WELRARIO
             if (cbPessoa.SelectedIndex == 1)
             {
                 // Same rule for CNPJ: the literal must match the mask box with no digits typed.
-                if (txtCNPJ.Text == "  .   .   /   -" || txtIE.Text == "")
+                if (txtCNPJ.Text == "  .   .   /    -" || txtIE.Text == "")
                 {
                     if (Falta == "")
                     {

@@ -176,7 +176,7 @@ namespace WELRARIO
             }
             public decimal FIN()
             {
-                return Global.Dados.db.SQL(" SELECT * FROM LANC_FIN " +
+                return Global.Dados.db.SQL(" SELECT SUM(VLRTITULO) FROM LANC_FIN " +
                     " WHERE DTEMISSAO >= " + DtDe + " " +
                     " AND DTEMISSAO <= " + DtAte + " " +
                     " AND TIPOTRANS = 'C' " +

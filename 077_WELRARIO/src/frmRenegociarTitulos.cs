@@ -224,7 +224,11 @@ namespace WELRARIO
                 renegociacao.Itens.Add(Item(titulo.Tab.IDLANCFIN, "RN"));
             }
 
-            // The installments share the number of the first new title: L0000000042/1, /2, ...
+            // The installments are paid as the first title renegotiated was (the settlement lists
+            // only titles with a payment form), and share the number of the first new title:
+            // L0000000042/1, /2, ...
+            int codForma = ConvertValue.ToInt("CODFORMA", Global.Dados.db.AsDataset("SELECT CODFORMA FROM LANC_FIN WHERE IDLANCFIN = @IDLANCFIN",
+                                                  new Dictionary<string, object> { { "@IDLANCFIN", selecionados[0].Tab.IDLANCFIN } }));
             int primeiroID = 0;
             for (int i = 0; i < dgvParcelas.Rows.Count; i++)
             {
@@ -244,6 +248,8 @@ namespace WELRARIO
                 Global.Dados.sa.AddField("TIPOTRANS", "C");
                 Global.Dados.sa.AddField("STATUS", "AB");
                 Global.Dados.sa.AddField("CODCLI", CodCliente);
+                if (codForma != 0)
+                    Global.Dados.sa.AddField("CODFORMA", codForma);
                 Global.Dados.sa.AddField("CODLOJA", DadosLogin.CodLoja);
                 Global.Dados.sa.AddField("CODUSUARIO", DadosLogin.CodUsuario);
                 Global.Dados.sa.AddField("HISTORICO", "Renegociação " + renegociacao.Tab.IDRENEGOCIACAO.ToString());

@@ -87,7 +87,6 @@ namespace WELRARIO
             // 
             this.btnConfirmar.Location = new System.Drawing.Point(332, 80);
             this.btnConfirmar.TabIndex = 1;
-            this.btnConfirmar.Click += new System.EventHandler(this.btnConfirmar_Click);
             // 
             // btnPesqDataAte
             // 
@@ -302,7 +301,7 @@ namespace WELRARIO
         /// <summary>
         /// Nothing is written unless every rule in FaltaPreencher passes.
         /// </summary>
-        private void btnConfirmar_Click(object sender, EventArgs e)
+        public override void ToConfirm()
         {
             if (!FaltaPreencher())
             {
@@ -329,9 +328,9 @@ namespace WELRARIO
                     Ok = Global.Dados.sa.Update(" WHERE IDPEDCOMPRALMT = " + ID.ToInt().ToString());
                 }
 
-                // When the save fails, the form stays open and ToConfirm is not called.
+                // When the save fails, the form stays open and base.ToConfirm is not called.
                 if (Ok)
-                    ToConfirm();
+                    base.ToConfirm();
             }
         }
 

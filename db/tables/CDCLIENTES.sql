@@ -18,5 +18,7 @@ CREATE TABLE CDCLIENTES (
     MOTBLOQCARD varchar(100),
     INATIVO char(1) DEFAULT 'N',
     PONTOS integer DEFAULT 0,
-    SALDO_CONTA_ASSINADA numeric(15,2)
+    SALDO_CONTA_ASSINADA numeric(15,2),
+    DTALTER timestamp,
+    HRALTER timestamp
 );

@@ -1,4 +1,5 @@
 CREATE TABLE CDCOLABORADORES (
     IDCDCOLABORADORES integer PRIMARY KEY,
-    NOME varchar(60)
+    NOME varchar(60),
+    INATIVO char(1) DEFAULT 'N'
 );

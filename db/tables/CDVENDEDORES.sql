@@ -1,5 +1,6 @@
 CREATE TABLE CDVENDEDORES (
     CODVENDEDOR integer PRIMARY KEY,
     IDCDCOLABORADORES integer,
-    INATIVO char(1) DEFAULT 'N'
+    INATIVO char(1) DEFAULT 'N',
+    SENHA varchar(64)
 );

@@ -33,5 +33,9 @@ CREATE TABLE LANC_FIN (
     PERCACRES numeric(15,4),
     VLRACRES numeric(15,2),
     CODSIT_TITULO integer,
-    IDLANCPREVISOES integer
+    IDLANCPREVISOES integer,
+    DTAVISO timestamp,
+    NRAVISO integer,
+    DTCANCEL timestamp,
+    VLRRESTANTE numeric(15,2)
 );

@@ -32,5 +32,6 @@ CREATE TABLE VDAPDV (
     CHAVE_ACESSO_CANC varchar(44),
     ASSINATURA_QRCODE_CANC varchar(500),
     DATAHORA_CANC timestamp,
-    IDPDV_FEC_COMANDA integer
+    IDPDV_FEC_COMANDA integer,
+    PERCICMS numeric(15,4)
 );

@@ -3,7 +3,8 @@
 // back from its own tokens; only the constructs that the program's SQL uses and PostgreSQL does not
 // accept are rewritten (TOP, CONVERT, ISNULL, DATEPART/DATEADD/DATENAME/YEAR/MONTH, LEN, + on
 // strings, AS 'alias', VARCHAR(MAX)/DATETIME/IDENTITY, #temp tables, OBJECT_ID('tempdb..#t'),
-// '' compared with a column, LIKE with a number, a time made a datetime).
+// '' compared with a column, a character column compared with an integer, LIKE with a number, a time
+// made a datetime).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -21,7 +22,9 @@ namespace SqlServer
         /// here, a '' compared with a column is written as pg_temp.empty_string_as(column), which
         /// gives 0 for a numeric column and '' for any other, as SQL Server would compare.
         /// SQL Server makes a time a datetime of 1 Jan 1900 (CAST/CONVERT, or put into a datetime
-        /// column); PostgreSQL has no such cast, so those values go through pg_temp.datetime_value.</summary>
+        /// column); PostgreSQL has no such cast, so those values go through pg_temp.datetime_value.
+        /// SQL Server compares a character column with an integer as a number (CDBANCOS.CODBANCO '001'
+        /// = 1); a column compared with an integer is written as pg_temp.number_value(column).</summary>
         public const string SessionSetup = @"SET DateStyle = 'ISO, DMY';
 CREATE OR REPLACE FUNCTION pg_temp.empty_string_as(value anyelement) RETURNS anyelement LANGUAGE plpgsql IMMUTABLE AS $$
 BEGIN
@@ -33,7 +36,9 @@ BEGIN
 END $$;
 CREATE OR REPLACE FUNCTION pg_temp.datetime_value(value time) RETURNS timestamp LANGUAGE sql IMMUTABLE AS 'SELECT DATE ''1900-01-01'' + value';
 CREATE OR REPLACE FUNCTION pg_temp.datetime_value(value timestamp) RETURNS timestamp LANGUAGE sql IMMUTABLE AS 'SELECT value';
-CREATE OR REPLACE FUNCTION pg_temp.datetime_value(value text) RETURNS timestamp LANGUAGE sql STABLE AS 'SELECT CAST(value AS timestamp)'";
+CREATE OR REPLACE FUNCTION pg_temp.datetime_value(value text) RETURNS timestamp LANGUAGE sql STABLE AS 'SELECT CAST(value AS timestamp)';
+CREATE OR REPLACE FUNCTION pg_temp.number_value(value numeric) RETURNS numeric LANGUAGE sql IMMUTABLE AS 'SELECT value';
+CREATE OR REPLACE FUNCTION pg_temp.number_value(value text) RETURNS numeric LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN TRIM(value) = '''' THEN 0 ELSE CAST(value AS numeric) END'";
 
         private static readonly string[] MonthNames =
         {
@@ -68,6 +73,8 @@ CREATE OR REPLACE FUNCTION pg_temp.datetime_value(value text) RETURNS timestamp 
             public readonly List<TSqlFragment> Nodes = new List<TSqlFragment>();
             /// <summary>'' literals compared with a column, and that column.</summary>
             public readonly Dictionary<TSqlFragment, ScalarExpression> EmptyStrings = new Dictionary<TSqlFragment, ScalarExpression>();
+            /// <summary>Columns compared with an integer literal.</summary>
+            public readonly HashSet<TSqlFragment> NumberColumns = new HashSet<TSqlFragment>();
             /// <summary>The definitions of the tables the batch created so far, by name.</summary>
             public IDictionary<string, TableDefinition> Tables;
 
@@ -163,6 +170,17 @@ CREATE OR REPLACE FUNCTION pg_temp.datetime_value(value text) RETURNS timestamp 
             {
                 EmptyStringComparedWith(node.FirstExpression, node.SecondExpression);
                 EmptyStringComparedWith(node.SecondExpression, node.FirstExpression);
+                IntegerComparedWith(node.FirstExpression, node.SecondExpression);
+                IntegerComparedWith(node.SecondExpression, node.FirstExpression);
+            }
+
+            private void IntegerComparedWith(ScalarExpression literal, ScalarExpression other)
+            {
+                if (literal is IntegerLiteral && other is ColumnReferenceExpression)
+                {
+                    Nodes.Add(other);
+                    NumberColumns.Add(other);
+                }
             }
 
             public override void Visit(BooleanTernaryExpression node)
@@ -289,6 +307,8 @@ CREATE OR REPLACE FUNCTION pg_temp.datetime_value(value text) RETURNS timestamp 
                 ScalarExpression column;
                 if (collector.EmptyStrings.TryGetValue(node, out column))
                     return "pg_temp.empty_string_as(" + Render(column) + ")";
+                if (collector.NumberColumns.Contains(node))
+                    return "pg_temp.number_value(" + Render(node) + ")";
                 if (node is SelectScalarExpression)
                 {
                     var item = (SelectScalarExpression)node;

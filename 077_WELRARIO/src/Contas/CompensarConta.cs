@@ -476,7 +476,7 @@ namespace WELRARIO.Contas
 
                 for (int c = 0; c < D.Tables[0].Columns.Count; c++)
                 {
-                    switch (D.Tables[0].Columns[c].ColumnName)
+                    switch (D.Tables[0].Columns[c].ColumnName.ToUpper())
                     {
                         case "IDLANCCONTAS":
                             Linha.idLancConta = Kcms.Class.ConvertValue.ToInt(D.Tables[0].Rows[l][D.Tables[0].Columns[c].ColumnName].ToString());
@@ -524,8 +524,9 @@ namespace WELRARIO.Contas
                     lv.ForeColor = Color.Blue;
                 }
 
-                lv.Checked = true;
                 LV.Items.Add(lv);
+                // Ticked once in the list, so that ItemCheck counts the entry in the total.
+                lv.Checked = true;
             }
             LV.EndUpdate();
         }
@@ -743,6 +744,14 @@ namespace WELRARIO.Contas
                     btnPesquisar_Click(sender, e);
                 }
             }
+        }
+
+        /// <summary>
+        /// Confirmar settles through its own handler (btnConfirmar_Click, as F3 does) and the form
+        /// stays open on the new search, so the base's closing is not run.
+        /// </summary>
+        public override void ToConfirm()
+        {
         }
 
         private void CompensarConta_Load(object sender, System.EventArgs e)

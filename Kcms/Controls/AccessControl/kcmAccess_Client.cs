@@ -6,7 +6,7 @@ using Kcms.Functions;
 namespace Kcms.Controls.AccessControl
 {
     /// <summary>
-    /// Guards the controls of one form: PermissionsVerify enables each control of ObjectList only
+    /// Guards the controls (and menu items) of one form: PermissionsVerify enables each one of ObjectList only
     /// when AccessServer's logged-in user has the right to its address, the program's name,
     /// "Formulários", FormTitle and the control's text (without &amp;), joined by dots, e.g.
     /// "WELRARIO.Formulários.Baixa de Titulos.Baixar - F2".
@@ -30,8 +30,17 @@ namespace Kcms.Controls.AccessControl
 
         public void PermissionsVerify()
         {
-            foreach (System.Windows.Forms.Control control in ObjectList)
-                control.Enabled = AccessServer.Permitido(Utils.AppName() + ".Formulários." + FormTitle + "." + control.Text.Replace("&", ""));
+            foreach (object objeto in ObjectList)
+            {
+                // A guarded object is a control or a menu item (ToolStripItem).
+                ToolStripItem item = objeto as ToolStripItem;
+                string texto = item != null ? item.Text : ((System.Windows.Forms.Control)objeto).Text;
+                bool permitido = AccessServer.Permitido(Utils.AppName() + ".Formulários." + FormTitle + "." + texto.Replace("&", ""));
+                if (item != null)
+                    item.Enabled = permitido;
+                else
+                    ((System.Windows.Forms.Control)objeto).Enabled = permitido;
+            }
         }
     }
 }

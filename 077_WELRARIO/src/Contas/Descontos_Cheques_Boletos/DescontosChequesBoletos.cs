@@ -1634,11 +1634,16 @@ namespace WELRARIO.Contas.Descontos_Cheques_Boletos
 		{
 			String CodigoBanco = lstBancos.Items[e.Index].SubItems[2].Text;
 			int CodigoForma = lstBancos.Items[e.Index].SubItems[3].Text.ToInt();
-			ApagaBancosSelecionados(CodigoBanco, CodigoForma);
-			// After the reduction, index 0 is the chosen bank, so its rate for today becomes the
-			// rate used by CalculaDesconto.
-			TaxaDesconto = ((InfoBanco)Bancos[0]).Taxa;
-			btnConfirmar.Select();
+			// The list is rebuilt once the check is over: rebuilding it inside ItemCheck takes away
+			// the item being checked (Mono's ListView then fails on it).
+			BeginInvoke(new Action(() =>
+			{
+				ApagaBancosSelecionados(CodigoBanco, CodigoForma);
+				// After the reduction, index 0 is the chosen bank, so its rate for today becomes the
+				// rate used by CalculaDesconto.
+				TaxaDesconto = ((InfoBanco)Bancos[0]).Taxa;
+				btnConfirmar.Select();
+			}));
 		}
 		private void txtCodigo_Enter(object sender, System.EventArgs e)
 		{

@@ -15,7 +15,8 @@ namespace WELRARIO.Contas.Baixas.Lote
     /// <summary>
     /// Baixa em Lote: lists the open titles to pay or to receive due in a period, each one an
     /// _BaixaLote with its amounts as of the payment date, and settles the ticked ones at once.
-    /// Each settled title gets its own movement in the chosen current account.
+    /// Each settled title gets its own movement in the chosen current account, its ledger postings
+    /// and, for a receipt, the client's balance, as in NewBaixa.
     /// </summary>
     public class BaixaLote : mdlBaseEdit
     {
@@ -682,7 +683,40 @@ namespace WELRARIO.Contas.Baixas.Lote
                 return false;
             }
             t.IdLancConta = idLancConta;
+            PostaContabilidade(t.Codigo, codConta);
+            if (TipoBaixa == bsLANC_FIN.enmTipoTrans.Receber)
+            {
+                Kcms.Solus.Financeiro.FinanceiroBL.Atualiza_Saldo_Cliente(Global.Dados.db, lanc.Tab.CODCLIENTE);
+            }
             return mdfLancCtaCorrente.AtualizaSaldo(codConta, saldo);
+        }
+
+        /// <summary>
+        /// The ledger postings of a settled title, as NewBaixa makes them: one per rateio of the
+        /// title, for its amount, between the account's ledger account and the plan's. A payment
+        /// debits the plan's debit account and credits the account's; a receipt debits the
+        /// account's and credits the plan's credit account.
+        /// </summary>
+        private void PostaContabilidade(int idLancFin, int codConta)
+        {
+            int contaCorr = ConvertValue.ToInt("IDPLANO_CTA_CONTABIL", Global.Dados.db.AsDataset("SELECT IDPLANO_CTA_CONTABIL FROM CDCONTACORR WHERE CODCONTA = @CODCONTA",
+                                                                                                  new Dictionary<string, object> { { "@CODCONTA", codConta } }));
+            DataSet rateios = Global.Dados.db.AsDataset("SELECT L.VLRRATEIO, C.IDPLANOCTA_CONTABILDEB, C.IDPLANOCTA_CONTABILCRED" +
+                                                        " FROM LANC_FIN_RATEIOS L INNER JOIN PLANO_CONTAS C ON C.IDPLANOCONTAS = L.IDPLANOCONTAS WHERE L.IDLANCFIN = @IDLANCFIN",
+                                                        new Dictionary<string, object> { { "@IDLANCFIN", idLancFin } });
+            int linhas = rateios.Tables.Count > 0 ? rateios.Tables[0].Rows.Count : 0;
+            for (int y = 0; y < linhas; y++)
+            {
+                decimal vlrRat = ConvertValue.ToDecimal("VLRRATEIO", y, rateios);
+                if (TipoBaixa == bsLANC_FIN.enmTipoTrans.Pagar)
+                {
+                    FNC.LancPlanoContabil('F', idLancFin, ConvertValue.ToInt("IDPLANOCTA_CONTABILDEB", y, rateios), contaCorr, vlrRat);
+                }
+                else
+                {
+                    FNC.LancPlanoContabil('F', idLancFin, contaCorr, ConvertValue.ToInt("IDPLANOCTA_CONTABILCRED", y, rateios), vlrRat);
+                }
+            }
         }
     }
 }

@@ -128,10 +128,11 @@ namespace WELRARIO.Contas.Baixas.Receber
 
                     if (bBaixa)
                     {
-                        // Confirmou is set before Close so the caller can tell an accepted
-                        // settlement from a closed dialog.
+                        // Confirmou is set before closing so the caller can tell an accepted
+                        // settlement from a closed dialog; the base confirmation closes with OK, so
+                        // Confirmed() is true and the caller takes the chosen cheques.
                         Confirmou = true;
-                        Close();
+                        base.ToConfirm();
                     }
                     else
                     {

@@ -1,0 +1,4 @@
+CREATE TABLE CDTEF (
+    IDTEF integer PRIMARY KEY,
+    DESCRICAO varchar(60)
+);

@@ -1,0 +1,6 @@
+CREATE TABLE LANC_FIN_ESTORNOS (
+    IDESTORNO integer PRIMARY KEY,
+    IDLANCFIN integer,
+    CODUSUARIO integer,
+    IDSERVER integer
+);
