@@ -406,7 +406,7 @@ public class GerencialAjudaTests
 
     /// <summary>
     /// Financeiro › Aviso de Cobrança: Alterar (F9) moves the chosen title's notice date, which must be later
-    /// than today, and counts one notice more.
+    /// than today, and counts one notice more; Renegociar (F10) opens the renegotiation of the client's open titles.
     /// </summary>
     [Fact]
     public void AvisoDeCobrancaRecordsTheNextNotice()
@@ -419,7 +419,7 @@ public class GerencialAjudaTests
             Sql("INSERT INTO CDCLIENTES (CODCLI, RAZAOSOCIAL) VALUES (88001, 'Cliente 88')",
                 "INSERT INTO LANC_FIN (IDLANCFIN, CODCLI, NRTITULO, STATUS, TIPOTRANS, VLRTITULO, DTVENC, HISTORICO) VALUES " +
                 "(88301, 88001, 'T88301', 'AB', 'C', 60, CURRENT_DATE - 10, 'Parcela 1')");
-            string[] antes = null, depois = null;
+            string[] antes = null, depois = null, renegociar = null;
             string titulo = null;
             Janelas.Quando<frmAvisoCobranca>(f =>
             {
@@ -428,6 +428,7 @@ public class GerencialAjudaTests
                 lista.Items.Cast<ListViewItem>().Single(i => i.Text == "88301").Selected = true;
                 Clicar(f, "btnAlterar");
                 depois = lista.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+                Clicar(f, "btnRenegociar");
                 f.Close();
             });
             Janelas.Quando<frmAlterDataAviso>(f =>
@@ -439,12 +440,20 @@ public class GerencialAjudaTests
                 Campo<Control>(f, "txtHistorico").Text = "Parcela 1 - avisado";
                 Clicar(f, "btnConfirmar");
             });
+            Janelas.Quando<frmRenegociarTitulos>(f =>
+            {
+                Campo<Control>(f, "txtCodCli").Text = "88001";
+                Campo<Control>(f, "lstTitulos").Select();
+                renegociar = Campo<ListView>(f, "lstTitulos").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+                f.Close();
+            });
 
             Principal("avisoDeCobrançaToolStripMenuItem_Click");
 
             Assert.Contains("88301", antes);
             Assert.DoesNotContain("88301", depois);
             Assert.Equal("T88301", titulo);
+            Assert.Equal(new[] { "88301" }, renegociar);
             Assert.Equal(new[] { "Data Inválida. A data deverá ser superior a data atual." }, Janelas.Mensagens);
             Assert.Equal(DateTime.Today.AddDays(5), ConvertValue.ToDateTime(Global.Dados.db.SQL("SELECT DTAVISO FROM LANC_FIN WHERE IDLANCFIN = 88301")));
             Assert.Equal(1, Global.Dados.db.SQL("SELECT NRAVISO FROM LANC_FIN WHERE IDLANCFIN = 88301").ToInt());
