@@ -145,6 +145,7 @@ namespace SqlServer
             else if (select != null && select.Into == null)
             {
                 DataTable rows = Query(Command(statement, "{0}"));
+                NameAsSqlServer(rows, statement);
                 result.Tables.Add(rows);
                 rowCount = rows.Rows.Count;
             }
@@ -249,6 +250,27 @@ namespace SqlServer
             using (var adapter = new NpgsqlDataAdapter(command))
                 adapter.Fill(rows);
             return rows;
+        }
+
+        /// <summary>
+        /// PostgreSQL folds an unquoted name to lower case; SQL Server names a result column as the
+        /// statement spells it, or as its table declares it (upper case in this schema).
+        /// </summary>
+        private static void NameAsSqlServer(DataTable rows, TSqlFragment statement)
+        {
+            var spelt = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            for (int i = statement.FirstTokenIndex; i <= statement.LastTokenIndex; i++)
+            {
+                TSqlParserToken token = statement.ScriptTokenStream[i];
+                if (token.TokenType == TSqlTokenType.Identifier && !spelt.ContainsKey(token.Text))
+                    spelt[token.Text] = token.Text;
+            }
+            foreach (DataColumn column in rows.Columns)
+            {
+                string name;
+                if (column.ColumnName == column.ColumnName.ToLowerInvariant())
+                    column.ColumnName = spelt.TryGetValue(column.ColumnName, out name) ? name : column.ColumnName.ToUpperInvariant();
+            }
         }
 
         private static int NonQuery(NpgsqlCommand command)

@@ -476,7 +476,7 @@ namespace WELRARIO.Contas
 
                 for (int c = 0; c < D.Tables[0].Columns.Count; c++)
                 {
-                    switch (D.Tables[0].Columns[c].ColumnName.ToUpper())
+                    switch (D.Tables[0].Columns[c].ColumnName)
                     {
                         case "IDLANCCONTAS":
                             Linha.idLancConta = Kcms.Class.ConvertValue.ToInt(D.Tables[0].Rows[l][D.Tables[0].Columns[c].ColumnName].ToString());
