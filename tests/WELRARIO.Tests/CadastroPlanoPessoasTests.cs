@@ -2,12 +2,12 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Kcms.Forms;
 using WELRARIO;
 using WELRARIO.Plano_de_Contas;
 using Xunit;
+using static Acoes;
 
 /// <summary>
 /// Cadastro › Plano de Contas, Plano de Contas Contábil and Pessoas. The trees are opened as their menu handlers
@@ -15,26 +15,16 @@ using Xunit;
 /// </summary>
 public class CadastroPlanoPessoasTests
 {
-    private static void Sql(string sql)
-    {
-        Assert.True(Global.Dados.db.ToModify(sql), Global.Dados.db.LastError);
-    }
-
     private static DataRow Linha(string sql)
     {
         DataSet ds = Global.Dados.db.AsDataset(sql);
         return ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0] : null;
     }
 
-    private static T Campo<T>(Control form, string nome) where T : Control
-    {
-        return (T)form.Controls.Find(nome, true)[0];
-    }
-
     /// <summary>Runs a private handler of the form (a menu item's or a key's), as a click would.</summary>
     private static void Acionar(object form, string handler, object sender = null, EventArgs e = null)
     {
-        form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new[] { sender ?? form, e ?? EventArgs.Empty });
+        Chamar(form, handler, sender ?? form, e ?? EventArgs.Empty);
     }
 
     private static TreeNode No(TreeView arvore, string inicio)
@@ -68,8 +58,8 @@ public class CadastroPlanoPessoasTests
 
     private static void LimparPlanos()
     {
-        Sql("DELETE FROM PLANO_CONTAS WHERE CODPLANOCONTAS LIKE '83%'");
-        Sql("DELETE FROM PLANO_CTA_CONTABIL WHERE CODPLANOCONTAS LIKE '83%'");
+        Executar("DELETE FROM PLANO_CONTAS WHERE CODPLANOCONTAS LIKE '83%'");
+        Executar("DELETE FROM PLANO_CTA_CONTABIL WHERE CODPLANOCONTAS LIKE '83%'");
     }
 
     /// <summary>Inserts the rows, shows the tree as its menu item does (without a modal loop), runs teste on it, then closes it and removes the rows.</summary>
@@ -79,7 +69,7 @@ public class CadastroPlanoPessoasTests
         Janelas.Iniciar();
         LimparPlanos();
         if (linhas != null)
-            Sql(linhas);
+            Executar(linhas);
         Form tela = abrir();
         tela.Show();
         try
@@ -139,7 +129,7 @@ public class CadastroPlanoPessoasTests
             Assert.Equal("Filha alterada", Linha("SELECT DESCRICAO FROM PLANO_CONTAS WHERE CODPLANOCONTAS = '83.1'")[0]);
             Assert.Equal("83.1-Filha alterada", arvore.SelectedNode.Text);
 
-            Sql("UPDATE PLANO_CONTAS SET DESCRICAO = 'Filha lida' WHERE CODPLANOCONTAS = '83.1'");
+            Executar("UPDATE PLANO_CONTAS SET DESCRICAO = 'Filha lida' WHERE CODPLANOCONTAS = '83.1'");
             Acionar(tela, "btnAtualizar_Click");
             arvore.SelectedNode = No(arvore, "83.1-Filha lida");
 
@@ -189,7 +179,7 @@ public class CadastroPlanoPessoasTests
             Assert.Equal("Filha alterada", Linha("SELECT DESCRICAO FROM PLANO_CTA_CONTABIL WHERE CODPLANOCONTAS = '83.1'")[0]);
             Assert.Equal("83.1-Filha alterada *", arvore.SelectedNode.Text);
 
-            Sql("UPDATE PLANO_CTA_CONTABIL SET DESCRICAO = 'Filha lida' WHERE CODPLANOCONTAS = '83.1'");
+            Executar("UPDATE PLANO_CTA_CONTABIL SET DESCRICAO = 'Filha lida' WHERE CODPLANOCONTAS = '83.1'");
             Acionar(tela, "btnAtualizar_Click");
             arvore.SelectedNode = No(arvore, "83.1-Filha lida");
 
@@ -227,9 +217,9 @@ public class CadastroPlanoPessoasTests
 
     private static void LimparPessoas()
     {
-        Sql("DELETE FROM CDTELEFONE WHERE CODPESSOA IN (SELECT CODPESSOA FROM CDPESSOAS WHERE RAZAOSOCIAL LIKE 'Pessoa 83%')");
-        Sql("DELETE FROM CDPESSOAS WHERE RAZAOSOCIAL LIKE 'Pessoa 83%'");
-        Sql("DELETE FROM CDTELEFONETIPO WHERE DESCRICAO = 'Tipo 83'");
+        Executar("DELETE FROM CDTELEFONE WHERE CODPESSOA IN (SELECT CODPESSOA FROM CDPESSOAS WHERE RAZAOSOCIAL LIKE 'Pessoa 83%')");
+        Executar("DELETE FROM CDPESSOAS WHERE RAZAOSOCIAL LIKE 'Pessoa 83%'");
+        Executar("DELETE FROM CDTELEFONETIPO WHERE DESCRICAO = 'Tipo 83'");
     }
 
     [Fact]

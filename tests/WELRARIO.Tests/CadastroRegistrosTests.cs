@@ -7,6 +7,7 @@ using Kcms.Solus.Financeiro.UI;
 using WELRARIO;
 using WELRARIO.Contas;
 using Xunit;
+using static Acoes;
 
 /// <summary>
 /// The Cadastro menu's registers of administrators, current accounts, currencies, cost centres, title
@@ -14,16 +15,6 @@ using Xunit;
 /// </summary>
 public class CadastroRegistrosTests
 {
-    private static object Valor(string sql)
-    {
-        return Global.Dados.db.SQL(sql);
-    }
-
-    private static void Executar(string sql)
-    {
-        Assert.True(Global.Dados.db.ToModify(sql), Global.Dados.db.LastError);
-    }
-
     /// <summary>Removes the rows of these tests (keys 81000–81002, codes and names beginning with 81).</summary>
     private static void Limpar()
     {
@@ -39,27 +30,17 @@ public class CadastroRegistrosTests
         Executar("DELETE FROM PLANO_CTA_CONTABIL WHERE IDPLANO_CTA_CONTABIL = 81001");
     }
 
-    private static T Achar<T>(Control pai, string nome) where T : Control
-    {
-        return (T)pai.Controls.Find(nome, true)[0];
-    }
-
-    private static void Clicar(Control pai, string nome)
-    {
-        Achar<Button>(pai, nome).PerformClick();
-    }
-
     /// <summary>The list window the job opened, narrowed to the rows holding texto.</summary>
     private static Form Lista(string titulo, string texto)
     {
         Form lista = Application.OpenForms.Cast<Form>().Last(f => f.Text == titulo);
-        Achar<TextBox>(lista, "txtPesquisa").Text = texto;
+        Campo<TextBox>(lista, "txtPesquisa").Text = texto;
         return lista;
     }
 
     private static string[] Linhas(Form lista)
     {
-        return Achar<DataGridView>(lista, "GridDados").Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue))).ToArray();
+        return Campo<DataGridView>(lista, "GridDados").Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue))).ToArray();
     }
 
     /// <summary>Picks the row holding texto in a search window.</summary>
@@ -67,7 +48,7 @@ public class CadastroRegistrosTests
     {
         Janelas.Quando<AdvancedQuery>(q =>
         {
-            Achar<TextBox>(q, "txtPesquisa").Text = texto;
+            Campo<TextBox>(q, "txtPesquisa").Text = texto;
             Clicar(q, "btnConfirmar");
         });
     }
@@ -104,10 +85,10 @@ public class CadastroRegistrosTests
             Janelas.Quando<mdfCadAdministradoras>(f =>
             {
                 Clicar(f, "btnConfirmar");
-                Achar<TextBox>(f, "txtNome").Text = "ADM 81 INCLUIDA";
+                Campo<TextBox>(f, "txtNome").Text = "ADM 81 INCLUIDA";
                 foreach (string botao in new[] { "btnFornecedor", "btnPlanoContasPagar", "btnCentroCustoPagar", "btnFormaPGTO", "btnPlanoContaReceber", "btnCentroCustoReceber", "btnTEF" })
                     Clicar(f, botao);
-                Achar<TextBox>(f, "txtTaxaADM").Text = "2,5";
+                Campo<TextBox>(f, "txtTaxaADM").Text = "2,5";
                 Clicar(f, "btnConfirmar");
             });
             Escolher("FORN 81001");
@@ -125,8 +106,8 @@ public class CadastroRegistrosTests
             string[] mostrado = null;
             Janelas.Quando<mdfCadAdministradoras>(f =>
             {
-                mostrado = new[] { "lblFornecedor", "lblFormaPGTO", "lblTEF" }.Select(n => Achar<Label>(f, n).Text).ToArray();
-                Achar<TextBox>(f, "txtNome").Text = "ADM 81000 ALTERADA";
+                mostrado = new[] { "lblFornecedor", "lblFormaPGTO", "lblTEF" }.Select(n => Campo<Label>(f, n).Text).ToArray();
+                Campo<TextBox>(f, "txtNome").Text = "ADM 81000 ALTERADA";
                 Clicar(f, "btnConfirmar");
             });
             Lista("Cadastro de administradoras", "ADM 81000");
@@ -160,17 +141,17 @@ public class CadastroRegistrosTests
             Janelas.Quando<mdfCadContaCorrente>(f =>
             {
                 Clicar(f, "btnConfirmar");
-                Achar<TextBox>(f, "txtDescricao").Text = "CONTA 81 INCLUIDA";
-                Achar<CheckBox>(f, "cbContaBancaria").Checked = true;
+                Campo<TextBox>(f, "txtDescricao").Text = "CONTA 81 INCLUIDA";
+                Campo<CheckBox>(f, "cbContaBancaria").Checked = true;
                 Clicar(f, "btnPesqBanco");
-                Achar<TextBox>(f, "txtAgencia").Text = "0081";
-                Achar<TextBox>(f, "txtContaCorrente").Text = "81001-1";
-                Achar<TextBox>(f, "txtEspecieDoc").Text = "DM";
-                Achar<TextBox>(f, "txtModalidade").Text = "1";
-                Achar<TextBox>(f, "txtConvenio").Text = "81";
-                Achar<TextBox>(f, "txtCarteira").Text = "17";
-                Achar<TextBox>(f, "txtCodCedente").Text = "8100";
-                Achar<TextBox>(f, "txtSaldo").Text = "100,00";
+                Campo<TextBox>(f, "txtAgencia").Text = "0081";
+                Campo<TextBox>(f, "txtContaCorrente").Text = "81001-1";
+                Campo<TextBox>(f, "txtEspecieDoc").Text = "DM";
+                Campo<TextBox>(f, "txtModalidade").Text = "1";
+                Campo<TextBox>(f, "txtConvenio").Text = "81";
+                Campo<TextBox>(f, "txtCarteira").Text = "17";
+                Campo<TextBox>(f, "txtCodCedente").Text = "8100";
+                Campo<TextBox>(f, "txtSaldo").Text = "100,00";
                 Clicar(f, "btnPlanoContabilCred");
                 Clicar(f, "btnConfirmar");
             });
@@ -184,8 +165,8 @@ public class CadastroRegistrosTests
             string[] mostrado = null;
             Janelas.Quando<mdfCadContaCorrente>(f =>
             {
-                mostrado = new[] { "lblDescrBanco", "txtCodContabil", "lblDescrPlanoContas", "lblSaldoAbertura" }.Select(n => Achar<Control>(f, n).Text).ToArray();
-                Achar<CheckBox>(f, "cbInativo").Checked = true;
+                mostrado = new[] { "lblDescrBanco", "txtCodContabil", "lblDescrPlanoContas", "lblSaldoAbertura" }.Select(n => Campo<Control>(f, n).Text).ToArray();
+                Campo<CheckBox>(f, "cbInativo").Checked = true;
                 Clicar(f, "btnConfirmar");
             });
             Lista("Cadastro de conta corrente", "CONTA 81000");
@@ -223,9 +204,9 @@ public class CadastroRegistrosTests
                 form.ID.CentralObject = 81000;
                 Janelas.Quando<mdfCadAdministradoras>(f =>
                 {
-                    aberto = Achar<GroupBox>(f, "gbConfiguracao").Enabled;
+                    aberto = Campo<GroupBox>(f, "gbConfiguracao").Enabled;
                     Clicar(f, "btnFormaPGTO");
-                    Achar<ComboBox>(f, "cmbTipoMovimentacao").SelectedIndex = 2;
+                    Campo<ComboBox>(f, "cmbTipoMovimentacao").SelectedIndex = 2;
                     Clicar(f, "btnConfirmar");
                 });
                 Escolher("FORMA 81001");
@@ -240,7 +221,7 @@ public class CadastroRegistrosTests
                 form.ID.CentralObject = 81000;
                 Janelas.Quando<mdfCadAdministradoras>(f =>
                 {
-                    mostrado = Achar<ComboBox>(f, "cmbTipoMovimentacao").Text;
+                    mostrado = Campo<ComboBox>(f, "cmbTipoMovimentacao").Text;
                     Clicar(f, "btnCancelar");
                 });
                 form.Confirmed();
@@ -275,15 +256,15 @@ public class CadastroRegistrosTests
             {
                 Janelas.Quando<mdfCadContaCorrente>(f =>
                 {
-                    Achar<TextBox>(f, "txtDescricao").Text = "CONTA 81 BANCO";
-                    Achar<CheckBox>(f, "cbContaBancaria").Checked = true;
-                    TextBox codigo = Achar<TextBox>(f, "txtCodBanco");
+                    Campo<TextBox>(f, "txtDescricao").Text = "CONTA 81 BANCO";
+                    Campo<CheckBox>(f, "cbContaBancaria").Checked = true;
+                    TextBox codigo = Campo<TextBox>(f, "txtCodBanco");
                     codigo.Text = banco;
                     typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                         .Invoke(codigo, new object[] { new KeyEventArgs(Keys.Return) });
-                    descricao = Achar<Label>(f, "lblDescrBanco").Text;
+                    descricao = Campo<Label>(f, "lblDescrBanco").Text;
                     if (preenchido != "")
-                        Achar<TextBox>(f, preenchido).Text = "0081";
+                        Campo<TextBox>(f, preenchido).Text = "0081";
                     Clicar(f, "btnConfirmar");
                     Clicar(f, "btnCancelar");
                 });
@@ -316,9 +297,9 @@ public class CadastroRegistrosTests
             Janelas.Quando<frmCadMoeda>(f =>
             {
                 Clicar(f, "btnConfirmar");
-                Achar<TextBox>(f, "txtDescricao").Text = "MOEDA 81 INCLUIDA";
-                Achar<TextBox>(f, "txtCifrao").Text = "US$";
-                Achar<TextBox>(f, "txtVlrMoeda").Text = "5,4321";
+                Campo<TextBox>(f, "txtDescricao").Text = "MOEDA 81 INCLUIDA";
+                Campo<TextBox>(f, "txtCifrao").Text = "US$";
+                Campo<TextBox>(f, "txtVlrMoeda").Text = "5,4321";
                 Clicar(f, "btnConfirmar");
             });
             Clicar(lista, "btnIncluir");
@@ -328,8 +309,8 @@ public class CadastroRegistrosTests
             string mostrado = null;
             Janelas.Quando<frmCadMoeda>(f =>
             {
-                mostrado = Achar<TextBox>(f, "txtCifrao").Text;
-                Achar<CheckBox>(f, "chkInativo").Checked = true;
+                mostrado = Campo<TextBox>(f, "txtCifrao").Text;
+                Campo<CheckBox>(f, "chkInativo").Checked = true;
                 Clicar(f, "btnConfirmar");
             });
             Lista("Cadastro de Moedas", "MOEDA 81000");
@@ -366,7 +347,7 @@ public class CadastroRegistrosTests
             Janelas.Quando<mdlBaseEdit>(f =>
             {
                 Clicar(f, "btnConfirmar");
-                Achar<TextBox>(f, "DESCRICAO").Text = "REG 81 INCLUIDO";
+                Campo<TextBox>(f, "DESCRICAO").Text = "REG 81 INCLUIDO";
                 Clicar(f, "btnConfirmar");
             });
             Clicar(lista, "btnIncluir");
@@ -375,7 +356,7 @@ public class CadastroRegistrosTests
 
             Janelas.Quando<mdlBaseEdit>(f =>
             {
-                Achar<TextBox>(f, "DESCRICAO").Text = "REG 81000 ALTERADO";
+                Campo<TextBox>(f, "DESCRICAO").Text = "REG 81000 ALTERADO";
                 Clicar(f, "btnConfirmar");
             });
             Lista("Cadastro de " + titulo, "REG 81000");
@@ -407,7 +388,7 @@ public class CadastroRegistrosTests
             Janelas.Quando<frmCadHistoricoContas>(f =>
             {
                 Clicar(f, "btnConfirmar");
-                Achar<TextBox>(f, "txtDescricao").Text = "HIST 81 INCLUIDO";
+                Campo<TextBox>(f, "txtDescricao").Text = "HIST 81 INCLUIDO";
                 Clicar(f, "btnPlanoContabil");
                 Clicar(f, "btnConfirmar");
             });
@@ -419,8 +400,8 @@ public class CadastroRegistrosTests
             string mostrado = null;
             Janelas.Quando<frmCadHistoricoContas>(f =>
             {
-                mostrado = Achar<Label>(f, "lblDescricaoContabil").Text;
-                Achar<TextBox>(f, "txtDescricao").Text = "HIST 81000 ALTERADO";
+                mostrado = Campo<Label>(f, "lblDescricaoContabil").Text;
+                Campo<TextBox>(f, "txtDescricao").Text = "HIST 81000 ALTERADO";
                 Clicar(f, "btnConfirmar");
             });
             Lista("Cadastro de Histórico de Contas", "HIST 81000");

@@ -5,30 +5,11 @@ using System.Windows.Forms;
 using Kcms.Models;
 using WELRARIO;
 using Xunit;
+using static Acoes;
 
 /// <summary>The Solus registers of the Cadastro and Fiscal menus, the loyalty points, Logoff and Sair. Keys 82000–82999.</summary>
 public class CadastroSolusTests
 {
-    private static object Valor(string sql)
-    {
-        return Global.Dados.db.SQL(sql);
-    }
-
-    private static void Executar(string sql)
-    {
-        Assert.True(Global.Dados.db.ToModify(sql), Global.Dados.db.LastError);
-    }
-
-    private static T Achar<T>(Control pai, string nome) where T : Control
-    {
-        return (T)pai.Controls.Find(nome, true)[0];
-    }
-
-    private static void Clicar(Control pai, string nome)
-    {
-        Achar<Button>(pai, nome).PerformClick();
-    }
-
     /// <summary>The register's list window the job opened.</summary>
     private static Form Lista(string titulo)
     {
@@ -77,15 +58,15 @@ public class CadastroSolusTests
         {
             Abrir(tabela);
             Form lista = Lista(titulo);
-            Achar<TextBox>(lista, "txtPesquisa").Text = "SOLUS 82000";
-            Assert.Equal("82000", Achar<DataGridView>(lista, "GridDados").Rows.Cast<DataGridViewRow>().Single().Cells[0].Value);
+            Campo<TextBox>(lista, "txtPesquisa").Text = "SOLUS 82000";
+            Assert.Equal("82000", Campo<DataGridView>(lista, "GridDados").Rows.Cast<DataGridViewRow>().Single().Cells[0].Value);
 
             Janelas.Quando<mdlBaseEdit>(f =>
             {
                 Clicar(f, "btnConfirmar");
                 if (cst != "")
-                    Achar<TextBox>(f, "CST").Text = "041";
-                Achar<TextBox>(f, coluna).Text = "SOLUS INCLUIDO";
+                    Campo<TextBox>(f, "CST").Text = "041";
+                Campo<TextBox>(f, coluna).Text = "SOLUS INCLUIDO";
                 Clicar(f, "btnConfirmar");
             });
             Clicar(lista, "btnIncluir");
@@ -95,8 +76,8 @@ public class CadastroSolusTests
             string mostrado = null;
             Janelas.Quando<mdlBaseEdit>(f =>
             {
-                mostrado = Achar<TextBox>(f, coluna).Text;
-                Achar<TextBox>(f, coluna).Text = "SOLUS ALTERADO";
+                mostrado = Campo<TextBox>(f, coluna).Text;
+                Campo<TextBox>(f, coluna).Text = "SOLUS ALTERADO";
                 Clicar(f, "btnConfirmar");
             });
             Clicar(lista, "btnAlterar");
@@ -127,18 +108,18 @@ public class CadastroSolusTests
             Form lista = Lista("Bancos");
             Janelas.Quando<mdlBaseEdit>(f =>
             {
-                Achar<TextBox>(f, "DESCRICAO").Text = "SOLUS 821";
+                Campo<TextBox>(f, "DESCRICAO").Text = "SOLUS 821";
                 Clicar(f, "btnConfirmar");
-                Achar<TextBox>(f, "CODBANCO").Text = "820";
+                Campo<TextBox>(f, "CODBANCO").Text = "820";
                 Clicar(f, "btnConfirmar");
-                Achar<TextBox>(f, "CODBANCO").Text = "821";
+                Campo<TextBox>(f, "CODBANCO").Text = "821";
                 Clicar(f, "btnConfirmar");
             });
             Clicar(lista, "btnIncluir");
             Assert.Equal(new[] { "Informe o código.", "Código já cadastrado." }, Janelas.Mensagens);
             Assert.Equal("SOLUS 821", Valor("SELECT DESCRICAO FROM CDBANCOS WHERE CODBANCO = '821'"));
 
-            Achar<TextBox>(lista, "txtPesquisa").Text = "SOLUS 820";
+            Campo<TextBox>(lista, "txtPesquisa").Text = "SOLUS 820";
             Janelas.Quando<mdlBaseEdit>(f =>
             {
                 ((CheckBox)f.Controls.Find("INATIVO", true)[0]).Checked = true;
@@ -150,13 +131,13 @@ public class CadastroSolusTests
             string mostrado = null;
             Janelas.Quando<mdlBaseEdit>(f =>
             {
-                mostrado = Achar<TextBox>(f, "DESCRICAO").Text + (Achar<Button>(f, "btnConfirmar").Visible ? " gravável" : "");
+                mostrado = Campo<TextBox>(f, "DESCRICAO").Text + (Campo<Button>(f, "btnConfirmar").Visible ? " gravável" : "");
                 Clicar(f, "btnCancelar");
             });
             Clicar(lista, "btnConsultar");
             Assert.Equal("SOLUS 820", mostrado);
 
-            Achar<TextBox>(lista, "txtPesquisa").Text = "SOLUS NENHUM";
+            Campo<TextBox>(lista, "txtPesquisa").Text = "SOLUS NENHUM";
             Clicar(lista, "btnAlterar");
             Assert.Equal("Primeiro selecione um registro para alterar.", Janelas.Mensagens.Last());
             lista.Close();
@@ -274,8 +255,8 @@ public class CadastroSolusTests
             foreach (string usuario in new[] { "SOLUS82001", "ADMIN" })
                 Janelas.Quando<Kcms.Solus.Logoff>(f =>
                 {
-                    Achar<TextBox>(f, "txtUsuario").Text = usuario;
-                    Achar<TextBox>(f, "txtSenha").Text = usuario == "ADMIN" ? "admin" : "82001";
+                    Campo<TextBox>(f, "txtUsuario").Text = usuario;
+                    Campo<TextBox>(f, "txtSenha").Text = usuario == "ADMIN" ? "admin" : "82001";
                     Clicar(f, "btnConfirmar");
                 });
             Item(principal, "ToolStripMenuItem12").PerformClick();

@@ -1,22 +1,17 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using System.Reflection;
 using Kcms.Controls;
 using Kcms.Solus;
 using Kcms.Solus.Financeiro.UI;
 using WELRARIO;
 using WELRARIO.Contas;
 using Xunit;
+using static Acoes;
 
 /// <summary>The Contas menu's jobs: entries, consultation, compensation, transfer and the entry list with reversals.</summary>
 public class ContasTests
 {
-    private static T Campo<T>(Control form, string nome) where T : Control
-    {
-        return (T)form.Controls.Find(nome, true)[0];
-    }
-
     private static Form Lista(string titulo)
     {
         return Application.OpenForms.Cast<Form>().Last(f => f.Text == titulo);
@@ -25,7 +20,7 @@ public class ContasTests
     /// <summary>Runs the form's Leave handler of a field, as leaving the field does.</summary>
     private static void Sair(Form form, string campo)
     {
-        form.GetType().GetMethod(campo + "_Leave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+        Chamar(form, campo + "_Leave", form, EventArgs.Empty);
     }
 
     private static void Selecionar(Form lista, int id)
@@ -39,11 +34,6 @@ public class ContasTests
     {
         Global.Dados.db.ToModify("INSERT INTO LANC_CONTAS (IDLANCCONTAS, CODCONTA, CODFORMA, DTMOVTO, DTPGTO, TIPOTRANS, BAIXADO, HISTORICO, VLRTOTAL, ESTORNOS) VALUES (" +
             id + ", 84001, 84001, CURRENT_DATE - 1, CURRENT_DATE - 1, '" + tipo + "', '" + baixado + "', 'LANC " + id + "', 100, 'N')");
-    }
-
-    private static object Valor(string sql)
-    {
-        return Global.Dados.db.SQL(sql);
     }
 
     /// <summary>Accounts 84001 (balance 1.000,00) and 84002 (balance 50,00) and payment form 84001, which moves accounts.</summary>

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Kcms.Controls;
 using Kcms.Controls.AccessControl;
@@ -12,6 +11,7 @@ using WELRARIO.Contas.Baixas.Lote;
 using WELRARIO.Contas.Descontos_Cheques_Boletos;
 using WELRARIO.Contas.Baixas.Receber;
 using Xunit;
+using static Acoes;
 
 /// <summary>
 /// Financeiro › Baixa de Contas (Receber, Pagar), Baixa em Lote, Descontos de Cheques e Títulos and
@@ -20,32 +20,7 @@ using Xunit;
 /// </summary>
 public class FinanceiroBaixaTests
 {
-    private static object Valor(string sql)
-    {
-        return Global.Dados.db.SQL(sql);
-    }
-
-    private static void Executar(string sql)
-    {
-        Assert.True(Global.Dados.db.ToModify(sql), Global.Dados.db.LastError);
-    }
-
     /// <summary>A field (control or value) of a form, as its own code reaches it.</summary>
-    private static T Campo<T>(object form, string nome)
-    {
-        for (Type tipo = form.GetType(); ; tipo = tipo.BaseType)
-        {
-            FieldInfo campo = tipo.GetField(nome, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
-            if (campo != null)
-                return (T)campo.GetValue(form);
-        }
-    }
-
-    private static object Chamar(object form, string metodo, params object[] argumentos)
-    {
-        return form.GetType().GetMethod(metodo, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, argumentos);
-    }
-
     private static void Limpar()
     {
         Executar("DELETE FROM LANC_CTA_CONTABIL WHERE IDREF IN (SELECT IDLANCFIN FROM LANC_FIN WHERE CODCLI = 87001 OR CODFORN = 87001)");
@@ -97,11 +72,11 @@ public class FinanceiroBaixaTests
     /// <summary>Picks bank account 87001 and payment form 87001 in the account entry and confirms it.</summary>
     private static void LancarNaConta(mdfLancCtaCorrente lancamento)
     {
-        ComboBox contas = Campo<ComboBox>(lancamento, "cmbConta");
+        ComboBox contas = Membro<ComboBox>(lancamento, "cmbConta");
         contas.SelectedItem = contas.Items.Cast<WELRARIO.ContasCorrentes>().Single(c => c.CodConta == 87001);
-        ComboBox formas = Campo<ComboBox>(lancamento, "cmbFormaPgto");
+        ComboBox formas = Membro<ComboBox>(lancamento, "cmbFormaPgto");
         formas.SelectedItem = formas.Items.Cast<ItemCmb>().Single(f => f.Codigo == 87001);
-        Campo<Button>(lancamento, "btnConfirmar").PerformClick();
+        Membro<Button>(lancamento, "btnConfirmar").PerformClick();
     }
 
     /// <summary>NewBaixa as frmPrincipal's mnReceber_Click / mnPagar_Click opens it, shown, with the titles of 87001 listed.</summary>
@@ -125,7 +100,7 @@ public class FinanceiroBaixaTests
             baixa.Text = "Baixa de Titulos a Pagar";
         }
         baixa.Show();
-        Campo<kcmTextBox>(baixa, "txtCodCliForn").Text = "87001";
+        Membro<kcmTextBox>(baixa, "txtCodCliForn").Text = "87001";
         Chamar(baixa, "pesquisaCliFornTitulos", 87001);
         return baixa;
     }
@@ -143,13 +118,13 @@ public class FinanceiroBaixaTests
             File.Delete(recibo);
             using (NewBaixa baixa = AbrirBaixa(bsLANC_FIN.enmTipoTrans.eTransReceber))
             {
-                kcmListview titulos = Campo<kcmListview>(baixa, "lstTitulos");
+                kcmListview titulos = Membro<kcmListview>(baixa, "lstTitulos");
                 Assert.Equal("T87001", titulos.Items.Cast<ListViewItem>().Single().SubItems[1].Text);
                 titulos.Items[0].Checked = true;
-                Assert.Equal("100,00", Campo<TextBox>(baixa, "txtTotalAPagar").Text);
-                Janelas.Quando<mdfBaixaReceber>(f => Campo<Button>(f, "btnConfirmar").PerformClick());
+                Assert.Equal("100,00", Membro<TextBox>(baixa, "txtTotalAPagar").Text);
+                Janelas.Quando<mdfBaixaReceber>(f => Membro<Button>(f, "btnConfirmar").PerformClick());
                 Janelas.Quando<mdfLancCtaCorrente>(LancarNaConta);
-                Campo<Button>(baixa, "btnBaixar").PerformClick();
+                Membro<Button>(baixa, "btnBaixar").PerformClick();
             }
 
             Assert.Empty(Janelas.Mensagens);
@@ -189,26 +164,26 @@ public class FinanceiroBaixaTests
             Executar("UPDATE PARAM_FINANCEIRO SET COD_FORMA_PGTO_TERCEIROS = 87001");
             using (NewBaixa baixa = AbrirBaixa(bsLANC_FIN.enmTipoTrans.eTransPagar))
             {
-                Campo<kcmListview>(baixa, "lstTitulos").Items[0].Checked = true;
+                Membro<kcmListview>(baixa, "lstTitulos").Items[0].Checked = true;
                 Janelas.Quando<mdfBaixaReceber>(f =>
                 {
-                    Campo<Button>(f, "btnChequeTerc").PerformClick();
-                    Campo<Button>(f, "btnConfirmar").PerformClick();
+                    Membro<Button>(f, "btnChequeTerc").PerformClick();
+                    Membro<Button>(f, "btnConfirmar").PerformClick();
                 });
                 Janelas.Quando<frmChequeTerceiros>(f =>
                 {
-                    ListView abertos = Campo<ListView>(f, "lstChequesAB");
+                    ListView abertos = Membro<ListView>(f, "lstChequesAB");
                     Assert.Equal("87003", abertos.Items.Cast<ListViewItem>().Single().Text);
                     abertos.Items[0].Selected = true;
                     Chamar(f, "lstChequesAB_DoubleClick", f, EventArgs.Empty);
-                    Campo<Button>(f, "btnConfirmar").PerformClick();
+                    Membro<Button>(f, "btnConfirmar").PerformClick();
                 });
                 Janelas.Quando<mdfLancCtaCorrente>(f =>
                 {
-                    Assert.Equal(87001, ((ItemCmb)Campo<ComboBox>(f, "cmbFormaPgto").SelectedItem).Codigo);
+                    Assert.Equal(87001, ((ItemCmb)Membro<ComboBox>(f, "cmbFormaPgto").SelectedItem).Codigo);
                     LancarNaConta(f);
                 });
-                Campo<Button>(baixa, "btnBaixar").PerformClick();
+                Membro<Button>(baixa, "btnBaixar").PerformClick();
             }
 
             Assert.Empty(Janelas.Mensagens);
@@ -238,20 +213,20 @@ public class FinanceiroBaixaTests
             using (BaixaLote lote = new BaixaLote())
             {
                 lote.Show();
-                Campo<RadioButton>(lote, "rbReceber").Checked = true;
-                Campo<DateTimePicker>(lote, "dtInicio").Value = DateTime.Today.AddDays(400);
-                Campo<DateTimePicker>(lote, "dtTermino").Value = DateTime.Today.AddDays(400);
-                Campo<Button>(lote, "btnPesquisar").PerformClick();
-                Campo<Button>(lote, "btnDesmarcarTodos").PerformClick();
-                ListViewItem titulo = Campo<ListView>(lote, "lstTitulos").Items.Cast<ListViewItem>().Single(i => i.Text == "T87004");
+                Membro<RadioButton>(lote, "rbReceber").Checked = true;
+                Membro<DateTimePicker>(lote, "dtInicio").Value = DateTime.Today.AddDays(400);
+                Membro<DateTimePicker>(lote, "dtTermino").Value = DateTime.Today.AddDays(400);
+                Membro<Button>(lote, "btnPesquisar").PerformClick();
+                Membro<Button>(lote, "btnDesmarcarTodos").PerformClick();
+                ListViewItem titulo = Membro<ListView>(lote, "lstTitulos").Items.Cast<ListViewItem>().Single(i => i.Text == "T87004");
                 titulo.Checked = true;
-                Assert.Equal("80,00", Campo<TextBox>(lote, "txtTotalAPagar").Text);
-                Campo<TextBox>(lote, "txtCodConta").Text = "87001";
+                Assert.Equal("80,00", Membro<TextBox>(lote, "txtTotalAPagar").Text);
+                Membro<TextBox>(lote, "txtCodConta").Text = "87001";
                 Chamar(lote, "txtCodConta_Leave", lote, EventArgs.Empty);
-                Campo<TextBox>(lote, "txtCodFormaPGTO").Text = "87001";
+                Membro<TextBox>(lote, "txtCodFormaPGTO").Text = "87001";
                 Chamar(lote, "txtCodFormaPGTO_Leave", lote, EventArgs.Empty);
                 Janelas.Responder(DialogResult.Yes);
-                Campo<Button>(lote, "btnConfirmar").PerformClick();
+                Membro<Button>(lote, "btnConfirmar").PerformClick();
             }
 
             Assert.Equal(new[] { "Tem certeza que deseja realizar uma baixa em lote no valor de R$ 80,00", "1 título(s) baixado(s) com sucesso!" }, Janelas.Mensagens);
@@ -285,19 +260,19 @@ public class FinanceiroBaixaTests
             {
                 descontos.StatusForm = Kcms.Models.enmStatusForm.Add;
                 descontos.Show();
-                Campo<TextBox>(descontos, "txtCodigo").Text = "87001";
-                Campo<ComboBox>(descontos, "cbFormaPgto").SelectedValue = 87001;
-                Campo<Button>(descontos, "btnPesquisar").PerformClick();
-                ListView passo1 = Campo<ListView>(descontos, "lstPasso1");
+                Membro<TextBox>(descontos, "txtCodigo").Text = "87001";
+                Membro<ComboBox>(descontos, "cbFormaPgto").SelectedValue = 87001;
+                Membro<Button>(descontos, "btnPesquisar").PerformClick();
+                ListView passo1 = Membro<ListView>(descontos, "lstPasso1");
                 Assert.Equal("BANCO 870", passo1.Items.Cast<ListViewItem>().Single().SubItems[1].Text);
                 passo1.Items[0].Checked = true;
-                Button avancar = Campo<Button>(descontos, "btnConfirmar");
+                Button avancar = Membro<Button>(descontos, "btnConfirmar");
                 avancar.PerformClick();
-                Campo<ListView>(descontos, "lstBancos").Items.Cast<ListViewItem>().Single(i => i.SubItems[2].Text == "870").Checked = true;
+                Membro<ListView>(descontos, "lstBancos").Items.Cast<ListViewItem>().Single(i => i.SubItems[2].Text == "870").Checked = true;
                 Application.DoEvents();
                 avancar.PerformClick();
-                Assert.Equal("20,00", Campo<TextBox>(descontos, "txtTotDesconto").Text);
-                Assert.Equal("980,00", Campo<TextBox>(descontos, "txtTotAReceber").Text);
+                Assert.Equal("20,00", Membro<TextBox>(descontos, "txtTotDesconto").Text);
+                Assert.Equal("980,00", Membro<TextBox>(descontos, "txtTotAReceber").Text);
                 Janelas.Quando<mdfLancCtaCorrente>(LancarNaConta);
                 avancar.PerformClick();
             }
@@ -337,13 +312,13 @@ public class FinanceiroBaixaTests
             Descontado(87009);
             Janelas.Quando<LiquidarTitulos>(f =>
             {
-                ListView titulos = Campo<ListView>(f, "lstTitulos");
+                ListView titulos = Membro<ListView>(f, "lstTitulos");
                 titulos.Items.Cast<ListViewItem>().Single(i => i.Text == "T87006").Checked = true;
-                Campo<Button>(f, "btnConfirmar").PerformClick();
+                Membro<Button>(f, "btnConfirmar").PerformClick();
                 titulos.Items.Cast<ListViewItem>().Single(i => i.Text == "T87007").Checked = true;
-                Campo<Button>(f, "btnEstornar").PerformClick();
+                Membro<Button>(f, "btnEstornar").PerformClick();
                 Assert.Equal(new[] { "T87009" }, titulos.Items.Cast<ListViewItem>().Select(i => i.Text).Where(t => t.StartsWith("T870")));
-                Campo<Button>(f, "btnCancelar").PerformClick();
+                Membro<Button>(f, "btnCancelar").PerformClick();
             });
             Janelas.Responder(DialogResult.Yes);
             Janelas.Responder(DialogResult.OK);
@@ -390,14 +365,14 @@ public class FinanceiroBaixaTests
             Titulo(87008, "C", 100m, 5);
             using (NewBaixa baixa = AbrirBaixa(bsLANC_FIN.enmTipoTrans.eTransReceber))
             {
-                Campo<kcmListview>(baixa, "lstTitulos").Items[0].Checked = true;
+                Membro<kcmListview>(baixa, "lstTitulos").Items[0].Checked = true;
                 Janelas.Quando<mdfBaixaReceber>(f =>
                 {
-                    Campo<TextBox>(f, "txtValorBaixa").Text = "40,00";
-                    Campo<Button>(f, "btnConfirmar").PerformClick();
+                    Membro<TextBox>(f, "txtValorBaixa").Text = "40,00";
+                    Membro<Button>(f, "btnConfirmar").PerformClick();
                 });
                 Janelas.Quando<mdfLancCtaCorrente>(LancarNaConta);
-                Campo<Button>(baixa, "btnBaixar").PerformClick();
+                Membro<Button>(baixa, "btnBaixar").PerformClick();
             }
 
             Assert.Equal("BP", Valor("SELECT STATUS FROM LANC_FIN WHERE IDLANCFIN = 87008"));
@@ -435,18 +410,18 @@ public class FinanceiroBaixaTests
             baixa.Data_Pagamento = DateTime.Today;
             baixa.Titulos_A_Baixar = new[] { new WELRARIO.Contas.Baixas.TiposBaixa { DtEmissao = DateTime.Today.AddDays(-10), lanc_fin = lancamento } };
             baixa.Show();
-            Campo<TextBox>(baixa, "txtPercDesc").Text = desconto.ToString();
+            Membro<TextBox>(baixa, "txtPercDesc").Text = desconto.ToString();
             Chamar(baixa, "txtPercDesc_Leave", baixa, EventArgs.Empty);
-            Campo<DateTimePicker>(baixa, "dtPagamento").Value = DateTime.Today.AddDays(dias);
+            Membro<DateTimePicker>(baixa, "dtPagamento").Value = DateTime.Today.AddDays(dias);
             if (desconto != 0)
                 Janelas.Responder(DialogResult.Yes);
             Janelas.Quando<CustomLogin>(f =>
             {
-                Campo<TextBox>(f, "txtUsuario").Text = "ADMIN";
-                Campo<TextBox>(f, "txtSenha").Text = administrador ? "admin" : "errada";
-                Campo<Button>(f, administrador ? "btnConfirmar" : "btnCancelar").PerformClick();
+                Membro<TextBox>(f, "txtUsuario").Text = "ADMIN";
+                Membro<TextBox>(f, "txtSenha").Text = administrador ? "admin" : "errada";
+                Membro<Button>(f, administrador ? "btnConfirmar" : "btnCancelar").PerformClick();
             });
-            Campo<Button>(baixa, "btnConfirmar").PerformClick();
+            Membro<Button>(baixa, "btnConfirmar").PerformClick();
 
             Assert.Equal(mensagem, Janelas.Mensagens.First());
             Assert.Equal(administrador, baixa.Confirmou);
@@ -482,39 +457,39 @@ public class FinanceiroBaixaTests
             Kcms.Solus.Financeiro.FinanceiroBL.Atualiza_Saldo_Cliente(Global.Dados.db, 87001);
             using (NewBaixa baixa = AbrirBaixa(bsLANC_FIN.enmTipoTrans.eTransReceber))
             {
-                kcmListview titulos = Campo<kcmListview>(baixa, "lstTitulos");
+                kcmListview titulos = Membro<kcmListview>(baixa, "lstTitulos");
                 Assert.Equal(new[] { "T87010" }, Linhas(titulos, 1));
-                Assert.Equal(new[] { "T87012" }, Linhas(Campo<kcmListview>(baixa, "lstDependentes"), 1));
+                Assert.Equal(new[] { "T87012" }, Linhas(Membro<kcmListview>(baixa, "lstDependentes"), 1));
 
                 System.Threading.Thread.Sleep(1000);
-                Campo<RadioButton>(baixa, "rbTodos").Checked = true;
+                Membro<RadioButton>(baixa, "rbTodos").Checked = true;
                 Assert.Equal(new[] { "T87011", "T87010" }, Linhas(titulos, 1));
-                TabControl abas = Campo<TabControl>(baixa, "tcTitulos");
+                TabControl abas = Membro<TabControl>(baixa, "tcTitulos");
                 abas.SelectedIndex = 4;
-                ListView totais = Campo<kcmListview>(baixa, "lstTotalizacao");
+                ListView totais = Membro<kcmListview>(baixa, "lstTotalizacao");
                 Assert.Equal(new[] { "0,00", "100,00", "50,00", "0,00", "50,00", "0,00", "0,00", "100,00" }, Linhas(totais, 1));
                 abas.SelectedIndex = 0;
-                Campo<Button>(baixa, "btnMarcarTodos").PerformClick();
+                Membro<Button>(baixa, "btnMarcarTodos").PerformClick();
                 // A settled title is ticked but owes nothing more.
                 Assert.True(titulos.Items[0].Checked);
-                Assert.Equal("100,00", Campo<TextBox>(baixa, "txtTotalAPagar").Text);
+                Assert.Equal("100,00", Membro<TextBox>(baixa, "txtTotalAPagar").Text);
 
                 System.Threading.Thread.Sleep(1000);
-                Campo<RadioButton>(baixa, "rbAberto").Checked = true;
-                ComboBox pesquisaPor = Campo<ComboBox>(baixa, "cmbPesquisaPor");
+                Membro<RadioButton>(baixa, "rbAberto").Checked = true;
+                ComboBox pesquisaPor = Membro<ComboBox>(baixa, "cmbPesquisaPor");
                 pesquisaPor.SelectedIndex = 1;
-                Campo<kcmTextBox>(baixa, "txtCodCliForn").Text = "T87010";
+                Membro<kcmTextBox>(baixa, "txtCodCliForn").Text = "T87010";
                 System.Threading.Thread.Sleep(1000);
                 Chamar(baixa, "pesquisaCliFornTitulos", 0);
-                Assert.EndsWith("CLIENTE 87001", Campo<Label>(baixa, "lblRazaoSocial").Text);
+                Assert.EndsWith("CLIENTE 87001", Membro<Label>(baixa, "lblRazaoSocial").Text);
                 Assert.True(titulos.Items[0].Checked);
-                Assert.Equal("100,00", Campo<TextBox>(baixa, "txtTotalAPagar").Text);
+                Assert.Equal("100,00", Membro<TextBox>(baixa, "txtTotalAPagar").Text);
 
                 pesquisaPor.SelectedIndex = 2;
-                Campo<kcmTextBox>(baixa, "txtCodCliForn").Text = "87001";
+                Membro<kcmTextBox>(baixa, "txtCodCliForn").Text = "87001";
                 System.Threading.Thread.Sleep(1000);
                 Chamar(baixa, "pesquisaCliFornTitulos", 87001);
-                Assert.Equal("TIPO 87001", Campo<Label>(baixa, "lblFantasia").Text);
+                Assert.Equal("TIPO 87001", Membro<Label>(baixa, "lblFantasia").Text);
                 Assert.Equal(new[] { "T87010" }, Linhas(titulos, 1));
             }
             Assert.Empty(Janelas.Mensagens);
@@ -542,10 +517,10 @@ public class FinanceiroBaixaTests
             {
                 baixa.Show();
                 System.Threading.Thread.Sleep(1000);
-                Campo<RadioButton>(baixa, "rbTodos").Checked = true;
+                Membro<RadioButton>(baixa, "rbTodos").Checked = true;
                 if (marcado != null)
-                    Campo<kcmListview>(baixa, "lstTitulos").Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == marcado).Checked = true;
-                Campo<Button>(baixa, "btnBaixar").PerformClick();
+                    Membro<kcmListview>(baixa, "lstTitulos").Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == marcado).Checked = true;
+                Membro<Button>(baixa, "btnBaixar").PerformClick();
             }
 
             Assert.Equal(new[] { mensagem }, Janelas.Mensagens);

@@ -8,6 +8,7 @@ using WELRARIO;
 using WELRARIO.Contas.LancamentoFinanceiro;
 using WELRARIO.Financeiro;
 using Xunit;
+using static Acoes;
 
 /// <summary>
 /// Financeiro › Lançamento (Fin_Lancamento, LancFin, mdfLancFin), Renegociação (frmRenegociarTitulos), Estornos
@@ -15,21 +16,6 @@ using Xunit;
 /// </summary>
 public class FinanceiroLancamentoTests
 {
-    private static T Campo<T>(object form, string nome)
-    {
-        return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-    }
-
-    private static void Chamar(object form, string metodo, params object[] args)
-    {
-        form.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-    }
-
-    private static void Clicar(Control form, string botao)
-    {
-        ((Button)form.Controls.Find(botao, true)[0]).PerformClick();
-    }
-
     /// <summary>A key pressed on the form (what the form's ProcessCmdKey sees).</summary>
     private static void Tecla(Form form, Keys tecla)
     {
@@ -37,39 +23,29 @@ public class FinanceiroLancamentoTests
         typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { m, tecla });
     }
 
-    private static void Sql(string sql)
-    {
-        Assert.True(Global.Dados.db.ToModify(sql), Global.Dados.db.LastError);
-    }
-
-    private static object Valor(string sql)
-    {
-        return Global.Dados.db.SQL(sql);
-    }
-
     private const string Titulos = "SELECT IDLANCFIN FROM LANC_FIN WHERE CODFORN BETWEEN 86000 AND 86999 OR CODCLI BETWEEN 86000 AND 86999";
 
     private static void Cadastros()
     {
         Limpar();
-        Sql("INSERT INTO CDFORNECEDOR (CODFORN, RAZAOSOCIAL) VALUES (86001, 'FORNECEDOR 86001')");
-        Sql("INSERT INTO CDCLIENTES (CODCLI, RAZAOSOCIAL) VALUES (86001, 'CLIENTE 86001')");
-        Sql("INSERT INTO CDSIT_TITULO (CODSIT_TITULO, DESCRICAO) VALUES (86001, 'NORMAL 86001')");
-        Sql("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO, MOVI_CONTA) VALUES (86001, 'DINHEIRO 86001', 'S')");
-        Sql("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO) VALUES (86002, 'CHEQUE 86002')");
-        Sql("INSERT INTO CDOPERACAOFIN (CODOPERACAO, DESCRICAO, INATIVO) VALUES (86001, 'OPERACAO 86001', 'N')");
-        Sql("INSERT INTO CDCENTROCUSTO (IDCENTROCUSTO, DESCRICAO, INATIVO) VALUES (86001, 'CENTRO 86001', 'N')");
-        Sql("INSERT INTO CDBANCOS (CODBANCO, DESCRICAO, INATIVO) VALUES ('860', 'BANCO 860', 'N')");
-        Sql("INSERT INTO CDCONTACORR (CODCONTA, DESCRICAO, SALDO, INATIVO) VALUES (86001, 'CONTA 86001', 500, 'N')");
-        Sql("INSERT INTO PLANO_CTA_CONTABIL (IDPLANO_CTA_CONTABIL, CODPLANOCONTAS, DESCRICAO) VALUES (86001, '8.6.001', 'DEBITO 86001')");
-        Sql("INSERT INTO PLANO_CTA_CONTABIL (IDPLANO_CTA_CONTABIL, CODPLANOCONTAS, DESCRICAO) VALUES (86002, '8.6.002', 'CREDITO 86002')");
-        Sql("INSERT INTO PLANO_CONTAS (IDPLANOCONTAS, CODPLANOCONTAS, DESCRICAO, INATIVO, TIPO_DC, GERA_MOVTO, IDPLANOCTA_CONTABILDEB, IDPLANOCTA_CONTABILCRED) " +
+        Executar("INSERT INTO CDFORNECEDOR (CODFORN, RAZAOSOCIAL) VALUES (86001, 'FORNECEDOR 86001')");
+        Executar("INSERT INTO CDCLIENTES (CODCLI, RAZAOSOCIAL) VALUES (86001, 'CLIENTE 86001')");
+        Executar("INSERT INTO CDSIT_TITULO (CODSIT_TITULO, DESCRICAO) VALUES (86001, 'NORMAL 86001')");
+        Executar("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO, MOVI_CONTA) VALUES (86001, 'DINHEIRO 86001', 'S')");
+        Executar("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO) VALUES (86002, 'CHEQUE 86002')");
+        Executar("INSERT INTO CDOPERACAOFIN (CODOPERACAO, DESCRICAO, INATIVO) VALUES (86001, 'OPERACAO 86001', 'N')");
+        Executar("INSERT INTO CDCENTROCUSTO (IDCENTROCUSTO, DESCRICAO, INATIVO) VALUES (86001, 'CENTRO 86001', 'N')");
+        Executar("INSERT INTO CDBANCOS (CODBANCO, DESCRICAO, INATIVO) VALUES ('860', 'BANCO 860', 'N')");
+        Executar("INSERT INTO CDCONTACORR (CODCONTA, DESCRICAO, SALDO, INATIVO) VALUES (86001, 'CONTA 86001', 500, 'N')");
+        Executar("INSERT INTO PLANO_CTA_CONTABIL (IDPLANO_CTA_CONTABIL, CODPLANOCONTAS, DESCRICAO) VALUES (86001, '8.6.001', 'DEBITO 86001')");
+        Executar("INSERT INTO PLANO_CTA_CONTABIL (IDPLANO_CTA_CONTABIL, CODPLANOCONTAS, DESCRICAO) VALUES (86002, '8.6.002', 'CREDITO 86002')");
+        Executar("INSERT INTO PLANO_CONTAS (IDPLANOCONTAS, CODPLANOCONTAS, DESCRICAO, INATIVO, TIPO_DC, GERA_MOVTO, IDPLANOCTA_CONTABILDEB, IDPLANOCTA_CONTABILCRED) " +
             "VALUES (86001, '86.001', 'DESPESA 86001', 'N', 'D', 'S', 86001, 86002)");
     }
 
     private static void Titulo(int id, string tipo, string status, decimal valor, int idLancContas = 0)
     {
-        Sql("INSERT INTO LANC_FIN (IDLANCFIN, IDREF, NRTITULO, TIPOTRANS, STATUS, CODCLI, CODFORN, VLRINICIAL, VLRTITULO, VLRPAGO, DTEMISSAO, DTVENC, DTPGTO, IDLANCCONTAS, IDLANCTELAS) " +
+        Executar("INSERT INTO LANC_FIN (IDLANCFIN, IDREF, NRTITULO, TIPOTRANS, STATUS, CODCLI, CODFORN, VLRINICIAL, VLRTITULO, VLRPAGO, DTEMISSAO, DTVENC, DTPGTO, IDLANCCONTAS, IDLANCTELAS) " +
             "VALUES (" + id + ", " + id + ", 'L00000" + id + "/1', '" + tipo + "', '" + status + "', " + (tipo == "C" ? "86001, NULL" : "NULL, 86001") + ", " +
             valor + ", " + valor + ", " + (status == "AB" ? "NULL" : valor.ToString()) + ", '2026-11-02', '2026-11-30', " +
             (status == "AB" ? "NULL" : "'2026-11-20'") + ", " + (idLancContas == 0 ? "NULL" : idLancContas.ToString()) + ", 'L')");
@@ -102,13 +78,13 @@ public class FinanceiroLancamentoTests
     /// <summary>Fills mdfLancFin as a user does for a payable title of supplier 86001 (value, party, situation, form, operation).</summary>
     private static void Preencher(mdfLancFin f, string valor)
     {
-        Campo<TextBox>(f, "txtVlrTitulo").Text = valor;
-        Campo<TextBox>(f, "txtCodCliForn").Text = "86001";
+        Membro<TextBox>(f, "txtVlrTitulo").Text = valor;
+        Membro<TextBox>(f, "txtCodCliForn").Text = "86001";
         Chamar(f, "txtCodCliForn_Leave", null, EventArgs.Empty);
-        Campo<TextBox>(f, "txtCodSitTitulo").Text = "86001";
+        Membro<TextBox>(f, "txtCodSitTitulo").Text = "86001";
         Chamar(f, "txtCodSitTitulo_Leave", null, EventArgs.Empty);
-        Global.SelectItemCmb(Campo<ComboBox>(f, "cmbFormaPgto"), 86001);
-        Global.SelectItemCmb(Campo<ComboBox>(f, "cmbOperFinanc"), 86001);
+        Global.SelectItemCmb(Membro<ComboBox>(f, "cmbFormaPgto"), 86001);
+        Global.SelectItemCmb(Membro<ComboBox>(f, "cmbOperFinanc"), 86001);
     }
 
     /// <summary>Adds a rateio (F9) of the value given (the rest of the title when null) to cost centre and account 86001.</summary>
@@ -116,10 +92,10 @@ public class FinanceiroLancamentoTests
     {
         Janelas.Quando<DadosRateios>(r =>
         {
-            Campo<ComboBox>(r, "cmbCentroCusto").SelectedIndex = Campo<List<int>>(r, "centros").IndexOf(86001);
-            Campo<ComboBox>(r, "cmbPlanoContas").SelectedIndex = Campo<List<int>>(r, "contas").IndexOf(86001);
+            Membro<ComboBox>(r, "cmbCentroCusto").SelectedIndex = Membro<List<int>>(r, "centros").IndexOf(86001);
+            Membro<ComboBox>(r, "cmbPlanoContas").SelectedIndex = Membro<List<int>>(r, "contas").IndexOf(86001);
             if (valor != null)
-                Campo<TextBox>(r, "txtValor").Text = valor;
+                Membro<TextBox>(r, "txtValor").Text = valor;
             Clicar(r, "btnConfirmar");
         });
         Tecla(f, Keys.F9);
@@ -162,12 +138,12 @@ public class FinanceiroLancamentoTests
         Cadastros();
         try
         {
-            Sql("INSERT INTO LANC_CONTAS (IDLANCCONTAS, CODCONTA, CODFORMA, TIPOTRANS, BAIXADO, HISTORICO, VLRTOTAL, DTMOVTO) VALUES (86101, 86001, 86001, 'C', 'S', 'RECEBIDO 86101', 100, '2026-11-20')");
+            Executar("INSERT INTO LANC_CONTAS (IDLANCCONTAS, CODCONTA, CODFORMA, TIPOTRANS, BAIXADO, HISTORICO, VLRTOTAL, DTMOVTO) VALUES (86101, 86001, 86001, 'C', 'S', 'RECEBIDO 86101', 100, '2026-11-20')");
             Titulo(86101, "C", "BT", 100, 86101);
             Janelas.Quando<EstornoFin>(f =>
             {
-                Campo<ComboBox>(f, "cbCampo1").SelectedIndex = 0;
-                Campo<TextBox>(f, "txtCriterio1").Text = "86101";
+                Membro<ComboBox>(f, "cbCampo1").SelectedIndex = 0;
+                Membro<TextBox>(f, "txtCriterio1").Text = "86101";
                 Clicar(f, "btnBuscar");
                 Janelas.Responder(DialogResult.Yes);
                 Clicar(f, "btnExcluir");
@@ -198,14 +174,14 @@ public class FinanceiroLancamentoTests
         {
             Titulo(86201, "C", "AB", 100);
             Titulo(86202, "C", "AB", 50);
-            Sql("UPDATE LANC_FIN SET CODFORMA = 86001 WHERE IDLANCFIN IN (86201, 86202)");
+            Executar("UPDATE LANC_FIN SET CODFORMA = 86001 WHERE IDLANCFIN IN (86201, 86202)");
             Janelas.Quando<frmRenegociarTitulos>(f =>
             {
-                Campo<TextBox>(f, "txtCodCli").Text = "86001";
+                Membro<TextBox>(f, "txtCodCli").Text = "86001";
                 Chamar(f, "txtCodCli_Leave", null, EventArgs.Empty);
-                foreach (ListViewItem item in Campo<ListView>(f, "lstTitulos").Items)
+                foreach (ListViewItem item in Membro<ListView>(f, "lstTitulos").Items)
                     item.Checked = true;
-                Campo<TextBox>(f, "txtNrParcelas").Text = "2";
+                Membro<TextBox>(f, "txtNrParcelas").Text = "2";
                 Clicar(f, "btnGerarParcelas");
                 Clicar(f, "btnConfirmar");
             });
@@ -235,14 +211,14 @@ public class FinanceiroLancamentoTests
             Kcms.Forms.BaseRegister lista = Application.OpenForms.OfType<Kcms.Forms.BaseRegister>().Single(f => f.Text == "Cadastro de cheques de terceiros");
             Janelas.Quando<frmControleCheque>(f =>
             {
-                Campo<TextBox>(f, "txtCodCli").Text = "86001";
+                Membro<TextBox>(f, "txtCodCli").Text = "86001";
                 Chamar(f, "txtCodCli_Leave", null, EventArgs.Empty);
-                Campo<TextBox>(f, "txtCodBanco").Text = "860";
-                Campo<TextBox>(f, "txtAgencia").Text = "1234";
-                Campo<TextBox>(f, "txtConta").Text = "5678";
-                Campo<TextBox>(f, "txtNrCheque").Text = "860001";
-                Campo<TextBox>(f, "txtValor").Text = "80,00";
-                Campo<TextBox>(f, "txtProprietario").Text = "PROPRIETARIO 86001";
+                Membro<TextBox>(f, "txtCodBanco").Text = "860";
+                Membro<TextBox>(f, "txtAgencia").Text = "1234";
+                Membro<TextBox>(f, "txtConta").Text = "5678";
+                Membro<TextBox>(f, "txtNrCheque").Text = "860001";
+                Membro<TextBox>(f, "txtValor").Text = "80,00";
+                Membro<TextBox>(f, "txtProprietario").Text = "PROPRIETARIO 86001";
                 Clicar(f, "btnAdicionar");
                 Clicar(f, "btnConfirmar");
             });
@@ -275,13 +251,13 @@ public class FinanceiroLancamentoTests
             Titulo(86301, "C", "AB", 10);
             Titulo(86302, "D", "BT", 20);
             Titulo(86303, "C", "CA", 30);
-            Sql("UPDATE LANC_FIN SET IDLANCPREVISOES = 1 WHERE IDLANCFIN = 86303");
+            Executar("UPDATE LANC_FIN SET IDLANCPREVISOES = 1 WHERE IDLANCFIN = 86303");
             Fin_Lancamento.Lancar();
             LancFin lista = Application.OpenForms.OfType<LancFin>().Single();
             lista.Controls.Find("txtPesquisa", true)[0].Text = "L0000086";
-            Campo<ComboBox>(lista, "cmbStatus").Text = status;
-            Campo<ComboBox>(lista, "cmbTipoLancamento").Text = tipo;
-            Campo<CheckBox>(lista, "cbPrevisoes").Checked = previsoes;
+            Membro<ComboBox>(lista, "cmbStatus").Text = status;
+            Membro<ComboBox>(lista, "cmbTipoLancamento").Text = tipo;
+            Membro<CheckBox>(lista, "cbPrevisoes").Checked = previsoes;
             DataGridView grade = (DataGridView)lista.Controls.Find("GridDados", true)[0];
             string listados = string.Join(" ", grade.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).OrderBy(c => c));
             lista.Close();
@@ -305,7 +281,7 @@ public class FinanceiroLancamentoTests
         try
         {
             Titulo(86311, "C", status, 70);
-            Sql("UPDATE CDCLIENTES SET SALDO = 70 WHERE CODCLI = 86001");
+            Executar("UPDATE CDCLIENTES SET SALDO = 70 WHERE CODCLI = 86001");
             Fin_Lancamento.Lancar();
             LancFin lista = Application.OpenForms.OfType<LancFin>().Single();
             lista.Controls.Find("txtPesquisa", true)[0].Text = "L0000086311";
@@ -332,13 +308,13 @@ public class FinanceiroLancamentoTests
         try
         {
             Titulo(86321, "D", "AB", 90);
-            Sql("UPDATE LANC_FIN SET CODSIT_TITULO = 86001, CODFORMA = 86001, CODOPERACAO = 86001 WHERE IDLANCFIN = 86321");
-            Sql("INSERT INTO LANC_FIN_RATEIOS (IDLANCFIN, IDCUSTO, IDPLANOCONTAS, VLRRATEIO) VALUES (86321, 86001, 86001, 90)");
+            Executar("UPDATE LANC_FIN SET CODSIT_TITULO = 86001, CODFORMA = 86001, CODOPERACAO = 86001 WHERE IDLANCFIN = 86321");
+            Executar("INSERT INTO LANC_FIN_RATEIOS (IDLANCFIN, IDCUSTO, IDPLANOCONTAS, VLRRATEIO) VALUES (86321, 86001, 86001, 90)");
             FNC.LancPlanoContabil(86321, 86001, 90);
             Janelas.Quando<mdfLancFin>(f =>
             {
-                Assert.Equal("L0000086321/1", Campo<TextBox>(f, "txtNrTitulo").Text);
-                Assert.Equal("FORNECEDOR 86001", Campo<Label>(f, "lblRazaoSocial").Text);
+                Assert.Equal("L0000086321/1", Membro<TextBox>(f, "txtNrTitulo").Text);
+                Assert.Equal("FORNECEDOR 86001", Membro<Label>(f, "lblRazaoSocial").Text);
                 Clicar(f, "btnConfirmar");
             });
             int codigo = 86321;
@@ -372,7 +348,7 @@ public class FinanceiroLancamentoTests
                 Preencher(f, "150,00");
                 Rateio(f, rateio);
                 if (numero != null)
-                    Campo<TextBox>(f, "txtNrTitulo").Text = numero;
+                    Membro<TextBox>(f, "txtNrTitulo").Text = numero;
                 Clicar(f, "btnConfirmar");
                 f.Close();
             });
@@ -403,15 +379,15 @@ public class FinanceiroLancamentoTests
         Janelas.Iniciar();
         Cadastros();
         object formaCheque = Valor("SELECT COD_FORMA_CHEQUE FROM PARAM_GERAL");
-        Sql("UPDATE PARAM_GERAL SET COD_FORMA_CHEQUE = 86002");
+        Executar("UPDATE PARAM_GERAL SET COD_FORMA_CHEQUE = 86002");
         Global.Dados.par.Geral.Open();
         try
         {
             Janelas.Quando<mdfLancFin>(f =>
             {
                 Preencher(f, "40,00");
-                Global.SelectItemCmb(Campo<ComboBox>(f, "cmbFormaPgto"), 86002);
-                Campo<TextBox>(f, "txtLinhaDig").Text = linha;
+                Global.SelectItemCmb(Membro<ComboBox>(f, "cmbFormaPgto"), 86002);
+                Membro<TextBox>(f, "txtLinhaDig").Text = linha;
                 if (mensagem.StartsWith("Banco"))
                     Janelas.Responder(DialogResult.No);
                 Chamar(f, "btnLinhaDig_Click", null, EventArgs.Empty);
@@ -451,15 +427,15 @@ public class FinanceiroLancamentoTests
             Janelas.Quando<mdfLancFin>(f =>
             {
                 Preencher(f, "150,00");
-                Campo<Kcms.Controls.kcmTextBox>(f, "txtDtVencimento").AsDateTime = DateTime.Today.AddDays(diasVencimento);
-                Campo<TextBox>(f, "txtJurosDias").Text = juros;
-                Campo<CheckBox>(f, "cbPago").Checked = true;
+                Membro<Kcms.Controls.kcmTextBox>(f, "txtDtVencimento").AsDateTime = DateTime.Today.AddDays(diasVencimento);
+                Membro<TextBox>(f, "txtJurosDias").Text = juros;
+                Membro<CheckBox>(f, "cbPago").Checked = true;
                 Rateio(f, null);
                 Janelas.Quando<mdfLancCtaCorrente>(c =>
                 {
-                    ComboBox conta = Campo<ComboBox>(c, "cmbConta");
+                    ComboBox conta = Membro<ComboBox>(c, "cmbConta");
                     conta.SelectedItem = conta.Items.Cast<ContasCorrentes>().Single(i => i.CodConta == 86001);
-                    Global.SelectItemCmb(Campo<ComboBox>(c, "cmbFormaPgto"), 86001);
+                    Global.SelectItemCmb(Membro<ComboBox>(c, "cmbFormaPgto"), 86001);
                     Clicar(c, "btnConfirmar");
                 });
                 Clicar(f, "btnConfirmar");
@@ -496,13 +472,13 @@ public class FinanceiroLancamentoTests
         Cadastros();
         try
         {
-            Sql("INSERT INTO LANC_CONTAS (IDLANCCONTAS, CODCONTA, CODFORMA, TIPOTRANS, BAIXADO, HISTORICO, VLRTOTAL, DTMOVTO) VALUES (86111, 86001, 86001, 'C', 'S', 'RECEBIDO 86111', " + vlrPago + ", '2026-11-20')");
+            Executar("INSERT INTO LANC_CONTAS (IDLANCCONTAS, CODCONTA, CODFORMA, TIPOTRANS, BAIXADO, HISTORICO, VLRTOTAL, DTMOVTO) VALUES (86111, 86001, 86001, 'C', 'S', 'RECEBIDO 86111', " + vlrPago + ", '2026-11-20')");
             Titulo(86111, "C", status, vlrTitulo, 86111);
-            Sql("UPDATE LANC_FIN SET VLRPAGO = " + vlrPago + ", VLRDESC = " + vlrDesc + ", VLRACRES = " + vlrAcres + " WHERE IDLANCFIN = 86111");
+            Executar("UPDATE LANC_FIN SET VLRPAGO = " + vlrPago + ", VLRDESC = " + vlrDesc + ", VLRACRES = " + vlrAcres + " WHERE IDLANCFIN = 86111");
             Janelas.Quando<EstornoFin>(f =>
             {
-                Campo<ComboBox>(f, "cbCampo1").SelectedIndex = 0;
-                Campo<TextBox>(f, "txtCriterio1").Text = "86111";
+                Membro<ComboBox>(f, "cbCampo1").SelectedIndex = 0;
+                Membro<TextBox>(f, "txtCriterio1").Text = "86111";
                 Clicar(f, "btnBuscar");
                 Janelas.Responder(DialogResult.Yes);
                 Clicar(f, "btnExcluir");
@@ -535,11 +511,11 @@ public class FinanceiroLancamentoTests
             Titulo(86211, "C", "AB", 100);
             Janelas.Quando<frmRenegociarTitulos>(f =>
             {
-                Campo<TextBox>(f, "txtCodCli").Text = "86001";
+                Membro<TextBox>(f, "txtCodCli").Text = "86001";
                 Chamar(f, "txtCodCli_Leave", null, EventArgs.Empty);
-                Campo<ListView>(f, "lstTitulos").Items[0].Checked = marcar;
+                Membro<ListView>(f, "lstTitulos").Items[0].Checked = marcar;
                 if (marcar)
-                    Campo<DataGridView>(f, "dgvParcelas").Rows[0].Cells[2].Value = 90m;
+                    Membro<DataGridView>(f, "dgvParcelas").Rows[0].Cells[2].Value = 90m;
                 Clicar(f, "btnConfirmar");
                 f.Close();
             });
@@ -569,16 +545,16 @@ public class FinanceiroLancamentoTests
         {
             Titulo(86401, "C", "AB", 80);
             Titulo(86402, "D", "AB", 80);
-            Sql("INSERT INTO LANC_CHEQUES (IDLANCCHEQUES, IDLANCFIN, CODBANCO, AGENCIA, CTACORRENTE, NRCHEQUE) VALUES (86401, 86401, '860', '1234', '5678', '860401')");
-            Sql("INSERT INTO LANC_CHEQUES_ITEM (IDLANC_CHEQUES_ITEM, IDLANCCHEQUES, PROPRIETARIO) VALUES (86401, 86401, 'EMITENTE 86401')");
+            Executar("INSERT INTO LANC_CHEQUES (IDLANCCHEQUES, IDLANCFIN, CODBANCO, AGENCIA, CTACORRENTE, NRCHEQUE) VALUES (86401, 86401, '860', '1234', '5678', '860401')");
+            Executar("INSERT INTO LANC_CHEQUES_ITEM (IDLANC_CHEQUES_ITEM, IDLANCCHEQUES, PROPRIETARIO) VALUES (86401, 86401, 'EMITENTE 86401')");
             Janelas.Quando<frmControleCheque>(f =>
             {
-                Assert.Equal("CLIENTE 86001", Campo<Label>(f, "lblCliente").Text);
-                Assert.Equal("BANCO 860", Campo<Label>(f, "lblBanco").Text);
-                Assert.Equal("80,00", Campo<TextBox>(f, "txtValor").Text);
-                Assert.Single(Campo<ListView>(f, "lstItens").Items);
-                Campo<TextBox>(f, "txtAgencia").Text = "4321";
-                Campo<TextBox>(f, "txtProprietario").Text = "PROPRIETARIO 86401";
+                Assert.Equal("CLIENTE 86001", Membro<Label>(f, "lblCliente").Text);
+                Assert.Equal("BANCO 860", Membro<Label>(f, "lblBanco").Text);
+                Assert.Equal("80,00", Membro<TextBox>(f, "txtValor").Text);
+                Assert.Single(Membro<ListView>(f, "lstItens").Items);
+                Membro<TextBox>(f, "txtAgencia").Text = "4321";
+                Membro<TextBox>(f, "txtProprietario").Text = "PROPRIETARIO 86401";
                 Janelas.Quando<Kcms.Forms.AdvancedQuery>(q =>
                 {
                     q.Controls.Find("txtPesquisa", true)[0].Text = "L0000086402/1";
@@ -617,11 +593,11 @@ public class FinanceiroLancamentoTests
         try
         {
             Titulo(86341, "D", status, 30);
-            Sql("UPDATE LANC_FIN SET NRTITULO = '" + numero + "' WHERE IDLANCFIN = 86341");
+            Executar("UPDATE LANC_FIN SET NRTITULO = '" + numero + "' WHERE IDLANCFIN = 86341");
             bool confirmar = true;
             Janelas.Quando<mdfLancFin>(f =>
             {
-                confirmar = Campo<Button>(f, "btnConfirmar").Visible;
+                confirmar = Membro<Button>(f, "btnConfirmar").Visible;
                 f.Close();
             });
             int codigo = 86341;

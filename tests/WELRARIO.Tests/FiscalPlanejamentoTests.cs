@@ -1,12 +1,12 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Kcms.Forms;
 using WELRARIO;
 using WELRARIO.Cadastro;
 using Xunit;
+using static Acoes;
 
 /// <summary>
 /// Fiscal › Mapa Resumo and Alíquotas, Planejamento › Cadastro de Limites, and Financeiro › Gerador de Previsões,
@@ -15,10 +15,6 @@ using Xunit;
 public class FiscalPlanejamentoTests
 {
     private static Kcms.Database.DatabaseConnection Db => Global.Dados.db;
-
-    private static T Campo<T>(Control form, string nome) where T : Control => (T)form.Controls.Find(nome, true)[0];
-
-    private static void Clicar(Control form, string botao) => Campo<Button>(form, botao).PerformClick();
 
     private static DataRow Linha(string sql) => Db.AsDataset(sql).Tables[0].Rows.Cast<DataRow>().SingleOrDefault();
 
@@ -207,7 +203,7 @@ public class FiscalPlanejamentoTests
     {
         Campo<RadioButton>(f, receber ? "rbReceber" : "rbPagar").Checked = true;
         Campo<TextBox>(f, "txtCodCliForn").Text = "85000";
-        typeof(GeradorPrevisoes).GetMethod("txtCodCliForn_Leave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, EventArgs.Empty });
+        Chamar(f, "txtCodCliForn_Leave", f, EventArgs.Empty);
         foreach (string combo in new[] { "cmbPlanoContas", "cmbOperFinanc", "cmbFormaPgto" })
         {
             ComboBox cmb = Campo<ComboBox>(f, combo);

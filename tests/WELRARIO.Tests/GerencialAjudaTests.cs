@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Kcms.Class;
 using WELRARIO;
 using Xunit;
+using static Acoes;
 
 /// <summary>
 /// Gerencial (Encerramento do Exercício, Resultado Financeiro por Plano de Contas, Fechamento Cego), the
@@ -16,17 +17,6 @@ using Xunit;
 public class GerencialAjudaTests
 {
     private static readonly int Ano = DateTime.Now.Year - 1;
-
-    private static void Sql(params string[] comandos)
-    {
-        foreach (string comando in comandos)
-            Assert.True(Global.Dados.db.ToModify(comando), comando + ": " + Global.Dados.db.LastError);
-    }
-
-    private static T Campo<T>(Control form, string nome) where T : Control
-    {
-        return (T)form.Controls.Find(nome, true)[0];
-    }
 
     private static void Apagar()
     {
@@ -54,13 +44,7 @@ public class GerencialAjudaTests
     private static object Principal(string handler, params object[] argumentos)
     {
         using (frmPrincipal principal = new frmPrincipal())
-            return typeof(frmPrincipal).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(principal, argumentos.Length == 0 ? new object[] { principal, EventArgs.Empty } : argumentos);
-    }
-
-    private static void Clicar(Control form, string botao)
-    {
-        Campo<Button>(form, botao).PerformClick();
+            return Chamar(principal, handler, argumentos.Length == 0 ? new object[] { principal, EventArgs.Empty } : argumentos);
     }
 
     /// <summary>Runs Gerencial › Encerramento do Exercício for February of last year, as mnEncerramento_Click does.</summary>
@@ -93,7 +77,7 @@ public class GerencialAjudaTests
         Apagar();
         try
         {
-            Sql("INSERT INTO PARAM_DRE (IDPLNCNT_MATPRIMA, IDPLNCNT_DESPFIXAS) VALUES ('88001', '88002, 88003')",
+            Executar("INSERT INTO PARAM_DRE (IDPLNCNT_MATPRIMA, IDPLNCNT_DESPFIXAS) VALUES ('88001', '88002, 88003')",
                 "INSERT INTO VDAPDV (IDVDAPDV, DTEMISSAO, CANCELADO, CODMOVIMENTO, VLRTOTAL, PERCICMS) VALUES " +
                 "(88001, " + dia + ", 'N', 100, 1000, 18), (88002, " + dia + ", 'S', 100, 500, 18), (88003, " + dia + ", 'N', 200, 300, 18)",
                 "INSERT INTO VDAPDVITEM (IDVDAPDV, CANCELADO, TOTALITEMLIQ) VALUES (88001, 'N', 1000), (88001, 'S', 50)",
@@ -114,7 +98,7 @@ public class GerencialAjudaTests
                         "MARGEM_BRUTA", "DESPESAS_FIXAS", "LUCRO_APOS_IR" }.Select(Dre));
 
             // Closing the month again overwrites its row.
-            Sql("UPDATE VDAPDV SET VLRTOTAL = 1200 WHERE IDVDAPDV = 88001");
+            Executar("UPDATE VDAPDV SET VLRTOTAL = 1200 WHERE IDVDAPDV = 88001");
             Encerrar();
             Assert.Equal(1, Global.Dados.db.SQL("SELECT COUNT(*) FROM ENCERRA_EXERCICIO WHERE MES = 2 AND ANO = '" + Ano + "'").ToInt());
             Assert.Equal(1850, Dre("RECEITA_BRUTA"));
@@ -133,7 +117,7 @@ public class GerencialAjudaTests
         Apagar();
         try
         {
-            Sql("INSERT INTO PLANO_CONTAS (IDPLANOCONTAS, CODPLANOCONTAS, DESCRICAO, NIVEL, TIPO_DC) VALUES (88001, '88', 'Receitas 88', 1, 'C')",
+            Executar("INSERT INTO PLANO_CONTAS (IDPLANOCONTAS, CODPLANOCONTAS, DESCRICAO, NIVEL, TIPO_DC) VALUES (88001, '88', 'Receitas 88', 1, 'C')",
                 "INSERT INTO LANC_FIN (IDLANCFIN, STATUS, TIPOTRANS, VLRTITULO, DTENTRADA) VALUES (88101, 'BT', 'C', 75, '2031-05-10')",
                 "INSERT INTO LANC_FIN_RATEIOS (IDLANCFIN, IDPLANOCONTAS, VLRRATEIO) VALUES (88101, 88001, 75)");
 
@@ -182,7 +166,7 @@ public class GerencialAjudaTests
         Apagar();
         try
         {
-            Sql("INSERT INTO CDOPERADORES (CODOPER, NOME) VALUES (88001, 'Operador 88')",
+            Executar("INSERT INTO CDOPERADORES (CODOPER, NOME) VALUES (88001, 'Operador 88')",
                 "INSERT INTO FECHAMENTOCAIXA (IDFECHAMENTO, PDV, DTFECHAMENTO, CODOPER, STATUS, VLRINFORMADO) VALUES (88001, 3, '2031-05-10 18:00', 88001, 'F', 140)",
                 "INSERT INTO FORMASFECHAMENTOCAIXA (IDFORMAFECHAMENTOCAIXA, IDFECHAMENTO, DESCRICAO, VLRFORMA, VLRINFORMADO, VLRSANGRIAFORMA) VALUES " +
                 "(88001, 88001, 'DINHEIRO', 100, 90, 10), (88002, 88001, 'CARTAO', 50, 50, 5)");
@@ -190,7 +174,7 @@ public class GerencialAjudaTests
             Janelas.Quando<frmAlterFecCego>(f =>
             {
                 Campo<Control>(f, "txtIdFechamento").Text = "88001";
-                typeof(frmAlterFecCego).GetMethod("txtIdFechamento_Leave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, EventArgs.Empty });
+                Chamar(f, "txtIdFechamento_Leave", f, EventArgs.Empty);
                 operador = Campo<Control>(f, "txtOperador").Text;
                 Campo<ListView>(f, "lstFormas").Items[1].Selected = true;
                 Campo<Control>(f, "txtVlrInformado").Text = "45,00";
@@ -223,13 +207,13 @@ public class GerencialAjudaTests
         Apagar();
         try
         {
-            Sql("INSERT INTO CDCOLABORADORES (IDCDCOLABORADORES, NOME) VALUES (88001, 'Vendedor 88')",
+            Executar("INSERT INTO CDCOLABORADORES (IDCDCOLABORADORES, NOME) VALUES (88001, 'Vendedor 88')",
                 "INSERT INTO CDVENDEDORES (CODVENDEDOR, IDCDCOLABORADORES, INATIVO, SENHA) VALUES (88001, 88001, 'N', '" + Kcms.Security.Criptografy.Crypto("1234") + "')");
             string nome = null;
             Janelas.Quando<frmPedeVendedorSenha>(f =>
             {
                 Campo<Control>(f, "txtCodVendedor").Text = "88001";
-                typeof(frmPedeVendedorSenha).GetMethod("txtCodVendedor_Leave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, EventArgs.Empty });
+                Chamar(f, "txtCodVendedor_Leave", f, EventArgs.Empty);
                 nome = Campo<Control>(f, "lblDescrVendedor").Text;
                 Campo<Control>(f, "txtSenha").Text = "4321";
                 Clicar(f, "btnConfirmar");
@@ -337,7 +321,7 @@ public class GerencialAjudaTests
     {
         Programa.Iniciar();
         Janelas.Iniciar();
-        Sql("UPDATE PARAM_ADMIN SET INFORMADO_TERMOS = 'N', COLETA_DADOS = 'N'");
+        Executar("UPDATE PARAM_ADMIN SET INFORMADO_TERMOS = 'N', COLETA_DADOS = 'N'");
         try
         {
             Autorizacao("Autorizo");
@@ -375,7 +359,7 @@ public class GerencialAjudaTests
             .GetValue(sistema)).AppSettings.Settings;
         try
         {
-            Sql("INSERT INTO CDCLIENTES (CODCLI, RAZAOSOCIAL) VALUES (88001, 'Cliente 88')",
+            Executar("INSERT INTO CDCLIENTES (CODCLI, RAZAOSOCIAL) VALUES (88001, 'Cliente 88')",
                 "INSERT INTO LANC_FIN (IDLANCFIN, CODCLI, NRTITULO, STATUS, TIPOTRANS, VLRTITULO, DTVENC) VALUES " +
                 "(88201, 88001, 'T88201', 'DC', 'C', 80, CURRENT_DATE - 1), (88202, 88001, 'T88202', 'AB', 'C', 60, CURRENT_DATE - 10)");
             string[] liquidar = null, avisos = null;
@@ -416,7 +400,7 @@ public class GerencialAjudaTests
         Apagar();
         try
         {
-            Sql("INSERT INTO CDCLIENTES (CODCLI, RAZAOSOCIAL) VALUES (88001, 'Cliente 88')",
+            Executar("INSERT INTO CDCLIENTES (CODCLI, RAZAOSOCIAL) VALUES (88001, 'Cliente 88')",
                 "INSERT INTO LANC_FIN (IDLANCFIN, CODCLI, NRTITULO, STATUS, TIPOTRANS, VLRTITULO, DTVENC, HISTORICO) VALUES " +
                 "(88301, 88001, 'T88301', 'AB', 'C', 60, CURRENT_DATE - 10, 'Parcela 1')");
             string[] antes = null, depois = null, renegociar = null;
