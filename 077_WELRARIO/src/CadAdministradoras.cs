@@ -64,6 +64,7 @@ namespace WELRARIO
 
             rg.OnInsert += new InsertEventHandler(Rg_OnInsert);
             rg.OnUpdate += new UpdateConsultEventHandler(Rg_OnUpdate);
+            rg.OnToConsult += new UpdateConsultEventHandler(Rg_OnConsult);
             rg.Show();
         }
     }

@@ -47,8 +47,8 @@ namespace WELRARIO
             Rg.Text = "Cadastro de conta corrente";
 
             Rg.OnInsert += new Kcms.Forms.InsertEventHandler(Rg_OnInsert);
-            // Rg_OnConsult is never attached here.
             Rg.OnUpdate += new Kcms.Forms.UpdateConsultEventHandler(Rg_OnUpdate);
+            Rg.OnToConsult += new Kcms.Forms.UpdateConsultEventHandler(Rg_OnConsult);
             Rg.Show();
         }
     }

@@ -62,9 +62,8 @@ namespace WELRARIO
             Rg1.PrimaryKey = "IDLANCCONTAS";
             Rg1.Text = "Lançamento de Contas";
             Rg1.OnInsert += new Kcms.Forms.InsertEventHandler(Rg_OnInsert);
-            // Only insert and update handlers are attached here; Rg_OnConsult is never subscribed
-            // in this method.
             Rg1.OnUpdate += new Kcms.Forms.UpdateConsultEventHandler(Rg_onUpdate);
+            Rg1.OnToConsult += new Kcms.Forms.UpdateConsultEventHandler(Rg_OnConsult);
             Rg1.Show();
         }
 

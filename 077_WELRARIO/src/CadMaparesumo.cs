@@ -63,6 +63,7 @@ namespace WELRARIO
             R.Text = "Cadastro de mapa resumo";
             R.OnInsert += Rg_OnInsert;
             R.OnUpdate += Rg_OnUpdate;
+            R.OnToConsult += Rg_OnConsult;
             R.Show();
         }
     }

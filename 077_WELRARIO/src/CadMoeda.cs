@@ -16,6 +16,13 @@ namespace WELRARIO
             S.Dispose();
         }
 
+        static void Rg_OnConsult(ref int Code)
+        {
+            S = new frmCadMoeda();
+            Global.TelaDados(ref Code, "Primeiro selecione uma moeda para consultar", S);
+            S.Dispose();
+        }
+
         /// <summary>
         /// Code receives the key of the new currency, so the list can select its row.
         /// </summary>
@@ -42,6 +49,7 @@ namespace WELRARIO
             Rg.Text = "Cadastro de Moedas";
             Rg.OnInsert += new InsertEventHandler(Rg_OnInsert);
             Rg.OnUpdate += new UpdateConsultEventHandler(Rg_OnUpdate);
+            Rg.OnToConsult += new UpdateConsultEventHandler(Rg_OnConsult);
             Rg.Show();
         }
     }

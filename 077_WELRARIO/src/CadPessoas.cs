@@ -54,6 +54,7 @@ namespace WELRARIO
             Rg.Text = "Cadastro de Pessoas";
             Rg.OnInsert += new Kcms.Forms.InsertEventHandler(Rg_OnInsert);
             Rg.OnUpdate += new Kcms.Forms.UpdateConsultEventHandler(Rg_OnUpdate);
+            Rg.OnToConsult += new Kcms.Forms.UpdateConsultEventHandler(Rg_OnConsult);
             Rg.Show();
         }
     }

@@ -163,6 +163,8 @@ namespace WELRARIO
         private void CarregaDados()
         {
             bs.Open(ID.ToInt());
+            // The person's own type, set before the numbers below, which changing it clears.
+            cbPessoa.SelectedIndex = bs.Tab.TIPOJURFIS == "J" ? 1 : 0;
 
             txtBairro.Text = bs.Tab.BAIRRO;
             txtCaixaPostal.Text = bs.Tab.CXPOSTAL;

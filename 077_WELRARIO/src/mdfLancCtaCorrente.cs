@@ -303,7 +303,6 @@ namespace WELRARIO
             this.cbCompensado.Name = "cbCompensado";
             this.cbCompensado.TabIndex = 8;
             this.cbCompensado.Text = "Compensado";
-            this.cbCompensado.CheckedChanged += new System.EventHandler(this.cbCompensado_CheckedChanged);
             // 
             // label8
             // 
@@ -406,7 +405,6 @@ namespace WELRARIO
             rbCredito.Enabled = !baixa;
             rbDebito.Enabled = !baixa;
             cbCompensado.Enabled = !JaPago;
-            txtDtPgto.Enabled = cbCompensado.Checked;
             if (baixa)
                 tcEdit.TabPages.Remove(tbRateios);
             ExibeRateios();
@@ -491,11 +489,6 @@ namespace WELRARIO
         {
             if (cmbConta.SelectedIndex >= 0)
                 lblSaldo.Text = "Saldo: " + ((ContasCorrentes)cmbConta.SelectedItem).Saldo.ToString("#,##0.00");
-        }
-
-        private void cbCompensado_CheckedChanged(object sender, EventArgs e)
-        {
-            txtDtPgto.Enabled = cbCompensado.Checked;
         }
 
         private void txtValor_Leave(object sender, EventArgs e)
@@ -586,7 +579,7 @@ namespace WELRARIO
                 if (falta == "") txtValor.Select();
                 falta += " - O valor \n";
             }
-            if (cbCompensado.Checked && txtDtPgto.AsDateTime == DateTime.MinValue)
+            if (txtDtPgto.AsDateTime == DateTime.MinValue)
             {
                 if (falta == "") txtDtPgto.Select();
                 falta += " - A data de pagamento \n";
@@ -617,7 +610,9 @@ namespace WELRARIO
             lanc.CODCONTA = ((ContasCorrentes)cmbConta.SelectedItem).CodConta;
             lanc.CODFORMA = ((ItemCmb)cmbFormaPgto.SelectedItem).Codigo;
             lanc.DTMOVTO = txtDtMovto.AsDateTime;
-            lanc.DTPGTO = cbCompensado.Checked ? txtDtPgto.AsDateTime : (DateTime?)null;
+            // Every entry stores the date it is due to clear on, by which FNC.valoresContaCorrente
+            // counts the debits still to compensate.
+            lanc.DTPGTO = txtDtPgto.AsDateTime;
             lanc.TIPOTRANS = rbDebito.Checked ? "D" : "C";
             lanc.NRCHEQUE = txtNrCheque.Text;
             lanc.BAIXADO = cbCompensado.Checked;

@@ -280,6 +280,39 @@ public class CadastroPlanoPessoasTests
         }
     }
 
+    /// <summary>Alterar opens a Jurídica person as Jurídica with its CNPJ and IE, and Confirmar keeps them.</summary>
+    [Fact]
+    public void PessoasAlteraUmaJuridicaComOCnpjEAIe()
+    {
+        Programa.Iniciar();
+        Janelas.Iniciar();
+        LimparPessoas();
+        Executar("INSERT INTO CDPESSOAS (CODPESSOA, RAZAOSOCIAL, FANTASIA, TIPOJURFIS, CNPJ, IE, INATIVO) VALUES (83000, 'Pessoa 83 Juridica', 'Pessoa 83', 'J', '11.222.333/0001-81', '8383', 'N')");
+        CadPessoas.Cadastrar();
+        BaseRegister lista = Application.OpenForms.OfType<BaseRegister>().Last();
+        try
+        {
+            string[] mostrado = null;
+            Janelas.Quando<frmCadPessoas>(f =>
+            {
+                mostrado = new[] { Campo<ComboBox>(f, "cbPessoa").Text, Campo<TextBox>(f, "txtIE").Text };
+                Campo<TextBox>(f, "txtObs").Text = "alterada";
+                Confirmar(f);
+            });
+            Campo<TextBox>(lista, "txtPesquisa").Text = "Pessoa 83 Juridica";
+            Campo<Button>(lista, "btnAlterar").PerformClick();
+
+            Assert.Equal(new[] { "Jurídica", "8383" }, mostrado);
+            Assert.Empty(Janelas.Mensagens);
+            Assert.Equal(new object[] { "J", "11.222.333/0001-81", "8383", "alterada" }, Linha("SELECT TIPOJURFIS, CNPJ, IE, OBS FROM CDPESSOAS WHERE CODPESSOA = 83000").ItemArray);
+        }
+        finally
+        {
+            lista.Close();
+            LimparPessoas();
+        }
+    }
+
     [Theory]
     [InlineData("PLANO_CONTAS")]
     [InlineData("PLANO_CTA_CONTABIL")]

@@ -325,6 +325,36 @@ public class CadastroRegistrosTests
         }
     }
 
+    /// <summary>Cadastro › Moedas: Consultar opens the chosen currency in its form.</summary>
+    [Fact]
+    public void MoedasConsultarOpensTheChosenRow()
+    {
+        Programa.Iniciar();
+        Janelas.Iniciar();
+        Executar("DELETE FROM CDMOEDA WHERE CODMOEDA = 81000");
+        Executar("INSERT INTO CDMOEDA (CODMOEDA, DESCRICAO, CIFRAOMOEDA, VLRMOEDA, INATIVO) VALUES (81000, 'MOEDA 81000', 'M$', 1.5, 'N')");
+        try
+        {
+            CadMoeda.Cadastrar();
+            Form lista = Lista("Cadastro de Moedas", "MOEDA 81000");
+            string mostrado = null;
+            Janelas.Quando<frmCadMoeda>(f =>
+            {
+                mostrado = Campo<TextBox>(f, "txtDescricao").Text;
+                Clicar(f, "btnCancelar");
+            });
+            Clicar(lista, "btnConsultar");
+            lista.Close();
+
+            Assert.Equal("MOEDA 81000", mostrado);
+            Assert.Empty(Janelas.Mensagens);
+        }
+        finally
+        {
+            Executar("DELETE FROM CDMOEDA WHERE CODMOEDA = 81000");
+        }
+    }
+
     /// <summary>Cadastro › Centro de Custos and › Situação de Titulos Financeiros: list, Incluir (the description is required) and Alterar.</summary>
     [Theory]
     [InlineData("CDCENTROCUSTO", "IDCENTROCUSTO", "Centros de Custo")]

@@ -54,6 +54,23 @@ public class ContasTests
         Global.Dados.db.ToModify("DELETE FROM CDCENTROCUSTO WHERE IDCENTROCUSTO BETWEEN 84000 AND 84999");
     }
 
+    /// <summary>Incluir in Contas › Lançamento: an entry of 150,00 of account 84001, "TARIFA 84001", its dates left as the window gives them.</summary>
+    private static void Lancar(string tipo, bool compensado)
+    {
+        Janelas.Quando<frmLancCtaCorrente>(f =>
+        {
+            ComboBox conta = Campo<ComboBox>(f, "cmbConta");
+            conta.SelectedItem = conta.Items.Cast<ContasCorrentes>().Single(c => c.CodConta == 84001);
+            ComboBox forma = Campo<ComboBox>(f, "cmbFormaPgto");
+            forma.SelectedItem = forma.Items.Cast<ItemCmb>().Single(i => i.Codigo == 84001);
+            Campo<RadioButton>(f, tipo == "D" ? "rbDebito" : "rbCredito").Checked = true;
+            Campo<kcmTextBox>(f, "txtValor").AsDecimal = 150;
+            Campo<ComboBox>(f, "cmbHistorico").Text = "TARIFA 84001";
+            Campo<CheckBox>(f, "cbCompensado").Checked = compensado;
+            Campo<Button>(f, "btnConfirmar").PerformClick();
+        });
+    }
+
     [Theory]
     [InlineData(true, "D", 850)]
     [InlineData(true, "C", 1150)]
@@ -65,18 +82,7 @@ public class ContasTests
         Criar();
         try
         {
-            Janelas.Quando<frmLancCtaCorrente>(f =>
-            {
-                ComboBox conta = Campo<ComboBox>(f, "cmbConta");
-                conta.SelectedItem = conta.Items.Cast<ContasCorrentes>().Single(c => c.CodConta == 84001);
-                ComboBox forma = Campo<ComboBox>(f, "cmbFormaPgto");
-                forma.SelectedItem = forma.Items.Cast<ItemCmb>().Single(i => i.Codigo == 84001);
-                Campo<RadioButton>(f, tipo == "D" ? "rbDebito" : "rbCredito").Checked = true;
-                Campo<kcmTextBox>(f, "txtValor").AsDecimal = 150;
-                Campo<ComboBox>(f, "cmbHistorico").Text = "TARIFA 84001";
-                Campo<CheckBox>(f, "cbCompensado").Checked = compensado;
-                Campo<Button>(f, "btnConfirmar").PerformClick();
-            });
+            Lancar(tipo, compensado);
             CadLancContas.Cadastrar();
             Form lista = Lista("Lançamento de Contas");
             Campo<Button>(lista, "btnIncluir").PerformClick();
@@ -119,6 +125,41 @@ public class ContasTests
             Assert.True(aberta);
             Assert.Equal(new[] { "Falta preencher : \n - A conta corrente \n - A forma de pagamento \n - O tipo (crédito ou débito) \n - O valor \n" }, Janelas.Mensagens);
             Assert.Equal(0L, Valor("SELECT COUNT(*) FROM LANC_CONTAS WHERE CODCONTA BETWEEN 84000 AND 84999"));
+        }
+        finally
+        {
+            Limpar();
+        }
+    }
+
+    /// <summary>A debit entered and not compensated is due to clear today, so the consultation counts it among the debits to compensate.</summary>
+    [Fact]
+    public void ConsultaSomaAosDebitosACompensarODebitoLancadoSemCompensar()
+    {
+        Programa.Iniciar();
+        Janelas.Iniciar();
+        Criar();
+        try
+        {
+            Lancar("D", false);
+            CadLancContas.Cadastrar();
+            Form lista = Lista("Lançamento de Contas");
+            Campo<Button>(lista, "btnIncluir").PerformClick();
+            lista.Close();
+            string bloqueado = null;
+            Janelas.Quando<frmConsultaLancCtaCorrente>(f =>
+            {
+                Campo<TextBox>(f, "txtCodConta").Text = "84001";
+                Sair(f, "txtCodConta");
+                Campo<Button>(f, "btnPesquisar").PerformClick();
+                bloqueado = Campo<TextBox>(f, "txtBloqueado").Text;
+                f.Close();
+            });
+            using (frmConsultaLancCtaCorrente frm = new frmConsultaLancCtaCorrente())
+                frm.ShowDialog();
+
+            Assert.Empty(Janelas.Mensagens);
+            Assert.Equal("150,00", bloqueado);
         }
         finally
         {
@@ -196,6 +237,41 @@ public class ContasTests
             Assert.Equal("S", Valor("SELECT BAIXADO FROM LANC_CONTAS WHERE IDLANCCONTAS = 84001"));
             Assert.Equal(900m, Valor("SELECT SALDO FROM LANC_CONTAS WHERE IDLANCCONTAS = 84001"));
             Assert.Equal("N", Valor("SELECT BAIXADO FROM LANC_CONTAS WHERE IDLANCCONTAS = 84002"));
+            Assert.Equal(900m, Valor("SELECT SALDO FROM CDCONTACORR WHERE CODCONTA = 84001"));
+        }
+        finally
+        {
+            Limpar();
+        }
+    }
+
+    /// <summary>After a compensation whose search again finds nothing, a second Confirmar has nothing to settle.</summary>
+    [Fact]
+    public void CompensarDeNovoNaoBaixaOsJaCompensados()
+    {
+        Programa.Iniciar();
+        Janelas.Iniciar();
+        Criar();
+        try
+        {
+            Lancamento(84001, "D", "N");
+            string total = null;
+            Janelas.Quando<CompensarConta>(f =>
+            {
+                Campo<TextBox>(f, "txtCodConta").Text = "84001";
+                Campo<Button>(f, "btnPesquisar").PerformClick();
+                Campo<Button>(f, "btnConfirmar").PerformClick();
+                Campo<Button>(f, "btnConfirmar").PerformClick();
+                total = Campo<TextBox>(f, "txtTotalAPagar").Text;
+                f.Close();
+            });
+            Janelas.Responder(DialogResult.Yes);
+            Janelas.Responder(DialogResult.Yes);
+            using (CompensarConta frm = new CompensarConta())
+                frm.ShowDialog();
+
+            Assert.Equal(new[] { "Tem certeza que deseja realizar uma baixa em lote no valor de R$ 100,00" }, Janelas.Mensagens);
+            Assert.Equal("0,00", total);
             Assert.Equal(900m, Valor("SELECT SALDO FROM CDCONTACORR WHERE CODCONTA = 84001"));
         }
         finally

@@ -292,17 +292,23 @@ public class GerencialAjudaTests
         Assert.Contains("Licenciada: " + Global.Dados.db.SQL("SELECT RAZAOSOCIAL FROM EMPRESA ORDER BY CODLOJA").ToString().Trim(), termo);
     }
 
+    /// <summary>
+    /// The help icon asks for the running program's name + ".html" in the help folder "Solus" beside the program, where the
+    /// build ships WELRARIO.exe's page. The test host is no program named WELRARIO (its page is not there, so no browser
+    /// starts from a test).
+    /// </summary>
     [Fact]
-    public void HelpIconLooksForTheProgramsPageInTheHelpFolder()
+    public void HelpIconLooksInTheHelpFolderWhereTheProgramsPageShips()
     {
         Programa.Iniciar();
         Janelas.Iniciar();
         Kcms.Help.WebHelp.Path = "Solus";
+        string ajuda = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Solus");
 
         Principal("picHelp_Click");
 
-        Assert.Equal(new[] { "Página de ajuda não encontrada: " + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Solus", Kcms.Functions.Utils.AppName() + ".html") },
-            Janelas.Mensagens);
+        Assert.Equal(new[] { "Página de ajuda não encontrada: " + Path.Combine(ajuda, Kcms.Functions.Utils.AppName() + ".html") }, Janelas.Mensagens);
+        Assert.Contains("Compensar Lancamentos", File.ReadAllText(Path.Combine(ajuda, typeof(frmPrincipal).Assembly.GetName().Name + ".html")));
     }
 
     private static void Autorizacao(string resposta)

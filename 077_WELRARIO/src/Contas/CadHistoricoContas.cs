@@ -44,8 +44,8 @@ namespace WELRARIO.Contas
             S.PrimaryKey = "IDHISTORICOCONTAS";
             S.Text = "Cadastro de Histórico de Contas";
             S.OnInsert += Rg_OnInsert;
-            // Only insert and update are wired, so Rg_OnConsult is never attached here.
             S.OnUpdate += Rg_OnUpdate;
+            S.OnToConsult += Rg_OnConsult;
             S.Show();
         }
     }

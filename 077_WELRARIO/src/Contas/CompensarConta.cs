@@ -600,6 +600,10 @@ namespace WELRARIO.Contas
             {
                 lstBaixa.CheckBoxes = false;
                 lstBaixa.Items.Clear();
+                // Nothing is left to settle: the entries and total of the last search go too.
+                ListaCompensarConta.Clear();
+                VlrTotalCompensar = 0;
+                txtTotalAPagar.Text = VlrTotalCompensar.ToString("#,##0.00");
             }
         }
 

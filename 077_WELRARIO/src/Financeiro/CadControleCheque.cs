@@ -68,6 +68,7 @@ namespace WELRARIO.Financeiro
             S.Text = "Cadastro de cheques de terceiros";
             S.OnInsert += new InsertEventHandler(Rg_OnInsert);
             S.OnUpdate += new UpdateConsultEventHandler(Rg_OnUpdate);
+            S.OnToConsult += new UpdateConsultEventHandler(Rg_OnConsult);
             S.Show();
         }
     }
