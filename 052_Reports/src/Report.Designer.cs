@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dialogs;
@@ -189,23 +190,23 @@ namespace Reports
                 this.GroupFooterBand2, this.FooterBand1});
 
             // The dialog: a date and hour range, the operator and PDV ranges (labels and defaults as in 051 and 042).
-            this.Form1 = new StiForm { Name = "Form1", Text = "Informe os Critérios" };
-            this.LabelControl3 = new StiLabelControl { Name = "LabelControl3", Text = "Data Venda De :" };
-            this.DataInicial = new StiDateTimePickerControl { Name = "DataInicial", Format = DateTimePickerFormat.Custom, CustomFormat = "dd/MM/yyyy HH:mm:ss" };
-            this.LabelControl4 = new StiLabelControl { Name = "LabelControl4", Text = "Data Venda Até :" };
-            this.DataFinal = new StiDateTimePickerControl { Name = "DataFinal", Format = DateTimePickerFormat.Custom, CustomFormat = "dd/MM/yyyy HH:mm:ss" };
-            this.LabelControl6 = new StiLabelControl { Name = "LabelControl6", Text = "Cod. Oper De :" };
-            this.OperadorInicial = new StiTextBoxControl { Name = "OperadorInicial", Text = "1" };
-            this.LabelControl7 = new StiLabelControl { Name = "LabelControl7", Text = "Cod. Oper Até :" };
-            this.OperadorFinal = new StiTextBoxControl { Name = "OperadorFinal", Text = "999" };
-            this.LabelControl1 = new StiLabelControl { Name = "LabelControl1", Text = "Nr. Pdv De :" };
-            this.PdvInicial = new StiTextBoxControl { Name = "PdvInicial", Text = "1" };
-            this.LabelControl2 = new StiLabelControl { Name = "LabelControl2", Text = "Nr. Pdv Até :" };
-            this.PdvFinal = new StiTextBoxControl { Name = "PdvFinal", Text = "199" };
-            this.LabelControl5 = new StiLabelControl { Name = "LabelControl5", Text = "(c) DRABERIX Solus Report" };
-            this.ButtonControl1 = new StiButtonControl { Name = "ButtonControl1", Text = "&OK", DialogResult = DialogResult.OK };
+            this.Form1 = new StiForm { Name = "Form1", Size = new System.Drawing.Size(296, 288), Text = "Informe os Critérios" };
+            this.LabelControl3 = new StiLabelControl { Name = "LabelControl3", ClientRectangle = new RectangleD(8, 8, 104, 16), Text = "Data Venda De :" };
+            this.DataInicial = new StiDateTimePickerControl { Name = "DataInicial", ClientRectangle = new RectangleD(120, 8, 152, 20), Format = DateTimePickerFormat.Custom, CustomFormat = "dd/MM/yyyy HH:mm:ss" };
+            this.LabelControl4 = new StiLabelControl { Name = "LabelControl4", ClientRectangle = new RectangleD(8, 40, 104, 16), Text = "Data Venda Até :" };
+            this.DataFinal = new StiDateTimePickerControl { Name = "DataFinal", ClientRectangle = new RectangleD(120, 40, 152, 20), Format = DateTimePickerFormat.Custom, CustomFormat = "dd/MM/yyyy HH:mm:ss" };
+            this.LabelControl6 = new StiLabelControl { Name = "LabelControl6", ClientRectangle = new RectangleD(8, 72, 104, 16), Text = "Cod. Oper De :" };
+            this.OperadorInicial = new StiTextBoxControl { Name = "OperadorInicial", ClientRectangle = new RectangleD(120, 72, 152, 20), Text = "1" };
+            this.LabelControl7 = new StiLabelControl { Name = "LabelControl7", ClientRectangle = new RectangleD(8, 104, 104, 16), Text = "Cod. Oper Até :" };
+            this.OperadorFinal = new StiTextBoxControl { Name = "OperadorFinal", ClientRectangle = new RectangleD(120, 104, 152, 20), Text = "999" };
+            this.LabelControl1 = new StiLabelControl { Name = "LabelControl1", ClientRectangle = new RectangleD(8, 136, 104, 16), Text = "Nr. Pdv De :" };
+            this.PdvInicial = new StiTextBoxControl { Name = "PdvInicial", ClientRectangle = new RectangleD(120, 136, 152, 20), Text = "1" };
+            this.LabelControl2 = new StiLabelControl { Name = "LabelControl2", ClientRectangle = new RectangleD(8, 168, 104, 16), Text = "Nr. Pdv Até :" };
+            this.PdvFinal = new StiTextBoxControl { Name = "PdvFinal", ClientRectangle = new RectangleD(120, 168, 152, 20), Text = "199" };
+            this.LabelControl5 = new StiLabelControl { Name = "LabelControl5", ClientRectangle = new RectangleD(8, 232, 200, 16), Text = "(c) DRABERIX Solus Report" };
+            this.ButtonControl1 = new StiButtonControl { Name = "ButtonControl1", ClientRectangle = new RectangleD(8, 200, 96, 24), Text = "&OK", DialogResult = DialogResult.OK };
             this.ButtonControl1.Click += new EventHandler(this.ButtonControl1_Click);
-            this.ButtonControl2 = new StiButtonControl { Name = "ButtonControl2", Text = "&Cancelar", DialogResult = DialogResult.Cancel, Cancel = true };
+            this.ButtonControl2 = new StiButtonControl { Name = "ButtonControl2", ClientRectangle = new RectangleD(112, 200, 96, 24), Text = "&Cancelar", DialogResult = DialogResult.Cancel, Cancel = true };
             this.Form1.Components.AddRange(new StiComponent[] {
                 this.LabelControl3, this.DataInicial, this.LabelControl4, this.DataFinal, this.LabelControl6, this.OperadorInicial,
                 this.LabelControl7, this.OperadorFinal, this.LabelControl1, this.PdvInicial, this.LabelControl2, this.PdvFinal,

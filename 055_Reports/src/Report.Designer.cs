@@ -1,6 +1,7 @@
 namespace Reports
 {
     using System.Windows.Forms;
+    using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dialogs;
@@ -118,22 +119,30 @@ namespace Reports
             this.Form1 = new StiForm();
             this.Form1.Name = "Form1";
             this.Form1.Text = "Informe os Critérios";
+            this.Form1.Size = new System.Drawing.Size(304, 536);
             this.LabelControl5 = new StiLabelControl();
+            this.LabelControl5.ClientRectangle = new RectangleD(8, 488, 200, 16);
             this.LabelControl5.Name = "LabelControl5";
             this.LabelControl5.Text = "(c) DRABERIX Solus Report";
             this.ButtonControl1 = new StiButtonControl();
+            this.ButtonControl1.ClientRectangle = new RectangleD(48, 456, 96, 24);
             this.ButtonControl1.Name = "ButtonControl1";
             this.ButtonControl1.Text = "&OK";
             this.ButtonControl1.DialogResult = DialogResult.OK;
             this.ButtonControl1.Click += new System.EventHandler(this.ButtonControl1_Click);
             this.ButtonControl2 = new StiButtonControl();
+            this.ButtonControl2.ClientRectangle = new RectangleD(160, 456, 96, 24);
             this.ButtonControl2.Name = "ButtonControl2";
             this.ButtonControl2.Text = "&Cancelar";
             this.ButtonControl2.Cancel = true;
             this.ButtonControl2.DialogResult = DialogResult.Cancel;
             this.DataInicial = new StiDateTimePickerControl();
+            this.DataInicial.ClientRectangle = new RectangleD(152, 8, 136, 20);
+            this.DataInicial.Format = DateTimePickerFormat.Short;
             this.DataInicial.Name = "DataInicial";
             this.DataFinal = new StiDateTimePickerControl();
+            this.DataFinal.ClientRectangle = new RectangleD(152, 40, 136, 20);
+            this.DataFinal.Format = DateTimePickerFormat.Short;
             this.DataFinal.Name = "DataFinal";
             this.CodBarraDe = new StiTextBoxControl();
 

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dialogs;
@@ -177,24 +178,24 @@ namespace Reports
             this.EndRender += new System.EventHandler(this.PDV___Vendas_por_Operador_ResumoWordsToEnd__EndRender);
 
             // The dialog: period, operator and PDV ranges (labels and defaults as in the sibling report 051).
-            this.Form1 = new StiForm { Name = "Form1", Text = "Informe os Critérios", Report = this };
-            this.GroupBoxControl1 = new StiGroupBoxControl { Name = "GroupBoxControl1" };
-            this.LabelControl3 = new StiLabelControl { Name = "LabelControl3", Text = "Data Movto. De :" };
-            this.DataInicial = new StiDateTimePickerControl { Name = "DataInicial", Format = DateTimePickerFormat.Short };
-            this.LabelControl4 = new StiLabelControl { Name = "LabelControl4", Text = "Data Movto. Até :" };
-            this.DataFinal = new StiDateTimePickerControl { Name = "DataFinal", Format = DateTimePickerFormat.Short };
-            this.LabelControl6 = new StiLabelControl { Name = "LabelControl6", Text = "Cod. Oper De :" };
-            this.OperadorInicial = new StiTextBoxControl { Name = "OperadorInicial", Text = "1" };
-            this.LabelControl7 = new StiLabelControl { Name = "LabelControl7", Text = "Cod. Oper Até :" };
-            this.OperadorFinal = new StiTextBoxControl { Name = "OperadorFinal", Text = "999" };
-            this.LabelControl1 = new StiLabelControl { Name = "LabelControl1", Text = "Nr. Pdv De :" };
-            this.PdvInicial = new StiTextBoxControl { Name = "PdvInicial", Text = "1" };
-            this.LabelControl2 = new StiLabelControl { Name = "LabelControl2", Text = "Nr. Pdv Até :" };
-            this.PdvFinal = new StiTextBoxControl { Name = "PdvFinal", Text = "199" };
-            this.LabelControl5 = new StiLabelControl { Name = "LabelControl5", Text = "(c) DRABERIX Solus Report" };
-            this.ButtonControl1 = new StiButtonControl { Name = "ButtonControl1", Text = "&OK", DialogResult = DialogResult.OK };
+            this.Form1 = new StiForm { Name = "Form1", Size = new System.Drawing.Size(288, 312), Text = "Informe os Critérios", Report = this };
+            this.GroupBoxControl1 = new StiGroupBoxControl { Name = "GroupBoxControl1", ClientRectangle = new RectangleD(8, 8, 256, 216) };
+            this.LabelControl3 = new StiLabelControl { Name = "LabelControl3", ClientRectangle = new RectangleD(8, 24, 104, 16), Text = "Data Movto. De :" };
+            this.DataInicial = new StiDateTimePickerControl { Name = "DataInicial", ClientRectangle = new RectangleD(120, 24, 120, 20), Format = DateTimePickerFormat.Short };
+            this.LabelControl4 = new StiLabelControl { Name = "LabelControl4", ClientRectangle = new RectangleD(8, 56, 104, 16), Text = "Data Movto. Até :" };
+            this.DataFinal = new StiDateTimePickerControl { Name = "DataFinal", ClientRectangle = new RectangleD(120, 56, 120, 20), Format = DateTimePickerFormat.Short };
+            this.LabelControl6 = new StiLabelControl { Name = "LabelControl6", ClientRectangle = new RectangleD(8, 88, 104, 16), Text = "Cod. Oper De :" };
+            this.OperadorInicial = new StiTextBoxControl { Name = "OperadorInicial", ClientRectangle = new RectangleD(120, 88, 120, 20), Text = "1" };
+            this.LabelControl7 = new StiLabelControl { Name = "LabelControl7", ClientRectangle = new RectangleD(8, 120, 104, 16), Text = "Cod. Oper Até :" };
+            this.OperadorFinal = new StiTextBoxControl { Name = "OperadorFinal", ClientRectangle = new RectangleD(120, 120, 120, 20), Text = "999" };
+            this.LabelControl1 = new StiLabelControl { Name = "LabelControl1", ClientRectangle = new RectangleD(8, 152, 104, 16), Text = "Nr. Pdv De :" };
+            this.PdvInicial = new StiTextBoxControl { Name = "PdvInicial", ClientRectangle = new RectangleD(120, 152, 120, 20), Text = "1" };
+            this.LabelControl2 = new StiLabelControl { Name = "LabelControl2", ClientRectangle = new RectangleD(8, 184, 104, 16), Text = "Nr. Pdv Até :" };
+            this.PdvFinal = new StiTextBoxControl { Name = "PdvFinal", ClientRectangle = new RectangleD(120, 184, 120, 20), Text = "199" };
+            this.LabelControl5 = new StiLabelControl { Name = "LabelControl5", ClientRectangle = new RectangleD(8, 264, 200, 16), Text = "(c) DRABERIX Solus Report" };
+            this.ButtonControl1 = new StiButtonControl { Name = "ButtonControl1", ClientRectangle = new RectangleD(8, 232, 96, 24), Text = "&OK", DialogResult = DialogResult.OK };
             this.ButtonControl1.Click += new System.EventHandler(this.ButtonControl1_Click);
-            this.ButtonControl2 = new StiButtonControl { Name = "ButtonControl2", Text = "&Cancelar", DialogResult = DialogResult.Cancel, Cancel = true };
+            this.ButtonControl2 = new StiButtonControl { Name = "ButtonControl2", ClientRectangle = new RectangleD(112, 232, 96, 24), Text = "&Cancelar", DialogResult = DialogResult.Cancel, Cancel = true };
 
             Place(this.Page1, this.Page1, this.PageFooterBand1, this.ReportTitleBand1, this.GroupHeaderBand1, this.GroupHeaderBand3,
                 this.GroupHeaderBand2, this.DataBand1, this.GroupFooterBand4, this.GroupFooterBand3, this.GroupFooterBand1, this.FooterBand1);

@@ -2,6 +2,7 @@ namespace Reports
 {
     using System;
     using System.Windows.Forms;
+    using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;
     using Stimulsoft.Report.Dialogs;
@@ -252,24 +253,24 @@ namespace Reports
                 this.GroupFooterBand2, this.FooterBand1);
 
             // The dialog: period, operator and PDV ranges (labels and defaults as in the twin report 051).
-            this.LabelControl5 = new StiLabelControl { Name = "LabelControl5", Text = "(c) DRABERIX Solus Report" };
-            this.GroupBoxControl1 = Band(new StiGroupBoxControl { Name = "GroupBoxControl1" },
-                this.DataInicial = new StiDateTimePickerControl { Name = "DataInicial", Format = DateTimePickerFormat.Short },
-                this.DataFinal = new StiDateTimePickerControl { Name = "DataFinal", Format = DateTimePickerFormat.Short },
-                this.OperadorInicial = new StiTextBoxControl { Name = "OperadorInicial", Text = "1" },
-                this.OperadorFinal = new StiTextBoxControl { Name = "OperadorFinal", Text = "999" },
-                this.PdvInicial = new StiTextBoxControl { Name = "PdvInicial", Text = "1" },
-                this.PdvFinal = new StiTextBoxControl { Name = "PdvFinal", Text = "199" },
-                this.LabelControl1 = new StiLabelControl { Name = "LabelControl1", Text = "Nr. Pdv De :" },
-                this.LabelControl2 = new StiLabelControl { Name = "LabelControl2", Text = "Nr. Pdv Até :" },
-                this.LabelControl3 = new StiLabelControl { Name = "LabelControl3", Text = "Data Movto. De :" },
-                this.LabelControl4 = new StiLabelControl { Name = "LabelControl4", Text = "Data Movto. Até :" },
-                this.LabelControl6 = new StiLabelControl { Name = "LabelControl6", Text = "Cod. Oper De :" },
-                this.LabelControl7 = new StiLabelControl { Name = "LabelControl7", Text = "Cod. Oper Até :" });
-            this.ButtonControl1 = new StiButtonControl { Name = "ButtonControl1", Text = "&OK", DialogResult = DialogResult.OK };
+            this.LabelControl5 = new StiLabelControl { Name = "LabelControl5", ClientRectangle = new RectangleD(8, 264, 200, 16), Text = "(c) DRABERIX Solus Report" };
+            this.GroupBoxControl1 = Band(new StiGroupBoxControl { Name = "GroupBoxControl1", ClientRectangle = new RectangleD(8, 8, 256, 216) },
+                this.DataInicial = new StiDateTimePickerControl { Name = "DataInicial", ClientRectangle = new RectangleD(120, 24, 120, 20), Format = DateTimePickerFormat.Short },
+                this.DataFinal = new StiDateTimePickerControl { Name = "DataFinal", ClientRectangle = new RectangleD(120, 56, 120, 20), Format = DateTimePickerFormat.Short },
+                this.OperadorInicial = new StiTextBoxControl { Name = "OperadorInicial", ClientRectangle = new RectangleD(120, 88, 120, 20), Text = "1" },
+                this.OperadorFinal = new StiTextBoxControl { Name = "OperadorFinal", ClientRectangle = new RectangleD(120, 120, 120, 20), Text = "999" },
+                this.PdvInicial = new StiTextBoxControl { Name = "PdvInicial", ClientRectangle = new RectangleD(120, 152, 120, 20), Text = "1" },
+                this.PdvFinal = new StiTextBoxControl { Name = "PdvFinal", ClientRectangle = new RectangleD(120, 184, 120, 20), Text = "199" },
+                this.LabelControl1 = new StiLabelControl { Name = "LabelControl1", ClientRectangle = new RectangleD(8, 152, 104, 16), Text = "Nr. Pdv De :" },
+                this.LabelControl2 = new StiLabelControl { Name = "LabelControl2", ClientRectangle = new RectangleD(8, 184, 104, 16), Text = "Nr. Pdv Até :" },
+                this.LabelControl3 = new StiLabelControl { Name = "LabelControl3", ClientRectangle = new RectangleD(8, 24, 104, 16), Text = "Data Movto. De :" },
+                this.LabelControl4 = new StiLabelControl { Name = "LabelControl4", ClientRectangle = new RectangleD(8, 56, 104, 16), Text = "Data Movto. Até :" },
+                this.LabelControl6 = new StiLabelControl { Name = "LabelControl6", ClientRectangle = new RectangleD(8, 88, 104, 16), Text = "Cod. Oper De :" },
+                this.LabelControl7 = new StiLabelControl { Name = "LabelControl7", ClientRectangle = new RectangleD(8, 120, 104, 16), Text = "Cod. Oper Até :" });
+            this.ButtonControl1 = new StiButtonControl { Name = "ButtonControl1", ClientRectangle = new RectangleD(8, 232, 96, 24), Text = "&OK", DialogResult = DialogResult.OK };
             this.ButtonControl1.Click += new EventHandler(this.ButtonControl1_Click);
-            this.ButtonControl2 = new StiButtonControl { Name = "ButtonControl2", Text = "&Cancelar", DialogResult = DialogResult.Cancel, Cancel = true };
-            this.Form1 = Band(new StiForm { Name = "Form1", Text = "Informe os Critérios" },
+            this.ButtonControl2 = new StiButtonControl { Name = "ButtonControl2", ClientRectangle = new RectangleD(112, 232, 96, 24), Text = "&Cancelar", DialogResult = DialogResult.Cancel, Cancel = true };
+            this.Form1 = Band(new StiForm { Name = "Form1", Size = new System.Drawing.Size(288, 312), Text = "Informe os Critérios" },
                 this.LabelControl5, this.GroupBoxControl1, this.ButtonControl1, this.ButtonControl2);
 
             this.Pages.AddRange(new StiPage[] { this.Page1, this.Form1 });

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dialogs;
@@ -206,22 +207,22 @@ namespace Reports
             this.Text12 = NewText("Text12", this.Text12__GetValue);
 
             // The dialog: period, operator and PDV ranges (caption, buttons and defaults as in the sibling 051).
-            this.Form1 = new StiForm { Name = "Form1", Text = "Informe os Critérios" };
-            this.LabelControl5 = new StiLabelControl { Name = "LabelControl5", Text = "(c) DRABERIX Solus Report" };
-            this.ButtonControl1 = new StiButtonControl { Name = "ButtonControl1", Text = "&OK", DialogResult = DialogResult.OK };
+            this.Form1 = new StiForm { Name = "Form1", Size = new System.Drawing.Size(256, 288), Text = "Informe os Critérios" };
+            this.LabelControl5 = new StiLabelControl { Name = "LabelControl5", ClientRectangle = new RectangleD(8, 232, 200, 16), Text = "(c) DRABERIX Solus Report" };
+            this.ButtonControl1 = new StiButtonControl { Name = "ButtonControl1", ClientRectangle = new RectangleD(8, 200, 96, 24), Text = "&OK", DialogResult = DialogResult.OK };
             this.ButtonControl1.Click += new System.EventHandler(this.ButtonControl1_Click);
-            this.ButtonControl2 = new StiButtonControl { Name = "ButtonControl2", Text = "&Cancelar", DialogResult = DialogResult.Cancel, Cancel = true };
-            this.DataInicial = new StiDateTimePickerControl { Name = "DataInicial", Format = DateTimePickerFormat.Short };
-            this.DataFinal = new StiDateTimePickerControl { Name = "DataFinal", Format = DateTimePickerFormat.Short };
-            this.OperadorInicial = new StiTextBoxControl { Name = "OperadorInicial", Text = "1" };
-            this.OperadorFinal = new StiTextBoxControl { Name = "OperadorFinal", Text = "999" };
-            this.PdvInicial = new StiTextBoxControl { Name = "PdvInicial", Text = "1" };
-            this.PdvFinal = new StiTextBoxControl { Name = "PdvFinal", Text = "199" };
+            this.ButtonControl2 = new StiButtonControl { Name = "ButtonControl2", ClientRectangle = new RectangleD(112, 200, 96, 24), Text = "&Cancelar", DialogResult = DialogResult.Cancel, Cancel = true };
+            this.DataInicial = new StiDateTimePickerControl { Name = "DataInicial", ClientRectangle = new RectangleD(112, 8, 120, 20), Format = DateTimePickerFormat.Short };
+            this.DataFinal = new StiDateTimePickerControl { Name = "DataFinal", ClientRectangle = new RectangleD(112, 40, 120, 20), Format = DateTimePickerFormat.Short };
+            this.OperadorInicial = new StiTextBoxControl { Name = "OperadorInicial", ClientRectangle = new RectangleD(112, 72, 120, 20), Text = "1" };
+            this.OperadorFinal = new StiTextBoxControl { Name = "OperadorFinal", ClientRectangle = new RectangleD(112, 104, 120, 20), Text = "999" };
+            this.PdvInicial = new StiTextBoxControl { Name = "PdvInicial", ClientRectangle = new RectangleD(112, 136, 120, 20), Text = "1" };
+            this.PdvFinal = new StiTextBoxControl { Name = "PdvFinal", ClientRectangle = new RectangleD(112, 168, 120, 20), Text = "199" };
             // In the order of the dialog's rows (InitializeComponent3 names the operator rows and "Pdv Até:").
-            this.LabelControl1 = new StiLabelControl { Name = "LabelControl1", Text = "Data De:" };
-            this.LabelControl2 = new StiLabelControl { Name = "LabelControl2", Text = "Data Até:" };
-            this.LabelControl3 = new StiLabelControl { Name = "LabelControl3", Text = "Pdv De:" };
-            this.LabelControl4 = new StiLabelControl();
+            this.LabelControl1 = new StiLabelControl { Name = "LabelControl1", ClientRectangle = new RectangleD(8, 8, 96, 16), Text = "Data De:" };
+            this.LabelControl2 = new StiLabelControl { Name = "LabelControl2", ClientRectangle = new RectangleD(8, 40, 96, 16), Text = "Data Até:" };
+            this.LabelControl3 = new StiLabelControl { Name = "LabelControl3", ClientRectangle = new RectangleD(8, 136, 96, 16), Text = "Pdv De:" };
+            this.LabelControl4 = new StiLabelControl { ClientRectangle = new RectangleD(8, 168, 72, 16) };
             this.InitializeComponent3();
         }
 

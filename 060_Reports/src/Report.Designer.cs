@@ -2,6 +2,7 @@ namespace Reports
 {
     using System;
     using System.Windows.Forms;
+    using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;
@@ -105,19 +106,28 @@ namespace Reports
             this.Form1 = new StiForm();
             this.Form1.Name = "Form1";
             this.Form1.Text = "Informe os Critérios";
+            this.Form1.Size = new System.Drawing.Size(304, 496);
             this.LabelControl5 = NewControl(new StiLabelControl(), "LabelControl5", "(c) DRABERIX Solus Report");
+            this.LabelControl5.ClientRectangle = new RectangleD(8, 448, 200, 16);
             this.ButtonControl1 = NewControl(new StiButtonControl(), "ButtonControl1", "&OK");
+            this.ButtonControl1.ClientRectangle = new RectangleD(48, 416, 96, 24);
             this.ButtonControl1.Click += new EventHandler(this.ButtonControl1_Click);
             this.ButtonControl2 = NewControl(new StiButtonControl(), "ButtonControl2", "&Cancelar");
+            this.ButtonControl2.ClientRectangle = new RectangleD(160, 416, 96, 24);
             this.ButtonControl2.DialogResult = DialogResult.Cancel;
             this.ButtonControl2.Cancel = true;
             this.DtMovtoDe = NewControl(new StiDateTimePickerControl(), "DtMovtoDe", null);
+            this.DtMovtoDe.ClientRectangle = new RectangleD(112, 8, 136, 20);
             this.DtMovtoDe.Format = DateTimePickerFormat.Short;
             this.DtMovtoAte = NewControl(new StiDateTimePickerControl(), "DtMovtoAte", null);
+            this.DtMovtoAte.ClientRectangle = new RectangleD(112, 32, 136, 20);
             this.DtMovtoAte.Format = DateTimePickerFormat.Short;
             this.CodBarraDe = NewControl(new StiTextBoxControl(), "CodBarraDe", null);
+            this.CodBarraDe.ClientRectangle = new RectangleD(112, 56, 136, 20);
             this.CodBarraAte = NewControl(new StiTextBoxControl(), "CodBarraAte", null);
+            this.CodBarraAte.ClientRectangle = new RectangleD(112, 80, 136, 20);
             this.LabelControl3 = NewControl(new StiLabelControl(), "LabelControl3", "Data Movto. De :");
+            this.LabelControl3.ClientRectangle = new RectangleD(8, 8, 96, 16);
 
             this.InitializeComponent2();
         }

@@ -2,6 +2,7 @@ namespace Reports
 {
     using System;
     using System.Windows.Forms;
+    using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;
@@ -121,21 +122,21 @@ namespace Reports
             this.Empresa = new EmpresaDataSource();
             this.QtdeItens = new QtdeItensDataSource();
 
-            this.Form1 = new StiForm { Name = "Form1", Text = "Informe os Critérios" };
-            this.LabelControl1 = new StiLabelControl { Name = "LabelControl1", Text = "Data Movto. De :" };
-            this.DtMovtoDe = new StiDateTimePickerControl { Name = "DtMovtoDe", Format = DateTimePickerFormat.Short };
-            this.LabelControl2 = new StiLabelControl { Name = "LabelControl2", Text = "Data Movto. Até :" };
-            this.DtMovtoAte = new StiDateTimePickerControl { Name = "DtMovtoAte", Format = DateTimePickerFormat.Short };
-            this.LabelControl3 = new StiLabelControl { Name = "LabelControl3", Text = "Cod. Barra De :" };
-            this.CodBarraDe = new StiTextBoxControl { Name = "CodBarraDe", Text = "0" };
-            this.LabelControl4 = new StiLabelControl { Name = "LabelControl4", Text = "Cod. Barra Até :" };
-            this.CodBarraAte = new StiTextBoxControl { Name = "CodBarraAte", Text = "9999999999999" };
-            this.LabelControl5 = new StiLabelControl { Name = "LabelControl5", Text = "Pdv de:" };
-            this.txtPdvDe = new StiTextBoxControl { Name = "txtPdvDe", Text = "1" };
-            this.LabelControl6 = new StiLabelControl { Name = "LabelControl6", Text = "Pdv até:" };
-            this.txtPdvAte = new StiTextBoxControl { Name = "txtPdvAte", Text = "199" };
-            this.ButtonControl1 = new StiButtonControl { Name = "ButtonControl1", Text = "&OK", DialogResult = DialogResult.OK };
-            this.ButtonControl2 = new StiButtonControl { Name = "ButtonControl2", Text = "&Cancelar", DialogResult = DialogResult.Cancel, Cancel = true };
+            this.Form1 = new StiForm { Name = "Form1", Size = new System.Drawing.Size(264, 264), Text = "Informe os Critérios" };
+            this.LabelControl1 = new StiLabelControl { Name = "LabelControl1", ClientRectangle = new RectangleD(8, 8, 104, 16), Text = "Data Movto. De :" };
+            this.DtMovtoDe = new StiDateTimePickerControl { Name = "DtMovtoDe", ClientRectangle = new RectangleD(120, 8, 120, 20), Format = DateTimePickerFormat.Short };
+            this.LabelControl2 = new StiLabelControl { Name = "LabelControl2", ClientRectangle = new RectangleD(8, 40, 104, 16), Text = "Data Movto. Até :" };
+            this.DtMovtoAte = new StiDateTimePickerControl { Name = "DtMovtoAte", ClientRectangle = new RectangleD(120, 40, 120, 20), Format = DateTimePickerFormat.Short };
+            this.LabelControl3 = new StiLabelControl { Name = "LabelControl3", ClientRectangle = new RectangleD(8, 72, 104, 16), Text = "Cod. Barra De :" };
+            this.CodBarraDe = new StiTextBoxControl { Name = "CodBarraDe", ClientRectangle = new RectangleD(120, 72, 120, 20), Text = "0" };
+            this.LabelControl4 = new StiLabelControl { Name = "LabelControl4", ClientRectangle = new RectangleD(8, 104, 104, 16), Text = "Cod. Barra Até :" };
+            this.CodBarraAte = new StiTextBoxControl { Name = "CodBarraAte", ClientRectangle = new RectangleD(120, 104, 120, 20), Text = "9999999999999" };
+            this.LabelControl5 = new StiLabelControl { Name = "LabelControl5", ClientRectangle = new RectangleD(8, 136, 104, 16), Text = "Pdv de:" };
+            this.txtPdvDe = new StiTextBoxControl { Name = "txtPdvDe", ClientRectangle = new RectangleD(120, 136, 120, 20), Text = "1" };
+            this.LabelControl6 = new StiLabelControl { Name = "LabelControl6", ClientRectangle = new RectangleD(8, 168, 104, 16), Text = "Pdv até:" };
+            this.txtPdvAte = new StiTextBoxControl { Name = "txtPdvAte", ClientRectangle = new RectangleD(120, 168, 120, 20), Text = "199" };
+            this.ButtonControl1 = new StiButtonControl { Name = "ButtonControl1", ClientRectangle = new RectangleD(8, 200, 96, 24), Text = "&OK", DialogResult = DialogResult.OK };
+            this.ButtonControl2 = new StiButtonControl { Name = "ButtonControl2", ClientRectangle = new RectangleD(112, 200, 96, 24), Text = "&Cancelar", DialogResult = DialogResult.Cancel, Cancel = true };
             this.Form1.Components.AddRange(new StiComponent[] {
                 this.LabelControl1, this.DtMovtoDe, this.LabelControl2, this.DtMovtoAte, this.LabelControl3, this.CodBarraDe,
                 this.LabelControl4, this.CodBarraAte, this.LabelControl5, this.txtPdvDe, this.LabelControl6, this.txtPdvAte,
