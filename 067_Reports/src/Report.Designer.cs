@@ -2,6 +2,7 @@ namespace Reports
 {
     using System;
     using System.Windows.Forms;
+    using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;
@@ -151,17 +152,19 @@ namespace Reports
             this.VendasPdv = new VendasPdvDataSource();
             this.Empresa = new EmpresaDataSource();
 
-            this.Form1 = new StiForm { Name = "Form1", Text = "Informe os Critérios" };
-            this.LabelControl1 = new StiLabelControl { Name = "LabelControl1", Text = "Data Inicial : " };
-            this.DataInicial = new StiDateTimePickerControl { Name = "DataInicial", Format = DateTimePickerFormat.Short };
-            this.LabelControl2 = new StiLabelControl { Name = "LabelControl2", Text = "Data Final : " };
-            this.DataFinal = new StiDateTimePickerControl { Name = "DataFinal", Format = DateTimePickerFormat.Short };
-            this.LabelControl3 = new StiLabelControl { Name = "LabelControl3", Text = "Pdv De :" };
-            this.PdvInicial = new StiTextBoxControl { Name = "PdvInicial", Text = "1" };
-            this.LabelControl4 = new StiLabelControl { Name = "LabelControl4", Text = "Pdv Até :" };
-            this.PdvFinal = new StiTextBoxControl { Name = "PdvFinal", Text = "99" };
-            this.ButtonControl1 = new StiButtonControl { Name = "ButtonControl1", Text = "&OK", DialogResult = DialogResult.OK };
-            this.ButtonControl2 = new StiButtonControl { Name = "ButtonControl2", Text = "&Cancelar", DialogResult = DialogResult.Cancel, Cancel = true };
+            this.Form1 = new StiForm { Name = "Form1", Text = "Informe os Critérios", Size = new System.Drawing.Size(232, 208) };
+            this.LabelControl1 = new StiLabelControl { Name = "LabelControl1", Text = "Data Inicial : ", ClientRectangle = new RectangleD(8, 8, 72, 16) };
+            this.DataInicial = new StiDateTimePickerControl { Name = "DataInicial", Format = DateTimePickerFormat.Short, ClientRectangle = new RectangleD(88, 8, 120, 20) };
+            this.LabelControl2 = new StiLabelControl { Name = "LabelControl2", Text = "Data Final : ", ClientRectangle = new RectangleD(8, 40, 72, 16) };
+            this.DataFinal = new StiDateTimePickerControl { Name = "DataFinal", Format = DateTimePickerFormat.Short, ClientRectangle = new RectangleD(88, 40, 120, 20) };
+            this.LabelControl3 = new StiLabelControl { Name = "LabelControl3", Text = "Pdv De :", ClientRectangle = new RectangleD(8, 72, 72, 16) };
+            this.PdvInicial = new StiTextBoxControl { Name = "PdvInicial", Text = "1", ClientRectangle = new RectangleD(88, 72, 120, 20) };
+            this.LabelControl4 = new StiLabelControl { Name = "LabelControl4", Text = "Pdv Até :", ClientRectangle = new RectangleD(8, 104, 72, 16) };
+            this.PdvFinal = new StiTextBoxControl { Name = "PdvFinal", Text = "99", ClientRectangle = new RectangleD(88, 104, 120, 20) };
+            this.ButtonControl1 = new StiButtonControl { Name = "ButtonControl1", Text = "&OK", DialogResult = DialogResult.OK,
+                ClientRectangle = new RectangleD(8, 136, 96, 24) };
+            this.ButtonControl2 = new StiButtonControl { Name = "ButtonControl2", Text = "&Cancelar", DialogResult = DialogResult.Cancel, Cancel = true,
+                ClientRectangle = new RectangleD(112, 136, 96, 24) };
             this.Form1.Components.AddRange(new StiComponent[] {
                 this.LabelControl1, this.DataInicial, this.LabelControl2, this.DataFinal, this.LabelControl3, this.PdvInicial,
                 this.LabelControl4, this.PdvFinal, this.ButtonControl1, this.ButtonControl2});

@@ -2,6 +2,7 @@ namespace Reports
 {
     using System;
     using System.Windows.Forms;
+    using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dialogs;
@@ -29,23 +30,34 @@ namespace Reports
             this.Form1 = new StiForm();
             this.Form1.Name = "Form1";
             this.Form1.Text = "Consulta Itens Cupons - Cliente";
+            this.Form1.Size = new System.Drawing.Size(344, 176);
             this.LabelControl1 = NewControl(new StiLabelControl(), "LabelControl1", "Data De:");
+            this.LabelControl1.ClientRectangle = new RectangleD(8, 8, 72, 16);
             this.DataEmissaoDe = NewControl(new StiDateTimePickerControl(), "DataEmissaoDe", null);
+            this.DataEmissaoDe.ClientRectangle = new RectangleD(88, 8, 96, 20);
             this.DataEmissaoDe.Format = DateTimePickerFormat.Short;
             this.LabelControl2 = NewControl(new StiLabelControl(), "LabelControl2", "Até:");
+            this.LabelControl2.ClientRectangle = new RectangleD(192, 8, 32, 16);
             this.DataEmissaoAte = NewControl(new StiDateTimePickerControl(), "DataEmissaoAte", null);
+            this.DataEmissaoAte.ClientRectangle = new RectangleD(224, 8, 96, 20);
             this.DataEmissaoAte.Format = DateTimePickerFormat.Short;
             this.LabelControl3 = NewControl(new StiLabelControl(), "LabelControl3", "Cod.Cliente :");
+            this.LabelControl3.ClientRectangle = new RectangleD(8, 40, 72, 16);
             this.CodCliDe = NewControl(new StiTextBoxControl(), "CodCliDe", null);
+            this.CodCliDe.ClientRectangle = new RectangleD(88, 40, 96, 20);
             this.LabelControl4 = NewControl(new StiLabelControl(), "LabelControl4", "Cliente...:");
+            this.LabelControl4.ClientRectangle = new RectangleD(8, 72, 72, 16);
             this.LkpCodCliDe = NewControl(new StiLookUpBoxControl(), "LkpCodCliDe", null);
+            this.LkpCodCliDe.ClientRectangle = new RectangleD(88, 72, 232, 20);
             this.LkpCodCliDe.ItemsBinding = "LstCliente.FANTASIA";
             this.LkpCodCliDe.KeysBinding = "LstCliente.CODCLI";
             this.LkpCodCliDe.SelectedIndexChanged += new EventHandler(this.LkpCodCliDe_SelectedIndexChanged);
             this.ButtonControl1 = NewControl(new StiButtonControl(), "ButtonControl1", "&OK");
+            this.ButtonControl1.ClientRectangle = new RectangleD(120, 104, 96, 24);
             this.ButtonControl1.DialogResult = DialogResult.OK;
             this.ButtonControl1.Click += new EventHandler(this.ButtonControl1_Click);
             this.ButtonControl2 = NewControl(new StiButtonControl(), "ButtonControl2", "&Cancelar");
+            this.ButtonControl2.ClientRectangle = new RectangleD(224, 104, 96, 24);
             this.ButtonControl2.DialogResult = DialogResult.Cancel;
             this.ButtonControl2.Cancel = true;
             this.Form1.Components.AddRange(new StiComponent[] {

@@ -1,6 +1,7 @@
 namespace Reports
 {
     using System;
+    using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dialogs;
@@ -92,12 +93,22 @@ namespace Reports
             this.Text38 = NewText(new StiText(), "Text38", this.Text38__GetValue);
             this.Page1_Watermark = new StiWatermark();
             this.Form1 = Named(new StiForm(), "Form1");
+            this.Form1.Text = "Informe os Critérios";
+            this.Form1.Size = new System.Drawing.Size(240, 456);
             this.DataInicial = Named(new StiDateTimePickerControl(), "DataInicial");
+            this.DataInicial.ClientRectangle = new RectangleD(120, 16, 96, 20);
+            this.DataInicial.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.DataFinal = Named(new StiDateTimePickerControl(), "DataFinal");
+            this.DataFinal.ClientRectangle = new RectangleD(120, 48, 96, 20);
+            this.DataFinal.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.ClienteDe = Named(new StiTextBoxControl(), "ClienteDe");
+            this.ClienteDe.ClientRectangle = new RectangleD(120, 88, 96, 20);
             this.ClienteAte = Named(new StiTextBoxControl(), "ClienteAte");
+            this.ClienteAte.ClientRectangle = new RectangleD(120, 120, 96, 20);
             this.FormaDe = Named(new StiTextBoxControl(), "FormaDe");
+            this.FormaDe.ClientRectangle = new RectangleD(120, 160, 96, 20);
             this.FormaAte = Named(new StiTextBoxControl(), "FormaAte");
+            this.FormaAte.ClientRectangle = new RectangleD(120, 192, 96, 20);
             this.OpeFinDe = new StiTextBoxControl();
             this.Financeiro = new FinanceiroDataSource();
             this.Empresa = new EmpresaDataSource();

@@ -137,6 +137,7 @@ namespace Reports
 
         private void InitializeComponent()
         {
+            this.ReportAlias = "Vendas de Pedido e PDV - Grupo Sintético";
             this.Page1 = new StiPage();
             this.Page1.Name = "Page1";
             this.Page1_Watermark = new StiWatermark();
