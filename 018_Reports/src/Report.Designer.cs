@@ -2,6 +2,7 @@ namespace Reports
 {
     using System;
     using System.Windows.Forms;
+    using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.CrossTab;
@@ -28,22 +29,32 @@ namespace Reports
             // Form1: the period and the pages to print; OK switches the pages and connects the data sources.
             this.Form1 = new StiForm();
             this.Form1.Name = "Form1";
+            this.Form1.Size = new System.Drawing.Size(232, 184);
             this.Form1.Text = "Informe os Critérios";
             this.LabelControl1 = NewControl(new StiLabelControl(), "LabelControl1", "Data Inicial :");
+            this.LabelControl1.ClientRectangle = new RectangleD(8, 8, 72, 16);
             this.DataInicial = NewControl(new StiDateTimePickerControl(), "DataInicial", null);
+            this.DataInicial.ClientRectangle = new RectangleD(88, 8, 120, 20);
             this.DataInicial.Format = DateTimePickerFormat.Short;
             this.LabelControl2 = NewControl(new StiLabelControl(), "LabelControl2", "Data Final :");
+            this.LabelControl2.ClientRectangle = new RectangleD(8, 40, 72, 16);
             this.DataFinal = NewControl(new StiDateTimePickerControl(), "DataFinal", null);
+            this.DataFinal.ClientRectangle = new RectangleD(88, 40, 120, 20);
             this.DataFinal.Format = DateTimePickerFormat.Short;
             this.CheckBoxControl1 = NewControl(new StiCheckBoxControl(), "CheckBoxControl1", "Mapa Resumo");
+            this.CheckBoxControl1.ClientRectangle = new RectangleD(8, 72, 112, 20);
             this.CheckBoxControl2 = NewControl(new StiCheckBoxControl(), "CheckBoxControl2", "Alíquotas");
+            this.CheckBoxControl2.ClientRectangle = new RectangleD(128, 72, 80, 20);
             this.ButtonControl1 = NewControl(new StiButtonControl(), "ButtonControl1", "&OK");
+            this.ButtonControl1.ClientRectangle = new RectangleD(8, 104, 96, 24);
             this.ButtonControl1.DialogResult = DialogResult.OK;
             this.ButtonControl1.Click += new EventHandler(this.ButtonControl1_Click);
             this.ButtonControl2 = NewControl(new StiButtonControl(), "ButtonControl2", "&Cancelar");
+            this.ButtonControl2.ClientRectangle = new RectangleD(112, 104, 96, 24);
             this.ButtonControl2.DialogResult = DialogResult.Cancel;
             this.ButtonControl2.Cancel = true;
             this.LabelControl4 = NewControl(new StiLabelControl(), "LabelControl4", "(c) DRABERIX Solus Report");
+            this.LabelControl4.ClientRectangle = new RectangleD(8, 136, 136, 16);
             this.Form1.Components.AddRange(new StiComponent[] {
                 this.LabelControl1, this.DataInicial, this.LabelControl2, this.DataFinal, this.CheckBoxControl1, this.CheckBoxControl2,
                 this.ButtonControl1, this.ButtonControl2, this.LabelControl4});

@@ -1,3 +1,4 @@
+using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dialogs;
@@ -101,18 +102,29 @@ namespace Reports
             this.VerticalLinePrimitive4.Name = "VerticalLinePrimitive4";
             this.Form1 = new StiForm();
             this.Form1.Name = "Form1";
+            this.Form1.Text = "Informe os Critérios";
+            this.Form1.Size = new System.Drawing.Size(408, 360);
             this.GroupBoxControl3 = new StiGroupBoxControl();
             this.GroupBoxControl3.Name = "GroupBoxControl3";
+            this.GroupBoxControl3.ClientRectangle = new RectangleD(8, 0, 384, 320);
             this.DataInicial = new StiDateTimePickerControl();
             this.DataInicial.Name = "DataInicial";
+            this.DataInicial.ClientRectangle = new RectangleD(112, 16, 96, 20);
+            this.DataInicial.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.DataFinal = new StiDateTimePickerControl();
             this.DataFinal.Name = "DataFinal";
+            this.DataFinal.ClientRectangle = new RectangleD(272, 16, 96, 20);
+            this.DataFinal.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.VendedorDe = new StiTextBoxControl();
             this.VendedorDe.Name = "VendedorDe";
+            this.VendedorDe.ClientRectangle = new RectangleD(112, 48, 96, 20);
             this.VendedorAte = new StiTextBoxControl();
             this.VendedorAte.Name = "VendedorAte";
+            this.VendedorAte.ClientRectangle = new RectangleD(272, 48, 96, 20);
             this.LabelControl3 = new StiLabelControl();
             this.LabelControl3.Name = "LabelControl3";
+            this.LabelControl3.Text = "Data";
+            this.LabelControl3.ClientRectangle = new RectangleD(8, 19, 64, 16);
             this.LabelControl4 = new StiLabelControl();
             this.InitializeComponent2();
         }

@@ -1,3 +1,4 @@
+using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dialogs;
@@ -118,10 +119,16 @@ namespace Reports
             this.Text38 = NewNumber("Text38", this.Text38__GetValue);
             this.Form1 = new StiForm();
             this.Form1.Name = "Form1";
+            this.Form1.Text = "Informe os Critérios";
+            this.Form1.Size = new System.Drawing.Size(400, 368);
             this.LabelControl1 = new StiLabelControl();
             this.LabelControl1.Name = "LabelControl1";
+            this.LabelControl1.Text = "Vendedor";
+            this.LabelControl1.ClientRectangle = new RectangleD(16, 48, 56, 16);
             this.LabelControl2 = new StiLabelControl();
             this.LabelControl2.Name = "LabelControl2";
+            this.LabelControl2.Text = "Até:";
+            this.LabelControl2.ClientRectangle = new RectangleD(88, 80, 24, 16);
             this.InitializeComponent2();
         }
 

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dialogs;
@@ -16,6 +17,7 @@ namespace Reports
         /// </summary>
         private void InitializeComponent()
         {
+            this.ReportAlias = "Consulta de Cupom - Reimpressão";
             this.Venda = new VendaDataSource();
             this.FormaPgto = new FormaPgtoDataSource();
             this.DescAcre = new DescAcreDataSource();
@@ -90,26 +92,35 @@ namespace Reports
             this.Form1 = new StiForm();
             this.Form1.Name = "Form1";
             this.Form1.Text = "Informe os Critérios";
+            this.Form1.Size = new System.Drawing.Size(240, 216);
             this.DataEmissao = new StiDateTimePickerControl();
             this.DataEmissao.Name = "DataEmissao";
+            this.DataEmissao.ClientRectangle = new RectangleD(104, 24, 112, 20);
+            this.DataEmissao.Format = DateTimePickerFormat.Short;
             this.CodPdv = new StiTextBoxControl();
             this.CodPdv.Name = "CodPdv";
+            this.CodPdv.ClientRectangle = new RectangleD(104, 56, 112, 20);
             this.CodCupom = new StiTextBoxControl();
             this.CodCupom.Name = "CodCupom";
+            this.CodCupom.ClientRectangle = new RectangleD(104, 88, 112, 20);
             this.ButtonControl1 = new StiButtonControl();
             this.ButtonControl1.Name = "ButtonControl1";
+            this.ButtonControl1.ClientRectangle = new RectangleD(8, 128, 96, 24);
             this.ButtonControl1.Text = "&OK";
             this.ButtonControl1.DialogResult = DialogResult.OK;
             this.ButtonControl2 = new StiButtonControl();
             this.ButtonControl2.Name = "ButtonControl2";
+            this.ButtonControl2.ClientRectangle = new RectangleD(112, 128, 96, 24);
             this.ButtonControl2.Text = "&Cancelar";
             this.ButtonControl2.DialogResult = DialogResult.Cancel;
             this.ButtonControl2.Cancel = true;
             this.LabelControl1 = new StiLabelControl();
             this.LabelControl1.Name = "LabelControl1";
+            this.LabelControl1.ClientRectangle = new RectangleD(8, 24, 96, 24);
             this.LabelControl1.Text = "Data Emissão : ";
             this.LabelControl2 = new StiLabelControl();
             this.LabelControl2.Name = "LabelControl2";
+            this.LabelControl2.ClientRectangle = new RectangleD(8, 56, 80, 24);
             this.InitializeComponent2();
         }
 

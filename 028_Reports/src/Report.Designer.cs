@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dialogs;
@@ -17,6 +18,7 @@ namespace Reports
         /// </summary>
         private void InitializeComponent()
         {
+            this.ReportAlias = "Cupons Emitidos";
             this.Venda = new VendaDataSource();
             this.Empresa = new EmpresaDataSource();
             this.Page1 = new StiPage();
@@ -117,8 +119,11 @@ namespace Reports
             // since the query and the title (Text2) read its time too.
             this.Form1 = new StiForm();
             this.Form1.Name = "Form1";
+            this.Form1.Text = "Informe os Critérios";
+            this.Form1.Size = new System.Drawing.Size(264, 312);
             this.DataDe = new StiDateTimePickerControl();
             this.DataDe.Name = "DataDe";
+            this.DataDe.ClientRectangle = new RectangleD(88, 16, 152, 20);
             this.DataDe.CustomFormat = "dd/MM/yyyy HH:mm:ss";
             this.DataDe.Format = DateTimePickerFormat.Custom;
             this.DataAte = new StiDateTimePickerControl();

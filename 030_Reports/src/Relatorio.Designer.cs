@@ -2,6 +2,7 @@ namespace Reports
 {
     using System;
     using System.Windows.Forms;
+    using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dialogs;
@@ -30,19 +31,28 @@ namespace Reports
             // Form1: the closing days' range; OK connects the data sources.
             this.Form1 = new StiForm();
             this.Form1.Name = "Form1";
+            this.Form1.Text = "Informe os Critérios";
+            this.Form1.Size = new System.Drawing.Size(232, 152);
             this.LabelControl1 = NewControl(new StiLabelControl(), "LabelControl1", "Data Movto. De:");
+            this.LabelControl1.ClientRectangle = new RectangleD(8, 8, 88, 16);
             this.DtMovtoDe = NewControl(new StiDateTimePickerControl(), "DtMovtoDe", null);
+            this.DtMovtoDe.ClientRectangle = new RectangleD(104, 8, 104, 20);
             this.DtMovtoDe.Format = DateTimePickerFormat.Short;
             this.LabelControl2 = NewControl(new StiLabelControl(), "LabelControl2", "Até:");
+            this.LabelControl2.ClientRectangle = new RectangleD(8, 40, 88, 16);
             this.DtMovtoAte = NewControl(new StiDateTimePickerControl(), "DtMovtoAte", null);
+            this.DtMovtoAte.ClientRectangle = new RectangleD(104, 40, 104, 20);
             this.DtMovtoAte.Format = DateTimePickerFormat.Short;
             this.ButtonControl1 = NewControl(new StiButtonControl(), "ButtonControl1", "&OK");
+            this.ButtonControl1.ClientRectangle = new RectangleD(8, 72, 96, 24);
             this.ButtonControl1.DialogResult = DialogResult.OK;
             this.ButtonControl1.Click += new EventHandler(this.ButtonControl1_Click);
             this.ButtonControl2 = NewControl(new StiButtonControl(), "ButtonControl2", "&Cancelar");
+            this.ButtonControl2.ClientRectangle = new RectangleD(112, 72, 96, 24);
             this.ButtonControl2.DialogResult = DialogResult.Cancel;
             this.ButtonControl2.Cancel = true;
             this.LabelControl5 = NewControl(new StiLabelControl(), "LabelControl5", "(c) DRABERIX Solus Report");
+            this.LabelControl5.ClientRectangle = new RectangleD(8, 104, 136, 16);
             this.Form1.Components.AddRange(new StiComponent[] {
                 this.LabelControl1, this.DtMovtoDe, this.LabelControl2, this.DtMovtoAte, this.ButtonControl1, this.ButtonControl2,
                 this.LabelControl5});

@@ -2,6 +2,7 @@ namespace Reports
 {
     using System;
     using System.Windows.Forms;
+    using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dialogs;
@@ -30,25 +31,38 @@ namespace Reports
             this.Form1 = new StiForm();
             this.Form1.Name = "Form1";
             this.Form1.Text = "Informe os Critérios";
+            this.Form1.Size = new System.Drawing.Size(248, 232);
             this.GroupBoxControl1 = NewControl(new StiGroupBoxControl(), "GroupBoxControl1", "");
+            this.GroupBoxControl1.ClientRectangle = new RectangleD(8, 0, 224, 144);
             this.LabelControl1 = NewControl(new StiLabelControl(), "LabelControl1", "Data Movto. De:");
+            this.LabelControl1.ClientRectangle = new RectangleD(8, 16, 96, 16);
             this.LabelControl2 = NewControl(new StiLabelControl(), "LabelControl2", "Data Movto. Até:");
+            this.LabelControl2.ClientRectangle = new RectangleD(8, 48, 96, 16);
             this.LabelControl3 = NewControl(new StiLabelControl(), "LabelControl3", "PDV Inicial:");
+            this.LabelControl3.ClientRectangle = new RectangleD(8, 80, 96, 16);
             this.LabelControl4 = NewControl(new StiLabelControl(), "LabelControl4", "PDV Final:");
+            this.LabelControl4.ClientRectangle = new RectangleD(8, 112, 96, 16);
             this.DtMovtoDe = NewControl(new StiDateTimePickerControl(), "DtMovtoDe", null);
+            this.DtMovtoDe.ClientRectangle = new RectangleD(112, 16, 104, 20);
             this.DtMovtoDe.Format = DateTimePickerFormat.Short;
             this.DtMovtoAte = NewControl(new StiDateTimePickerControl(), "DtMovtoAte", null);
+            this.DtMovtoAte.ClientRectangle = new RectangleD(112, 48, 104, 20);
             this.DtMovtoAte.Format = DateTimePickerFormat.Short;
             this.PdvInicial = NewControl(new StiTextBoxControl(), "PdvInicial", "1");
+            this.PdvInicial.ClientRectangle = new RectangleD(112, 80, 104, 20);
             this.PdvFinal = NewControl(new StiTextBoxControl(), "PdvFinal", "99");
+            this.PdvFinal.ClientRectangle = new RectangleD(112, 112, 104, 20);
             this.GroupBoxControl1.Components.AddRange(new StiComponent[] {
                 this.LabelControl1, this.DtMovtoDe, this.LabelControl2, this.DtMovtoAte,
                 this.LabelControl3, this.PdvInicial, this.LabelControl4, this.PdvFinal});
             this.LabelControl5 = NewControl(new StiLabelControl(), "LabelControl5", "(c) DRABERIX Solus Report");
+            this.LabelControl5.ClientRectangle = new RectangleD(8, 184, 136, 16);
             this.ButtonControl1 = NewControl(new StiButtonControl(), "ButtonControl1", "&OK");
+            this.ButtonControl1.ClientRectangle = new RectangleD(8, 152, 96, 24);
             this.ButtonControl1.DialogResult = DialogResult.OK;
             this.ButtonControl1.Click += new EventHandler(this.ButtonControl1_Click);
             this.ButtonControl2 = NewControl(new StiButtonControl(), "ButtonControl2", "&Cancelar");
+            this.ButtonControl2.ClientRectangle = new RectangleD(112, 152, 96, 24);
             this.ButtonControl2.DialogResult = DialogResult.Cancel;
             this.ButtonControl2.Cancel = true;
             this.Form1.Components.AddRange(new StiComponent[] {
