@@ -1,5 +1,5 @@
-// Stand-in for the Stimulsoft report engine: declarations only (charts, 015 and 032). They keep the values
-// the reports give them; no chart is drawn.
+// Stand-in for the Stimulsoft report engine: the charts of 015 and 032. No chart is drawn: the engine prints
+// each series as text (StiEngine.PrintChart), an argument and its value per row.
 using System.Collections.Generic;
 using System.Drawing;
 using Stimulsoft.Base.Drawing;
@@ -133,6 +133,13 @@ namespace Stimulsoft.Report.Chart
         public StiBrush Brush { get; set; }
 
         public event StiGetTitleEventHandler GetTitle;
+
+        internal string Title()
+        {
+            var e = new StiGetTitleEventArgs();
+            GetTitle?.Invoke(this, e);
+            return e.Value;
+        }
     }
 
     public class StiClusteredColumnSeries : StiSeries

@@ -1,5 +1,5 @@
-// Stand-in for the Stimulsoft report engine: declarations only (cross-tabs, 018, 029 and 070). The cells are
-// texts that keep the values the reports give them; no cross-tab is built from the data.
+// Stand-in for the Stimulsoft report engine: the cross-tabs of 018, 029 and 070. The engine prints one as text
+// (StiEngine.PrintCrossTab) from the values these fields' handlers give for each row of its data source.
 using System;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
@@ -29,6 +29,14 @@ namespace Stimulsoft.Report.CrossTab
         public SizeD MaxSize { get; set; }
 
         public event StiValueEventHandler TextProcess;
+
+        // The printed text after the report's TextProcess handler has seen it.
+        internal string Processed(StiComponent sender, string text)
+        {
+            var e = new StiValueEventArgs { Value = text };
+            TextProcess?.Invoke(sender, e);
+            return Convert.ToString(e.Value);
+        }
     }
 
     public class StiCrossTitle : StiCrossField
@@ -53,6 +61,14 @@ namespace Stimulsoft.Report.CrossTab
         public string Alias { get; set; }
 
         public event StiGetCrossValueEventHandler GetCrossValue;
+
+        // The value of the data source's current row for this row, column or summary.
+        internal object CrossValue()
+        {
+            var e = new StiGetCrossValueEventArgs();
+            GetCrossValue?.Invoke(this, e);
+            return e.Value;
+        }
     }
 
     public class StiCrossSummary : StiCrossCell
@@ -66,6 +82,16 @@ namespace Stimulsoft.Report.CrossTab
         public StiSortType SortType { get; set; }
 
         public event StiGetCrossValueEventHandler GetDisplayCrossValue;
+
+        // The value shown for the current row's key (the key itself when no handler gives another).
+        internal object DisplayValue()
+        {
+            if (GetDisplayCrossValue == null)
+                return CrossValue();
+            var e = new StiGetCrossValueEventArgs();
+            GetDisplayCrossValue(this, e);
+            return e.Value;
+        }
     }
 
     public class StiCrossRow : StiCrossHeader

@@ -97,13 +97,8 @@ namespace Stimulsoft.Report.Components.TextFormats
         {
             if (IsNull(value))
                 return NullDisplay;
-            if (value is string text)
-            {
-                DateTime parsed;
-                return DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out parsed)
-                    ? parsed.ToString(StringFormat, CultureInfo.CurrentCulture) : text;
-            }
-            return value is IFormattable formattable ? formattable.ToString(StringFormat, CultureInfo.CurrentCulture) : value.ToString();
+            // A value that is not a date (a text such as "3-Março") stays as it is.
+            return value is DateTime date ? date.ToString(StringFormat, CultureInfo.CurrentCulture) : value.ToString();
         }
     }
 

@@ -23,7 +23,15 @@ namespace Stimulsoft.Report.Dictionary
         public StiDictionary Dictionary { get; set; }
         public DataTable DataTable { get; set; }
         // The row the report's code reads through this["COLUMN"]; the engine moves it while it walks a data band.
-        public DataRow CurrentRow { get; set; }
+        public DataRow CurrentRow
+        {
+            get { return currentRow; }
+            set { currentRow = value; OnNoRow = false; }
+        }
+        private DataRow currentRow;
+
+        // Set by the engine on a detail's source whose master row has no related row: it then reads no row.
+        internal bool OnNoRow { get; set; }
 
         public event EventHandler Connecting;
 
@@ -61,7 +69,7 @@ namespace Stimulsoft.Report.Dictionary
         {
             get
             {
-                if (CurrentRow != null)
+                if (CurrentRow != null || OnNoRow)
                     return CurrentRow;
                 return DataTable != null && DataTable.Rows.Count > 0 ? DataTable.Rows[0] : null;
             }

@@ -2,13 +2,16 @@
 // rows (report title, page header/footer, headers, groups, data bands with their details, footers, summary; a
 // sub-report's page where the sub-report stands),
 // raises the components' events, and puts copies of the printed texts, with their final Text, on the rendered
-// pages. Nothing is drawn.
+// pages; cross-tabs and charts are printed as texts. Nothing is drawn.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text.RegularExpressions;
+using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Components;
+using Stimulsoft.Report.CrossTab;
+using Stimulsoft.Report.CrossTab.Core;
 using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Events;
@@ -51,6 +54,8 @@ namespace Stimulsoft.Report.Engine
         private StiPage page;
         private double y;
         private double contentStart;
+        // Where the band being placed ends: a cross-tab's or chart's lines may run past its height.
+        private double bottom;
         // The getters that a data band's EndRender gave its deferred texts (SetText), kept until that band renders
         // again: a deferred text printed after the band ended (in a summary) takes its value from them at once.
         private readonly Dictionary<StiSimpleText, KeyValuePair<StiDataBand, StiGetValue>> endedTexts = new Dictionary<StiSimpleText, KeyValuePair<StiDataBand, StiGetValue>>();
@@ -233,6 +238,13 @@ namespace Stimulsoft.Report.Engine
                 }
                 keys = rowKeys;
                 report.Line = i + 1;
+                // The details' sources stand on this row's first related row (or on none) before the master renders.
+                foreach (var detail in unit.Details.Where(d => d.Band.DataSource != null))
+                {
+                    var first = RowsOf(detail.Band).FirstOrDefault();
+                    detail.Band.DataSource.CurrentRow = first;
+                    detail.Band.DataSource.OnNoRow = first == null;
+                }
                 for (int k = level; k < groupCount; k++)
                 {
                     unit.Groups[k].InvokeBeginRender();
@@ -436,13 +448,18 @@ namespace Stimulsoft.Report.Engine
                     return false;
                 if (SwitchedItselfOff(band))
                     return false;
+                bottom = y + band.Height;
                 foreach (StiComponent child in ((StiBand)band).Components)
                     PrintComponent(child, band.Left, y);
                 copy.InvokeAfterPrint(copy, EventArgs.Empty);
-                y += band.Height;
+                y = bottom;
             }
             else
+            {
+                bottom = y;
                 PrintComponent(band, 0, 0);
+                y = bottom;
+            }
             stored.AddRange(storedNow);
             return true;
         }
@@ -484,6 +501,10 @@ namespace Stimulsoft.Report.Engine
                 }
                 nested.DataSource.CurrentRow = current;
             }
+            if (component is StiCrossTab crossTab)
+                PrintCrossTab(crossTab, left + component.Left, top + component.Top);
+            if (component is StiChart chart)
+                PrintChart(chart, left + component.Left, top + component.Top);
             var hyperlink = new StiValueEventArgs();
             copy.InvokeGetHyperlink(copy, hyperlink);
             if (hyperlink.Value != null)
@@ -496,6 +517,193 @@ namespace Stimulsoft.Report.Engine
             printedNow.Add(copy);
         }
 
+        // A cross-tab printed as text: its titles, the column keys (one block of summaries each, then the column
+        // total), one line per row key with the summaries summed over the data source's rows, and the row totals.
+        private void PrintCrossTab(StiCrossTab crossTab, double left, double top)
+        {
+            var source = report.Dictionary.DataSources[crossTab.DataSourceName ?? ""];
+            if (source?.DataTable == null)
+                return;
+            var fields = crossTab.Components.Cast<StiComponent>().ToList();
+            var rows = fields.OfType<StiCrossRow>().ToList();
+            var columns = fields.OfType<StiCrossColumn>().ToList();
+            var summaries = fields.OfType<StiCrossSummary>().ToList();
+            var current = source.CurrentRow;
+            var data = source.DataTable.Rows.Cast<DataRow>().Select(row =>
+            {
+                source.CurrentRow = row;
+                return (row, rowKeys: rows.Select(r => r.CrossValue()).ToArray(), columnKeys: columns.Select(c => c.CrossValue()).ToArray(),
+                    values: summaries.Select(f => f.CrossValue()).ToArray());
+            }).ToList();
+            var rowLines = Keys(data.Select(d => (d.row, d.rowKeys)), rows);
+            var columnBlocks = Keys(data.Select(d => (d.row, d.columnKeys)), columns);
+            bool columnTotal = columns.Count > 0 && Total(fields, columns[0]) is StiCrossField columnTotalField && columnTotalField.Enabled;
+            double rowWidth = rows.Sum(r => r.Width), cellWidth = summaries.Select(f => f.Width).DefaultIfEmpty(2).Max();
+            double lineHeight = summaries.Select(f => f.Height).DefaultIfEmpty(0.5).Max();
+            double blockWidth = cellWidth * Math.Max(1, summaries.Count);
+            double line = top;
+
+            void Cell(StiComponent field, string text, double x, DataRow row = null)
+            {
+                if (row != null)
+                    source.CurrentRow = row;
+                var cell = (StiText)field.Clone();
+                cell.Text = cell.TextValue = field is StiCrossField crossField ? crossField.Processed(cell, text) : text;
+                cell.Left = x;
+                cell.Top = line;
+                cell.Page = page;
+                page.Components.Add(cell);
+                printedNow.Add(cell);
+            }
+            string Fixed(StiComponent field) => TextOf((StiSimpleText)field, (StiSimpleText)field.Clone());
+            string Shown(StiCrossHeader header, DataRow row)
+            {
+                source.CurrentRow = row;
+                return header.TextFormat.Format(header.DisplayValue());
+            }
+            void Sums(Func<object[], bool> inRow, double x)
+            {
+                foreach (var block in columnBlocks.Select(b => b.keys).Concat(columnTotal ? new object[][] { null } : new object[0][]))
+                {
+                    var cells = data.Where(d => inRow(d.rowKeys) && (block == null || d.columnKeys.SequenceEqual(block))).ToList();
+                    for (int k = 0; k < summaries.Count && cells.Count > 0; k++)
+                        Cell(summaries[k], summaries[k].TextFormat.Format(cells.Sum(d => ToDecimal(d.values[k]))), x + k * cellWidth);
+                    x += blockWidth;
+                }
+                line += lineHeight;
+            }
+
+            foreach (var title in fields.OfType<StiCrossTitle>().Where(t => t.TypeOfComponent == "LeftTitle" || t.TypeOfComponent == "RightTitle"))
+                Cell(title, Fixed(title), title.TypeOfComponent == "LeftTitle" ? left : left + rowWidth);
+            line += lineHeight;
+            double x0 = left;
+            foreach (var row in rows)
+            {
+                var title = fields.OfType<StiCrossTitle>().FirstOrDefault(t => t.TypeOfComponent == "Row:" + row.Name);
+                if (title != null)
+                    Cell(title, Fixed(title), x0);
+                x0 += row.Width;
+            }
+            for (int b = 0; b < columnBlocks.Count && columns.Count > 0; b++)
+                Cell(columns[columns.Count - 1], Shown(columns[columns.Count - 1], columnBlocks[b].row), left + rowWidth + b * blockWidth, columnBlocks[b].row);
+            if (columnTotal)
+                Cell(Total(fields, columns[0]), Fixed(Total(fields, columns[0])), left + rowWidth + columnBlocks.Count * blockWidth);
+            line += lineHeight;
+            if (summaries.Count > 1)
+            {
+                for (int b = 0; b < columnBlocks.Count + (columnTotal ? 1 : 0); b++)
+                    foreach (var header in fields.OfType<StiCrossSummaryHeader>().Select((h, k) => (h, k)))
+                        Cell(header.h, Fixed(header.h), left + rowWidth + b * blockWidth + header.k * cellWidth);
+                line += lineHeight;
+            }
+            for (int i = 0; i < rowLines.Count; i++)
+            {
+                var keys = rowLines[i].keys;
+                x0 = left;
+                for (int k = 0; k < rows.Count; k++)
+                {
+                    if (i == 0 || !rowLines[i - 1].keys.Take(k + 1).SequenceEqual(keys.Take(k + 1)))
+                        Cell(rows[k], Shown(rows[k], rowLines[i].row), x0, rowLines[i].row);
+                    x0 += rows[k].Width;
+                }
+                Sums(rowKeys => rowKeys.SequenceEqual(keys), left + rowWidth);
+                // The totals of the row levels whose group ends here, the innermost first (level 0: all the rows).
+                for (int k = rows.Count - 1; k >= 0; k--)
+                {
+                    int level = k;
+                    if (!(Total(fields, rows[k]) is StiCrossField total) || !total.Enabled ||
+                        (i + 1 < rowLines.Count && rowLines[i + 1].keys.Take(level).SequenceEqual(keys.Take(level))))
+                        continue;
+                    Cell(total, Fixed(total), left + rows.Take(level).Sum(r => r.Width));
+                    Sums(rowKeys => rowKeys.Take(level).SequenceEqual(keys.Take(level)), left + rowWidth);
+                }
+            }
+            source.CurrentRow = current;
+            bottom = Math.Max(bottom, line);
+        }
+
+        private static StiComponent Total(List<StiComponent> fields, StiCrossHeader header)
+        {
+            return fields.FirstOrDefault(f => (f is StiCrossRowTotal || f is StiCrossColumnTotal) && f.Guid != null && f.Guid == header.TotalGuid);
+        }
+
+        // The distinct keys of a cross-tab's rows or columns, each with the first data row that has it, in the
+        // order of the headers' SortDirection (None: as the rows come) by value or by displayed value.
+        private List<(DataRow row, object[] keys)> Keys(IEnumerable<(DataRow row, object[] keys)> data, IReadOnlyList<StiCrossHeader> headers)
+        {
+            var distinct = new List<(DataRow row, object[] keys, object[] order)>();
+            foreach (var item in data)
+                if (!distinct.Any(d => d.keys.SequenceEqual(item.keys)))
+                {
+                    var order = headers.Select((h, k) => h.SortType == StiSortType.ByDisplayValue ? DisplayOf(h, item.row) : item.keys[k]).ToArray();
+                    distinct.Add((item.row, item.keys, order));
+                }
+            var sorted = distinct.Select((d, index) => (d, index)).ToList();
+            sorted.Sort((a, b) =>
+            {
+                for (int k = 0; k < headers.Count; k++)
+                {
+                    if (headers[k].SortDirection == StiSortDirection.None)
+                        continue;
+                    int order = Compare(a.d.order[k], b.d.order[k]);
+                    if (order != 0)
+                        return headers[k].SortDirection == StiSortDirection.Desc ? -order : order;
+                }
+                return a.index.CompareTo(b.index);
+            });
+            return sorted.Select(s => (s.d.row, s.d.keys)).ToList();
+        }
+
+        private object DisplayOf(StiCrossHeader header, DataRow row)
+        {
+            var source = report.Dictionary.DataSources.Cast<StiDataSource>().First(s => s.DataTable == row.Table);
+            var current = source.CurrentRow;
+            source.CurrentRow = row;
+            var value = header.DisplayValue();
+            source.CurrentRow = current;
+            return value;
+        }
+
+        private static decimal ToDecimal(object value)
+        {
+            return value == null || value == DBNull.Value ? 0m : Convert.ToDecimal(value);
+        }
+
+        // A chart printed as text: for each series its title, then each argument with its value, over the rows of
+        // the series' data source (only the current row where a data band over that source holds the chart).
+        private void PrintChart(StiChart chart, double left, double top)
+        {
+            double line = top, lineHeight = 0.5;
+            void Print(string text, double x)
+            {
+                var printed = new StiText { Name = chart.Name, Text = text, TextValue = text, Left = x, Top = line, Page = page };
+                page.Components.Add(printed);
+                printedNow.Add(printed);
+            }
+            foreach (var series in chart.Series)
+            {
+                string argument = series.ArgumentDataColumn ?? "", value = series.ValueDataColumn ?? "";
+                var source = argument.Contains(".") ? report.Dictionary.DataSources[argument.Substring(0, argument.IndexOf('.'))] : null;
+                if (source?.DataTable == null)
+                    continue;
+                string title = series.Title();
+                if (!string.IsNullOrEmpty(title))
+                {
+                    Print(title, left);
+                    line += lineHeight;
+                }
+                var rows = chart.Parent is StiDataBand band && band.DataSource == source && source.Row != null
+                    ? new List<DataRow> { source.Row } : source.DataTable.Rows.Cast<DataRow>().ToList();
+                foreach (var row in rows)
+                {
+                    Print(report.ToString(StiDataRow.ValueOf(row, argument.Substring(argument.IndexOf('.') + 1))), left);
+                    Print(report.ToString(StiDataRow.ValueOf(row, value.Substring(value.IndexOf('.') + 1))), left + chart.Width / 2);
+                    line += lineHeight;
+                }
+            }
+            bottom = Math.Max(bottom, line);
+        }
+
         private string TextOf(StiSimpleText source, StiSimpleText copy)
         {
             var place = new StoredText { Source = source, Copy = copy, PageNumber = report.PageNumber, Line = report.Line };
@@ -504,7 +712,7 @@ namespace Stimulsoft.Report.Engine
             {
                 var e = new StiGetValueEventArgs();
                 copy.InvokeGetValue(copy, e);
-                text = report.ToString(e.Value);
+                text = e.Value is string || copy.TextFormat == null ? report.ToString(e.Value) : copy.TextFormat.Format(e.Value);
                 if (e.StoreToPrinted && endedTexts.TryGetValue(source, out var ended))
                     text = ended.Value(copy);
                 else if (e.StoreToPrinted)

@@ -1,5 +1,6 @@
 // Stand-in for the Stimulsoft report engine: the preview window. It shows the printed texts of each rendered
-// page as lines of text (texts at the same height on one line, left to right), one tab per page.
+// page as lines of text (texts at the same height on one line, left to right; a rich text's plain text on its
+// own lines), one tab per page.
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -34,7 +35,8 @@ namespace Stimulsoft.Report.Engine
                 .Where(text => !string.IsNullOrEmpty(text.Text))
                 .GroupBy(text => System.Math.Round(text.Top, 1))
                 .OrderBy(line => line.Key)
-                .Select(line => string.Join("   ", line.OrderBy(text => text.Left).Select(text => text.Text.Replace("\r\n", " ").Replace("\n", " "))));
+                .Select(line => string.Join("   ", line.OrderBy(text => text.Left).Select(text => text is StiRichText
+                    ? StiRichText.PlainText(text.Text) : text.Text.Replace("\r\n", " ").Replace("\n", " "))));
             return string.Join("\r\n", lines);
         }
     }
