@@ -6,6 +6,7 @@ namespace Reports
 {
     using System;
     using System.Windows.Forms;
+    using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dialogs;
@@ -157,6 +158,7 @@ namespace Reports
             this.LabelControl5 = new StiLabelControl();
             this.GroupBoxControl1 = new StiGroupBoxControl();
             this.DataInicial = new StiDateTimePickerControl();
+            this.DataInicial.Format = DateTimePickerFormat.Short;
             this.LabelControl1 = new StiLabelControl();
             this.ButtonControl1 = new StiButtonControl();
             this.ButtonControl1.DialogResult = DialogResult.OK;
@@ -188,6 +190,15 @@ namespace Reports
             this.Item132_SeriesLabels = new StiCenterAxisLabels();
 
             this.InitializeComponent3();
+
+            // The dialog as InitializeComponent3 places it has no title, a date box too narrow for a date under its
+            // label, a group box too low to hold it and overlapping buttons: its title, and each control its place.
+            this.Form1.Text = "Informe os Critérios";
+            this.GroupBoxControl1.ClientRectangle = new RectangleD(12, 8, 246, 44);
+            this.LabelControl1.ClientRectangle = new RectangleD(8, 18, 64, 16);
+            this.DataInicial.ClientRectangle = new RectangleD(80, 16, 120, 20);
+            this.ButtonControl1.ClientRectangle = new RectangleD(32, 92, 96, 24);
+            this.ButtonControl2.ClientRectangle = new RectangleD(136, 92, 96, 24);
         }
 
         private static StiText NewText(StiGetValueEventHandler getValue)

@@ -1,3 +1,4 @@
+using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Dictionary;
@@ -100,14 +101,21 @@ namespace Reports
             this.Text38 = NewText("Text38", this.Text38__GetValue);
             this.Form1 = new StiForm();
             this.Form1.Name = "Form1";
+            this.Form1.Text = "Informe os Critérios";
+            this.Form1.Size = new System.Drawing.Size(352, 280);
             this.GroupBoxControl1 = new StiGroupBoxControl();
             this.GroupBoxControl1.Name = "GroupBoxControl1";
+            this.GroupBoxControl1.ClientRectangle = new RectangleD(8, 4, 320, 184);
             // The labels of the date and terminal boxes, worded as those of the cashier boxes and the page's
             // range lines (Text9, Text16).
             this.LabelControl1 = NewLabel("LabelControl1", "Data Movto. De:");
+            this.LabelControl1.ClientRectangle = new RectangleD(56, 24, 88, 16);
             this.LabelControl2 = NewLabel("LabelControl2", "Data Movto. Até:");
+            this.LabelControl2.ClientRectangle = new RectangleD(56, 56, 88, 16);
             this.LabelControl3 = NewLabel("LabelControl3", "PDV De:");
+            this.LabelControl3.ClientRectangle = new RectangleD(56, 88, 88, 16);
             this.LabelControl4 = NewLabel("LabelControl4", "PDV Até:");
+            this.LabelControl4.ClientRectangle = new RectangleD(56, 112, 88, 16);
             this.DtMovtoDe = new StiDateTimePickerControl();
             this.InitializeComponent2();
         }

@@ -16,6 +16,7 @@ namespace Reports
         /// </summary>
         private void InitializeComponent()
         {
+            this.ReportAlias = "PDV - Vendas por Administradoras e Forma de Pagamento";
             this.VendasPdv = new VendasPdvDataSource();
             this.Empresa = new EmpresaDataSource();
             this.Text29_Sum1 = new StiSumDecimalFunctionService();

@@ -2,6 +2,7 @@ namespace Reports
 {
     using System;
     using System.Windows.Forms;
+    using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dialogs;
@@ -27,17 +28,27 @@ namespace Reports
             this.Form1 = new StiForm();
             this.Form1.Name = "Form1";
             this.Form1.Text = "Informe os Critérios";
+            this.Form1.Size = new System.Drawing.Size(232, 152);
             this.LabelControl1 = NewControl(new StiLabelControl(), "LabelControl1", "Ano De :");
+            this.LabelControl1.ClientRectangle = new RectangleD(8, 8, 72, 16);
             this.AnoDe = NewControl(new StiDateTimePickerControl(), "AnoDe", null);
+            this.AnoDe.ClientRectangle = new RectangleD(88, 8, 120, 20);
+            this.AnoDe.Format = DateTimePickerFormat.Short;
             this.LabelControl2 = NewControl(new StiLabelControl(), "LabelControl2", "Ano Até :");
+            this.LabelControl2.ClientRectangle = new RectangleD(8, 40, 72, 16);
             this.AnoAte = NewControl(new StiDateTimePickerControl(), "AnoAte", null);
+            this.AnoAte.ClientRectangle = new RectangleD(88, 40, 120, 20);
+            this.AnoAte.Format = DateTimePickerFormat.Short;
             this.ButtonControl1 = NewControl(new StiButtonControl(), "ButtonControl1", "&OK");
+            this.ButtonControl1.ClientRectangle = new RectangleD(8, 72, 96, 24);
             this.ButtonControl1.DialogResult = DialogResult.OK;
             this.ButtonControl1.Click += new EventHandler(this.ButtonControl1_Click);
             this.ButtonControl2 = NewControl(new StiButtonControl(), "ButtonControl2", "&Cancelar");
+            this.ButtonControl2.ClientRectangle = new RectangleD(112, 72, 96, 24);
             this.ButtonControl2.DialogResult = DialogResult.Cancel;
             this.ButtonControl2.Cancel = true;
             this.LabelControl5 = NewControl(new StiLabelControl(), "LabelControl5", "(c) DRABERIX Solus Report");
+            this.LabelControl5.ClientRectangle = new RectangleD(8, 104, 200, 16);
             this.Form1.Components.AddRange(new StiComponent[] {
                 this.LabelControl1, this.AnoDe, this.LabelControl2, this.AnoAte, this.ButtonControl1, this.ButtonControl2, this.LabelControl5});
 

@@ -2,6 +2,7 @@ namespace Reports
 {
     using System;
     using System.Windows.Forms;
+    using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;
@@ -154,25 +155,40 @@ namespace Reports
 
             this.Form1 = Named(new StiForm(), "Form1");
             this.Form1.Text = "Informe os Critérios";
+            this.Form1.Size = new System.Drawing.Size(264, 264);
             this.LabelControl1 = NewLabel("LabelControl1", "Data Inicial :");
+            this.LabelControl1.ClientRectangle = new RectangleD(8, 8, 104, 16);
             this.DataInicial = Named(new StiDateTimePickerControl(), "DataInicial");
+            this.DataInicial.ClientRectangle = new RectangleD(120, 8, 120, 20);
             this.DataInicial.Format = DateTimePickerFormat.Short;
             this.LabelControl2 = NewLabel("LabelControl2", "Data Final :");
+            this.LabelControl2.ClientRectangle = new RectangleD(8, 40, 104, 16);
             this.DataFinal = Named(new StiDateTimePickerControl(), "DataFinal");
+            this.DataFinal.ClientRectangle = new RectangleD(120, 40, 120, 20);
             this.DataFinal.Format = DateTimePickerFormat.Short;
             this.LabelControl3 = NewLabel("LabelControl3", "Pdv De :");
+            this.LabelControl3.ClientRectangle = new RectangleD(8, 72, 104, 16);
             this.PdvInicial = NewTextBox("PdvInicial", "1");
+            this.PdvInicial.ClientRectangle = new RectangleD(120, 72, 120, 20);
             this.LabelControl4 = NewLabel("LabelControl4", "Pdv Até :");
+            this.LabelControl4.ClientRectangle = new RectangleD(8, 104, 104, 16);
             this.PdvFinal = NewTextBox("PdvFinal", "99");
+            this.PdvFinal.ClientRectangle = new RectangleD(120, 104, 120, 20);
             this.LabelControl5 = NewLabel("LabelControl5", "Forma Pagto. De :");
+            this.LabelControl5.ClientRectangle = new RectangleD(8, 136, 104, 16);
             this.CodFormaInicial = NewTextBox("CodFormaInicial", "1");
+            this.CodFormaInicial.ClientRectangle = new RectangleD(120, 136, 120, 20);
             this.LabelControl6 = NewLabel("LabelControl6", "Forma Pagto. Até :");
+            this.LabelControl6.ClientRectangle = new RectangleD(8, 168, 104, 16);
             this.CodFormaFinal = NewTextBox("CodFormaFinal", "99");
+            this.CodFormaFinal.ClientRectangle = new RectangleD(120, 168, 120, 20);
             this.ButtonControl1 = Named(new StiButtonControl(), "ButtonControl1");
+            this.ButtonControl1.ClientRectangle = new RectangleD(8, 200, 96, 24);
             this.ButtonControl1.Text = "&OK";
             this.ButtonControl1.DialogResult = DialogResult.OK;
             this.ButtonControl1.Click += new EventHandler(this.ButtonControl1_Click);
             this.ButtonControl2 = Named(new StiButtonControl(), "ButtonControl2");
+            this.ButtonControl2.ClientRectangle = new RectangleD(112, 200, 96, 24);
             this.ButtonControl2.Text = "&Cancelar";
             this.ButtonControl2.DialogResult = DialogResult.Cancel;
             this.ButtonControl2.Cancel = true;

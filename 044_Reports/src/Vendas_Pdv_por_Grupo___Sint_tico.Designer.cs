@@ -2,6 +2,7 @@ namespace Reports
 {
     using System;
     using System.Windows.Forms;
+    using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;
@@ -164,24 +165,43 @@ namespace Reports
                 new string[] { "CODGENERO" }, new string[] { "CODGENERO" });
 
             this.Form1 = new StiForm { Name = "Form1", Text = "Informe os Critérios" };
+            this.Form1.Size = new System.Drawing.Size(384, 200);
             this.LabelControl1 = new StiLabelControl { Name = "LabelControl1", Text = "Data Mvto De :" };
+            this.LabelControl1.ClientRectangle = new RectangleD(8, 8, 88, 16);
             this.DataInicial = new StiDateTimePickerControl { Name = "DataInicial", Format = DateTimePickerFormat.Short };
+            this.DataInicial.ClientRectangle = new RectangleD(104, 8, 104, 20);
             this.LabelControl2 = new StiLabelControl { Name = "LabelControl2", Text = "Até :" };
+            this.LabelControl2.ClientRectangle = new RectangleD(216, 8, 32, 16);
             this.DataFinal = new StiDateTimePickerControl { Name = "DataFinal", Format = DateTimePickerFormat.Short };
+            this.DataFinal.ClientRectangle = new RectangleD(256, 8, 104, 20);
             this.LabelControl3 = new StiLabelControl { Name = "LabelControl3", Text = "Gênero De :" };
+            this.LabelControl3.ClientRectangle = new RectangleD(8, 40, 88, 16);
             this.GeneroDe = new StiTextBoxControl { Name = "GeneroDe", Text = "1" };
+            this.GeneroDe.ClientRectangle = new RectangleD(104, 40, 104, 20);
             this.LabelControl4 = new StiLabelControl { Name = "LabelControl4", Text = "Até :" };
+            this.LabelControl4.ClientRectangle = new RectangleD(216, 40, 32, 16);
             this.GeneroAte = new StiTextBoxControl { Name = "GeneroAte", Text = "999" };
+            this.GeneroAte.ClientRectangle = new RectangleD(256, 40, 104, 20);
             this.LabelControl5 = new StiLabelControl { Name = "LabelControl5", Text = "Grupo De :" };
+            this.LabelControl5.ClientRectangle = new RectangleD(8, 72, 88, 16);
             this.GrupoDe = new StiTextBoxControl { Name = "GrupoDe", Text = "1" };
+            this.GrupoDe.ClientRectangle = new RectangleD(104, 72, 104, 20);
             this.LabelControl6 = new StiLabelControl { Name = "LabelControl6", Text = "Até :" };
+            this.LabelControl6.ClientRectangle = new RectangleD(216, 72, 32, 16);
             this.GrupoAte = new StiTextBoxControl { Name = "GrupoAte", Text = "999" };
+            this.GrupoAte.ClientRectangle = new RectangleD(256, 72, 104, 20);
             this.LabelControl7 = new StiLabelControl { Name = "LabelControl7", Text = "PDV De :" };
+            this.LabelControl7.ClientRectangle = new RectangleD(8, 104, 88, 16);
             this.txtPdvDe = new StiTextBoxControl { Name = "txtPdvDe", Text = "1" };
+            this.txtPdvDe.ClientRectangle = new RectangleD(104, 104, 104, 20);
             this.LabelControl8 = new StiLabelControl { Name = "LabelControl8", Text = "Até :" };
+            this.LabelControl8.ClientRectangle = new RectangleD(216, 104, 32, 16);
             this.txtPdvAte = new StiTextBoxControl { Name = "txtPdvAte", Text = "999" };
+            this.txtPdvAte.ClientRectangle = new RectangleD(256, 104, 104, 20);
             this.ButtonControl1 = new StiButtonControl { Name = "ButtonControl1", Text = "&OK", DialogResult = DialogResult.OK };
+            this.ButtonControl1.ClientRectangle = new RectangleD(8, 136, 96, 24);
             this.ButtonControl2 = new StiButtonControl { Name = "ButtonControl2", Text = "&Cancelar", DialogResult = DialogResult.Cancel, Cancel = true };
+            this.ButtonControl2.ClientRectangle = new RectangleD(112, 136, 96, 24);
             this.Form1.Components.AddRange(new StiComponent[] {
                 this.LabelControl1, this.DataInicial, this.LabelControl2, this.DataFinal, this.LabelControl3, this.GeneroDe,
                 this.LabelControl4, this.GeneroAte, this.LabelControl5, this.GrupoDe, this.LabelControl6, this.GrupoAte,

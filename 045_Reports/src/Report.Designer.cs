@@ -2,6 +2,7 @@ namespace Reports
 {
     using System;
     using System.Windows.Forms;
+    using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dialogs;
@@ -113,19 +114,29 @@ namespace Reports
             this.Form1 = new StiForm();
             this.Form1.Name = "Form1";
             this.Form1.Text = "Informe os Critérios";
+            this.Form1.Size = new System.Drawing.Size(392, 432);
             this.LabelControl5 = NewControl(new StiLabelControl(), "LabelControl5", "(c) DRABERIX Solus Report");
+            this.LabelControl5.ClientRectangle = new RectangleD(8, 376, 192, 16);
             this.ButtonControl1 = NewControl(new StiButtonControl(), "ButtonControl1", "&OK");
+            this.ButtonControl1.ClientRectangle = new RectangleD(168, 344, 96, 24);
             this.ButtonControl1.DialogResult = DialogResult.OK;
             this.ButtonControl1.Click += new EventHandler(this.ButtonControl1_Click);
             this.ButtonControl2 = NewControl(new StiButtonControl(), "ButtonControl2", "&Cancelar");
+            this.ButtonControl2.ClientRectangle = new RectangleD(272, 344, 96, 24);
             this.ButtonControl2.DialogResult = DialogResult.Cancel;
             this.ButtonControl2.Cancel = true;
             this.txtIdFechamentoDe = NewControl(new StiTextBoxControl(), "txtIdFechamentoDe", "1");
+            this.txtIdFechamentoDe.ClientRectangle = new RectangleD(136, 16, 88, 20);
             this.LabelControl2 = NewControl(new StiLabelControl(), "LabelControl2", "Id Fechamento De:");
+            this.LabelControl2.ClientRectangle = new RectangleD(8, 16, 120, 16);
             this.GroupBoxControl1 = NewControl(new StiGroupBoxControl(), "GroupBoxControl1", null);
+            this.GroupBoxControl1.ClientRectangle = new RectangleD(8, 112, 360, 180);
             this.lbSortingColumns = NewControl(new StiListBoxControl(), "lbSortingColumns", null);
+            this.lbSortingColumns.ClientRectangle = new RectangleD(16, 16, 136, 160);
             this.lbAvailableColumns = NewControl(new StiListBoxControl(), "lbAvailableColumns", null);
-            this.btLeftAll = NewControl(new StiButtonControl(), "btLeftAll", "");
+            this.lbAvailableColumns.ClientRectangle = new RectangleD(200, 16, 136, 160);
+            this.btLeftAll = NewControl(new StiButtonControl(), "btLeftAll", "«");
+            this.btLeftAll.ClientRectangle = new RectangleD(164, 16, 24, 24);
             this.btLeftAll.Click += new EventHandler(this.btLeftAll_Click);
             this.btLeft = new StiButtonControl();
 
