@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Kcms.Database;
+using Kcms.Report;
+using Stimulsoft.Report;
+using Stimulsoft.Report.Dialogs;
+using Xunit;
+
+/// <summary>
+/// Every report's dialog, shown as the Relatórios menu shows it. One connection serves all the reports
+/// (a DatabaseConnection holds its connection open, and there is one test case per report).
+/// </summary>
+public class ReportDialogsTests
+{
+    private static readonly DatabaseConnection db = new DatabaseConnection("localhost", "welrario", "postgres", "postgres");
+
+    public ReportDialogsTests()
+    {
+        Reports.Conectar(db);
+    }
+
+    public static IEnumerable<object[]> ReportDlls()
+    {
+        return Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Relatorios"), "*.dll")
+            .Select(file => new object[] { Path.GetFileName(file) });
+    }
+
+    /// <summary>
+    /// Each dialog the report shows before its preview, shown as the Relatórios menu shows it, must be usable:
+    /// a title, every control at least 10 px high, every label with a text, and no two controls of the same
+    /// form or group box overlapping. A report without a dialog passes.
+    /// </summary>
+    [Theory]
+    [MemberData(nameof(ReportDlls))]
+    public void EachReportDialogHasATitleAndLabelledVisibleControlsApart(string dll)
+    {
+        StiReport report = Reports.Load(dll, new string[0], new object[0]);
+        List<string> faults = new List<string>();
+        foreach (StiForm form in report.Pages.OfType<StiForm>().Where(form => form.Enabled && form.Visible))
+        {
+            if (form.Report == null)
+                form.Report = report;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    Form window = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType() == typeof(Form) && f.Visible);
+                    if (window == null)
+                        return;
+                    timer.Stop();
+                    faults.AddRange(Faults(form.Name, window));
+                    window.DialogResult = DialogResult.Cancel;
+                };
+                timer.Start();
+                form.ShowDialog();
+            }
+        }
+        Assert.True(faults.Count == 0, string.Join(Environment.NewLine, faults));
+    }
+
+    private static IEnumerable<string> Faults(string form, Control parent)
+    {
+        if (parent is Form && string.IsNullOrEmpty(parent.Text))
+            yield return form + ": no title";
+        List<Control> controls = parent.Controls.Cast<Control>().ToList();
+        foreach (Control control in controls)
+        {
+            string name = form + "." + control.GetType().Name + " \"" + control.Text + "\" at " + control.Bounds;
+            if (control.Height < 10)
+                yield return name + ": less than 10 px high";
+            if (control is Label && string.IsNullOrEmpty(control.Text))
+                yield return name + ": label with no text";
+            foreach (Control other in controls.Skip(controls.IndexOf(control) + 1).Where(other => other.Bounds.IntersectsWith(control.Bounds)))
+                yield return name + ": overlaps " + other.GetType().Name + " at " + other.Bounds + " \"" + other.Text + "\"";
+            if (control is GroupBox)
+                foreach (string fault in Faults(form, control))
+                    yield return fault;
+        }
+    }
+}
