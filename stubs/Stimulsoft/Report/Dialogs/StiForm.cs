@@ -122,12 +122,14 @@ namespace Stimulsoft.Report.Dialogs
             foreach (var control in components.OfType<StiReportControl>())
             {
                 Control shown = control.CreateWindow();
+                // Under Mono a button's, check box's, radio's or list's preferred size is its present size: read before sizing.
+                int preferredHeight = shown.PreferredSize.Height;
                 shown.Bounds = new Rectangle(control.Location, control.Size);
                 // A control the report gives no size is stacked below the previous one, so the dialog stays usable.
                 bool stacked = control.Size.IsEmpty;
                 if (stacked)
                 {
-                    shown.Bounds = new Rectangle(8, next, 240, shown.PreferredSize.Height);
+                    shown.Bounds = new Rectangle(8, next, 240, preferredHeight);
                     shown.AutoSize = shown is GroupBox;
                 }
                 if (control.Font != null)
