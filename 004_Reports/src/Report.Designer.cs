@@ -15,6 +15,7 @@ namespace Reports
         /// </summary>
         private void InitializeComponent()
         {
+            this.ReportAlias = "Títulos Pagos por Plano Contas";
             this.Financeiro = new FinanceiroDataSource();
             this.LstPlanoContas = new LstPlanoContasDataSource();
             this.LstForn = new LstFornDataSource();
@@ -105,6 +106,7 @@ namespace Reports
             // and hand their key to the code box.
             this.Form1 = new StiForm();
             this.Form1.Name = "Form1";
+            this.Form1.Text = "Informe os Critérios";
             this.Form1.Size = new System.Drawing.Size(448, 472);
             this.DataInicial = NewDatePicker("DataInicial", 16);
             this.DataFinal = NewDatePicker("DataFinal", 48);

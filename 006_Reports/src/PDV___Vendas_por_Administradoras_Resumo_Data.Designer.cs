@@ -1,7 +1,7 @@
 // The first designer part of this report, which the folder lacks: it creates each component and aggregate that
-// InitializeComponent2 (….3.cs) configures, parents and lists but does not create, gives each its name, the data
-// band its source, the texts their GetValue handlers and the formats their handlers print through, then calls
-// InitializeComponent2.
+// InitializeComponent2 (….3.cs) configures, parents and lists but does not create, gives the report its alias and
+// each its name, the data band its source, the texts their GetValue handlers and the formats their handlers print
+// through, then calls InitializeComponent2.
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dictionary;
@@ -13,6 +13,7 @@ namespace Reports
     {
         private void InitializeComponent()
         {
+            this.ReportAlias = "PDV - Vendas por Administradoras Resumo Data";
             this.VendasPdv = new VendasPdvDataSource();
             this.Empresa = new EmpresaDataSource();
             this.Page1 = new StiPage();

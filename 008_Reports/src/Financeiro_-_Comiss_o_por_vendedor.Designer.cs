@@ -2,6 +2,7 @@ namespace Reports
 {
     using System;
     using System.Windows.Forms;
+    using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dialogs;
@@ -98,17 +99,22 @@ namespace Reports
             // The dialog: InitializeComponent2 adds the period and salesperson boxes; OK connects the data.
             this.Form1 = Named(new StiForm(), "Form1");
             this.Form1.Text = "Informe os Critérios";
+            this.Form1.Size = new System.Drawing.Size(448, 288);
             this.ButtonControl1 = Named(new StiButtonControl(), "ButtonControl1");
+            this.ButtonControl1.ClientRectangle = new RectangleD(8, 192, 96, 24);
             this.ButtonControl1.Text = "&OK";
             this.ButtonControl1.DialogResult = DialogResult.OK;
             this.ButtonControl1.Click += new EventHandler(this.ButtonControl1_Click);
             this.ButtonControl2 = Named(new StiButtonControl(), "ButtonControl2");
+            this.ButtonControl2.ClientRectangle = new RectangleD(112, 192, 96, 24);
             this.ButtonControl2.Text = "&Cancelar";
             this.ButtonControl2.DialogResult = DialogResult.Cancel;
             this.ButtonControl2.Cancel = true;
             this.LabelControl5 = Named(new StiLabelControl(), "LabelControl5");
+            this.LabelControl5.ClientRectangle = new RectangleD(8, 224, 168, 16);
             this.LabelControl5.Text = "(c) DRABERIX Solus Report";
             this.GroupBoxControl1 = Named(new StiGroupBoxControl(), "GroupBoxControl1");
+            this.GroupBoxControl1.ClientRectangle = new RectangleD(8, 8, 416, 72);
 
             this.InitializeComponent2();
         }

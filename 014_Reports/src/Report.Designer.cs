@@ -2,6 +2,7 @@ namespace Reports
 {
     using System;
     using System.Windows.Forms;
+    using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;
@@ -225,19 +226,30 @@ namespace Reports
             this.Form1 = new StiForm();
             this.Form1.Name = "Form1";
             this.Form1.Text = "Informe os Critérios";
+            this.Form1.Size = new System.Drawing.Size(248, 208);
             this.LabelControl1 = NewControl(new StiLabelControl(), "LabelControl1", "Data Mvto De :");
+            this.LabelControl1.ClientRectangle = new RectangleD(8, 8, 88, 16);
             this.DataInicial = NewControl(new StiDateTimePickerControl(), "DataInicial", null);
+            this.DataInicial.ClientRectangle = new RectangleD(104, 8, 120, 20);
             this.DataInicial.Format = DateTimePickerFormat.Short;
             this.LabelControl2 = NewControl(new StiLabelControl(), "LabelControl2", "Até :");
+            this.LabelControl2.ClientRectangle = new RectangleD(8, 40, 88, 16);
             this.DataFinal = NewControl(new StiDateTimePickerControl(), "DataFinal", null);
+            this.DataFinal.ClientRectangle = new RectangleD(104, 40, 120, 20);
             this.DataFinal.Format = DateTimePickerFormat.Short;
             this.LabelControl3 = NewControl(new StiLabelControl(), "LabelControl3", "Gênero De:");
+            this.LabelControl3.ClientRectangle = new RectangleD(8, 72, 88, 16);
             this.GeneroDe = NewControl(new StiTextBoxControl(), "GeneroDe", "1");
+            this.GeneroDe.ClientRectangle = new RectangleD(104, 72, 120, 20);
             this.LabelControl4 = NewControl(new StiLabelControl(), "LabelControl4", "Até :");
+            this.LabelControl4.ClientRectangle = new RectangleD(8, 104, 88, 16);
             this.GeneroAte = NewControl(new StiTextBoxControl(), "GeneroAte", "999");
+            this.GeneroAte.ClientRectangle = new RectangleD(104, 104, 120, 20);
             this.ButtonControl1 = NewControl(new StiButtonControl(), "ButtonControl1", "&OK");
+            this.ButtonControl1.ClientRectangle = new RectangleD(8, 136, 96, 24);
             this.ButtonControl1.DialogResult = DialogResult.OK;
             this.ButtonControl2 = NewControl(new StiButtonControl(), "ButtonControl2", "&Cancelar");
+            this.ButtonControl2.ClientRectangle = new RectangleD(112, 136, 96, 24);
             this.ButtonControl2.DialogResult = DialogResult.Cancel;
             this.ButtonControl2.Cancel = true;
             this.Form1.Components.AddRange(new StiComponent[] {
