@@ -123,6 +123,9 @@ namespace Reports
             // InitializeComponent2 names Text62 and gives it its handler and format.
             this.Text62 = new StiText();
             this.InitializeComponent2();
+            // The copyright line goes under OK and Cancel, which it overlapped.
+            this.LabelControl5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 184, 168, 16);
+            this.Form1.Size = new System.Drawing.Size(344, 240);
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

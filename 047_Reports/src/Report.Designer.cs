@@ -1,6 +1,7 @@
 namespace Reports
 {
     using System.Windows.Forms;
+    using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Components.TextFormats;
@@ -113,9 +114,11 @@ namespace Reports
             this.DataInicial = new StiDateTimePickerControl();
             this.DataInicial.Name = "DataInicial";
             this.DataInicial.Format = DateTimePickerFormat.Short;
+            this.DataInicial.ClientRectangle = new RectangleD(112, 16, 96, 20);
             this.DataFinal = new StiDateTimePickerControl();
             this.DataFinal.Name = "DataFinal";
             this.DataFinal.Format = DateTimePickerFormat.Short;
+            this.DataFinal.ClientRectangle = new RectangleD(112, 48, 96, 20);
 
             this.InitializeComponent2();
         }

@@ -13,6 +13,7 @@ using Xunit;
 /// Every report's dialog, shown as the Relatórios menu shows it. One connection serves all the reports
 /// (a DatabaseConnection holds its connection open, and there is one test case per report).
 /// </summary>
+[Collection("Relatorios")]
 public class ReportDialogsTests
 {
     private static readonly DatabaseConnection db = new DatabaseConnection("localhost", "welrario", "postgres", "postgres");

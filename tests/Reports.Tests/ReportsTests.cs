@@ -16,11 +16,13 @@ using Xunit;
 /// One test per report: the DLL is loaded from the Relatorios folder as the program's menu does,
 /// the dialog is filled in, the OK button's handler runs, and the rendered pages (or, under a
 /// cross-tab or chart, the rows the report read) must show a value that the report computed from
-/// the rows the test inserted. Each report gets its own keys and dates.
+/// the rows the test inserted. Each report gets its own keys and dates. The report tests share one
+/// connection and run one after another (Kcms.Report.Reports holds the connection they hand it).
 /// </summary>
+[Collection("Relatorios")]
 public partial class ReportsTests : IDisposable
 {
-    private readonly DatabaseConnection db = new DatabaseConnection("localhost", "welrario", "postgres", "postgres");
+    private static readonly DatabaseConnection db = new DatabaseConnection("localhost", "welrario", "postgres", "postgres");
     private readonly List<string> removals = new List<string>();
 
     public ReportsTests()
