@@ -25,6 +25,26 @@ namespace Kcms.Controls
             FullRowSelect = true;
         }
 
+        /// <summary>The forms set OwnerDraw with no drawing handler of their own: headers, rows and
+        /// sub-items are drawn as a plain list draws them, unless a handler draws them itself.</summary>
+        protected override void OnDrawColumnHeader(DrawListViewColumnHeaderEventArgs e)
+        {
+            e.DrawDefault = true;
+            base.OnDrawColumnHeader(e);
+        }
+
+        protected override void OnDrawItem(DrawListViewItemEventArgs e)
+        {
+            e.DrawDefault = true;
+            base.OnDrawItem(e);
+        }
+
+        protected override void OnDrawSubItem(DrawListViewSubItemEventArgs e)
+        {
+            e.DrawDefault = true;
+            base.OnDrawSubItem(e);
+        }
+
         public void AddColumn(string caption, int width)
         {
             AddColumn(caption, "", width, "", HorizontalAlignment.Left);

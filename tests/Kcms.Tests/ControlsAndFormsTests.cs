@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 using Kcms.Controls;
@@ -131,6 +132,28 @@ public class ControlsAndFormsTests
         finally
         {
             db.ToModify("DELETE FROM CDMOEDA WHERE CODMOEDA IN (-9103, -9104)");
+        }
+    }
+
+    [Fact]
+    public void OwnerDrawnListPaintsItsRows()
+    {
+        // The program's forms set OwnerDraw with no drawing handler of their own.
+        kcmListview list = new kcmListview { Dock = DockStyle.Fill, OwnerDraw = true, ItemBackColor = Color.Red };
+        list.AddColumn("Título", 200);
+        list.AddItems(new[] { "1001" });
+        using (Form form = new Form { StartPosition = FormStartPosition.Manual, Location = Point.Empty })
+        {
+            form.Controls.Add(list);
+            form.Show();
+            Application.DoEvents();
+            Rectangle row = list.RectangleToScreen(list.Items[0].Bounds);
+            using (Bitmap shot = new Bitmap(row.Width, row.Height))
+            {
+                using (Graphics graphics = Graphics.FromImage(shot))
+                    graphics.CopyFromScreen(row.Location, Point.Empty, row.Size);
+                Assert.Equal(Color.Red.ToArgb(), shot.GetPixel(row.Width - 2, row.Height / 2).ToArgb());
+            }
         }
     }
 }
