@@ -220,7 +220,7 @@ namespace Reports
 
         /// <summary>
         /// This runs once per credit row. Text46 collects the credits here and the debits, like
-        /// Text20, once per debit row in GroupHeaderBand3__Rendering.
+        /// Text20, once per debit title in GroupHeaderBand1__BeginRender.
         /// </summary>
         public void DataBand1__Rendering(object sender, System.EventArgs e)
         {
@@ -248,6 +248,14 @@ namespace Reports
             this.Text30_Sum.CalcItem(this.Debitos.VLRINICIAL);
             this.Text31_Sum.CalcItem(this.Debitos.VLRTITULO);
             this.Text32_Sum.CalcItem(this.Debitos.VLRJUROS);
+        }
+
+        /// <summary>
+        /// Runs as each debit title (idref) starts: the title's rows repeat it once per sale item,
+        /// so the period's debits and the balance take its value here, once.
+        /// </summary>
+        public void GroupHeaderBand1__BeginRender(object sender, System.EventArgs e)
+        {
             this.Text20_Sum.CalcItem(this.Debitos.VLRTITULO);
             this.Text46_Sum2.CalcItem(this.Debitos.VLRTITULO);
         }

@@ -392,6 +392,7 @@ namespace Reports
             this.GroupHeaderBand3.BeginRender += new System.EventHandler(this.GroupHeaderBand3__BeginRender);
             this.GroupHeaderBand3.Rendering += new System.EventHandler(this.GroupHeaderBand3__Rendering);
             this.GroupHeaderBand3.EndRender += new System.EventHandler(this.GroupHeaderBand3__EndRender);
+            this.GroupHeaderBand1.BeginRender += new System.EventHandler(this.GroupHeaderBand1__BeginRender);
             this.EndRender += new System.EventHandler(this.ReportWordsToEnd__EndRender);
             // Form1: the period, the customer (typed, or picked by name from LstClientes) and whether to list items.
             this.Form1 = new StiForm();

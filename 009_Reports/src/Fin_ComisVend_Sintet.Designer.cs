@@ -126,6 +126,16 @@ namespace Reports
             Place(this.Page1, this.Page1, this.PageHeaderBand1, this.PageFooterBand1, this.HeaderBand1, this.GroupHeaderBand1,
                 this.DataBand1, this.GroupFooterBand1, this.ColumnFooterBand1, this.VerticalLinePrimitive1, this.VerticalLinePrimitive2);
             this.EndRender += new EventHandler(this.Financeiro___Comissão_por_vendedorWordsToEnd__EndRender);
+            // Each band a line of its own, and each title over the figures of its column.
+            foreach (StiBand band in new StiBand[] { this.PageHeaderBand1, this.HeaderBand1, this.GroupFooterBand1, this.ColumnFooterBand1 })
+                band.Height = 0.5;
+            Column(1.5, this.Text4, this.Text25, this.Text37);
+            Column(8, this.Text10, this.Text9);
+            Column(10, this.Text41, this.Text28, this.Text15);
+            Column(12.5, this.Text44, this.Text45, this.Text23);
+            Column(14, this.Text35);
+            Column(15.5, this.Text18, this.Text12);
+            Column(17, this.Text22, this.Text29, this.Text30);
 
             // The dialog, as the analytic twin's: the payment period and the salesperson range (typed or
             // picked from the look-ups); OK connects the data sources.
@@ -235,6 +245,13 @@ namespace Reports
             lookUp.KeysBinding = "Vendedores.CODIGO";
             lookUp.SelectedIndexChanged += selectedIndexChanged;
             return lookUp;
+        }
+
+        /// <summary>Puts a title and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
         }
 
         private static void Place(StiContainer parent, StiPage page, params StiComponent[] components)

@@ -131,7 +131,38 @@ namespace Reports
             this.Text36_Sum3 = new StiSumDecimalFunctionService();
             this.Text36_Sum4 = new StiSumDecimalFunctionService();
 
+            // Each band a line of its own, and each heading over the figures of its column (the columns of
+            // the grand totals that InitializeComponent2 places: the difference at 13, the markup at 15.2 and
+            // the margin at 16.6, one row 0.2 from the footer's top).
+            foreach (StiBand band in new StiBand[] { this.ReportTitleBand1, this.GroupHeaderBand1, this.DataBand1, this.GroupFooterBand1, this.GroupFooterBand2 })
+                band.Height = 0.5;
+            this.GroupHeaderBand2.Height = 1;
+            this.FooterBand1.Height = 0.6;
+            Line(0.5, this.Text8, this.Text9, this.Text10, this.Text11, this.Text12, this.Text13, this.Text14);
+            Line(0.2, this.Text27, this.Text29, this.Text30);
+            Column(1.5, this.Text15, this.Text20, this.Text41);
+            Column(9, this.Text14, this.Text16, this.Text21, this.Text42, this.Text29);
+            Column(11, this.Text13, this.Text17, this.Text22, this.Text43, this.Text30);
+            Column(13, this.Text12, this.Text18, this.Text23, this.Text44);
+            Column(15.2, this.Text10, this.Text34, this.Text32, this.Text48);
+            Column(16.6, this.Text11, this.Text33, this.Text28, this.Text47);
+            Column(18, this.Text9, this.Text35);
+
             this.InitializeComponent2();
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void Line(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

@@ -464,9 +464,8 @@ namespace Reports
         
         public void Text33__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // The shown count is half the footer count, truncated by integer division. Six footers
-            // show 3, and seven footers also show 3.
-            e.Value = "Nr. de Registros: " + this.ToString(sender, this.cont / 2, true);
+            // The shown count is the seller's footer count, one per fee-percentage line.
+            e.Value = "Nr. de Registros: " + this.ToString(sender, this.cont, true);
         }
         
         public void Text36__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -533,9 +532,9 @@ namespace Reports
         
         public void Text12__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // This is the grand-total version of the same halving, using contTotal across all
-            // sellers. Ten footers show 5, and nine footers show 4.
-            e.Value = "Nr. de Registros: " + this.ToString(sender, this.contTotal / 2, true);
+            // This is the grand-total version of the same count, using contTotal across all
+            // sellers.
+            e.Value = "Nr. de Registros: " + this.ToString(sender, this.contTotal, true);
         }
         
         public void Text32__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

@@ -115,6 +115,17 @@ namespace Reports
             this.Text43_Sum = new StiSumDecimalFunctionService();
             this.Text46 = NewNumber("Text46", this.Text46__GetValue);
             this.Text46_Sum = new StiSumDecimalFunctionService();
+            // Each band a line of its own, and each heading over the figures of its column.
+            foreach (StiBand band in new StiBand[] { this.ReportTitleBand1, this.GroupHeaderBand1, this.DataBandCupons, this.GroupFooterBand1, this.FooterBand1 })
+                band.Height = 0.5;
+            Column(1.6, this.Text29, this.Text18);
+            Column(3, this.Text20, this.Text16);
+            Column(4.2, this.Text21, this.Text24);
+            Column(5.8, this.Text4, this.Text14);
+            Column(8.4, this.Text23, this.Text17, this.Text42, this.Text43);
+            Column(10.2, this.Text25, this.Text19, this.Text41, this.Text37);
+            Column(12, this.Text35, this.Text36);
+            Column(13.6, this.Text38, this.Text44, this.Text45, this.Text46);
             // The dialog. InitializeComponent2 sets up DataAte; DataDe takes the same date-and-time format,
             // since the query and the title (Text2) read its time too.
             this.Form1 = new StiForm();
@@ -143,6 +154,13 @@ namespace Reports
             StiText text = NewText(name, getValue);
             text.TextFormat = new StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
             return text;
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
         }
     }
 }

@@ -37,4 +37,31 @@ public partial class ReportsTests
         // Without chkItens the sale's items stay out.
         Assert.Empty(Printed(report, "Text71"));
     }
+
+    [Fact]
+    public void Report003ExtratoContaAssinadaCountsEachDebitTitleOnceWhateverItsItems()
+    {
+        Row("INSERT INTO CDCLIENTES (CODCLI, RAZAOSOCIAL, FANTASIA, SALDO_CONTA_ASSINADA) VALUES (9032, 'CLIENTE 003 B', 'FANTASIA 003 B', 0)",
+            "DELETE FROM CDCLIENTES WHERE CODCLI = 9032");
+        Row("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO) VALUES (9033, 'CONTA ASSINADA')", "DELETE FROM CDFORMAPGTO WHERE CODFORMA = 9033");
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, COO, DTEMISSAO, HREMISSAO, CANCELADO) VALUES " +
+            "(903011, 3, 1530, '2031-08-10', '11:00:00', 'N'), (903012, 3, 1531, '2031-08-10', '12:00:00', 'N')",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV IN (903011, 903012)");
+        // The sale of the 18,00 title has two items, that of the 25,00 title one.
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, DESCRICAO, QTDE, PRECOVENDA, TOTALITEM, TOTALITEMLIQ, CANCELADO) VALUES " +
+            "(903011, 'T003A', 'PRODUTO 003 A', 1, 10, 10, 10, 'N'), (903011, 'T003B', 'PRODUTO 003 B', 1, 8, 8, 8, 'N'), (903012, 'T003A', 'PRODUTO 003 A', 1, 25, 25, 25, 'N')",
+            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV IN (903011, 903012)");
+        Row("INSERT INTO LANC_FIN (IDLANCFIN, CODCLI, CODFORMA, NRTITULO, DTEMISSAO, IDREF, IDLANCTELAS, STATUS, HISTORICO, VLRINICIAL, VLRTITULO, VLRJUROS) VALUES " +
+            "(903011, 9032, 9033, '903011', '2031-08-10', 903011, 'C', 'AB', 'VENDA', 18, 18, 0), (903012, 9032, 9033, '903012', '2031-08-10', 903012, 'C', 'AB', 'VENDA', 25, 25, 0)",
+            "DELETE FROM LANC_FIN WHERE IDLANCFIN IN (903011, 903012)");
+
+        StiReport report = Reports.Load("Fin_ExtratoCliente_ContaAssinada.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2031, 8, 10));
+        Set(report, "DataFinal", new DateTime(2031, 8, 10));
+        Set(report, "CodCliDe", "9032");
+        Ok(report, "ButtonControl1");
+
+        Assert.Equal(new[] { "43,00" }, Printed(report, "Text20"));
+        Assert.Equal(new[] { "-43,00" }, Printed(report, "Text46"));
+    }
 }

@@ -1,6 +1,7 @@
 using System;
 using Kcms.Report;
 using Stimulsoft.Report;
+using Stimulsoft.Report.Engine;
 using Xunit;
 
 public partial class ReportsTests
@@ -45,5 +46,10 @@ public partial class ReportsTests
         Assert.Equal(new[] { "300,00", "50,00" }, Printed(report, "Text21"));
         Assert.Equal(new[] { "31,43" }, Printed(report, "Text47"));
         Assert.Equal(new[] { "45,83" }, Printed(report, "Text36"));
+        // Each figure under its heading: markup, then margin, then share, down to the grand totals.
+        string[] lines = StiPreviewForm.PageText(report.RenderedPages[0]).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        Assert.Contains("SubGrupo   Total Vendas   Total Compras   Diferença   Mark Down%   Marg. %   Partic %", lines);
+        Assert.Contains("91311   SUBGRUPO 013 A1   200,00   150,00   50,00   33,33   25,00   66,67", lines);
+        Assert.Contains("Totalizadores   350,00   240,00   110,00   45,83   31,43", lines);
     }
 }

@@ -43,4 +43,34 @@ public partial class ReportsTests
         Assert.Equal(new[] { "16,50" }, Printed(report, "Text25"));
         Assert.Equal(new[] { "16,50" }, Printed(report, "Text40"));
     }
+
+    [Fact]
+    public void Report022ComisVendItensTxServicoCountsALinePerProductOfTheSeller()
+    {
+        Row("INSERT INTO CDCOLABORADORES (IDCDCOLABORADORES, NOME) VALUES (922011, 'VENDEDOR 022 B')", "DELETE FROM CDCOLABORADORES WHERE IDCDCOLABORADORES = 922011");
+        Row("INSERT INTO CDVENDEDORES (CODVENDEDOR, IDCDCOLABORADORES, INATIVO) VALUES (9222, 922011, 'N')", "DELETE FROM CDVENDEDORES WHERE CODVENDEDOR = 9222");
+        Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO, UNIDADE, PERCTAXA_SERV) VALUES ('T022C', 'PRODUTO 022 C', 'UN', 10), ('T022D', 'PRODUTO 022 D', 'UN', 10)",
+            "DELETE FROM CDPRODUTOS WHERE CODBARRA IN ('T022C', 'T022D')");
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, DTMOVTO, CANCELADO, CODCOMANDA) VALUES (922011, 1, '2031-10-11', 'N', 5)", "DELETE FROM VDAPDV WHERE IDVDAPDV = 922011");
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, CODGENERO, CODGRUPO, CODVENDEDOR, CANCELADO, QTDE, TOTALITEM, VLRACRES, VLRDESC, TOTALITEMLIQ) VALUES " +
+            "(922011, 'T022C', 922, 923, 9222, 'N', 1, 100, 10, 0, 110), (922011, 'T022D', 922, 923, 9222, 'N', 1, 50, 5, 0, 55)",
+            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV = 922011");
+
+        StiReport report = Reports.Load("PDV_ComisVend_ItensTxServico.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2031, 10, 11));
+        Set(report, "DataFinal", new DateTime(2031, 10, 11));
+        Set(report, "VendedorDe", "9222");
+        Set(report, "VendedorAte", "9222");
+        Set(report, "GeneroDe", "922");
+        Set(report, "GeneroAte", "922");
+        Set(report, "GrupoDe", "923");
+        Set(report, "GrupoAte", "923");
+        Set(report, "CodBarraDe", "T022C");
+        Set(report, "CodBarraAte", "T022D");
+        Ok(report, "ButtonControl1");
+
+        Assert.Equal(new[] { "T022C", "T022D" }, Printed(report, "Text16"));
+        Assert.Equal(new[] { "Nr. de Registros: 2" }, Printed(report, "Text33"));
+        Assert.Equal(new[] { "Nr. de Registros: 2" }, Printed(report, "Text12"));
+    }
 }

@@ -34,4 +34,24 @@ public partial class ReportsTests
         Assert.Equal(new[] { "30,00" }, Printed(report, "Text3"));
         Assert.Empty(Printed(report, "Text59"));
     }
+
+    [Fact]
+    public void Report025ConsultaCFePrintsTheAccessKeyAsItsDigits()
+    {
+        Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO) VALUES ('T025C', 'PRODUTO 025 C')", "DELETE FROM CDPRODUTOS WHERE CODBARRA = 'T025C'");
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, COO, CODMOVIMENTO, MODELO_DOC, DTEMISSAO, DHEMISSAO, CANCELADO, VLRCOMPRA, VLRTOTAL, CHAVE_ACESSO) VALUES " +
+            "(925011, 25, 92511, 100, '59', '2031-07-26', '2031-07-26 10:30:00', 'N', 10, 10, '35310712345678000190590000012340925110000011')",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV = 925011");
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, CANCELADO, QTDE, PRECOVENDA, TOTALITEM, VLRDESC, VLRACRES) VALUES (925011, 'T025C', 'N', 1, 10, 10, 0, 0)",
+            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV = 925011");
+
+        StiReport report = Reports.Load("PDV_ConsultaCFe_Reimpressao.dll", new string[0], new object[0]);
+        Set(report, "DataEmissao", new DateTime(2031, 7, 26));
+        Set(report, "CodPdv", "25");
+        Set(report, "CodCupom", "92511");
+        Ok(report, "ButtonControl1");
+
+        Assert.Equal(new[] { "3531071234567800019059" }, Printed(report, "Text20"));
+        Assert.Equal(new[] { "0000012340925110000011" }, Printed(report, "Text31"));
+    }
 }

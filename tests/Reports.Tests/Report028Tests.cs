@@ -1,6 +1,7 @@
 using System;
 using Kcms.Report;
 using Stimulsoft.Report;
+using Stimulsoft.Report.Engine;
 using Xunit;
 
 public partial class ReportsTests
@@ -28,5 +29,24 @@ public partial class ReportsTests
         Assert.Equal(new[] { "50,00", "0,00" }, Printed(report, "Text9"));
         Assert.Equal(new[] { "130,00", "20,00" }, Printed(report, "Text33"));
         Assert.Equal(new[] { "150,00" }, Printed(report, "Text28"));
+    }
+
+    [Fact]
+    public void Report028CuponsEmitidosPrintsEachAmountUnderItsHeading()
+    {
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, COO, CODMOVIMENTO, DTMOVTO, DTEMISSAO, DHEMISSAO, HREMISSAO, CANCELADO, VLRTOTAL, VLRCOMPRA, VLRDESC, VLRACRES, CODCOMANDA) VALUES " +
+            "(928011, 27, 7, 100, '2031-09-12', '2031-09-12', '2031-09-12 11:00', '11:00', 'N', 31, 32, 2, 1, 0)",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV = 928011");
+
+        StiReport report = Reports.Load("PDV_CuponsEmitidos.dll", new string[0], new object[0]);
+        Set(report, "DataDe", new DateTime(2031, 9, 12, 8, 0, 0));
+        Set(report, "DataAte", new DateTime(2031, 9, 12, 23, 59, 59));
+        Set(report, "PdvDe", "27");
+        Set(report, "PdvAte", "27");
+        Ok(report, "ButtonControl1");
+
+        string[] lines = StiPreviewForm.PageText(report.RenderedPages[0]).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        Assert.Contains("12/09/2031   Dt. Movto :   Hora   Cancel.   Pdv   Cupom   Vlr. Líquido Cupom   Vlr. Acresc.   Vlr. Desc.   Comanda/ Mesa   Vlr. Bruto", lines);
+        Assert.Contains("11:00:00   N   27   7   31,00   1,00   2,00   0   32,00", lines);
     }
 }

@@ -66,10 +66,9 @@ namespace Stimulsoft.Report.Components.TextFormats
             numberFormat.NumberNegativePattern = NegativePattern;
             string pattern = "N" + DecimalDigits;
 
-            decimal number;
+            // A text (a code or an access key of digits) stays as it is, as a date format leaves a non-date.
             if (value is string text)
-                return decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out number)
-                    ? number.ToString(pattern, numberFormat) : text;
+                return text;
             if (value is double || value is float)
             {
                 double real = Convert.ToDouble(value);
