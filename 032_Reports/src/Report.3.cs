@@ -184,7 +184,7 @@ namespace Reports
             Text3.Page = Page1;
             Text3.Parent = GroupHeaderBand1;
             Text3.Text = "VLR.BRUTO";
-            Text3.Left = 26;
+            Text3.Left = 78;
             Text3.Font = new System.Drawing.Font("Arial", 7F, System.Drawing.FontStyle.Bold);
             Text3.Border = new Stimulsoft.Report.Components.StiBorder(Stimulsoft.Report.Components.StiBorderSides.All, System.Drawing.Color.Black, 1, Stimulsoft.Report.Components.StiPenStyle.Solid, false, 0, System.Drawing.Color.Black);
             Text3.Interaction = null;
@@ -192,7 +192,7 @@ namespace Reports
             Text4.Page = Page1;
             Text4.Parent = GroupHeaderBand1;
             Text4.Text = "ACRESCIMO";
-            Text4.Left = 52;
+            Text4.Left = 26;
             Text4.Font = new System.Drawing.Font("Arial", 7F, System.Drawing.FontStyle.Bold);
             Text4.Border = new Stimulsoft.Report.Components.StiBorder(Stimulsoft.Report.Components.StiBorderSides.All, System.Drawing.Color.Black, 1, Stimulsoft.Report.Components.StiPenStyle.Solid, false, 0, System.Drawing.Color.Black);
             Text4.Interaction = null;
@@ -200,7 +200,7 @@ namespace Reports
             Text10.Page = Page1;
             Text10.Parent = GroupHeaderBand1;
             Text10.Text = "DESCONTO";
-            Text10.Left = 78;
+            Text10.Left = 52;
             Text10.Font = new System.Drawing.Font("Arial", 7F, System.Drawing.FontStyle.Bold);
             Text10.Border = new Stimulsoft.Report.Components.StiBorder(Stimulsoft.Report.Components.StiBorderSides.All, System.Drawing.Color.Black, 1, Stimulsoft.Report.Components.StiPenStyle.Solid, false, 0, System.Drawing.Color.Black);
             Text10.Interaction = null;

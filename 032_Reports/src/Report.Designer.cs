@@ -8,6 +8,7 @@ namespace Reports
     using System.Windows.Forms;
     using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Components;
+    using Stimulsoft.Report.Components.TextFormats;
     using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
@@ -62,7 +63,7 @@ namespace Reports
             this.Text23 = NewText(this.Text23__GetValue);
             this.Text24 = NewText(this.Text24__GetValue);
             this.Text11 = NewText(this.Text11__GetValue);
-            this.Text18 = NewText(this.Text18__GetValue);
+            this.Text18 = NewNumberText(this.Text18__GetValue);
 
             this.GroupHeaderBand2 = new StiGroupHeaderBand();
             this.GroupHeaderBand2.GetValue += new StiValueEventHandler(this.GroupHeaderBand2__GetValue);
@@ -79,10 +80,10 @@ namespace Reports
             this.Text32 = NewText(this.Text32__GetValue);
             this.Text36 = NewText(this.Text36__GetValue);
             this.Text44 = NewText(this.Text44__GetValue);
-            this.TextPercVendliq = NewText(this.TextPercVendliq__GetValue);
+            this.TextPercVendliq = NewNumberText(this.TextPercVendliq__GetValue);
             this.TextPercVendliq_Sum1 = new StiSumDecimalFunctionService();
             this.TextPercVendliq_Sum2 = new StiSumDecimalFunctionService();
-            this.Text21 = NewText(this.Text21__GetValue);
+            this.Text21 = NewNumberText(this.Text21__GetValue);
             this.Text21_Sum = new StiSumDecimalFunctionService();
 
             this.GroupHeaderBand4 = new StiGroupHeaderBand();
@@ -116,8 +117,8 @@ namespace Reports
             this.Text60 = NewText(this.Text60__GetValue);
             this.Text65 = NewText(this.Text65__GetValue);
             this.Text66 = NewText(this.Text66__GetValue);
-            this.Text74 = NewText(this.Text74__GetValue);
-            this.Text81 = NewText(this.Text81__GetValue);
+            this.Text74 = NewNumberText(this.Text74__GetValue);
+            this.Text81 = NewNumberText(this.Text81__GetValue);
 
             this.HeaderBand1 = new StiHeaderBand();
             this.Text39 = NewText(this.Text39__GetValue);
@@ -137,7 +138,7 @@ namespace Reports
             this.Text48 = NewText(this.Text48__GetValue);
             this.Text49 = NewText(this.Text49__GetValue);
             this.Text43 = NewText(this.Text43__GetValue);
-            this.Text33 = NewText(this.Text33__GetValue);
+            this.Text33 = NewNumberText(this.Text33__GetValue);
             this.Text50 = NewText(this.Text50__GetValue);
             this.Text51 = NewText(this.Text51__GetValue);
 
@@ -194,6 +195,14 @@ namespace Reports
         {
             StiText text = new StiText();
             text.GetValue += getValue;
+            return text;
+        }
+
+        /// <summary>An average or percentage, in the number format of the sibling reports' amounts.</summary>
+        private static StiText NewNumberText(StiGetValueEventHandler getValue)
+        {
+            StiText text = NewText(getValue);
+            text.TextFormat = new StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
             return text;
         }
     }

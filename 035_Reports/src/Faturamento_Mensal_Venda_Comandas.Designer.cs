@@ -4,6 +4,7 @@ namespace Reports
     using System.Windows.Forms;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
+    using Stimulsoft.Report.Components.TextFormats;
     using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
@@ -90,53 +91,53 @@ namespace Reports
             this.DataBand1.BeginRender += new EventHandler(this.DataBand1__BeginRender);
             this.DataBand1.Rendering += new EventHandler(this.DataBand1__Rendering);
             this.DataBand1.EndRender += new EventHandler(this.DataBand1__EndRender);
-            this.Text17 = NewText("Text17", this.Text17__GetValue);
+            this.Text17 = NewMoneyText("Text17", this.Text17__GetValue);
             this.Text8 = NewText("Text8", this.Text8__GetValue);
-            this.Text22 = NewText("Text22", this.Text22__GetValue);
-            this.Text23 = NewText("Text23", this.Text23__GetValue);
-            this.Text24 = NewText("Text24", this.Text24__GetValue);
+            this.Text22 = NewMoneyText("Text22", this.Text22__GetValue);
+            this.Text23 = NewMoneyText("Text23", this.Text23__GetValue);
+            this.Text24 = NewMoneyText("Text24", this.Text24__GetValue);
             this.Text11 = NewText("Text11", this.Text11__GetValue);
-            this.Text18 = NewText("Text18", this.Text18__GetValue);
-            this.Text2 = NewText("Text2", this.Text2__GetValue);
+            this.Text18 = NewMoneyText("Text18", this.Text18__GetValue);
+            this.Text2 = NewMoneyText("Text2", this.Text2__GetValue);
             this.Text35 = NewText("Text35", this.Text35__GetValue);
             this.Text41 = NewText("Text41", this.Text41__GetValue);
-            this.Text43 = NewText("Text43", this.Text43__GetValue);
-            this.Text46 = NewText("Text46", this.Text46__GetValue);
-            this.Text56 = NewText("Text56", this.Text56__GetValue);
+            this.Text43 = NewMoneyText("Text43", this.Text43__GetValue);
+            this.Text46 = NewMoneyText("Text46", this.Text46__GetValue);
+            this.Text56 = NewMoneyText("Text56", this.Text56__GetValue);
             this.DataBand1.Components.AddRange(new StiComponent[] {
                 this.Text17, this.Text8, this.Text22, this.Text23, this.Text24, this.Text11, this.Text18, this.Text2, this.Text35,
                 this.Text41, this.Text43, this.Text46, this.Text56});
 
             this.GroupFooter1 = NewBand(new StiGroupFooterBand(), "GroupFooter1");
-            this.Text28 = NewText("Text28", this.Text28__GetValue);
-            this.Text29 = NewText("Text29", this.Text29__GetValue);
-            this.Text30 = NewText("Text30", this.Text30__GetValue);
-            this.Text31 = NewText("Text31", this.Text31__GetValue);
+            this.Text28 = NewMoneyText("Text28", this.Text28__GetValue);
+            this.Text29 = NewMoneyText("Text29", this.Text29__GetValue);
+            this.Text30 = NewMoneyText("Text30", this.Text30__GetValue);
+            this.Text31 = NewMoneyText("Text31", this.Text31__GetValue);
             this.Text32 = NewText("Text32", this.Text32__GetValue);
-            this.Text33 = NewText("Text33", this.Text33__GetValue);
+            this.Text33 = NewMoneyText("Text33", this.Text33__GetValue);
             this.Text12 = NewText("Text12", this.Text12__GetValue);
             this.Text47 = NewText("Text47", this.Text47__GetValue);
             this.Text48 = NewText("Text48", this.Text48__GetValue);
-            this.Text49 = NewText("Text49", this.Text49__GetValue);
-            this.Text50 = NewText("Text50", this.Text50__GetValue);
-            this.Text57 = NewText("Text57", this.Text57__GetValue);
+            this.Text49 = NewMoneyText("Text49", this.Text49__GetValue);
+            this.Text50 = NewMoneyText("Text50", this.Text50__GetValue);
+            this.Text57 = NewMoneyText("Text57", this.Text57__GetValue);
             this.GroupFooter1.Components.AddRange(new StiComponent[] {
                 this.Text28, this.Text29, this.Text30, this.Text31, this.Text32, this.Text33, this.Text12, this.Text47, this.Text48,
                 this.Text49, this.Text50, this.Text57});
 
             this.FooterBand1 = NewBand(new StiFooterBand(), "FooterBand1");
-            this.Text37 = NewText("Text37", this.Text37__GetValue);
-            this.Text38 = NewText("Text38", this.Text38__GetValue);
-            this.Text39 = NewText("Text39", this.Text39__GetValue);
-            this.Text40 = NewText("Text40", this.Text40__GetValue);
+            this.Text37 = NewMoneyText("Text37", this.Text37__GetValue);
+            this.Text38 = NewMoneyText("Text38", this.Text38__GetValue);
+            this.Text39 = NewMoneyText("Text39", this.Text39__GetValue);
+            this.Text40 = NewMoneyText("Text40", this.Text40__GetValue);
             this.Text20 = NewText("Text20", this.Text20__GetValue);
             this.Text16 = NewText("Text16", this.Text16__GetValue);
-            this.Text21 = NewText("Text21", this.Text21__GetValue);
+            this.Text21 = NewMoneyText("Text21", this.Text21__GetValue);
             this.Text51 = NewText("Text51", this.Text51__GetValue);
             this.Text52 = NewText("Text52", this.Text52__GetValue);
-            this.Text53 = NewText("Text53", this.Text53__GetValue);
-            this.Text54 = NewText("Text54", this.Text54__GetValue);
-            this.Text58 = NewText("Text58", this.Text58__GetValue);
+            this.Text53 = NewMoneyText("Text53", this.Text53__GetValue);
+            this.Text54 = NewMoneyText("Text54", this.Text54__GetValue);
+            this.Text58 = NewMoneyText("Text58", this.Text58__GetValue);
             this.FooterBand1.Components.AddRange(new StiComponent[] {
                 this.Text37, this.Text38, this.Text39, this.Text40, this.Text20, this.Text16, this.Text21, this.Text51, this.Text52,
                 this.Text53, this.Text54, this.Text58});
@@ -225,6 +226,14 @@ namespace Reports
             StiText text = new StiText();
             text.Name = name;
             text.GetValue += getValue;
+            return text;
+        }
+
+        /// <summary>An amount, average or percentage, in the number format of the sibling reports' amounts (037).</summary>
+        private StiText NewMoneyText(string name, StiGetValueEventHandler getValue)
+        {
+            StiText text = NewText(name, getValue);
+            text.TextFormat = new StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
             return text;
         }
 

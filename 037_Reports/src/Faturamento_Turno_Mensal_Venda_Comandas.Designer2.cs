@@ -4,6 +4,7 @@ namespace Reports
     using System.Windows.Forms;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
+    using Stimulsoft.Report.Components.TextFormats;
     using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
@@ -20,12 +21,13 @@ namespace Reports
         {
             this.Text21.Name = "Text21";
             this.Text21.GetValue += new StiGetValueEventHandler(this.Text21__GetValue);
+            this.Text21.TextFormat = new StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
             this.Text29 = NewText("Text29", this.Text29__GetValue);
             this.Text34 = NewText("Text34", this.Text34__GetValue);
-            this.Text36 = NewText("Text36", this.Text36__GetValue);
-            this.Text38 = NewText("Text38", this.Text38__GetValue);
-            this.Text41 = NewText("Text41", this.Text41__GetValue);
-            this.Text42 = NewText("Text42", this.Text42__GetValue);
+            this.Text36 = NewMoneyText("Text36", this.Text36__GetValue);
+            this.Text38 = NewMoneyText("Text38", this.Text38__GetValue);
+            this.Text41 = NewMoneyText("Text41", this.Text41__GetValue);
+            this.Text42 = NewMoneyText("Text42", this.Text42__GetValue);
             this.GroupFooterBand2 = new StiGroupFooterBand();
             this.GroupFooterBand2.Name = "GroupFooterBand2";
 
@@ -34,26 +36,26 @@ namespace Reports
             this.HeaderBand1.Name = "HeaderBand1";
             this.Text66 = NewText("Text66", this.Text66__GetValue);
             this.Text68 = NewText("Text68", this.Text68__GetValue);
-            this.Text69 = NewText("Text69", this.Text69__GetValue);
-            this.Text70 = NewText("Text70", this.Text70__GetValue);
-            this.Text71 = NewText("Text71", this.Text71__GetValue);
+            this.Text69 = NewMoneyText("Text69", this.Text69__GetValue);
+            this.Text70 = NewMoneyText("Text70", this.Text70__GetValue);
+            this.Text71 = NewMoneyText("Text71", this.Text71__GetValue);
             this.Text72 = NewText("Text72", this.Text72__GetValue);
             this.Text73 = NewText("Text73", this.Text73__GetValue);
-            this.Text74 = NewText("Text74", this.Text74__GetValue);
-            this.Text75 = NewText("Text75", this.Text75__GetValue);
+            this.Text74 = NewMoneyText("Text74", this.Text74__GetValue);
+            this.Text75 = NewMoneyText("Text75", this.Text75__GetValue);
 
             // GroupHeaderBand3: one group per shift, with the shift's totals over the period.
             this.GroupHeaderBand3 = new StiGroupHeaderBand();
             this.GroupHeaderBand3.Name = "GroupHeaderBand3";
             this.GroupHeaderBand3.GetValue += new StiValueEventHandler(this.GroupHeaderBand3__GetValue);
             this.Text22 = NewText("Text22", this.Text22__GetValue);
-            this.Text45 = NewText("Text45", this.Text45__GetValue);
-            this.Text48 = NewText("Text48", this.Text48__GetValue);
-            this.Text52 = NewText("Text52", this.Text52__GetValue);
+            this.Text45 = NewMoneyText("Text45", this.Text45__GetValue);
+            this.Text48 = NewMoneyText("Text48", this.Text48__GetValue);
+            this.Text52 = NewMoneyText("Text52", this.Text52__GetValue);
             this.Text55 = NewText("Text55", this.Text55__GetValue);
             this.Text56 = NewText("Text56", this.Text56__GetValue);
-            this.Text57 = NewText("Text57", this.Text57__GetValue);
-            this.Text58 = NewText("Text58", this.Text58__GetValue);
+            this.Text57 = NewMoneyText("Text57", this.Text57__GetValue);
+            this.Text58 = NewMoneyText("Text58", this.Text58__GetValue);
             this.DataBand3 = new StiDataBand();
             this.DataBand3.Name = "DataBand3";
             this.DataBand3.DataSourceName = "TotalComandasPdvTurno";
@@ -155,6 +157,14 @@ namespace Reports
             StiText text = new StiText();
             text.Name = name;
             text.GetValue += getValue;
+            return text;
+        }
+
+        /// <summary>An amount or average, in the number format that InitializeComponent gives the month's and shifts' amounts.</summary>
+        private StiText NewMoneyText(string name, StiGetValueEventHandler getValue)
+        {
+            StiText text = NewText(name, getValue);
+            text.TextFormat = new StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
             return text;
         }
 

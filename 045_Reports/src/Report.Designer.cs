@@ -4,6 +4,7 @@ namespace Reports
     using System.Windows.Forms;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
+    using Stimulsoft.Report.Components.TextFormats;
     using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
@@ -85,6 +86,7 @@ namespace Reports
             this.Text26 = NewText(new StiText(), "Text26", this.Text26__GetValue);
             this.Text27 = NewText(new StiText(), "Text27", this.Text27__GetValue);
             this.SystemText2 = NewText(new StiSystemText(), "SystemText2", this.SystemText2__GetValue);
+            this.SystemText2.TextFormat = new StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
             this.Text35 = NewText(new StiText(), "Text35", this.Text35__GetValue);
             this.FooterBand1 = NewBand(new StiFooterBand(), "FooterBand1");
             this.Text31 = NewText(new StiText(), "Text31", this.Text31__GetValue);
@@ -92,6 +94,7 @@ namespace Reports
             this.Text36 = NewText(new StiText(), "Text36", this.Text36__GetValue);
             this.Text10 = NewText(new StiText(), "Text10", this.Text10__GetValue);
             this.SystemText1 = NewText(new StiSystemText(), "SystemText1", this.SystemText1__GetValue);
+            this.SystemText1.TextFormat = new StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
             this.Text12 = NewText(new StiText(), "Text12", this.Text12__GetValue);
 
             // The totals, which the till group's and the data band's handlers reset (Init) and feed (CalcItem).

@@ -738,9 +738,8 @@ namespace Reports
         public string Text47_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
             // Cashier-level net total: summed sales minus surcharges plus discounts. Surcharges
-            // and discounts are read directly from the DescAcresc source rather than through the
-            // relation used by Text24.
-            return Text47.TextFormat.Format(this.CheckExcelValue((object)sender, ((decimal)StiReport.ChangeType(Text47_Sum.GetValue(), typeof(decimal), true) - DescAcresc.TOTACRES) + DescAcresc.TOTDESC));
+            // and discounts are read through the relation used by Text24, on the cashier's row.
+            return Text47.TextFormat.Format(this.CheckExcelValue((object)sender, ((decimal)StiReport.ChangeType(Text47_Sum.GetValue(), typeof(decimal), true) - VendasPdv.DescAcres.TOTACRES) + VendasPdv.DescAcres.TOTDESC));
         }
 
         public void Text50__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -761,11 +760,9 @@ namespace Reports
 
         public string Text67_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            // Same drawer formula as Text62_GetValue_End, at the cashier level. Here opening,
-            // cash-in and cash-out come straight from the Abertura, Suprimento and Sangria
-            // sources, not through the VendasPdv relations. So they show the current row of those
-            // sources rather than a value tied to the cashier.
-            return Text67.TextFormat.Format(this.CheckExcelValue((object)sender, ((decimal)StiReport.ChangeType(Text67_Sum.GetValue(), typeof(decimal), true) + (Abertura.TOTALABERTURA + Suprimento.TOTALSUPRIMENTO)) - Sangria.TOTALSANGRIA));
+            // Same drawer formula as Text62_GetValue_End, at the cashier level: opening, cash-in
+            // and cash-out come through the VendasPdv relations, on the cashier's row.
+            return Text67.TextFormat.Format(this.CheckExcelValue((object)sender, ((decimal)StiReport.ChangeType(Text67_Sum.GetValue(), typeof(decimal), true) + (VendasPdv.Abert.TOTALABERTURA + VendasPdv.Supr.TOTALSUPRIMENTO)) - VendasPdv.Sangr.TOTALSANGRIA));
         }
 
         public void Text69__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

@@ -64,6 +64,9 @@ namespace Reports
             this.Text65 = NewText("Text65", this.ReportTitleBand1, this.Text65__GetValue);
             this.Text66 = NewText("Text66", this.ReportTitleBand1, this.Text66__GetValue);
             this.Text63 = NewText("Text63", this.ReportTitleBand1, this.Text63__GetValue);
+            // A sample item line of the designer (the item's description three times and a fixed 0,64): not printed.
+            foreach (StiText sample in new StiText[] { this.Text64, this.Text65, this.Text66, this.Text63 })
+                sample.Enabled = false;
 
             // The groups, outermost first (date, tab, sale); each is keyed by its GetValue handler.
             this.GHeaderData = NewGroup("GHeaderData", this.GHeaderData__GetValue);
@@ -143,7 +146,7 @@ namespace Reports
             this.Text56 = NewText("Text56", this.Indicadores, this.Text56__GetValue);
             this.Text57 = NewNumber("Text57", this.Indicadores, this.Text57__GetValue);
             this.Text58 = NewText("Text58", this.Indicadores, this.Text58__GetValue);
-            this.Text59 = NewText("Text59", this.Indicadores, this.Text59__GetValue);
+            this.Text59 = NewTime("Text59", this.Indicadores, this.Text59__GetValue);
             this.Text14 = NewText("Text14", this.Indicadores, this.Text14__GetValue);
             this.Text28 = NewText("Text28", this.Indicadores, this.Text28__GetValue);
             this.EndRender += new System.EventHandler(this.Rotatividade_de_Comandas___AnalíticoWordsToEnd__EndRender);

@@ -713,7 +713,7 @@ namespace Reports
 		{
 			// By the time this prints, Indicadores_BeforePrint has already replaced the sum with
 			// the average per closed ticket.
-			e.Value = this.ToString(sender, this.VarTotalPermanencia, true);
+			e.Value = this.Text59.TextFormat.Format(this.CheckExcelValue(sender, this.VarTotalPermanencia));
 		}
 
 		public void Text14__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

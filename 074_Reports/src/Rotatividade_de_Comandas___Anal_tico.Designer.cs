@@ -70,6 +70,9 @@ namespace Reports
             this.Text65 = NewText("Text65", this.Page1, this.Text65__GetValue);
             this.Text66 = NewText("Text66", this.Page1, this.Text66__GetValue);
             this.Text63 = NewText("Text63", this.Page1, this.Text63__GetValue);
+            // A sample item line of the designer (the item's description three times and a fixed 0,64): not printed.
+            foreach (StiText sample in new StiText[] { this.Text64, this.Text65, this.Text66, this.Text63 })
+                sample.Enabled = false;
             this.GHeaderCliente = NewBand(new StiGroupHeaderBand(), "GHeaderCliente");
             this.GHeaderCliente.GetValue += new StiValueEventHandler(this.GHeaderCliente__GetValue);
             this.GHeaderCliente.BeforePrint += new System.EventHandler(this.GHeaderCliente_BeforePrint);

@@ -35,4 +35,26 @@ public partial class ReportsTests
         Assert.Equal(new[] { "TIPO 031", "PRODUTO 031" }, Printed(report, "Text87"));
         Assert.Equal(new[] { "2,00", "-3,00" }, Printed(report, "Text88"));
     }
+
+    [Fact]
+    public void Report031FechCaixaOperadorShowsTheOpeningOfEachClosingOverItsForms()
+    {
+        Row("INSERT INTO CDOPERADORES (CODOPER, NOME) VALUES (931011, 'OPERADOR 031 B')", "DELETE FROM CDOPERADORES WHERE CODOPER = 931011");
+        Row("INSERT INTO FECHAMENTOCAIXA (IDFECHAMENTO, PDV, CODOPER, DTMOVTO, VLRTOTALABERTURA) VALUES " +
+            "(931011, 33, 931011, '2031-03-11 14:00', 100), (931012, 33, 931011, '2031-03-11 22:00', 50)",
+            "DELETE FROM FECHAMENTOCAIXA WHERE IDFECHAMENTO IN (931011, 931012)");
+        Row("INSERT INTO FORMASFECHAMENTOCAIXA (IDFECHAMENTO, DESCRICAO, VLRFORMA, VLRINFORMADO) VALUES " +
+            "(931011, 'DINHEIRO', 10, 10), (931012, 'DINHEIRO', 20, 20)",
+            "DELETE FROM FORMASFECHAMENTOCAIXA WHERE IDFECHAMENTO IN (931011, 931012)");
+
+        StiReport report = Reports.Load("PDV_FechCaixa_Operador.dll", new string[0], new object[0]);
+        Set(report, "DtMovtoDe", new DateTime(2031, 3, 11));
+        Set(report, "DtMovtoAte", new DateTime(2031, 3, 11));
+        Set(report, "PdvInicial", "33");
+        Set(report, "PdvFinal", "33");
+        Ok(report, "ButtonControl1");
+
+        Assert.Equal(new[] { "931011", "931012" }, Printed(report, "Text10"));
+        Assert.Equal(new[] { "100,00", "50,00" }, Printed(report, "Text8"));
+    }
 }

@@ -1,6 +1,8 @@
 using System;
+using System.Linq;
 using Kcms.Report;
 using Stimulsoft.Report;
+using Stimulsoft.Report.Components;
 using Xunit;
 
 public partial class ReportsTests
@@ -30,14 +32,20 @@ public partial class ReportsTests
         Set(report, "DataInicial", new DateTime(2032, 3, 20));
         Ok(report, "ButtonControl1");
 
+        // The day's figures stand under their headings.
+        var texts = All(report.RenderedPages[0].Components).OfType<StiText>().OrderBy(text => text.Top).ToList();
+        Func<string, string> under = heading => texts.First(text => text.Left == texts.First(h => h.Text == heading).Left && text.Top > texts.First(h => h.Text == heading).Top).Text;
+        Assert.Equal(new[] { "155,00", "5,00", "10,00", "150,00" }, new[] { "Venda Bruta", "Acréscimos", "Descontos", "Venda Liq." }.Select(under));
         // The average ticket: 150,00 net over 2 coupons.
         Assert.Equal(new[] { "75,00" }, Printed(report, "Text18"));
         // Each payment method's share of the day's payments.
-        Assert.Equal(new[] { "60,0", "40,0" }, Printed(report, "Text21"));
+        Assert.Equal(new[] { "60,00", "40,00" }, Printed(report, "Text21"));
+        // Each one's share of the payments less the surcharges (145,00), in two decimals.
+        Assert.Equal(new[] { "62,07", "41,38" }, Printed(report, "TextPercVendliq"));
         // The products ranked by quantity sold; the cancelled item does not count.
         Assert.Equal(new[] { "PRODUTO 032 A", "PRODUTO 032 B" }, Printed(report, "Text48"));
         // The average per person from the orders batch (#temp): 150,00 over 5 people.
-        Assert.Equal(new[] { "30,0000" }, Printed(report, "Text81"));
+        Assert.Equal(new[] { "30,00" }, Printed(report, "Text81"));
         // Cancelled coupons, items and orders: 40,00 + 20,00 + 25,00.
         Assert.Equal(new[] { "85,00" }, Printed(report, "Text89"));
     }

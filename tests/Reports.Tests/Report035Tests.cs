@@ -26,8 +26,10 @@ public partial class ReportsTests
 
         // Month: gross sales and value per slip (the query gives the months in no set order).
         var months = Printed(report, "Text8").Select((month, i) => month + ": " + Printed(report, "Text17")[i] + " " + Printed(report, "Text43")[i]);
-        Assert.Equal(new[] { "1: 1300,00 300,00", "2: 500,00 700,00" }, months.OrderBy(month => month));
-        Assert.Equal(new[] { "1800,00" }, Printed(report, "Text28"));
+        Assert.Equal(new[] { "1: 1.300,00 300,00", "2: 500,00 700,00" }, months.OrderBy(month => month));
+        Assert.Equal(new[] { "1.800,00" }, Printed(report, "Text28"));
+        // Each month's share of the year's gross sales, in two decimals.
+        Assert.Equal(new[] { "27,78", "72,22" }, Printed(report, "Text2").OrderBy(share => share));
         // Overall value per slip: all the slips' value over all the slips.
         Assert.Equal(new[] { "400,00" }, Printed(report, "Text53"));
     }

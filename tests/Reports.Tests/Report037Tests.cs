@@ -17,7 +17,7 @@ public partial class ReportsTests
             "DELETE FROM VDAPDV WHERE IDVDAPDV IN (937001, 937002, 937003)");
         // The open slip (status 1) stays out.
         Row("INSERT INTO CMTCOMANDAVDA (IDPDV, CODCOMANDA, DTMOVTO, NRPESSOAS, STATUS, VLRTOTAL, CODPDV) VALUES " +
-            "(937001, 93701, '2037-03-10', 2, 2, 60, 37), (937001, 93702, '2037-03-10', 2, 2, 40, 37), (937002, 93703, '2037-03-10', 4, 2, 200, 37), " +
+            "(937001, 93701, '2037-03-10', 2, 2, 60, 37), (937001, 93702, '2037-03-10', 2, 2, 40, 37), (937002, 93703, '2037-03-10', 3, 2, 200, 37), " +
             "(937003, 93704, '2037-04-05', 3, 1, 300, 37)",
             "DELETE FROM CMTCOMANDAVDA WHERE IDPDV IN (937001, 937002, 937003)");
 
@@ -35,5 +35,8 @@ public partial class ReportsTests
         // The year's shift totals, summed by GroupHeaderBand2's handlers.
         Assert.Equal(new[] { "590,00" }, Printed(report, "Text28"));
         Assert.Equal(new[] { "100,00" }, Printed(report, "Text49"));
+        // Each shift's slips over its people, in two decimals: shift B's 200,00 over 3.
+        Assert.Equal(new[] { "TURNO 037 A 50,00", "TURNO 037 B 66,67" },
+            Printed(report, "Text33").Zip(Printed(report, "Text38"), (shift, average) => shift + " " + average).OrderBy(line => line, StringComparer.Ordinal));
     }
 }

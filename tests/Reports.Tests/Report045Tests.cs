@@ -18,7 +18,7 @@ public partial class ReportsTests
             "DELETE FROM VDAPDV WHERE IDVDAPDV = 945001");
         // The 07:00 item was sold before the till's previous closing (08:00), so it belongs to that one.
         Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, CODGENERO, CODGRUPO, CANCELADO, DHEMISSAO, QTDE, PRECOCUSTO, TOTALITEM) VALUES " +
-            "(945001, 'T045', 9451, 9452, 'N', '2031-07-10 12:00', 2, 20, 60), (945001, 'T045', 9451, 9452, 'N', '2031-07-10 07:00', 5, 20, 500)",
+            "(945001, 'T045', 9451, 9452, 'N', '2031-07-10 12:00', 2, 18, 60), (945001, 'T045', 9451, 9452, 'N', '2031-07-10 07:00', 5, 20, 500)",
             "DELETE FROM VDAPDVITEM WHERE IDVDAPDV = 945001");
 
         StiReport report = Reports.Load("PDV_Vda_ItensFechamentoCx.dll", new string[0], new object[0]);
@@ -35,9 +35,11 @@ public partial class ReportsTests
 
         Assert.Equal(new[] { "2,00" }, Printed(report, "Text4"));
         Assert.Equal(new[] { "GRUPO 045" }, Printed(report, "Text32"));
-        // Sale 60 less its 10% share of the sale's discount, against cost 40: a 35% margin.
-        Assert.Equal(new[] { "35,00" }, Printed(report, "Text29"));
+        // Sale 60 less its 10% share of the sale's discount, against cost 36: a 50% margin.
+        Assert.Equal(new[] { "50,00" }, Printed(report, "Text29"));
         Assert.Equal(new[] { "Nr. de Registros: 1" }, Printed(report, "Text23"));
-        Assert.Equal(new[] { "40,00" }, Printed(report, "Text31"));
+        Assert.Equal(new[] { "36,00" }, Printed(report, "Text31"));
+        // The average margin of the sales (60 against 36), in two decimals.
+        Assert.Equal(new[] { "66,67" }, Printed(report, "SystemText1"));
     }
 }

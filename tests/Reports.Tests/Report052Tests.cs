@@ -36,4 +36,32 @@ public partial class ReportsTests
         Assert.Equal(new[] { "7,00" }, Printed(report, "Text64"));
         Assert.Equal(new[] { "165,00" }, Printed(report, "Text37"));
     }
+
+    [Fact]
+    public void Report052VendasPorOperadorHoraTotalsEachOperatorOnItsOwnRows()
+    {
+        Row("INSERT INTO CDOPERADORES (CODOPER, NOME) VALUES (9523, 'OPERADOR 052 A'), (9524, 'OPERADOR 052 B')", "DELETE FROM CDOPERADORES WHERE CODOPER IN (9523, 9524)");
+        Row("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO) VALUES (9523, 'FORMA 052 B')", "DELETE FROM CDFORMAPGTO WHERE CODFORMA = 9523");
+        Row("INSERT INTO CDMOVIMENTO (CODMOVIMENTO) VALUES (101)", "DELETE FROM CDMOVIMENTO WHERE CODMOVIMENTO = 101");
+        // Operator A sells 52 (a surcharge of 2) after opening its till with 100; operator B sells 30 after opening with 90.
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, CODOPER, CODMOVIMENTO, DTEMISSAO, DHEMISSAO, CANCELADO, VLRACRES, VLRDESC, VLRTOTAL) VALUES " +
+            "(952011, 953, 9523, 101, '2052-05-11', '2052-05-11 09:00', 'N', 0, 0, 100), (952012, 953, 9523, 100, '2052-05-11', '2052-05-11 10:00', 'N', 2, 0, 52), " +
+            "(952013, 954, 9524, 101, '2052-05-11', '2052-05-11 09:00', 'N', 0, 0, 90), (952014, 954, 9524, 100, '2052-05-11', '2052-05-11 10:00', 'N', 0, 0, 30)",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV IN (952011, 952012, 952013, 952014)");
+        Row("INSERT INTO VDAFORMAPGTO (IDVDAPDV, CODFORMA, VLRFORMAPGTO, VLRACRES) VALUES (952012, 9523, 52, 2), (952014, 9523, 30, 0)",
+            "DELETE FROM VDAFORMAPGTO WHERE IDVDAPDV IN (952012, 952014)");
+
+        StiReport report = Reports.Load("PDV_Vda_Oper_AnalitHora.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2052, 5, 11, 8, 0, 0));
+        Set(report, "DataFinal", new DateTime(2052, 5, 11, 18, 0, 0));
+        Set(report, "OperadorInicial", "9523");
+        Set(report, "OperadorFinal", "9524");
+        Set(report, "PdvInicial", "953");
+        Set(report, "PdvFinal", "954");
+        Ok(report, "ButtonControl1");
+
+        // Each operator's net (sales less surcharges) and till (sales and opening), from its own rows.
+        Assert.Equal(new[] { "50,00", "30,00" }, Printed(report, "Text47"));
+        Assert.Equal(new[] { "152,00", "120,00" }, Printed(report, "Text67"));
+    }
 }

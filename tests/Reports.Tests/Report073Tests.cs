@@ -39,6 +39,8 @@ public partial class ReportsTests
         Assert.Equal(new[] { "105,00" }, Printed(report, "Text8"));
         Assert.Equal(new[] { "52,50" }, Printed(report, "Text55"));
         Assert.Equal(new[] { "21,00" }, Printed(report, "Text57"));
-        Assert.Equal(new[] { "01/01/0001 01:00:00" }, Printed(report, "Text59"));
+        Assert.Equal(new[] { "01:00:00" }, Printed(report, "Text59"));
+        // The header prints no item line of its own.
+        Assert.Empty(Printed(report, "Text63"));
     }
 }

@@ -45,5 +45,7 @@ public partial class ReportsTests
         Assert.Equal(new[] { "50,00" }, Printed(report, "Text55"));
         Assert.Equal(new[] { "75,00" }, Printed(report, "Text57"));
         Assert.Equal(new[] { "01:00:00" }, Printed(report, "Text59"));
+        // The header prints no item line of its own.
+        Assert.Empty(Printed(report, "Text63"));
     }
 }

@@ -36,5 +36,8 @@ public partial class ReportsTests
         Assert.Equal(new[] { "205,00" }, Printed(report, "SystemText1"));
         Assert.Equal(new[] { "Total Geral" }, Printed(report, "Text74"));
         Assert.Equal(new[] { "220,00" }, Printed(report, "Text75"));
+        // The received titles' block stands beyond the right edge of page 2: it is not printed.
+        Assert.Empty(Printed(report, "Text37"));
+        Assert.Empty(Printed(report, "Text466"));
     }
 }

@@ -162,7 +162,7 @@ public partial class ReportsTests : IDisposable
         Set(report, "CodCentroCustoAte", "9151");
         Ok(report, "ButtonControl1");
 
-        // The page holds only the chart of Financeiro, which the stand-in does not draw: its rows are checked.
+        // The page holds only the chart of Financeiro, printed as text: the rows it is drawn from are checked.
         DataRow row = Rows(report, "Financeiro").Single();
         Assert.Equal("CC TESTE 015", row["DESCRICAO"]);
         Assert.Equal(300m, row["TOTALTITULOS"]);
@@ -203,7 +203,7 @@ public partial class ReportsTests : IDisposable
         Set(report, "VendedorAte", "9291");
         Ok(report, "ButtonControl3");
 
-        // The page holds only a cross-tab, which the stand-in does not build from the rows: its rows are checked.
+        // The page holds only a cross-tab, printed as text: the rows it is built from are checked.
         DataRow row = Rows(report, "Produtos").Single();
         Assert.Equal("Março", row["NOME_MES"]);
         Assert.Equal(82m, row["TOTALVENDA"]);
@@ -278,7 +278,7 @@ public partial class ReportsTests : IDisposable
         Set(report, "txtPdvAte", "70");
         Ok(report, "ButtonControl1");
 
-        // A cross-tab again: the 19:30 sale is outside the hours asked for.
+        // A cross-tab again, its rows checked: the 19:30 sale is outside the hours asked for.
         DataRow row = Rows(report, "Vendas").Single();
         Assert.Equal(10, Convert.ToInt32(row["HORA"]));
         Assert.Equal(30m, row["TOTALITEM"]);

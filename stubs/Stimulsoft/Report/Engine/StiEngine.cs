@@ -196,14 +196,30 @@ namespace Stimulsoft.Report.Engine
                 if (unit.Band.MasterComponent != null)
                     units.FirstOrDefault(master => master.Band == unit.Band.MasterComponent)?.Details.Add(unit);
 
+            // A detail whose master stands elsewhere (on a sub-report's page) stands on that master row's first related
+            // row before the page's texts print, as a detail on its master's page does.
+            foreach (var detail in units.Where(u => u.Band.MasterComponent is StiDataBand && !units.Any(master => master.Band == u.Band.MasterComponent) && u.Band.DataSource != null))
+            {
+                var first = RowsOf(detail.Band).FirstOrDefault();
+                detail.Band.DataSource.CurrentRow = first;
+                detail.Band.DataSource.OnNoRow = first == null;
+            }
             foreach (var title in components.OfType<StiReportTitleBand>())
                 PrintBand(title);
-            foreach (var component in components.Where(c => !(c is StiBand) && c.Enabled))
+            foreach (var component in components.Where(c => !(c is StiBand) && c.Enabled && !OutsidePage(c, bandsPage)))
                 PrintBand(component);
             foreach (var unit in units.Where(u => !units.Any(master => master.Band == u.Band.MasterComponent)))
                 RenderUnit(unit);
             foreach (var summary in components.OfType<StiReportSummaryBand>())
                 PrintBand(summary);
+        }
+
+        // A component standing on the page beyond its printable width or height is not seen on the page.
+        private static bool OutsidePage(StiComponent component, StiPage bandsPage)
+        {
+            double width = bandsPage.PageWidth - bandsPage.Margins.Left - bandsPage.Margins.Right;
+            double height = bandsPage.PageHeight - bandsPage.Margins.Top - bandsPage.Margins.Bottom;
+            return (width > 0 && component.Left >= width) || (height > 0 && component.Top >= height);
         }
 
         private void RenderUnit(DataUnit unit)
