@@ -3,6 +3,7 @@ using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dialogs;
+using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Events;
 
 namespace Reports
@@ -13,7 +14,8 @@ namespace Reports
         /// First half of the report setup: creates the data sources, the page with its bands and texts, and
         /// the dialog controls that InitializeComponent2 does not create, names them, wires each text to its
         /// handlers, the group to its sale and the data band to Venda, then hands over to InitializeComponent2,
-        /// which creates the last labels and places everything.
+        /// which creates the last labels and places everything, and last puts the footer's payment texts in a band
+        /// over the sale's payments.
         /// </summary>
         private void InitializeComponent()
         {
@@ -65,28 +67,32 @@ namespace Reports
             this.GroupFooterBand1.Name = "GroupFooterBand1";
             this.Text16 = NewText("Text16", this.Text16__GetValue, this.Text16_Conditions);
             this.Text18 = NewText("Text18", this.Text18__GetValue, this.Text18_Conditions);
-            // The folder holds no handler for the remaining texts of the footers: they print no value.
-            this.Text32 = NewText("Text32");
-            this.Text33 = NewText("Text33");
-            this.Text4 = NewText("Text4");
-            this.Text7 = NewText("Text7");
-            this.Text3 = NewText("Text3");
-            this.Text1 = NewText("Text1");
+            // The footers' texts have their handlers in Report.Handlers.cs, as the same texts of 025.
+            this.Text32 = NewNumber("Text32", this.Text32__GetValue, this.Text32_Conditions);
+            this.Text33 = NewNumber("Text33", this.Text33__GetValue, this.Text33_Conditions);
+            this.Text4 = NewText("Text4", this.Text4__GetValue);
+            this.Text7 = NewNumber("Text7", this.Text7__GetValue, null);
+            this.Text3 = NewNumber("Text3", this.Text3__GetValue, this.Text3_Conditions);
+            this.Text1 = NewText("Text1", this.Text1__GetValue, this.Text1_Conditions);
             this.FooterBand1 = new StiFooterBand();
             this.FooterBand1.Name = "FooterBand1";
-            this.Text20 = NewText("Text20");
-            this.Text8 = NewText("Text8");
-            this.Text46 = NewText("Text46");
-            this.Text50 = NewText("Text50");
-            this.Text51 = NewText("Text51");
-            this.Text24 = NewText("Text24");
-            this.Text6 = NewText("Text6");
+            this.Text20 = NewText("Text20", this.Text20__GetValue);
+            this.Text8 = NewText("Text8", this.Text8__GetValue);
+            this.Text8.TextFormat = new StiDateFormatService("d", " ");
+            this.Text46 = NewText("Text46", this.Text46__GetValue);
+            this.Text46.TextFormat = new StiTimeFormatService("HH:mm:ss");
+            this.Text50 = NewText("Text50", this.Text50__GetValue, this.Text50_Conditions);
+            this.Text51 = NewNumber("Text51", this.Text51__GetValue, this.Text51_Conditions);
+            this.Text24 = NewText("Text24", this.Text24__GetValue);
+            this.Text6 = NewText("Text6", this.Text6__GetValue);
+            // 025's SAT number (Text21, Text30) and emulator warnings (Text47, Text48) read numserieecf, which this
+            // receipt's sale does not have: they print no value.
             this.Text21 = NewText("Text21");
             this.Text30 = NewText("Text30");
             this.Text47 = NewText("Text47");
             this.Text48 = NewText("Text48");
-            this.Text2 = NewText("Text2");
-            this.Text29 = NewText("Text29");
+            this.Text2 = NewNumber("Text2", this.Text2__GetValue, this.Text2_Conditions);
+            this.Text29 = NewText("Text29", this.Text29__GetValue, this.Text29_Conditions);
             // The dialog: the sale's emission date, PDV and receipt number. The captions are those of the
             // family's CF-e receipt (025); OK closes the dialog so that the report renders.
             this.Form1 = new StiForm();
@@ -122,6 +128,23 @@ namespace Reports
             this.LabelControl2.Name = "LabelControl2";
             this.LabelControl2.ClientRectangle = new RectangleD(8, 56, 80, 24);
             this.InitializeComponent2();
+            // FormaPgto's query reads every sale's payments: as in 025, a band over it, a detail of DataBand1
+            // through the sale, prints the payment texts once for each payment of the sale.
+            this.Dictionary.Relations.Add(new StiDataRelation("VDAFormaPagamento", "FormaPagamento", "FormaPagamento",
+                this.Venda, this.FormaPgto, new string[] { "idvdapdv" }, new string[] { "idvdapdv" }));
+            this.Data2 = new StiDataBand();
+            this.Data2.Name = "Data2";
+            this.Data2.DataSourceName = "FormaPgto";
+            this.Data2.DataRelationName = "VDAFormaPagamento";
+            this.Data2.MasterComponent = this.DataBand1;
+            this.Data2.Page = this.Page1;
+            this.Data2.Parent = this.FooterBand1;
+            this.FooterBand1.Components.Remove(this.Text2);
+            this.FooterBand1.Components.Remove(this.Text29);
+            this.FooterBand1.Components.Add(this.Data2);
+            this.Data2.Components.AddRange(new StiComponent[] { this.Text29, this.Text2 });
+            this.Text29.Parent = this.Data2;
+            this.Text2.Parent = this.Data2;
         }
 
         private static StiText NewText(string name)

@@ -642,11 +642,11 @@ namespace Reports
         }
         
         /// <summary>
-        /// Prints precovenda, formatted by Text39's TextFormat.
+        /// Prints totalitem, formatted by Text39's TextFormat.
         /// </summary>
         public void Text39__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = this.Text39.TextFormat.Format(this.CheckExcelValue(sender, this.Venda.precovenda));
+            e.Value = this.Text39.TextFormat.Format(this.CheckExcelValue(sender, this.Venda.totalitem));
         }
         
         /// <summary>

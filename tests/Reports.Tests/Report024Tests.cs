@@ -25,7 +25,34 @@ public partial class ReportsTests
         Ok(report, "ButtonControl1");
 
         Assert.Equal(new[] { "12345678909" }, Printed(report, "Text15"));
-        Assert.Equal(new[] { "12,50", "7,00" }, Printed(report, "Text39").OrderBy(price => price));
+        Assert.Equal(new[] { "26,50", "7,00" }, Printed(report, "Text39").OrderBy(total => total));
         Assert.Equal(new[] { "acrescimo sobre item" }, Printed(report, "Text35"));
+    }
+
+    [Fact]
+    public void Report024ConsultaCupomPrintsTheTotalsThePaymentsOfTheSaleAndTheAccessKey()
+    {
+        Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO) VALUES ('T024C', 'PRODUTO 024 C')", "DELETE FROM CDPRODUTOS WHERE CODBARRA = 'T024C'");
+        Row("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO) VALUES (9241, 'DINHEIRO 024')", "DELETE FROM CDFORMAPGTO WHERE CODFORMA = 9241");
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, COO, CODMOVIMENTO, MODELO_DOC, DTEMISSAO, CANCELADO, VLRCOMPRA, VLRDESC, VLRACRES, VLRTOTAL, CHAVE_ACESSO) VALUES " +
+            "(924011, 24, 92411, 100, '65', '2031-07-11', 'N', 30, 2, 1, 29, '35310712345678000190650000012340924110000011')",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV = 924011");
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, CANCELADO, QTDE, PRECOVENDA, TOTALITEM, VLRDESC, VLRACRES) VALUES (924011, 'T024C', 'N', 3, 10, 30, 0, 0)",
+            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV = 924011");
+        // The payment of another sale stays out of this receipt.
+        Row("INSERT INTO VDAFORMAPGTO (IDVDAPDV, CODFORMA, VLRFORMAPGTO) VALUES (924011, 9241, 29), (924012, 9241, 99)",
+            "DELETE FROM VDAFORMAPGTO WHERE IDVDAPDV IN (924011, 924012)");
+
+        StiReport report = Reports.Load("PDV_ConsultaCupom_Reimpressao.dll", new string[0], new object[0]);
+        Set(report, "DataEmissao", new DateTime(2031, 7, 11));
+        Set(report, "CodPdv", "24");
+        Set(report, "CodCupom", "92411");
+        Ok(report, "ButtonControl1");
+
+        Assert.Equal(new[] { "30,00" }, Printed(report, "Text3"));
+        Assert.Equal(new[] { "29,00" }, Printed(report, "Text7"));
+        Assert.Equal(new[] { "DINHEIRO 024" }, Printed(report, "Text29"));
+        Assert.Equal(new[] { "29,00" }, Printed(report, "Text2"));
+        Assert.Equal(new[] { "35310712345678000190650000012340924110000011" }, Printed(report, "Text20"));
     }
 }
