@@ -14,8 +14,8 @@ namespace Reports
         /// First half of the report setup: creates the data sources, the page with its bands and texts, and
         /// the dialog controls that InitializeComponent2 does not create, names them, wires each text to its
         /// handlers, the group to its sale and the data band to Venda, then hands over to InitializeComponent2,
-        /// which creates the last labels and places everything, and last puts the footer's payment texts in a band
-        /// over the sale's payments.
+        /// which creates the last labels and puts each component on its page and band, and last puts the footer's
+        /// payment texts in a band over the sale's payments and gives the bands their heights and the texts their places.
         /// </summary>
         private void InitializeComponent()
         {
@@ -145,6 +145,51 @@ namespace Reports
             this.Data2.Components.AddRange(new StiComponent[] { this.Text29, this.Text2 });
             this.Text29.Parent = this.Data2;
             this.Text2.Parent = this.Data2;
+            // Each band its lines, and each heading over the figures of its column: the places of the same texts
+            // in 025; the item's total (Text39) under "Total Item", the receipt number on the line of 025's SAT
+            // number, a payment a line under the totals and the approximate taxes under the payment.
+            this.ReportTitleBand1.Height = 3;
+            this.GroupHeaderBand1.Height = 2.2;
+            this.DataBand1.Height = 1.6;
+            this.GroupFooterBand1.Height = 1.6;
+            this.FooterBand1.Height = 2.6;
+            this.Data2.Height = 0.4;
+            OnLine(0.4, this.Text13, this.Text38, this.Text39, this.Text18, this.Text33, this.Text50, this.Text51);
+            OnLine(0.8, this.Text9, this.Text14, this.Text15, this.Text34, this.Text17, this.Text1, this.Text3);
+            OnLine(1.2, this.Text10, this.Text45, this.Text35, this.Text19, this.Text4, this.Text7);
+            OnLine(1.4, this.Text22, this.Text23, this.Text6, this.Text24);
+            OnLine(1.6, this.Text11, this.Text12, this.Text28);
+            OnLine(1.8, this.Text25, this.Text27, this.Text8, this.Text46);
+            OnLine(2, this.Text41, this.Text42, this.Text43, this.Text44);
+            OnLine(2.2, this.Text20);
+            Column(0.2, this.Text10, this.Text42);
+            Column(0.4, this.Text11);
+            Column(0.8, this.Text9);
+            Column(1, this.Text41);
+            Column(1.4, this.Text23);
+            Column(1.6, this.Text37);
+            Column(1.8, this.Text6, this.Text8, this.Text20);
+            Column(3.4, this.Text12, this.Text46);
+            Column(3.6, this.Text24);
+            Column(4.2, this.Text15);
+            Column(4.4, this.Text44);
+            Column(4.8, this.Text43);
+            Column(5.4, this.Text45, this.Text27, this.Text39, this.Text17, this.Text19, this.Text32, this.Text33, this.Text3, this.Text7, this.Text2);
+            Column(5.8, this.Text28, this.Text51);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiText NewText(string name)

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Kcms.Report;
 using Stimulsoft.Report;
+using Stimulsoft.Report.Engine;
 using Xunit;
 
 public partial class ReportsTests
@@ -30,7 +31,7 @@ public partial class ReportsTests
     }
 
     [Fact]
-    public void Report024ConsultaCupomPrintsTheTotalsThePaymentsOfTheSaleAndTheAccessKey()
+    public void Report024ConsultaCupomPrintsTheItemUnderItsHeadingsTheTotalsAndPaymentsOnTheirLabelsLinesAndTheAccessKey()
     {
         Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO) VALUES ('T024C', 'PRODUTO 024 C')", "DELETE FROM CDPRODUTOS WHERE CODBARRA = 'T024C'");
         Row("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO) VALUES (9241, 'DINHEIRO 024')", "DELETE FROM CDFORMAPGTO WHERE CODFORMA = 9241");
@@ -54,5 +55,11 @@ public partial class ReportsTests
         Assert.Equal(new[] { "DINHEIRO 024" }, Printed(report, "Text29"));
         Assert.Equal(new[] { "29,00" }, Printed(report, "Text2"));
         Assert.Equal(new[] { "35310712345678000190650000012340924110000011" }, Printed(report, "Text20"));
+
+        string[] lines = StiPreviewForm.PageText(report.RenderedPages[0]).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        Assert.Contains("Qtde.   Total Item", lines);
+        Assert.Contains("3,00   30,00", lines);
+        Assert.Contains("Total R$   29,00", lines);
+        Assert.Contains("DINHEIRO 024   29,00", lines);
     }
 }
