@@ -138,8 +138,8 @@ namespace Reports
                 band.Height = 0.5;
             this.GroupHeaderBand2.Height = 1;
             this.FooterBand1.Height = 0.6;
-            Line(0.5, this.Text8, this.Text9, this.Text10, this.Text11, this.Text12, this.Text13, this.Text14);
-            Line(0.2, this.Text27, this.Text29, this.Text30);
+            OnLine(0.5, this.Text8, this.Text9, this.Text10, this.Text11, this.Text12, this.Text13, this.Text14);
+            OnLine(0.2, this.Text27, this.Text29, this.Text30);
             Column(1.5, this.Text15, this.Text20, this.Text41);
             Column(9, this.Text14, this.Text16, this.Text21, this.Text42, this.Text29);
             Column(11, this.Text13, this.Text17, this.Text22, this.Text43, this.Text30);
@@ -159,7 +159,7 @@ namespace Reports
         }
 
         /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void Line(double top, params StiText[] texts)
+        private static void OnLine(double top, params StiText[] texts)
         {
             foreach (StiText text in texts)
                 text.Top = top;
