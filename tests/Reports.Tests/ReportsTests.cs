@@ -10,6 +10,7 @@ using Kcms.Report;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dialogs;
+using Stimulsoft.Report.Engine;
 using Xunit;
 
 /// <summary>
@@ -252,18 +253,18 @@ public partial class ReportsTests : IDisposable
     }
 
     [Fact]
-    public void VendasGeneroGrupoHoraSumsTheItemsSoldInAnHour()
+    public void VendasGeneroGrupoHoraPrintsTheItemsSoldInEachHourAndTheirTotal()
     {
         Row("INSERT INTO CDGENEROS (CODGENERO, DESCRICAO) VALUES (970, 'GENERO 070')", "DELETE FROM CDGENEROS WHERE CODGENERO = 970");
         Row("INSERT INTO CDGRUPOS (CODGENERO, CODGRUPO, GRUPO) VALUES (970, 971, 'GRUPO 070')", "DELETE FROM CDGRUPOS WHERE CODGENERO = 970");
         Row("INSERT INTO CDSUBGRUPOS (CODGENERO, CODGRUPO, CODSUBGRUPO, DESCRICAO) VALUES (970, 971, 972, 'SUBGRUPO 070')", "DELETE FROM CDSUBGRUPOS WHERE CODGENERO = 970");
         Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO) VALUES ('T070', 'PRODUTO 070')", "DELETE FROM CDPRODUTOS WHERE CODBARRA = 'T070'");
         Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, CODMOVIMENTO, DTMOVTO, HREMISSAO, TIPO, CANCELADO) VALUES " +
-            "(970001, 70, 100, '2031-06-10', '10:15', 0, 'N'), (970002, 70, 100, '2031-06-10', '19:30', 0, 'N')",
-            "DELETE FROM VDAPDV WHERE IDVDAPDV IN (970001, 970002)");
+            "(970001, 70, 100, '2031-06-10', '10:15', 0, 'N'), (970002, 70, 100, '2031-06-10', '19:30', 0, 'N'), (970003, 70, 100, '2031-06-10', '11:05', 0, 'N')",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV IN (970001, 970002, 970003)");
         Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, CODGENERO, CODGRUPO, CODSUBGRUPO, CANCELADO, QTDE, TOTALITEM) VALUES " +
-            "(970001, 'T070', 970, 971, 972, 'N', 3, 30), (970002, 'T070', 970, 971, 972, 'N', 1, 10)",
-            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV IN (970001, 970002)");
+            "(970001, 'T070', 970, 971, 972, 'N', 3, 30), (970002, 'T070', 970, 971, 972, 'N', 1, 10), (970003, 'T070', 970, 971, 972, 'N', 2, 20)",
+            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV IN (970001, 970002, 970003)");
 
         StiReport report = Reports.Load("PDV_Vda_GenGrpSubgrp_Hora.dll", new string[0], new object[0]);
         Set(report, "DataInicial", new DateTime(2031, 6, 10));
@@ -280,9 +281,11 @@ public partial class ReportsTests : IDisposable
         Set(report, "txtPdvAte", "70");
         Ok(report, "ButtonControl1");
 
-        // A cross-tab again, its rows checked: the 19:30 sale is outside the hours asked for.
-        DataRow row = Rows(report, "Vendas").Single();
-        Assert.Equal(10, Convert.ToInt32(row["HORA"]));
-        Assert.Equal(30m, row["TOTALITEM"]);
+        // The cross-tab: a column per hour (the 19:30 sale is outside the hours asked for), quantity and value in
+        // each, then the total column, and the line of the total of the sales.
+        string[] lines = StiPreviewForm.PageText(report.RenderedPages[0]).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        Assert.Contains("Gêneros   Grupos   Subgrupos   Produtos   Cod. Barras   10:00   11:00   Total", lines);
+        Assert.Contains("GENERO 070   GRUPO 070   SUBGRUPO 070   PRODUTO 070   T070   3,00   30,00   2,00   20,00   5,00   50,00", lines);
+        Assert.Contains("Total das Vendas   3,00   30,00   2,00   20,00   5,00   50,00", lines);
     }
 }
