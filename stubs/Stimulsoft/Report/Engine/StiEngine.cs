@@ -199,11 +199,7 @@ namespace Stimulsoft.Report.Engine
             // A detail whose master stands elsewhere (on a sub-report's page) stands on that master row's first related
             // row before the page's texts print, as a detail on its master's page does.
             foreach (var detail in units.Where(u => u.Band.MasterComponent is StiDataBand && !units.Any(master => master.Band == u.Band.MasterComponent) && u.Band.DataSource != null))
-            {
-                var first = RowsOf(detail.Band).FirstOrDefault();
-                detail.Band.DataSource.CurrentRow = first;
-                detail.Band.DataSource.OnNoRow = first == null;
-            }
+                StandOnFirstRelatedRow(detail.Band);
             foreach (var title in components.OfType<StiReportTitleBand>())
                 PrintBand(title);
             foreach (var component in components.Where(c => !(c is StiBand) && c.Enabled && !OutsidePage(c, bandsPage)))
@@ -212,6 +208,14 @@ namespace Stimulsoft.Report.Engine
                 RenderUnit(unit);
             foreach (var summary in components.OfType<StiReportSummaryBand>())
                 PrintBand(summary);
+        }
+
+        // A detail's source stands on its master row's first related row, or on no row when there is none.
+        private void StandOnFirstRelatedRow(StiDataBand detail)
+        {
+            var first = RowsOf(detail).FirstOrDefault();
+            detail.DataSource.CurrentRow = first;
+            detail.DataSource.OnNoRow = first == null;
         }
 
         // A component standing on the page beyond its printable width or height is not seen on the page.
@@ -256,11 +260,7 @@ namespace Stimulsoft.Report.Engine
                 report.Line = i + 1;
                 // The details' sources stand on this row's first related row (or on none) before the master renders.
                 foreach (var detail in unit.Details.Where(d => d.Band.DataSource != null))
-                {
-                    var first = RowsOf(detail.Band).FirstOrDefault();
-                    detail.Band.DataSource.CurrentRow = first;
-                    detail.Band.DataSource.OnNoRow = first == null;
-                }
+                    StandOnFirstRelatedRow(detail.Band);
                 for (int k = level; k < groupCount; k++)
                 {
                     unit.Groups[k].InvokeBeginRender();
