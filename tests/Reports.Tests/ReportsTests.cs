@@ -78,6 +78,13 @@ public partial class ReportsTests : IDisposable
     {
         Control<StiButtonControl>(report, button).InvokeClick(EventArgs.Empty);
         report.Render(false);
+        // Every printed text has its own place: two at the same Left and Top print as one line in the wrong order.
+        foreach (StiPage page in report.RenderedPages)
+        {
+            var stacked = page.Components.Cast<StiComponent>().OfType<StiSimpleText>().Where(t => !string.IsNullOrEmpty(t.Text))
+                .GroupBy(t => new { t.Left, t.Top }).FirstOrDefault(place => place.Count() > 1);
+            Assert.True(stacked == null, stacked == null ? "" : "at one place: " + string.Join(", ", stacked.Select(t => t.Name + " \"" + t.Text + "\"")));
+        }
     }
 
     /// <summary>The printed texts of the rendered copies of a text component, in page order.</summary>
