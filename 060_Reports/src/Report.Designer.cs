@@ -89,6 +89,29 @@ namespace Reports
             this.Text31 = NewNumber("Text31", this.Text31__GetValue);
             this.Text32 = NewNumber("Text32", this.Text32__GetValue);
             this.Text33 = NewNumber("Text33", this.Text33__GetValue);
+            // Each band its lines, each heading over its column's figures and the totals under theirs, each label
+            // just left of its figure.
+            this.PageFooterBand1.Height = 0.5;
+            this.ReportTitleBand1.Height = 1.5;
+            this.GroupHeaderBand1.Height = 1.4;
+            this.DBProduto.Height = 0.5;
+            this.GroupFooterBand1.Height = 0.5;
+            this.FooterBand1.Height = 0.5;
+            OnLine(0.5, this.Text55, this.Text53);
+            OnLine(1, this.Text56, this.Text54);
+            OnLine(0.6, this.Text11, this.Text2, this.Text4, this.Text24, this.Text20, this.Text8, this.Text9, this.Text10, this.Text30);
+            Column(1.6, this.Text2, this.Text1);
+            Column(2, this.Text53, this.Text54);
+            Column(3.8, this.Text4, this.Text3);
+            Column(4, this.Text19);
+            Column(6, this.Text7);
+            Column(7.5, this.Text35, this.Text36);
+            Column(9, this.Text24, this.Text22);
+            Column(10.6, this.Text20, this.Text18, this.Text25, this.Text33);
+            Column(12.2, this.Text8, this.Text15, this.Text26, this.Text31);
+            Column(13.8, this.Text9, this.Text16, this.Text28, this.Text34);
+            Column(15.4, this.Text13, this.Text10, this.Text14, this.Text6);
+            Column(17, this.Text30, this.Text29, this.Text27, this.Text32);
 
             // The totals, which the group's and the data band's handlers reset (Init) and feed (CalcItem).
             this.Text23_Count = new StiCountFunctionService();
@@ -158,6 +181,20 @@ namespace Reports
             StiText text = NewText(name, getValue);
             text.TextFormat = new StiDateFormatService("d", " ");
             return text;
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static T NewControl<T>(T control, string name, string text) where T : StiReportControl

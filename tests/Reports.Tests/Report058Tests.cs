@@ -1,6 +1,7 @@
 using System;
 using Kcms.Report;
 using Stimulsoft.Report;
+using Stimulsoft.Report.Engine;
 using Xunit;
 
 public partial class ReportsTests
@@ -42,5 +43,10 @@ public partial class ReportsTests
         Assert.Equal(new[] { "190,00" }, Printed(report, "Text24"));
         Assert.Equal(new[] { "235,00" }, Printed(report, "Text62"));
         Assert.Equal(new[] { "235,00" }, Printed(report, "Text67"));
+
+        // Each label beside its figure: the opening (not the supply), the day's total (not its net).
+        string[] lines = StiPreviewForm.PageText(report.RenderedPages[0]).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        Assert.Contains(lines, line => line.StartsWith("Abertura.....:   30,00   Suprimento:   20,00"));
+        Assert.Contains(lines, line => line.StartsWith("Total Dia..:    185,00   Total Líq..:   190,00"));
     }
 }

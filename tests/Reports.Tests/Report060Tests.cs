@@ -2,6 +2,7 @@ using System;
 using Kcms.Report;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dialogs;
+using Stimulsoft.Report.Engine;
 using Xunit;
 
 public partial class ReportsTests
@@ -43,5 +44,10 @@ public partial class ReportsTests
         Assert.Equal(new[] { "165,00" }, Printed(report, "Text31"));
         Assert.Equal(new[] { "83,33" }, Printed(report, "Text32"));
         Assert.Equal(new[] { "Nr. de Registros: 2" }, Printed(report, "Text12"));
+
+        // The quantity, cost and sales of a promotion under their headings.
+        string[] lines = StiPreviewForm.PageText(report.RenderedPages[0]).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        Assert.Contains(lines, line => line.Contains("Total Qtde   Total Custo   Total Venda   %Desc Promo"));
+        Assert.Contains(lines, line => line.Contains("PROMO 060 A   3,00   30,00   45,00   10,00"));
     }
 }
