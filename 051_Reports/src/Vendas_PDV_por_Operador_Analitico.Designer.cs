@@ -182,6 +182,43 @@ namespace Reports
             this.Text77 = NewText("Text77", this.Text77__GetValue);
             this.Text78 = NewNumber("Text78", this.Text78__GetValue);
             this.Text79 = NewNumber("Text79", this.Text79__GetValue);
+            // Each band its lines: the headings over the sale's figures, and each total's label just left of its
+            // figure, up to three to a line (label at 0, 4.75, 9.5 and figure 2.5 further).
+            this.PageFooterBand1.Height = 0.5;
+            this.ReportTitleBand1.Height = 1;
+            this.GroupHeaderBand1.Height = 0.5;
+            this.GroupHeaderBand3.Height = 0.5;
+            this.GroupHeaderBand2.Height = 1;
+            this.DataBand1.Height = 0.5;
+            this.GroupFooterBand3.Height = 2.5;
+            this.GroupFooterBand2.Height = 2;
+            this.GroupFooterBand1.Height = 2.5;
+            this.FooterBand1.Height = 1.5;
+            OnLine(0.5, this.Text9, this.Text68, this.Text69, this.Text72, this.Text73, this.Text17, this.Text45, this.Text36, this.Text44,
+                this.Text50, this.Text47, this.Text28, this.Text29, this.Text35, this.Text32, this.Text4, this.Text21, this.Text27, this.Text24,
+                this.Text2, this.Text37, this.Text43, this.Text40);
+            OnLine(1, this.Text33, this.Text30, this.Text49, this.Text46, this.Text41, this.Text38, this.Text34, this.Text31, this.Text25,
+                this.Text22, this.Text26, this.Text23, this.Text76, this.Text78, this.Text77, this.Text79);
+            OnLine(1.5, this.Text48, this.txtAbertura, this.Text59, this.Text58, this.Text60, this.Text61, this.Text70, this.Text74, this.Text71,
+                this.Text75, this.Text53, this.Text52, this.Text55, this.Text54, this.Text56, this.Text57);
+            OnLine(2, this.Text42, this.Text63, this.Text62, this.Text64, this.Text80, this.Text82, this.Text81, this.Text83);
+            Column(2, this.Text69, this.Text16);
+            Column(2.5, this.Text1, this.Text8, this.Text10, this.Text44, this.Text30, this.txtAbertura, this.Text29, this.Text38, this.Text21,
+                this.Text22, this.Text52, this.Text37);
+            Column(3, this.Text18);
+            Column(4.75, this.Text50, this.Text49, this.Text59, this.Text35, this.Text34, this.Text27, this.Text26, this.Text55, this.Text43);
+            Column(6, this.Text7);
+            Column(7.25, this.Text47, this.Text46, this.Text58, this.Text63, this.Text32, this.Text31, this.Text74, this.Text24, this.Text23,
+                this.Text54, this.Text82, this.Text40, this.Text78);
+            Column(8, this.Text72, this.Text65);
+            Column(9.5, this.Text60, this.Text62, this.Text71, this.Text56, this.Text81, this.Text77);
+            Column(10.5, this.Text73, this.Text66);
+            Column(12, this.Text61, this.Text57);
+            Column(13, this.Text17, this.Text39);
+            Column(14.25, this.Text13);
+            Column(15, this.Text45, this.Text84);
+            Column(15.5, this.Text6);
+            Column(16.75, this.Text64, this.Text75, this.Text83, this.Text79);
 
             // The dialog: period, operator and PDV ranges (labels and defaults as in the sibling reports 053 and 054).
             this.Form1 = new StiForm { Name = "Form1", Size = new System.Drawing.Size(264, 288), Text = "Informe os Critérios" };
@@ -215,6 +252,20 @@ namespace Reports
             text.Name = name;
             text.GetValue += getValue;
             return text;
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiText NewNumber(string name, StiGetValueEventHandler getValue)

@@ -175,6 +175,37 @@ namespace Reports
             this.Text37 = NewNumber("Text37", this.Text37__GetValue);
             this.Text44 = NewNumber("Text44", this.Text44__GetValue);
             this.Text12 = NewText("Text12", this.Text12__GetValue);
+            // Each band its lines: the headings over the payment method's figures, and each total's label just
+            // left of its figure, up to four to a line (label at 0, 4.75, 9.5, 14.25 and figure 2.5 further).
+            this.PageFooterBand1.Height = 0.5;
+            this.ReportTitleBand1.Height = 1;
+            this.GroupHeaderBand1.Height = 0.5;
+            this.GroupHeaderBand3.Height = 1;
+            this.GroupFooterBand4.Height = 0.5;
+            this.GroupFooterBand3.Height = 2.5;
+            this.GroupFooterBand1.Height = 2;
+            this.FooterBand1.Height = 2;
+            OnLine(0.5, this.Text9, this.Text54, this.Text53, this.Text52, this.Text49, this.Text46, this.Text4, this.Text47, this.Text50,
+                this.Text10, this.Text69, this.Text67, this.Text28, this.Text32, this.Text35, this.Text29, this.Text77, this.Text72, this.Text78,
+                this.Text73, this.Text43, this.Text40, this.Text75, this.Text76, this.Text82, this.Text81);
+            OnLine(1, this.Text33, this.Text30, this.Text11, this.Text19, this.Text66, this.Text39, this.Text41, this.Text38, this.Text68,
+                this.Text42, this.Text34, this.Text37, this.Text36, this.Text44);
+            OnLine(1.5, this.Text48, this.Text45, this.Text59, this.Text58, this.Text60, this.Text61, this.Text25, this.Text27, this.Text26,
+                this.Text31, this.Text12);
+            OnLine(2, this.Text2, this.Text23, this.Text22, this.Text24);
+            Column(2, this.Text53, this.Text17);
+            Column(2.5, this.Text1, this.Text8, this.Text47, this.Text32, this.Text30, this.Text45, this.Text38, this.Text40);
+            Column(4.75, this.Text50, this.Text35, this.Text11, this.Text59, this.Text68, this.Text75);
+            Column(6, this.Text7);
+            Column(7.25, this.Text10, this.Text29, this.Text19, this.Text58, this.Text42, this.Text76, this.Text23, this.Text27, this.Text37);
+            Column(8, this.Text52, this.Text16);
+            Column(9.5, this.Text69, this.Text77, this.Text66, this.Text60, this.Text82, this.Text22, this.Text26, this.Text36);
+            Column(10.5, this.Text49, this.Text55);
+            Column(12, this.Text67, this.Text72, this.Text39, this.Text61, this.Text81);
+            Column(13, this.Text46, this.Text56);
+            Column(14.25, this.Text13, this.Text78);
+            Column(15.5, this.Text6);
+            Column(16.75, this.Text73, this.Text24, this.Text31, this.Text44);
             this.EndRender += new System.EventHandler(this.PDV___Vendas_por_Operador_ResumoWordsToEnd__EndRender);
 
             // The dialog: period, operator and PDV ranges (labels and defaults as in the sibling report 051).
@@ -251,6 +282,20 @@ namespace Reports
             StiText text = NewText(name, getValue);
             text.TextFormat = new StiNumberFormatService(1, ",", 2, ".", 3, true, true, " ");
             return text;
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         /// <summary>Puts the components in the container, on the page.</summary>

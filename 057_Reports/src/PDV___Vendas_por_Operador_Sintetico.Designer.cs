@@ -224,6 +224,39 @@ namespace Reports
                 this.Text60 = NewText("Text60", this.Text60__GetValue),
                 this.Text61 = NewNumber("Text61", this.Text61__GetValue),
                 this.Text66 = NewNumber("Text66", this.Text66__GetValue));
+            // Each band its lines: the headings over the payment method's figures, and each total's label just
+            // left of its figure, four to a line (label at 0, 4.75, 9.5, 14.25 and figure 2.5 further).
+            this.PageFooterBand1.Height = 0.5;
+            this.ReportTitleBand1.Height = 1;
+            this.GroupHeaderBand1.Height = 0.5;
+            this.GroupHeaderBand3.Height = 0.5;
+            this.GroupHeaderBand2.Height = 1;
+            this.GroupFooterBand4.Height = 0.5;
+            this.GroupFooterBand1.Height = 2.5;
+            this.GroupFooterBand3.Height = 1.5;
+            this.GroupFooterBand2.Height = 1.5;
+            this.FooterBand1.Height = 1.5;
+            OnLine(0.5, this.Text9, this.Text83, this.Text82, this.Text81, this.Text74, this.Text68, this.Text4, this.Text21, this.Text27,
+                this.Text24, this.Text71, this.Text70, this.Text80, this.Text79, this.Text36, this.Text44, this.Text50, this.Text47, this.Text12,
+                this.Text86, this.Text69, this.Text67, this.Text28, this.Text29, this.Text35, this.Text32, this.Text77, this.Text72, this.Text78,
+                this.Text73, this.Text2, this.Text37, this.Text43, this.Text40, this.Text75, this.Text76);
+            OnLine(1, this.Text25, this.Text22, this.Text26, this.Text23, this.Text65, this.Text64, this.Text39, this.Text42, this.Text41,
+                this.Text45, this.Text46, this.Text49, this.Text48, this.Text58, this.Text59, this.Text61, this.Text60, this.Text66);
+            OnLine(1.5, this.Text53, this.Text52, this.Text55, this.Text54, this.Text56, this.Text57, this.Text63, this.Text62);
+            OnLine(2, this.Text31, this.Text34, this.Text33, this.Text38);
+            Column(2, this.Text82, this.Text18);
+            Column(2.5, this.Text1, this.Text8, this.Text10, this.Text21, this.Text44, this.Text29, this.Text37, this.Text22, this.Text52);
+            Column(4.75, this.Text27, this.Text50, this.Text35, this.Text43, this.Text26, this.Text55);
+            Column(6, this.Text7);
+            Column(7.25, this.Text24, this.Text47, this.Text32, this.Text40, this.Text23, this.Text54, this.Text34, this.Text42, this.Text49, this.Text61);
+            Column(8, this.Text81, this.Text17);
+            Column(9.5, this.Text71, this.Text12, this.Text77, this.Text75, this.Text65, this.Text56, this.Text33, this.Text41, this.Text48, this.Text60);
+            Column(10.5, this.Text74, this.Text84);
+            Column(12, this.Text70, this.Text86, this.Text72, this.Text76, this.Text64, this.Text57);
+            Column(13, this.Text68, this.Text85);
+            Column(14.25, this.Text13, this.Text80, this.Text69, this.Text78, this.Text63);
+            Column(15.5, this.Text6);
+            Column(16.75, this.Text79, this.Text67, this.Text73, this.Text62, this.Text38, this.Text45, this.Text58, this.Text66);
 
             this.GroupHeaderBand1.GetValue += new StiValueEventHandler(this.GroupHeaderBand1__GetValue);
             this.GroupHeaderBand3.GetValue += new StiValueEventHandler(this.GroupHeaderBand3__GetValue);
@@ -305,6 +338,20 @@ namespace Reports
             StiText text = NewText(name, getValue);
             text.TextFormat = new StiNumberFormatService(1, ",", 2, ".", 3, true, true, " ");
             return text;
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         // Gives each component the page it stands on and the container it stands in.
