@@ -184,6 +184,37 @@ namespace Reports
             this.Text76 = NewText("Text76", this.Text76__GetValue);
             this.FooterBand1.Components.AddRange(new StiComponent[] {
                 this.Text12, this.Text2, this.Text37, this.Text43, this.Text20, this.Text40, this.Text75, this.Text82, this.Text81, this.Text76});
+            // Each band its lines: the headings over the payment method's figures, and each total's label just
+            // left of its figure, four to a line (label at 0, 4.75, 9.5, 14.25 and figure 2.5 further).
+            this.PageHeaderBand1.Height = 1;
+            this.PageFooterBand1.Height = 0.5;
+            this.GroupHeaderBand1.Height = 0.5;
+            this.GroupHeaderBand3.Height = 0.5;
+            this.GroupHeaderBand2.Height = 1;
+            this.GroupFooterBand4.Height = 0.5;
+            this.GroupFooterBand1.Height = 2;
+            this.GroupFooterBand3.Height = 1;
+            this.GroupFooterBand2.Height = 1;
+            this.FooterBand1.Height = 1.5;
+            OnLine(0.5, this.Text9, this.Text34, this.Text38, this.Text39, this.Text4, this.Text21, this.Text27, this.Text24, this.Text71,
+                this.Text70, this.Text80, this.Text79, this.Text36, this.Text44, this.Text50, this.Text47, this.Text42, this.Text41, this.Text69,
+                this.Text67, this.Text28, this.Text29, this.Text35, this.Text32, this.Text77, this.Text72, this.Text78, this.Text73, this.Text2,
+                this.Text37, this.Text43, this.Text40, this.Text75, this.Text76, this.Text82, this.Text81);
+            OnLine(1, this.Text25, this.Text22, this.Text26, this.Text23, this.Text65, this.Text64, this.Text12);
+            OnLine(1.5, this.Text53, this.Text52, this.Text55, this.Text54, this.Text56, this.Text57, this.Text63, this.Text62);
+            Column(2, this.Text18);
+            Column(2.5, this.Text1, this.Text8, this.Text10, this.Text21, this.Text22, this.Text52, this.Text44, this.Text29, this.Text37);
+            Column(4.75, this.Text27, this.Text26, this.Text55, this.Text50, this.Text35, this.Text43);
+            Column(6, this.Text7);
+            Column(7.25, this.Text24, this.Text23, this.Text54, this.Text47, this.Text32, this.Text40);
+            Column(8, this.Text34, this.Text17);
+            Column(9.5, this.Text71, this.Text65, this.Text56, this.Text42, this.Text77, this.Text75);
+            Column(10.5, this.Text38, this.Text31);
+            Column(12, this.Text70, this.Text64, this.Text57, this.Text41, this.Text72, this.Text76);
+            Column(13, this.Text39, this.Text33);
+            Column(14.25, this.Text13, this.Text80, this.Text63, this.Text69, this.Text78, this.Text82);
+            Column(15.5, this.Text6);
+            Column(16.75, this.Text79, this.Text62, this.Text67, this.Text73, this.Text81);
             this.Page1.Components.AddRange(new StiComponent[] {
                 this.PageHeaderBand1, this.PageFooterBand1, this.GroupHeaderBand1, this.GroupHeaderBand3, this.GroupHeaderBand2,
                 this.GroupHeaderBand4, this.DataBand1, this.GroupFooterBand4, this.GroupFooterBand1, this.GroupFooterBand3,
@@ -250,6 +281,20 @@ namespace Reports
             StiText text = NewText(name, getValue);
             text.TextFormat = new StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
             return text;
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         // Gives each component the page it stands on and the container it stands in.

@@ -85,6 +85,33 @@ namespace Reports
             this.SystemText2.GetValue += new StiGetValueEventHandler(this.Total__GetValue);
             this.Text24 = Number(NewText("Text24", this.Total__GetValue));
             this.Text33 = NewText("Text33", "Total do Relatório:");
+            // Each band its lines, each heading over its column's figures and the totals under theirs, each label
+            // just left of its figure.
+            this.PageFooterBand1.Height = 0.5;
+            this.ReportTitleBand1.Height = 1.5;
+            this.GroupHeaderBand1.Height = 1.4;
+            this.DBProduto.Height = 0.5;
+            this.GroupFooterBand1.Height = 1.5;
+            this.FooterBand1.Height = 1.5;
+            OnLine(0.5, this.Text55, this.Text53, this.Text2, this.Text4, this.Text11, this.Text14, this.Text17, this.Text30, this.Text42,
+                this.Text28, this.Text35, this.Text38, this.Text22, this.Text10, this.Text31, this.Text8, this.Text36, this.Text19, this.Text18,
+                this.Text24);
+            OnLine(1, this.Text56, this.Text54, this.Text20, this.Text21, this.SystemText1, this.Text12, this.Text34, this.SystemText2);
+            Column(2, this.Text53, this.Text54, this.Text16);
+            Column(2.2, this.Text4, this.Text3);
+            Column(5.5, this.Text22, this.Text36);
+            Column(6, this.Text7);
+            Column(7.5, this.Text11, this.Text26);
+            Column(8.8, this.Text14, this.Text23, this.Text10, this.Text19);
+            Column(9.5, this.Text21, this.Text34);
+            Column(10.4, this.Text17, this.Text25, this.Text31, this.Text18);
+            Column(12, this.Text30, this.Text29, this.SystemText1, this.SystemText2);
+            Column(13.4, this.Text42, this.Text45, this.Text8, this.Text24);
+            Column(14, this.Text13);
+            Column(15, this.Text28, this.Text32);
+            Column(15.5, this.Text6);
+            Column(16.5, this.Text35, this.Text37);
+            Column(17.5, this.Text38, this.Text39);
 
             this.InitializeComponent2();
         }
@@ -99,6 +126,20 @@ namespace Reports
             StiText text = new StiText { Name = name };
             text.GetValue += getValue;
             return text;
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         // The quantities, money and percentages, as 1.234,56.

@@ -113,6 +113,28 @@ namespace Reports
             this.Text24 = NewNumber("Text24", this.Text24__GetValue);
             this.Text32 = NewNumber("Text32", this.Text32__GetValue);
             this.Text37 = NewNumber("Text37", this.Text37__GetValue);
+            // Each band its lines, each heading over its column's figures and the totals under theirs, each label
+            // just left of its figure.
+            this.PageFooterBand1.Height = 0.5;
+            this.ReportTitleBand1.Height = 1.5;
+            this.GroupHeaderBand1.Height = 1.4;
+            this.DBProduto.Height = 0.5;
+            this.GroupFooterBand1.Height = 1.5;
+            this.FooterBand1.Height = 1.5;
+            OnLine(0.5, this.Text55, this.Text53, this.Text2, this.Text4, this.Text11, this.Text14, this.Text17, this.Text30, this.Text42,
+                this.Text22, this.Text35, this.Text28, this.Text8, this.Text31, this.Text36, this.Text37, this.Text24, this.Text18, this.Text32);
+            OnLine(1, this.Text56, this.Text54, this.Text20, this.Text21, this.Text10, this.Text12, this.Text34, this.Text19);
+            Column(2, this.Text53, this.Text54, this.Text16);
+            Column(2.2, this.Text4, this.Text3);
+            Column(6, this.Text7);
+            Column(6.5, this.Text22, this.Text36);
+            Column(9, this.Text11, this.Text26, this.Text35, this.Text37);
+            Column(10.6, this.Text14, this.Text23, this.Text28, this.Text24);
+            Column(11.3, this.Text21, this.Text34);
+            Column(12.2, this.Text17, this.Text25, this.Text8, this.Text18);
+            Column(13.8, this.Text30, this.Text29, this.Text10, this.Text19);
+            Column(14, this.Text13);
+            Column(15.4, this.Text42, this.Text45, this.Text31, this.Text32, this.Text6);
 
             // The dialog. The four controls below stand where its Analítico twin (053), whose dialog is the same,
             // places them; the other controls are placed by InitializeComponent2.
@@ -155,6 +177,20 @@ namespace Reports
             text.Name = name;
             text.GetValue += getValue;
             return text;
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         // The texts whose handlers pass a quantity, money or percentage through TextFormat.Format.

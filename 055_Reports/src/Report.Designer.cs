@@ -114,6 +114,29 @@ namespace Reports
             this.Text45 = NewText("Text45", this.Text45__GetValue);
             this.Text46 = NewText("Text46", this.Text46__GetValue);
             this.Text47 = NewText("Text47", this.Text47__GetValue);
+            // Each band its lines, each heading over its column's figures and the totals under theirs, each label
+            // just left of its figure.
+            this.PageFooterBand1.Height = 0.5;
+            this.ReportTitleBand1.Height = 1;
+            this.GroupHeaderBand1.Height = 0.5;
+            this.GroupHeaderBand2.Height = 0.8;
+            this.DataBand1.Height = 0.5;
+            this.GroupFooterBand2.Height = 1;
+            this.FooterBand2.Height = 1;
+            OnLine(0.5, this.Text20, this.Text33, this.Text39, this.Text38, this.Text23, this.Text43, this.Text27);
+            Column(2, this.Text19);
+            Column(2.2, this.Text14, this.txtObs);
+            Column(3, this.Text22);
+            Column(6, this.Text7);
+            Column(8, this.Text17, this.Text4, this.Text35, this.Text47);
+            Column(9.6, this.Text21, this.Text3, this.Text41, this.Text45);
+            Column(10.3, this.Text39, this.Text43);
+            Column(11.2, this.Text24, this.Text1, this.Text37, this.Text26);
+            Column(12.8, this.Text28, this.Text29, this.Text38, this.Text27);
+            Column(14, this.Text13);
+            Column(14.4, this.Text30, this.Text8, this.Text42, this.Text46);
+            Column(15.5, this.Text6);
+            Column(16.2, this.Text11, this.Text16);
 
             // The dialog; InitializeComponent2 builds and places the other controls.
             this.Form1 = new StiForm();
@@ -147,6 +170,20 @@ namespace Reports
             this.CodBarraDe = new StiTextBoxControl();
 
             this.InitializeComponent2();
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private StiText NewText(string name, StiGetValueEventHandler getValue)
