@@ -192,6 +192,22 @@ namespace Reports
             this.Text25 = new StiText { Name = "Text25" };
             this.Text25.GetValue += new StiGetValueEventHandler(this.Text25__GetValue);
             this.FooterBand1.Components.AddRange(new StiComponent[] { this.Text23, this.Text24, this.Text25 });
+            // Each band a line (the title's three), each heading over its column's figures and the totals under theirs.
+            this.ReportTitleBand1.Height = 1.5;
+            this.PageFooterBand1.Height = 0.5;
+            this.HeaderBand1.Height = 0.5;
+            this.DataBand1.Height = 0.5;
+            this.FooterBand1.Height = 0.5;
+            OnLine(0.5, this.Text2);
+            OnLine(1, this.Text3);
+            Column(2, this.Text6, this.Text15);
+            Column(7, this.Text7, this.Text16);
+            Column(8.7, this.Text8, this.Text17);
+            Column(10.4, this.Text9, this.Text18);
+            Column(12.1, this.Text10, this.Text19);
+            Column(13.8, this.Text11, this.Text20);
+            Column(15.5, this.Text12, this.Text21, this.Text24, this.Text4);
+            Column(17.2, this.Text13, this.Text22, this.Text25);
 
             this.Page1.Components.AddRange(new StiComponent[] {
                 this.ReportTitleBand1, this.PageFooterBand1, this.HeaderBand1, this.DataBand1, this.FooterBand1});
@@ -218,6 +234,20 @@ namespace Reports
         private static StiNumberFormatService Number(int decimalDigits)
         {
             return new StiNumberFormatService(1, ",", decimalDigits, ".", 3, true, true, "");
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         // Gives each component the page it stands on and the container it stands in.

@@ -270,6 +270,49 @@ namespace Reports
             this.Text107 = NewText("Text107", this.Text107__GetValue, this.FooterBand2);
             this.Text107.BeforePrint += new EventHandler(this.Text107_Conditions);
             this.Text108 = NewText("Text108", this.Text108__GetValue, this.FooterBand2);
+            // Each band its lines. In the three summaries "Confirmadas" and "Canceladas" stand over their sales
+            // value, cost and count, each heading over its figures and totals, the PDV or carrier in the first
+            // column; in the list each heading over its top-up's figure and each total's label left of its figures.
+            this.PageFooterBand1.Height = 0.5;
+            this.ReportTitleBand1.Height = 1;
+            this.ColumnHeaderBand1.Height = 1.5;
+            this.GroupFooterBand2.Height = 0.5;
+            this.ColumnFooterBand1.Height = 0.5;
+            this.ColumnHeaderBand2.Height = 1.5;
+            this.GroupFooterBand1.Height = 0.5;
+            this.ColumnFooterBand2.Height = 0.5;
+            this.GroupHeaderBand5.Height = 1.5;
+            this.GroupFooterBand3.Height = 0.5;
+            this.GroupFooterBand4.Height = 0.5;
+            this.PageFooterBand2.Height = 0.5;
+            this.ReportTitleBand2.Height = 1;
+            this.GroupHeaderBand3.Height = 0.5;
+            this.GroupHeaderBand4.Height = 1;
+            this.DataBand2.Height = 0.5;
+            this.FooterBand2.Height = 1.5;
+            OnLine(0.5, this.Text1, this.Text11, this.Text16, this.Text80, this.Text84, this.Text63, this.Text57, this.Text61, this.Text29,
+                this.Text33, this.Text34, this.Text35, this.Text36, this.Text37, this.Text39, this.Text40, this.Text105, this.Text104, this.Text103);
+            OnLine(1, this.Text17, this.Text8, this.Text9, this.Text10, this.Text12, this.Text14, this.Text15, this.Text85, this.Text24,
+                this.Text78, this.Text79, this.Text81, this.Text82, this.Text83, this.Text62, this.Text25, this.Text54, this.Text56, this.Text58,
+                this.Text59, this.Text60, this.Text48);
+            Column(1.8, this.Text34, this.Text42);
+            Column(3, this.Text11, this.Text8, this.Text26, this.Text2, this.Text80, this.Text24, this.Text86, this.Text93, this.Text57,
+                this.Text25, this.Text64, this.Text71);
+            Column(3.5, this.Text108, this.Text105);
+            Column(5, this.Text31, this.Text38);
+            Column(5.5, this.Text9, this.Text49, this.Text3, this.Text78, this.Text87, this.Text94, this.Text54, this.Text65, this.Text72,
+                this.Text35, this.Text44, this.Text107, this.Text104);
+            Column(7.5, this.Text36, this.Text43, this.Text106, this.Text103);
+            Column(8, this.Text10, this.Text50, this.Text19, this.Text79, this.Text88, this.Text95, this.Text56, this.Text66, this.Text73);
+            Column(9.5, this.Text37, this.Text45);
+            Column(10, this.Text16, this.Text12, this.Text51, this.Text20, this.Text84, this.Text81, this.Text89, this.Text96, this.Text61,
+                this.Text58, this.Text67, this.Text74);
+            Column(12.5, this.Text14, this.Text52, this.Text21, this.Text82, this.Text90, this.Text97, this.Text59, this.Text68, this.Text75);
+            Column(13.5, this.Text39, this.Text46);
+            Column(14, this.Text13, this.Text27);
+            Column(15, this.Text15, this.Text53, this.Text22, this.Text83, this.Text91, this.Text98, this.Text60, this.Text69, this.Text76,
+                this.Text6, this.Text4);
+            Column(15.5, this.Text40, this.Text47);
 
             // Form1: the period, the optional filters (PDV with its comparison, cashier, carrier) and whether the
             // top-ups are listed. Captions from the report's own texts (Text1, filtro, the Recargas page).
@@ -335,6 +378,20 @@ namespace Reports
             this.dtpDataAte.CustomFormat = "dd/MM/yyyy HH:mm:ss";
 
             this.InitializeComponent4();
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private T NewBand<T>(T band, string name, StiPage page) where T : StiBand
