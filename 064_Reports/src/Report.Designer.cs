@@ -166,6 +166,34 @@ namespace Reports
             this.Text48 = NewNumber("Text48", this.FooterBand1, this.Text48__GetValue);
             this.Text56 = NewNumber("Text56", this.FooterBand1, this.Text56__GetValue);
             this.Text62 = NewNumber("Text62", this.FooterBand1, this.Text62__GetValue);
+            // Each band its lines, each heading over its column's figures and the totals under theirs, each
+            // total's label left of its figures and the count under it; Text52 repeats Text49's mark-down last.
+            this.PageFooterBand1.Height = 0.5;
+            this.ReportTitleBand1.Height = 1.5;
+            this.GroupHeaderBand1.Height = 0.5;
+            this.GroupHeaderBand2.Height = 0.5;
+            this.GroupHeaderBand3.Height = 1.3;
+            this.DataBand1.Height = 0.5;
+            this.GroupFooterBand1.Height = 1;
+            this.GroupFooterBand2.Height = 1;
+            this.GroupFooterBand3.Height = 1;
+            this.FooterBand1.Height = 1;
+            OnLine(0.5, this.Text27, this.Text20, this.Text26, this.Text28, this.Text29, this.Text10, this.Text38, this.Text46, this.Text50,
+                this.Text57, this.Text1, this.Text39, this.Text44, this.Text12);
+            OnLine(1, this.Text34);
+            Column(2, this.Text9, this.Text8, this.Text23, this.Text26, this.Text18);
+            Column(3, this.Text3, this.Text14, this.Text24);
+            Column(6, this.Text7);
+            Column(7, this.Text28, this.Text17, this.Text11, this.Text35, this.Text40, this.Text47);
+            Column(8.6, this.Text29, this.Text19, this.Text21, this.Text36, this.Text41, this.Text48);
+            Column(10.2, this.Text10, this.Text2);
+            Column(11.6, this.Text38, this.Text33, this.Text43, this.Text22, this.Text30, this.Text45);
+            Column(13, this.Text46, this.Text49, this.Text53, this.Text54, this.Text55, this.Text56);
+            Column(14, this.Text13);
+            Column(14.4, this.Text50, this.Text51);
+            Column(15.5, this.Text6);
+            Column(15.8, this.Text57, this.Text58, this.Text59, this.Text60, this.Text61, this.Text62);
+            Column(17.4, this.Text52);
 
             // The dialog, with the texts and start values of its sibling 066 (the same form);
             // InitializeComponent3 ties the controls from LabelControl7 on to their page and parent.
@@ -247,6 +275,20 @@ namespace Reports
             this.txtPdvAte.ClientRectangle = new RectangleD(280, 328, 112, 20);
 
             this.InitializeComponent3();
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private T NewBand<T>(T band, string name) where T : StiBand

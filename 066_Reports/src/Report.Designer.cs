@@ -131,8 +131,51 @@ namespace Reports
             this.Text25 = NewText(new StiText(), "Text25", this.Text25__GetValue);
             // InitializeComponent2 gives Text11 its format; Text24 it creates itself.
             this.Text11 = NewText(new StiText(), "Text11", this.Text11__GetValue);
+            // Each band its lines, each heading over its column's figures and the totals under theirs, each
+            // total's label left of its figures and the count under it. The mark-down column stands where the
+            // report's own Text24 (its total, placed by InitializeComponent2) does; Text52 repeats Text49 last.
+            this.PageFooterBand1.Height = 0.5;
+            this.ReportTitleBand1.Height = 1.5;
+            this.GroupHeaderBand1.Height = 0.5;
+            this.GroupHeaderBand2.Height = 1.3;
+            this.DataBand1.Height = 0.5;
+            this.GroupFooterBand3.Height = 1;
+            this.GroupFooterBand4.Height = 1;
+            this.FooterBand1.Height = 1.2;
+            OnLine(0.5, this.Text23, this.Text20, this.Text26, this.Text28, this.Text29, this.Text30, this.Text10, this.Text46, this.Text50,
+                this.Text27, this.Text39, this.Text44);
+            OnLine(1, this.Text34);
+            OnLine(0.2, this.Text25, this.SystemText1, this.SystemText2, this.Text11);
+            OnLine(0.7, this.Text12);
+            Column(1.4, this.Text26, this.Text18);
+            Column(2, this.Text9, this.Text8);
+            Column(3, this.Text3, this.Text14);
+            Column(5.6, this.Text28, this.Text17, this.Text35, this.Text40, this.SystemText1);
+            Column(7.2, this.Text29, this.Text19, this.Text36, this.Text41, this.SystemText2);
+            Column(8.8, this.Text30, this.Text22, this.Text43, this.Text1, this.Text11);
+            Column(10.2, this.Text10, this.Text2);
+            Column(11.6, this.Text50, this.Text51);
+            Column(13.2, this.Text27, this.Text31);
+            Column(14, this.Text13);
+            Column(15.5, this.Text6);
+            Column(16.4, this.Text46, this.Text49, this.Text53, this.Text21);
+            Column(17.6, this.Text52);
 
             this.InitializeComponent2();
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private T NewText<T>(T text, string name, StiGetValueEventHandler getValue) where T : StiText
