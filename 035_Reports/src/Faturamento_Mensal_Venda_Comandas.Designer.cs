@@ -156,6 +156,33 @@ namespace Reports
             this.Page1.Components.AddRange(new StiComponent[] {
                 this.PageFooterBand1, this.ReportTitleBand1, this.GroupHeader1, this.DataBand1, this.GroupFooter1, this.FooterBand1});
 
+            // Each band its lines, each heading over the figures of its column, each total's label left of its figures.
+            this.PageFooterBand1.Height = 0.8;
+            this.ReportTitleBand1.Height = 1.6;
+            this.GroupHeader1.Height = 1.4;
+            foreach (StiBand band in new StiBand[] { this.DataBand1, this.GroupFooter1, this.FooterBand1 })
+                band.Height = 0.5;
+            OnLine(0.2, this.Text13, this.Text5, this.Text26, this.Text27);
+            OnLine(1, this.Text9);
+            OnLine(0.8, this.Text15, this.Text1, this.Text3, this.Text4, this.Text10, this.Text14, this.Text19, this.Text25, this.Text34,
+                this.Text36, this.Text42, this.Text45, this.Text55);
+            Column(1.4, this.Text26);
+            Column(3.4, this.Text7);
+            Column(14.8, this.Text13);
+            Column(16.8, this.Text6);
+            Column(2.4, this.Text1, this.Text17, this.Text28, this.Text37);
+            Column(3.8, this.Text3, this.Text24, this.Text31, this.Text40);
+            Column(5.2, this.Text4, this.Text22, this.Text29, this.Text38);
+            Column(6.6, this.Text10, this.Text23, this.Text30, this.Text39);
+            Column(8, this.Text14, this.Text11, this.Text32, this.Text16);
+            Column(9.2, this.Text19, this.Text18, this.Text33, this.Text21);
+            Column(10.6, this.Text25, this.Text2);
+            Column(11.8, this.Text34, this.Text35, this.Text47, this.Text51);
+            Column(13, this.Text36, this.Text41, this.Text48, this.Text52);
+            Column(14.2, this.Text42, this.Text43, this.Text49, this.Text53);
+            Column(15.6, this.Text45, this.Text46, this.Text50, this.Text54);
+            Column(17, this.Text55, this.Text56, this.Text57, this.Text58);
+
             this.Pages.AddRange(new StiPage[] { this.Page1, this.Form1 });
             SetPlace(this.Page1, this.Page1);
             SetPlace(this.Form1, this.Form1);
@@ -230,6 +257,20 @@ namespace Reports
             this.Dictionary.Databases.Add(new StiSqlDatabase("LanveNexConnection", "LanveNexConnection", "", false));
             this.VendasPdv.Connecting += new EventHandler(this.GetVendasPdv_SqlCommand);
             this.Empresa.Connecting += new EventHandler(this.GetEmpresa_SqlCommand);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private StiText NewText(string name, StiGetValueEventHandler getValue)

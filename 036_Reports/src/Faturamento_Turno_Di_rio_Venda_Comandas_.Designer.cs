@@ -126,6 +126,42 @@ namespace Reports
             // The copyright line goes under OK and Cancel, which it overlapped.
             this.LabelControl5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 184, 168, 16);
             this.Form1.Size = new System.Drawing.Size(344, 240);
+
+            // Each band its lines, and each heading over the figures of its column, at the columns of the
+            // totals' discount (4.8) and net sales (7.2) that InitializeComponent2 places, as in 037.
+            this.PageFooterBand1.Height = 0.8;
+            this.ReportTitleBand1.Height = 1.6;
+            this.HeaderBand1.Height = 0.8;
+            this.FooterBand1.Height = 1;
+            foreach (StiBand band in new StiBand[] { this.MasterBand, this.DetailDataBand, this.HeaderBand2, this.TotalizadorDataBand })
+                band.Height = 0.5;
+            OnLine(0.2, this.Text13, this.Text5);
+            OnLine(1, this.Text9);
+            OnLine(0.5, this.Text20);
+            Column(3.4, this.Text7);
+            Column(14.8, this.Text13);
+            Column(16.8, this.Text6);
+            Column(2.2, this.Text26, this.Text36, this.Text21, this.Text28, this.Text55);
+            Column(4.8, this.Text35, this.Text42, this.Text51, this.Text30);
+            Column(7.2, this.Text27, this.Text16, this.Text52, this.Text31);
+            Column(10, this.Text4, this.Text22, this.Text38, this.Text32, this.Text58);
+            Column(12, this.Text10, this.Text23, this.Text39, this.Text47, this.Text59);
+            Column(14, this.Text19, this.Text18, this.Text43, this.Text49, this.Text61);
+            Column(16.4, this.Text11, this.Text14, this.Text45, this.Text50, this.Text62);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

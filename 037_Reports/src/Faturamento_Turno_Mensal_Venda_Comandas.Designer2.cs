@@ -126,6 +126,19 @@ namespace Reports
             this.Page1.Report = this;
             this.Form1.Report = this;
 
+            // The shift lines and the period's totals under the headings of the month's columns (InitializeComponent).
+            this.HeaderBand1.Height = 1;
+            this.GroupHeaderBand3.Height = 0.4;
+            OnLine(0.2, this.Text66);
+            OnLine(0.6, this.Text68, this.Text69, this.Text70, this.Text71, this.Text72, this.Text73, this.Text74, this.Text75);
+            Column(2.2, this.Text69, this.Text45);
+            Column(4.8, this.Text41, this.Text70, this.Text48);
+            Column(7.2, this.Text42, this.Text71, this.Text52);
+            Column(10, this.Text29, this.Text72, this.Text55);
+            Column(12, this.Text34, this.Text73, this.Text56);
+            Column(14, this.Text36, this.Text74, this.Text57);
+            Column(16.4, this.Text38, this.Text75, this.Text58);
+
             // The year's shift totals (GroupHeaderBand2), the period's (DataBand3) and each shift's (GroupHeaderBand3).
             this.GroupHeaderBand2.BeginRender += new EventHandler(this.GroupHeaderBand2__BeginRender);
             this.GroupHeaderBand2.Rendering += new EventHandler(this.GroupHeaderBand2__Rendering);
@@ -161,6 +174,20 @@ namespace Reports
             this.ComandasPdvTurno.Connecting += new EventHandler(this.GetComandasPdvTurno_SqlCommand);
             this.TotalComandasPdvTurno.Connecting += new EventHandler(this.GetTotalComandasPdvTurno_SqlCommand);
             this.VendasAno.Connecting += new EventHandler(this.GetVendasAno_SqlCommand);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private StiText NewText(string name, StiGetValueEventHandler getValue)
