@@ -260,6 +260,17 @@ namespace Reports
             Place(this.Page1, this.Page1, this.PageHeaderBand1, this.HeaderBand1, this.GroupHeaderBand1, this.DataBand1,
                 this.GroupFooterBand1, this.FooterBand1, this.PageFooterBand1);
             this.Pages.AddRange(new StiPage[] { this.Page1, this.Form1 });
+            // Each band its lines, each heading over the figures of its column, each total's label left of its figures.
+            this.PageHeaderBand1.Height = 1.5;
+            foreach (StiBand band in new StiBand[] { this.HeaderBand1, this.GroupHeaderBand1, this.DataBand1, this.GroupFooterBand1,
+                this.FooterBand1, this.PageFooterBand1 })
+                band.Height = 0.5;
+            OnLine(0.5, this.Text2);
+            OnLine(1, this.Text3);
+            Column(2.5, this.Text5, this.Text11);
+            Column(8, this.Text6, this.Text12, this.Text16, this.Text20);
+            Column(10.5, this.Text7, this.Text13, this.Text17, this.Text21);
+            Column(13, this.Text8, this.Text14, this.Text18, this.Text22);
 
             // The SQL of each source is set by its Connecting handler, from the dialog's values.
             this.DataSources.Add(this.VendasPdv);
@@ -267,6 +278,20 @@ namespace Reports
             this.Dictionary.Databases.Add(new StiSqlDatabase("LanveNexConnection", "", "", false));
             this.VendasPdv.Connecting += new EventHandler(this.GetVendasPdv_SqlCommand);
             this.Empresa.Connecting += new EventHandler(this.GetEmpresa_SqlCommand);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static T Named<T>(T component, string name) where T : StiComponent
