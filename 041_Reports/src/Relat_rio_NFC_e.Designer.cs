@@ -185,6 +185,19 @@ namespace Reports
             this.Page1.Components.AddRange(new StiComponent[] {
                 this.PageHeaderBand1, this.HeaderBand1, this.DataBand1, this.HeaderBand2, this.DataBand2, this.PageFooterBand1});
             this.Pages.AddRange(new StiPage[] { this.Form1, this.Page1 });
+            // Each band its lines, and each heading over the figures of its column.
+            this.PageHeaderBand1.Height = 2;
+            foreach (StiBand band in new StiBand[] { this.HeaderBand1, this.DataBand1, this.HeaderBand2, this.DataBand2, this.PageFooterBand1 })
+                band.Height = 0.5;
+            OnLine(0.5, this.Text2);
+            OnLine(1, this.Text3);
+            OnLine(1.5, this.Text4);
+            Column(2.5, this.Text6, this.Text12, this.Text18, this.Text21);
+            Column(6, this.Text7, this.Text13);
+            Column(8, this.Text8, this.Text14);
+            Column(10.5, this.Text9, this.Text15, this.Text19, this.Text22);
+            Column(13, this.Text10, this.Text16);
+            Column(16, this.Text24);
             SetPlace(this.Form1, this.Form1);
             SetPlace(this.Page1, this.Page1);
 
@@ -196,6 +209,20 @@ namespace Reports
             this.Empresa.Connecting += new EventHandler(this.GetEmpresa_SqlCommand);
             this.Totalizadores.Connecting += new EventHandler(this.GetTotalizadores_SqlCommand);
             this.Totais.Connecting += new EventHandler(this.GetTotais_SqlCommand);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiText NewText(string name, string text)

@@ -132,6 +132,49 @@ namespace Reports
             // InitializeComponent2 names Text12 and gives it its handler.
             this.Text12 = new StiText();
             this.InitializeComponent2();
+
+            // Each band its lines, each heading over the figures of its column, each total's label left of its
+            // figures, at the columns of the report footer's totals that InitializeComponent2 places (the group
+            // family's order, as 043's first layout).
+            this.PageFooterBand1.Height = 0.8;
+            this.ReportTitleBand1.Height = 2;
+            this.GroupHeaderBand1.Height = 1.3;
+            foreach (StiBand band in new StiBand[] { this.DataBand1, this.GroupFooterBand1, this.GroupFooterBand2 })
+                band.Height = 0.5;
+            this.FooterBand1.Height = 0.8;
+            OnLine(0.8, this.Text27);
+            OnLine(1.2, this.Text34);
+            OnLine(0.5, this.Text20, this.Text26, this.Text44, this.Text10, this.Text28, this.Text29, this.Text42, this.Text22, this.Text46, this.Text50);
+            OnLine(0.4, this.Text12);
+            Column(15.8, this.Text13);
+            Column(16, this.Text6);
+            Column(3.6, this.Text8);
+            Column(1.6, this.Text9);
+            Column(3, this.Text3);
+            Column(2.2, this.Text26, this.Text18);
+            Column(6.2, this.Text31, this.Text37);
+            Column(8, this.Text44, this.Text43);
+            Column(8.8, this.Text10, this.Text2, this.Text14, this.Text15);
+            Column(10.4, this.Text28, this.Text17, this.Text11, this.Text35);
+            Column(12.2, this.Text29, this.Text19, this.Text21, this.Text36);
+            Column(14, this.Text42, this.Text45, this.Text47, this.Text48);
+            Column(15.8, this.Text22, this.Text23, this.Text24, this.Text39);
+            Column(17.2, this.Text46, this.Text49, this.Text53, this.Text25);
+            Column(18.6, this.Text50, this.Text51);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)
