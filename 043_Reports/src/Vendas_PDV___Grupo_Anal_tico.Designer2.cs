@@ -143,7 +143,38 @@ namespace Reports
                 this.Text10, this.Text44, this.Text22, this.Text46, this.Text50, this.Text42, this.Text52, this.Text55);
             Place(this.DataBand1, this.Text17, this.Text19, this.Text16, this.Text18, this.Text2, this.Text43, this.Text23, this.Text49,
                 this.Text51);
+
+            // The genre's and the grand totals each a line, each label left of its figures and each figure under its
+            // heading, at the columns of the group's totals (InitializeComponent).
+            this.GroupFooterBand2.Height = 0.8;
+            this.FooterBand1.Height = 0.8;
+            OnLine(0.2, this.Text62, this.Text35, this.Text36, this.Text37, this.Text39, this.Text48, this.Text25, this.Text57, this.Text63,
+                this.Text64, this.Text12, this.Text32, this.Text30, this.Text38, this.Text41, this.Text54, this.Text40, this.Text58, this.Text65,
+                this.Text66);
+            Column(4.6, this.Text37, this.Text32);
+            Column(7.2, this.Text57, this.Text58);
+            Column(8.4, this.Text35, this.Text30);
+            Column(10, this.Text36, this.Text38);
+            Column(11.6, this.Text63, this.Text65);
+            Column(12.8, this.Text62, this.Text64, this.Text66);
+            Column(14.6, this.Text48, this.Text54);
+            Column(16, this.Text39, this.Text41);
+            Column(17.4, this.Text25, this.Text40);
             this.InitializeComponent3();
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private StiText NewText(string name, StiGetValueEventHandler getValue, bool number)
