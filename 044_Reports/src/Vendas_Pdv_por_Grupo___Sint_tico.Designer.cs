@@ -278,6 +278,19 @@ namespace Reports
             this.Page1.Components.AddRange(new StiComponent[] {
                 this.ReportTitleBand1, this.PageFooterBand1, this.GroupHeaderBand1, this.DataBand1, this.GroupFooterBand1, this.FooterBand1});
             this.Pages.AddRange(new StiPage[] { this.Form1, this.Page1 });
+            // Each band its lines, each heading over the figures of its column, each total's label left of its figures.
+            this.ReportTitleBand1.Height = 1.5;
+            this.GroupHeaderBand1.Height = 1;
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.DataBand1, this.GroupFooterBand1, this.FooterBand1 })
+                band.Height = 0.5;
+            OnLine(0.5, this.Text2, this.Text6, this.Text7, this.Text8, this.Text9, this.Text10, this.Text11, this.Text12);
+            OnLine(1, this.Text3);
+            Column(1.5, this.Text7, this.Text14);
+            Column(8, this.Text8, this.Text15, this.Text21, this.Text27);
+            Column(10, this.Text9, this.Text16, this.Text22, this.Text28);
+            Column(12, this.Text10, this.Text17, this.Text23, this.Text29);
+            Column(14, this.Text11, this.Text18, this.Text24, this.Text30);
+            Column(16, this.Text12, this.Text19, this.Text25, this.Text31);
             SetPlace(this.Form1, this.Form1);
             SetPlace(this.Page1, this.Page1);
             this.Form1.Report = this;
@@ -295,6 +308,20 @@ namespace Reports
             this.Produtos.Connecting += new EventHandler(this.GetProdutos_SqlCommand);
             this.Generos.Connecting += new EventHandler(this.GetGeneros_SqlCommand);
             this.Empresa.Connecting += new EventHandler(this.GetEmpresa_SqlCommand);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiNumberFormatService Number(int decimalDigits)

@@ -144,6 +144,40 @@ namespace Reports
             this.btLeft = new StiButtonControl();
 
             this.InitializeComponent2();
+
+            // Each band its lines, each heading over the figures of its column, each total's label left of its figures.
+            this.PageFooterBand1.Height = 0.8;
+            this.ReportTitleBand1.Height = 1.4;
+            this.GroupHeaderBand3.Height = 1.3;
+            foreach (StiBand band in new StiBand[] { this.GroupHeaderBand1, this.GroupHeaderBand2, this.DataBand1, this.GroupFooterBand1, this.FooterBand1 })
+                band.Height = 0.5;
+            OnLine(0.8, this.Text20);
+            OnLine(0.5, this.Text9, this.Text14, this.Text11, this.Text17, this.Text24, this.Text21, this.Text30, this.Text28, this.Text33);
+            Column(14.8, this.Text13);
+            Column(3.6, this.Text15);
+            Column(16, this.Text6);
+            Column(2.2, this.Text14, this.txtObs);
+            Column(7, this.Text11, this.Text16, this.Text26, this.Text36);
+            Column(8.8, this.Text17, this.Text4);
+            Column(10.2, this.Text24, this.Text1, this.Text25, this.Text31);
+            Column(11.8, this.Text21, this.Text3, this.Text27, this.Text10);
+            Column(13.4, this.Text30, this.Text8, this.Text35, this.Text34);
+            Column(15, this.Text28, this.Text29, this.SystemText2, this.SystemText1);
+            Column(16.4, this.Text33, this.Text32);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static T NewText<T>(T text, string name, StiGetValueEventHandler getValue) where T : StiText
