@@ -131,6 +131,51 @@ namespace Reports
             this.Text10 = NewNumber("Text10", this.Text10__GetValue);
 
             this.InitializeComponent2();
+
+            // Each band its lines, each heading over the figures of its column, each total's label left of its figures,
+            // at the column of the grand contribution margin that InitializeComponent2 places (16, 0.6 from the top).
+            this.PageFooterBand1.Height = 0.8;
+            this.ReportTitleBand1.Height = 1.4;
+            this.GroupHeaderBand1.Height = 1;
+            this.GroupHeaderBand5.Height = 0.8;
+            this.GroupFooterBand1.Height = 1.2;
+            this.FooterBand1.Height = 1.6;
+            foreach (StiBand band in new StiBand[] { this.GroupHeaderBand2, this.GroupHeaderBand3, this.GroupHeaderBand4, this.DataBand1 })
+                band.Height = 0.5;
+            OnLine(0.8, this.Text20);
+            OnLine(0.5, this.Text19, this.Text21, this.Text22, this.Text24);
+            OnLine(0.2, this.Text35, this.Text37, this.Text27, this.Text38);
+            OnLine(0.7, this.Text32, this.Text28);
+            OnLine(0.6, this.Text12, this.Text36, this.Text10, this.Text31);
+            OnLine(1.1, this.Text34, this.Text33);
+            Column(14.8, this.Text13);
+            Column(16, this.Text6);
+            Column(2, this.Text15, this.Text21, this.Text47, this.Text48, this.Text49);
+            Column(3.2, this.Text16);
+            Column(10, this.Text18);
+            Column(6, this.Text22);
+            Column(7.4, this.Text24);
+            Column(2.2, this.Text52, this.Text3);
+            Column(9.6, this.Text35, this.Text36);
+            Column(11.4, this.Text53, this.Text26);
+            Column(12.8, this.Text40, this.Text23, this.Text37, this.Text10);
+            Column(14.4, this.Text43, this.Text25, this.Text27, this.Text31, this.Text32, this.Text34);
+            Column(16, this.Text46, this.Text45, this.Text38);
+            Column(17.4, this.Text50, this.Text29, this.Text28, this.Text33);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

@@ -121,6 +121,50 @@ namespace Reports
             this.DataFinal.ClientRectangle = new RectangleD(112, 48, 96, 20);
 
             this.InitializeComponent2();
+
+            // Each band its lines, each heading over the figures of its column, each label left of its value, in the
+            // columns of the Analítico twin (046).
+            this.PageFooterBand1.Height = 0.8;
+            this.ReportTitleBand1.Height = 1.8;
+            this.GroupHeader1.Height = 1.8;
+            this.DBItem.Height = 0.5;
+            this.GroupFooter1.Height = 1.2;
+            this.FooterBand1.Height = 1.2;
+            OnLine(0.8, this.Text55, this.Text53);
+            OnLine(1.3, this.Text56, this.Text54);
+            OnLine(0.5, this.Text19, this.Text21, this.Text22, this.Text24);
+            OnLine(1, this.Text2, this.Text4, this.Text11, this.Text14, this.Text17, this.Text42, this.Text30);
+            OnLine(0.2, this.Text12, this.Text35, this.Text37, this.Text27, this.Text38, this.Text36, this.Text10, this.Text31, this.Text8);
+            OnLine(0.7, this.Text32, this.Text28, this.Text34, this.Text33);
+            Column(14.8, this.Text13);
+            Column(3.6, this.Text39);
+            Column(16, this.Text6);
+            Column(2, this.Text53, this.Text54, this.Text15, this.Text21);
+            Column(3.2, this.Text16);
+            Column(10, this.Text18);
+            Column(6, this.Text22);
+            Column(7.4, this.Text24);
+            Column(2.2, this.Text4, this.Text3);
+            Column(9.6, this.Text35, this.Text36);
+            Column(11.4, this.Text11, this.Text26);
+            Column(12.8, this.Text14, this.Text23, this.Text37, this.Text10);
+            Column(14.4, this.Text17, this.Text25, this.Text27, this.Text31, this.Text32, this.Text34);
+            Column(16, this.Text42, this.Text45, this.Text38, this.Text8);
+            Column(17.4, this.Text30, this.Text29, this.Text28, this.Text33);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)
