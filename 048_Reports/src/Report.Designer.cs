@@ -203,6 +203,23 @@ namespace Reports
             this.Page1.Components.AddRange(new StiComponent[] {
                 this.ReportTitleBand1, this.PageFooterBand1, this.HeaderBand1, this.DataBand1, this.FooterBand1});
             this.Pages.AddRange(new StiPage[] { this.Form1, this.Page1 });
+            // Each band its lines, each heading over the figures of its column, the totals' label left of its figures.
+            this.ReportTitleBand1.Height = 1.5;
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.HeaderBand1, this.DataBand1, this.FooterBand1 })
+                band.Height = 0.5;
+            OnLine(0.5, this.Text2);
+            OnLine(1, this.Text3);
+            Column(1.8, this.Text6, this.Text17);
+            Column(3.2, this.Text7, this.Text18);
+            Column(4, this.Text8, this.Text19);
+            Column(5.2, this.Text9, this.Text20);
+            Column(7.4, this.Text10, this.Text21);
+            Column(9.2, this.Text27);
+            Column(11.2, this.Text11, this.Text22, this.Text28);
+            Column(12.6, this.Text12, this.Text23);
+            Column(14.2, this.Text13, this.Text24, this.Text29);
+            Column(15.8, this.Text14, this.Text25, this.Text30);
+            Column(17.4, this.Text15, this.Text26, this.Text31);
             SetPlace(this.Form1, this.Form1);
             SetPlace(this.Page1, this.Page1);
             this.Form1.Report = this;
@@ -215,6 +232,20 @@ namespace Reports
             this.Dictionary.Databases.Add(new StiSqlDatabase("LanveNexConnection", "LanveNexConnection", "", false));
             this.Vda.Connecting += new EventHandler(this.GetVda_SqlCommand);
             this.Empresa.Connecting += new EventHandler(this.GetEmpresa_SqlCommand);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiNumberFormatService Number(int decimalDigits)

@@ -227,6 +227,52 @@ namespace Reports
             this.CodBarraDe.Page = this.Form1;
 
             this.InitializeComponent3();
+
+            // Each band its lines, each label left of its value and each heading over the figures of its column, as
+            // in the Fornecedor reports (046, 047); the two texts on the page itself stand under the emission time.
+            this.PageFooterBand1.Height = 0.8;
+            this.ReportTitleBand1.Height = 1.4;
+            this.GroupHeader2.Height = 1.3;
+            foreach (StiBand band in new StiBand[] { this.GroupHeaderBand1, this.GroupHeader3, this.GroupHeader4, this.GroupHeaderBand2,
+                this.GroupHeader1, this.DataBand1 })
+                band.Height = 0.5;
+            foreach (StiBand band in new StiBand[] { this.GroupFooterBand1, this.GroupFooter1, this.GroupFooter2, this.FooterBand1 })
+                band.Height = 1.2;
+            OnLine(0.8, this.Text20);
+            OnLine(0.4, this.Text35, this.Text63);
+            OnLine(0.5, this.Text2, this.Text4, this.Text11, this.Text14, this.Text17, this.Text42, this.Text30);
+            OnLine(0.2, this.Text27, this.Text21, this.Text22, this.Text16, this.Text24, this.Text46, this.Text41, this.Text43, this.Text38,
+                this.Text44, this.Text53, this.Text50, this.Text51, this.Text47, this.Text52, this.Text12, this.Text36, this.Text10, this.Text31,
+                this.Text8);
+            OnLine(0.7, this.Text19, this.Text18, this.Text40, this.Text39, this.Text49, this.Text48, this.Text34, this.Text33);
+            Column(14.8, this.Text13, this.Text35);
+            Column(16.4, this.Text63);
+            Column(3.6, this.Text67);
+            Column(16, this.Text6);
+            Column(2.6, this.Text9, this.Text56, this.Text57, this.Text60, this.Text70, this.Text28);
+            Column(3.8, this.Text54, this.Text58, this.Text61);
+            Column(2.2, this.Text4, this.Text3);
+            Column(9.6, this.Text21, this.Text41, this.Text50, this.Text36);
+            Column(11.4, this.Text11, this.Text26);
+            Column(12.8, this.Text14, this.Text23, this.Text22, this.Text43, this.Text51, this.Text10);
+            Column(14.4, this.Text17, this.Text25, this.Text16, this.Text38, this.Text47, this.Text31, this.Text19, this.Text40, this.Text49,
+                this.Text34);
+            Column(16, this.Text42, this.Text45, this.Text24, this.Text44, this.Text52, this.Text8);
+            Column(17.4, this.Text30, this.Text29, this.Text18, this.Text39, this.Text48, this.Text33);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private T NewBand<T>(T band, string name) where T : StiBand
