@@ -19,8 +19,15 @@ namespace Kcms.Functions
             string program = Path.GetFileName(Assembly.GetEntryAssembly().Location);
             foreach (Process process in Process.GetProcesses())
             {
-                if (process.Id != current.Id && (process.ProcessName == current.ProcessName || CommandLine(process.Id).Any(arg => Path.GetFileName(arg) == program)))
-                    return true;
+                try
+                {
+                    if (process.Id != current.Id && (process.ProcessName == current.ProcessName || CommandLine(process.Id).Any(arg => Path.GetFileName(arg) == program)))
+                        return true;
+                }
+                catch (InvalidOperationException)
+                {
+                    // The process has ended since the listing.
+                }
             }
             return false;
         }
