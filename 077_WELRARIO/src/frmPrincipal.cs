@@ -35,6 +35,7 @@ namespace WELRARIO
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem historicoDeContasToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem mnPessoas;
+        private System.Windows.Forms.ToolStripMenuItem mnTipoTelefone;
         private System.Windows.Forms.ToolStripSeparator mnSeparador2;
         private System.Windows.Forms.ToolStripMenuItem mnConfiguracoes;
         private System.Windows.Forms.ToolStripSeparator mnSeparador3;
@@ -164,6 +165,7 @@ namespace WELRARIO
             this.ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.historicoDeContasToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mnPessoas = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnTipoTelefone = new System.Windows.Forms.ToolStripMenuItem();
             this.mnSeparador2 = new System.Windows.Forms.ToolStripSeparator();
             this.mnConfiguracoes = new System.Windows.Forms.ToolStripMenuItem();
             this.mnSeparador3 = new System.Windows.Forms.ToolStripSeparator();
@@ -314,6 +316,7 @@ namespace WELRARIO
             this.ToolStripMenuItem1,
             this.historicoDeContasToolStripMenuItem,
             this.mnPessoas,
+            this.mnTipoTelefone,
             this.mnSeparador2,
             this.mnConfiguracoes,
             this.mnSeparador3,
@@ -471,6 +474,13 @@ namespace WELRARIO
             this.mnPessoas.Size = new System.Drawing.Size(264, 24);
             this.mnPessoas.Text = "Pessoas";
             this.mnPessoas.Click += new System.EventHandler(this.mnPessoas_Click);
+            // 
+            // mnTipoTelefone
+            // 
+            this.mnTipoTelefone.Name = "mnTipoTelefone";
+            this.mnTipoTelefone.Size = new System.Drawing.Size(264, 24);
+            this.mnTipoTelefone.Text = "Tipos de Telefone";
+            this.mnTipoTelefone.Click += new System.EventHandler(this.mnTipoTelefone_Click);
             // 
             // mnSeparador2
             // 
@@ -1572,6 +1582,11 @@ namespace WELRARIO
         private void mnPessoas_Click(object sender, EventArgs e)
         {
             CadPessoas.Cadastrar();
+        }
+
+        private void mnTipoTelefone_Click(object sender, EventArgs e)
+        {
+            CadTipoTelefone.Cadastrar();
         }
 
         private void mnCadMoedas_Click(object sender, EventArgs e)

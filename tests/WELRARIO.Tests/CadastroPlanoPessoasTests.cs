@@ -452,4 +452,27 @@ public class CadastroPlanoPessoasTests
             f.Close();
         }
     }
+
+    /// <summary>Cadastro › Tipos de Telefone opens the phone types' register, which lists their rows.</summary>
+    [Fact]
+    public void TiposDeTelefoneAbreOCadastroPeloMenu()
+    {
+        Programa.Iniciar();
+        Janelas.Iniciar();
+        LimparPessoas();
+        Executar("INSERT INTO CDTELEFONETIPO (CODTELEFONETIPO, DESCRICAO) VALUES (83000, 'Tipo 83')");
+        using (frmPrincipal principal = new frmPrincipal())
+            Acionar(principal, "mnTipoTelefone_Click");
+        BaseRegister lista = Application.OpenForms.OfType<BaseRegister>().Last(f => f.Text.Contains("Tipos de Telefone"));
+        try
+        {
+            Campo<TextBox>(lista, "txtPesquisa").Text = "Tipo 83";
+            Assert.Equal("83000", Campo<DataGridView>(lista, "GridDados").Rows.Cast<DataGridViewRow>().Single().Cells[0].Value);
+        }
+        finally
+        {
+            lista.Close();
+            LimparPessoas();
+        }
+    }
 }
