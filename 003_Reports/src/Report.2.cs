@@ -239,23 +239,24 @@ namespace Reports
         }
 
         /// <summary>
-        /// The count ignores the item value, so CalcItem(null) still adds one per record. The order
-        /// here must match the placeholders in GroupHeaderBand3__EndRender.
+        /// The debits are counted and summed once per title in GroupHeaderBand1__BeginRender, not
+        /// here on each of the title's item rows.
         /// </summary>
         public void GroupHeaderBand3__Rendering(object sender, System.EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Runs as each debit title (idref) starts: the title's rows repeat it once per sale item,
+        /// so the footer's count and totals, the period's debits and the balance take its values
+        /// here, once. The count ignores the item value, so CalcItem(null) still adds one.
+        /// </summary>
+        public void GroupHeaderBand1__BeginRender(object sender, System.EventArgs e)
         {
             this.Text16_Count.CalcItem(null);
             this.Text30_Sum.CalcItem(this.Debitos.VLRINICIAL);
             this.Text31_Sum.CalcItem(this.Debitos.VLRTITULO);
             this.Text32_Sum.CalcItem(this.Debitos.VLRJUROS);
-        }
-
-        /// <summary>
-        /// Runs as each debit title (idref) starts: the title's rows repeat it once per sale item,
-        /// so the period's debits and the balance take its value here, once.
-        /// </summary>
-        public void GroupHeaderBand1__BeginRender(object sender, System.EventArgs e)
-        {
             this.Text20_Sum.CalcItem(this.Debitos.VLRTITULO);
             this.Text46_Sum2.CalcItem(this.Debitos.VLRTITULO);
         }

@@ -106,6 +106,7 @@ namespace Reports
             // One row is produced per sale item, so the fields from lanc_fin repeat for every item
             // of the same sale. For example, an entry of 100.00 whose sale has three items appears
             // three times, and summing VLRTITULO over these rows would give 300.00.
+            // So the report counts and sums each title once, as its idref group starts.
             this.Debitos.SqlCommand = @"select
       FIN.CODCLI, FIN.DTVENC, FIN.DTEMISSAO, FIN.DTPGTO,
 	  FIN.NRTITULO, FIN.VLRTITULO, FIN.CODFORMA, FIN.VLRINICIAL, 

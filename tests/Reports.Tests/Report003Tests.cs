@@ -64,4 +64,31 @@ public partial class ReportsTests
         Assert.Equal(new[] { "43,00" }, Printed(report, "Text20"));
         Assert.Equal(new[] { "-43,00" }, Printed(report, "Text46"));
     }
+
+    [Fact]
+    public void Report003ExtratoContaAssinadaFooterCountsAndTotalsATwoItemTitleOnce()
+    {
+        Row("INSERT INTO CDCLIENTES (CODCLI, RAZAOSOCIAL, FANTASIA, SALDO_CONTA_ASSINADA) VALUES (9039, 'CLIENTE 003 D', 'FANTASIA 003 D', 0)",
+            "DELETE FROM CDCLIENTES WHERE CODCLI = 9039");
+        Row("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO) VALUES (9039, 'CONTA ASSINADA')", "DELETE FROM CDFORMAPGTO WHERE CODFORMA = 9039");
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, COO, DTEMISSAO, HREMISSAO, CANCELADO) VALUES (903091, 3, 1549, '2031-10-20', '11:00:00', 'N')",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV = 903091");
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, DESCRICAO, QTDE, PRECOVENDA, TOTALITEM, TOTALITEMLIQ, CANCELADO) VALUES " +
+            "(903091, 'T003A', 'PRODUTO 003 A', 1, 10, 10, 10, 'N'), (903091, 'T003B', 'PRODUTO 003 B', 1, 6, 6, 6, 'N')",
+            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV = 903091");
+        Row("INSERT INTO LANC_FIN (IDLANCFIN, CODCLI, CODFORMA, NRTITULO, DTEMISSAO, IDREF, IDLANCTELAS, STATUS, HISTORICO, VLRINICIAL, VLRTITULO, VLRJUROS) VALUES " +
+            "(903091, 9039, 9039, '903091', '2031-10-20', 903091, 'C', 'AB', 'VENDA', 16, 18, 2)",
+            "DELETE FROM LANC_FIN WHERE IDLANCFIN = 903091");
+
+        StiReport report = Reports.Load("Fin_ExtratoCliente_ContaAssinada.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2031, 10, 20));
+        Set(report, "DataFinal", new DateTime(2031, 10, 20));
+        Set(report, "CodCliDe", "9039");
+        Ok(report, "ButtonControl1");
+
+        Assert.Equal(new[] { "Nr. de Registros: 1" }, Printed(report, "Text16"));
+        Assert.Equal(new[] { "16,00" }, Printed(report, "Text30"));
+        Assert.Equal(new[] { "18,00" }, Printed(report, "Text31"));
+        Assert.Equal(new[] { "2,00" }, Printed(report, "Text32"));
+    }
 }
