@@ -83,7 +83,14 @@ namespace Reports
             this.Text2 = NewText("Text2", this.Text2__GetValue);
             this.ReportTitleBand1 = Add(new StiReportTitleBand(), "ReportTitleBand1", this.Text1, this.Text2);
             this.Text3 = NewText("Text3", this.Text3__GetValue);
-            this.GroupHeaderBand1 = Add(new StiGroupHeaderBand(), "GroupHeaderBand1", this.Text3);
+            // The account's line, then the column headings, as 004's (Títulos Pagos por Plano Contas).
+            StiText account = Label("Text13", "Plano Conta ..:"), number = Label("Text14", "Nr. Título"), date = Label("Text15", "Dt.Pagamento"),
+                client = Label("Text16", "Cliente"), amount = Label("Text17", "Vlr. Rateio");
+            // The totals' labels and the page footer, as 004's.
+            StiText accountTotal = Label("Text18", "Total Plano Conta..:"), total = Label("Text19", "Totalizador Geral..:"),
+                company = Label("Text10", "{Empresa.CODLOJA} - {Empresa.FANTASIA}"),
+                copyright = Label("Text11", "(c) Vendor Solus Report\r\nReport Version 1.0"), pages = Label("Text12", "{PageNofM}");
+            this.GroupHeaderBand1 = Add(new StiGroupHeaderBand(), "GroupHeaderBand1", account, this.Text3, number, date, client, amount);
             this.GroupHeaderBand1.GetValue += new StiValueEventHandler(this.GroupHeaderBand1__GetValue);
             this.GroupHeaderBand1.BeginRender += new EventHandler(this.GroupHeaderBand1__BeginRender);
             this.GroupHeaderBand1.Rendering += new EventHandler(this.GroupHeaderBand1__Rendering);
@@ -100,11 +107,21 @@ namespace Reports
             this.DataBand1.EndRender += new EventHandler(this.DataBand1__EndRender);
             this.Text8 = NewText("Text8", this.Text8__GetValue);
             this.Text8_Sum = new StiSumDecimalFunctionService();
-            this.GroupFooterBand1 = Add(new StiGroupFooterBand(), "GroupFooterBand1", this.Text8);
+            this.GroupFooterBand1 = Add(new StiGroupFooterBand(), "GroupFooterBand1", accountTotal, this.Text8);
             this.Text9 = NewText("Text9", this.Text9__GetValue);
             this.Text9_Sum = new StiSumDecimalFunctionService();
-            this.FooterBand1 = Add(new StiFooterBand(), "FooterBand1", this.Text9);
-            this.Page1 = Add(new StiPage(), "Page1", this.ReportTitleBand1, this.GroupHeaderBand1, this.DataBand1, this.GroupFooterBand1, this.FooterBand1);
+            this.FooterBand1 = Add(new StiFooterBand(), "FooterBand1", total, this.Text9);
+            StiPageFooterBand pageFooter = Add(new StiPageFooterBand(), "PageFooterBand1", company, copyright, pages);
+            this.Page1 = Add(new StiPage(), "Page1", pageFooter, this.ReportTitleBand1, this.GroupHeaderBand1, this.DataBand1, this.GroupFooterBand1, this.FooterBand1);
+            // Each band a line (the account's header two), each heading over its column, each label beside its total.
+            foreach (StiBand band in new StiBand[] { this.ReportTitleBand1, this.DataBand1, this.GroupFooterBand1, this.FooterBand1, pageFooter })
+                band.Height = 0.5;
+            this.GroupHeaderBand1.Height = 1;
+            OnLine(0.5, number, date, client, amount);
+            Column(3, this.Text3, date, this.Text5);
+            Column(6, client, this.Text6, copyright);
+            Column(11, this.Text2, accountTotal, total);
+            Column(15, amount, this.Text7, this.Text8, this.Text9, pages);
             this.DataInicial = Named(new StiDateTimePickerControl(), "DataInicial");
             this.DataInicial.ClientRectangle = new RectangleD(120, 8, 96, 20);
             this.DataInicial.Format = DateTimePickerFormat.Short;
@@ -204,6 +221,28 @@ namespace Reports
             var text = Named(new StiText(), name);
             text.GetValue += getValue;
             return text;
+        }
+
+        /// <summary>A heading or label: a text printing the words it is made with.</summary>
+        private static StiText Label(string name, string text)
+        {
+            var label = Named(new StiText(), name);
+            label.Text = text;
+            return label;
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         public void ButtonControl1_Click(object sender, EventArgs e)
