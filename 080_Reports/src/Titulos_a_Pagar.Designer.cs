@@ -5,6 +5,7 @@ namespace Reports
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
+    using Stimulsoft.Report.Components.TextFormats;
     using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
@@ -173,21 +174,22 @@ namespace Reports
             this.Form1 = Named(new StiForm(), "Form1");
             this.Form1.Text = "Informe os Critérios";
             this.Form1.Size = new System.Drawing.Size(240, 352);
-            this.Text55 = Named(new StiText(), "Text55");
+            this.Text55 = Named(new StiText { Text = "Títulos a Pagar" }, "Text55");
             this.ReportTitleBand2 = Named(new StiReportTitleBand(), "ReportTitleBand2");
             this.Text56 = Named(new StiText(), "Text56");
+            this.Text56.GetValue += new StiGetValueEventHandler(this.Criteria__GetValue);
             this.GroupHeaderBand2 = Named(new StiGroupHeaderBand(), "GroupHeaderBand2");
             this.GroupHeaderBand7 = Named(new StiGroupHeaderBand(), "GroupHeaderBand7");
             this.GroupHeaderBand7.Condition = "{Financeiro_Resumo.ANO}";
-            this.Text86 = Named(new StiText(), "Text86");
-            this.Text87 = Named(new StiText(), "Text87");
+            this.Text86 = Named(new StiText { Text = "Resumo {Financeiro_Resumo.ANO}" }, "Text86");
+            this.Text87 = Named(new StiText { Text = "Total" }, "Text87");
             this.Text35 = Named(new StiText(), "Text35");
             this.Text35.GetValue += new StiGetValueEventHandler(this.Deferred__GetValue);
             this.GroupHeaderBand8 = Named(new StiGroupHeaderBand(), "GroupHeaderBand8");
             this.GroupHeaderBand8.Condition = "{Financeiro_Resumo.MES_INT}";
             this.Text88 = Named(new StiText(), "Text88");
             this.Text88.Text = "{Financeiro_Resumo.MES}";
-            this.Text93 = Named(new StiText(), "Text93");
+            this.Text93 = Named(new StiText { Text = "Total" }, "Text93");
             this.Text48 = Named(new StiText(), "Text48");
             this.Text48.GetValue += new StiGetValueEventHandler(this.Deferred__GetValue);
             this.DataBand5 = Named(new StiDataBand(), "DataBand5");
@@ -199,7 +201,7 @@ namespace Reports
             this.GroupFooterBand6 = Named(new StiGroupFooterBand(), "GroupFooterBand6");
             this.GroupFooterBand7 = Named(new StiGroupFooterBand(), "GroupFooterBand7");
             this.GroupFooterBand3 = Named(new StiGroupFooterBand(), "GroupFooterBand3");
-            this.Text40 = Named(new StiText(), "Text40");
+            this.Text40 = Named(new StiText { Text = "Total Geral" }, "Text40");
             this.Text46 = Named(new StiText(), "Text46");
             this.Text46.GetValue += new StiGetValueEventHandler(this.Deferred__GetValue);
             this.HeaderBand1 = Named(new StiHeaderBand(), "HeaderBand1");
@@ -296,20 +298,21 @@ namespace Reports
             this.Text5 = Named(new StiText(), "Text5");
             this.Text5.Text = "Títulos a Pagar";
             this.Text2 = Named(new StiText(), "Text2");
-            this.Text57 = Named(new StiText(), "Text57");
-            this.Text58 = Named(new StiText(), "Text58");
-            this.Text15 = Named(new StiText(), "Text15");
-            this.Text22 = Named(new StiText(), "Text22");
-            this.Text23 = Named(new StiText(), "Text23");
-            this.Text24 = Named(new StiText(), "Text24");
-            this.Text25 = Named(new StiText(), "Text25");
-            this.Text26 = Named(new StiText(), "Text26");
-            this.Text28 = Named(new StiText(), "Text28");
-            this.Text16 = Named(new StiText(), "Text16");
-            this.Text32 = Named(new StiText(), "Text32");
-            this.Text19 = Named(new StiText(), "Text19");
-            this.Text29 = Named(new StiText(), "Text29");
-            this.Text30 = Named(new StiText(), "Text30");
+            this.Text2.GetValue += new StiGetValueEventHandler(this.Criteria__GetValue);
+            this.Text57 = Named(new StiText { Text = "Mês............:" }, "Text57");
+            this.Text58 = Named(new StiText { Text = "{Financeiro.MES}/{Financeiro.ANO}" }, "Text58");
+            this.Text15 = Named(new StiText { Text = "Fornecedor" }, "Text15");
+            this.Text22 = Named(new StiText { Text = "Nr. Título" }, "Text22");
+            this.Text23 = Named(new StiText { Text = "Dt.Emis." }, "Text23");
+            this.Text24 = Named(new StiText { Text = "Dt.Vencimento..:" }, "Text24");
+            this.Text25 = Named(new StiText { Text = "Vlr. Inicial" }, "Text25");
+            this.Text26 = Named(new StiText { Text = "Vlr. Título" }, "Text26");
+            this.Text28 = Named(new StiText { Text = "St" }, "Text28");
+            this.Text16 = Named(new StiText { Text = "{Financeiro.DTVENC}" }, "Text16");
+            this.Text32 = Named(new StiText { Text = "Oper. Finan." }, "Text32");
+            this.Text19 = Named(new StiText { Text = "Forma Pagto." }, "Text19");
+            this.Text29 = Named(new StiText { Text = "Histórico" }, "Text29");
+            this.Text30 = Named(new StiText { Text = "Dt.Vencto." }, "Text30");
             this.Text11 = Named(new StiText(), "Text11");
             this.Text11.Text = "{Financeiro.NRTITULO}";
             this.Text14 = Named(new StiText(), "Text14");
@@ -337,7 +340,7 @@ namespace Reports
             this.Text1.GetValue += new StiGetValueEventHandler(this.Deferred__GetValue);
             this.Text3 = Named(new StiText(), "Text3");
             this.Text3.GetValue += new StiGetValueEventHandler(this.Deferred__GetValue);
-            this.Text4 = Named(new StiText(), "Text4");
+            this.Text4 = Named(new StiText { Text = "Totalizadores {Financeiro.DTVENC}:" }, "Text4");
             this.Text10 = Named(new StiText(), "Text10");
             this.Text10.GetValue += new StiGetValueEventHandler(this.Deferred__GetValue);
             this.GroupFooterBand5 = Named(new StiGroupFooterBand(), "GroupFooterBand5");
@@ -345,7 +348,7 @@ namespace Reports
             this.Text39.GetValue += new StiGetValueEventHandler(this.Deferred__GetValue);
             this.Text47 = Named(new StiText(), "Text47");
             this.Text47.GetValue += new StiGetValueEventHandler(this.Deferred__GetValue);
-            this.Text49 = Named(new StiText(), "Text49");
+            this.Text49 = Named(new StiText { Text = "Totalizadores {Financeiro.MES}/{Financeiro.ANO}:" }, "Text49");
             this.Text50 = Named(new StiText(), "Text50");
             this.Text50.GetValue += new StiGetValueEventHandler(this.Deferred__GetValue);
             this.GroupFooterBand8 = Named(new StiGroupFooterBand(), "GroupFooterBand8");
@@ -353,7 +356,7 @@ namespace Reports
             this.Text59.GetValue += new StiGetValueEventHandler(this.Deferred__GetValue);
             this.Text60 = Named(new StiText(), "Text60");
             this.Text60.GetValue += new StiGetValueEventHandler(this.Deferred__GetValue);
-            this.Text61 = Named(new StiText(), "Text61");
+            this.Text61 = Named(new StiText { Text = "Totalizadores {Financeiro.ANO}:" }, "Text61");
             this.Text62 = Named(new StiText(), "Text62");
             this.Text62.GetValue += new StiGetValueEventHandler(this.Deferred__GetValue);
             this.FooterBand1 = Named(new StiFooterBand(), "FooterBand1");
@@ -361,16 +364,16 @@ namespace Reports
             this.Text12.GetValue += new StiGetValueEventHandler(this.Deferred__GetValue);
             this.SystemText2 = Named(new StiSystemText(), "SystemText2");
             this.SystemText2.GetValue += new StiGetValueEventHandler(this.Deferred__GetValue);
-            this.Text33 = Named(new StiText(), "Text33");
-            this.Text41 = Named(new StiText(), "Text41");
-            this.Text42 = Named(new StiText(), "Text42");
-            this.Text43 = Named(new StiText(), "Text43");
+            this.Text33 = Named(new StiText { Text = "Totalizador Geral..:" }, "Text33");
+            this.Text41 = Named(new StiText { Text = "Forma Pagto." }, "Text41");
+            this.Text42 = Named(new StiText { Text = "Total" }, "Text42");
+            this.Text43 = Named(new StiText { Text = "Resumo Geral" }, "Text43");
             this.GroupFooterBand4 = Named(new StiGroupFooterBand(), "GroupFooterBand4");
-            this.Text44 = Named(new StiText(), "Text44");
+            this.Text44 = Named(new StiText { Text = "{Financeiro_Resumo.DESCRICAO}" }, "Text44");
             this.Text45 = Named(new StiText(), "Text45");
             this.Text45.GetValue += new StiGetValueEventHandler(this.Deferred__GetValue);
             this.GroupFooterBand2 = Named(new StiGroupFooterBand(), "GroupFooterBand2");
-            this.Text37 = Named(new StiText(), "Text37");
+            this.Text37 = Named(new StiText { Text = "Total" }, "Text37");
             this.Text38 = Named(new StiText(), "Text38");
             this.Text38.GetValue += new StiGetValueEventHandler(this.Deferred__GetValue);
             this.DataBand3 = Named(new StiDataBand(), "DataBand3");
@@ -384,7 +387,45 @@ namespace Reports
             this.Financeiro = new FinanceiroDataSource();
             this.Empresa = new EmpresaDataSource();
             this.Financeiro_Resumo = new Financeiro_ResumoDataSource();
+            // Each band a line (the title's and the headings' as many as their texts take), each heading over its
+            // column, each total under its column and beside its label, as 082's; the dates printed as 082's.
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.GroupHeaderBand6, this.DataBand1, this.GroupFooterBand1,
+                this.GroupFooterBand5, this.GroupFooterBand8, this.FooterBand1, this.GroupFooterBand4, this.GroupFooterBand2,
+                this.PageFooterBand2, this.GroupHeaderBand7, this.GroupHeaderBand8, this.DataBand5, this.GroupFooterBand3 })
+                band.Height = 0.5;
+            this.ReportTitleBand1.Height = this.GroupHeaderBand1.Height = this.GroupHeaderBand3.Height = this.ReportTitleBand2.Height = 1;
+            OnLine(0.5, this.Text2, this.Text56, this.Text22, this.Text15, this.Text23, this.Text30, this.Text25, this.Text26, this.Text28,
+                this.Text19, this.Text32, this.Text29, this.Text41, this.Text42);
+            Column(1.8, this.Text15, this.Text8);
+            Column(2.8, this.Text9);
+            Column(3, this.Text58, this.Text16);
+            Column(6, this.Text23, this.Text14, this.Text4, this.Text49, this.Text61, this.Text33, this.Text42, this.Text45, this.Text38,
+                this.Text87, this.Text93, this.Text40, this.Text7, this.Text52);
+            Column(7.6, this.Text30, this.Text34);
+            Column(8, this.Text35, this.Text48, this.Text95, this.Text46);
+            Column(9.2, this.Text25, this.Text17, this.Text10, this.Text50, this.Text62);
+            Column(10.8, this.Text26, this.Text18, this.Text3, this.Text47, this.Text60, this.SystemText2);
+            Column(12.4, this.Text28, this.Text20);
+            Column(13, this.Text19, this.Text21, this.Text13, this.Text54);
+            Column(15, this.Text32, this.Text31, this.Text6, this.Text51);
+            Column(17, this.Text29, this.Text27);
+            foreach (StiText date in new StiText[] { this.Text16, this.Text14, this.Text34, this.Text4 })
+                date.TextFormat = new StiDateFormatService("d", " ");
             this.InitializeComponent3();
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static T Named<T>(T component, string name) where T : StiComponent
@@ -396,6 +437,12 @@ namespace Reports
         public void ButtonControl1_Click(object sender, EventArgs e)
         {
             Dictionary.Connect();
+        }
+
+        /// <summary>The criteria line: the due dates asked for, as 082's.</summary>
+        public void Criteria__GetValue(object sender, StiGetValueEventArgs e)
+        {
+            e.Value = "Data De: " + DataInicial.Value.ToString("dd/MM/yy") + " - Até: " + DataFinal.Value.ToString("dd/MM/yy");
         }
 
         /// <summary>

@@ -5,6 +5,7 @@ namespace Reports
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
+    using Stimulsoft.Report.Components.TextFormats;
     using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
@@ -239,7 +240,49 @@ namespace Reports
             this.Page1.Page = this.Page1;
             this.Page1.Report = this;
             this.Page1.Watermark = this.Page1_Watermark;
+            // Each band a line (the title's and the headings' as many as their texts take), each heading over its
+            // column, each total under its column and beside its label; the dates printed as the siblings' (004).
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.GroupHeaderBand6, this.DataBand1, this.GroupFooterBand1,
+                this.GroupFooterBand5, this.GroupFooterBand8, this.FooterBand1, this.GroupFooterBand2, this.GroupFooterBand3,
+                this.PageFooterBand2, this.GroupHeaderBand7, this.GroupHeaderBand8, this.DataBand5, this.GroupFooterBand4 })
+                band.Height = 0.5;
+            this.ReportTitleBand1.Height = 2.5;
+            this.GroupHeaderBand1.Height = this.GroupHeaderBand2.Height = this.ReportTitleBand2.Height = 1;
+            OnLine(0.5, this.Text2, this.Text47, this.Text22, this.Text15, this.Text23, this.Text30, this.Text25, this.Text26, this.Text28,
+                this.Text19, this.Text32, this.Text29, this.Text38, this.Text39);
+            OnLine(1, this.Text64);
+            OnLine(1.5, this.Text63);
+            OnLine(2, this.Text65);
+            Column(1.8, this.Text15, this.Text8);
+            Column(2.8, this.Text9);
+            Column(3, this.Text58, this.Text16);
+            Column(6, this.Text23, this.Text14, this.Text4, this.Text49, this.Text61, this.Text33, this.Text39, this.Text37, this.Text42,
+                this.Text87, this.Text93, this.Text44, this.Text7, this.Text52);
+            Column(7.6, this.Text30, this.Text34);
+            Column(8, this.Text43, this.Text48, this.Text95, this.Text46);
+            Column(9.2, this.Text25, this.Text17, this.Text10, this.Text50, this.Text62);
+            Column(10.8, this.Text26, this.Text18, this.Text3, this.Text56, this.Text60, this.SystemText2);
+            Column(12.4, this.Text28, this.Text20);
+            Column(13, this.Text19, this.Text21, this.Text13, this.Text54);
+            Column(15, this.Text32, this.Text31, this.Text6, this.Text51);
+            Column(17, this.Text29, this.Text27);
+            foreach (StiText date in new StiText[] { this.Text16, this.Text14, this.Text34 })
+                date.TextFormat = new StiDateFormatService("d", " ");
             this.InitializeComponent3();
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static T Named<T>(T component, string name) where T : StiComponent
