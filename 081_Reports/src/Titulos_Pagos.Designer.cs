@@ -123,7 +123,42 @@ namespace Reports
             // Text49's handler and format are set in part 2.
             this.Text49 = new StiText { Name = "Text49" };
             this.Text49.BeforePrint += new System.EventHandler(this.Text49_Conditions);
+            // Each band a line (the title's and the headings' two), each heading over its column, each total under its
+            // column and beside its label; the summary's columns stand where part 4 puts its total line's.
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.DataBand1, this.GroupFooterBand1, this.FooterBand1, this.GroupFooterBand2 })
+                band.Height = 0.5;
+            this.ReportTitleBand1.Height = this.GroupHeaderBand1.Height = this.GroupHeaderBand3.Height = 1;
+            OnLine(0.5, this.Text2, this.Text22, this.Text15, this.Text23, this.Text35, this.Text26, this.Text27, this.Text25, this.Text28, this.Text29,
+                this.Text32, this.Text30, this.Text41, this.Text42, this.Text44);
+            Column(1.8, this.Text15, this.Text8);
+            Column(2.8, this.Text9, this.Text42, this.Text47);
+            Column(3, this.Text16);
+            Column(4.6, this.Text44, this.Text49);
+            Column(6, this.Text23, this.Text14, this.Text4, this.Text33, this.Text7);
+            Column(7.6, this.Text35, this.Text34);
+            Column(9.2, this.Text26, this.Text18, this.Text3, this.SystemText2);
+            Column(10.6, this.Text27, this.Text19, this.Text40, this.SystemText3);
+            Column(12, this.Text25, this.Text17, this.Text36, this.SystemText1);
+            Column(13.4, this.Text28, this.Text20);
+            Column(14, this.Text29, this.Text21);
+            Column(15, this.Text13, this.Text6);
+            Column(15.8, this.Text32, this.Text31);
+            Column(17.6, this.Text30, this.Text10);
             this.InitializeComponent2();
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

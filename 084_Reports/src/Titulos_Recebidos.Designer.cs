@@ -107,6 +107,27 @@ namespace Reports
             this.Financeiro = new FinanceiroDataSource();
             this.Empresa = new EmpresaDataSource();
             this.Financeiro_Resumo = new Financeiro_ResumoDataSource();
+            // Each band a line (the title's, the day's and a title's as many as their texts take), each heading over
+            // its column, each total under its column and beside its label.
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.GroupHeaderBand1, this.GroupFooterBand2, this.GroupFooterBand1, this.FooterBand1 })
+                band.Height = 0.5;
+            this.ReportTitleBand1.Height = 2.5;
+            this.GroupHeaderBand2.Height = this.DataBand1.Height = 1;
+            OnLine(0.5, this.Text2, this.Text11, this.Text14, this.Text22, this.Text51, this.Text17, this.Text16, this.Text18, this.Text19, this.Text21,
+                this.Text23, this.Text6);
+            OnLine(1, this.Text64);
+            OnLine(1.5, this.Text63);
+            OnLine(2, this.Text65);
+            Column(2, this.Text14, this.Text9, this.Text27, this.Text4, this.Text33);
+            Column(3, this.Text20);
+            Column(3.8, this.Text22, this.Text49);
+            Column(5.6, this.Text51, this.Text41, this.Text28, this.Text36, this.SystemText1);
+            Column(7.2, this.Text17, this.Text43, this.Text29, this.Text38, this.SystemText3, this.Text8);
+            Column(8.8, this.Text16, this.Text42, this.Text26, this.Text3, this.SystemText2);
+            Column(10.4, this.Text18, this.Text44);
+            Column(11, this.Text19, this.Text45);
+            Column(13, this.Text21, this.Text48);
+            Column(15, this.Text23, this.Text50, this.Text13, this.Text10);
             this.InitializeComponent2();
             this.DataBand5.DataSourceName = "Financeiro_Resumo";
         }
@@ -115,6 +136,20 @@ namespace Reports
         {
             component.Name = name;
             return component;
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static T NewText<T>(T text, string name, StiGetValueEventHandler getValue) where T : StiText
