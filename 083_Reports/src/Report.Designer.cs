@@ -91,6 +91,27 @@ namespace Reports
             this.Text35_Sum = new StiSumDecimalFunctionService();
             this.Text37 = NewText(new StiText(), "Text37", this.Text37__GetValue);
             this.Text38 = NewText(new StiText(), "Text38", this.Text38__GetValue);
+            // Each band a line (the page header's and the day's two), each heading over its column, each total under
+            // its column and beside its label.
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.DataBand1, this.GroupFooterBand1, this.FooterBand1, this.HeaderBand1,
+                this.GroupFooterBand2 })
+                band.Height = 0.5;
+            this.PageHeaderBand1.Height = this.GroupHeaderBand1.Height = 1;
+            OnLine(0.5, this.Text2, this.Text22, this.Text15, this.Text23, this.Text25, this.Text26, this.Text28, this.Text29, this.Text32);
+            Column(1.8, this.Text15, this.Text8);
+            Column(2.8, this.Text9);
+            Column(3, this.Text16);
+            Column(4, this.Text4, this.Text33);
+            Column(6, this.Text23, this.Text14, this.Text7);
+            Column(7.6, this.Text39, this.Text41, this.Text37);
+            Column(9.2, this.Text25, this.Text17, this.Text10, this.SystemText1, this.Text36);
+            Column(10.6, this.Text40, this.Text42, this.Text38);
+            Column(12, this.Text26, this.Text18, this.Text3, this.SystemText2, this.Text35);
+            Column(13.4, this.Text28, this.Text20);
+            Column(14, this.Text29, this.Text21);
+            Column(15, this.Text13, this.Text6);
+            Column(16, this.Text32, this.Text31);
+            Column(18, this.Text19);
             this.Page1_Watermark = new StiWatermark();
             this.Form1 = Named(new StiForm(), "Form1");
             this.Form1.Text = "Informe os Critérios";
@@ -119,6 +140,20 @@ namespace Reports
         {
             component.Name = name;
             return component;
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static T NewText<T>(T text, string name, StiGetValueEventHandler getValue) where T : StiText

@@ -208,6 +208,25 @@ namespace Reports
             this.Text32 = NewTotal("Text32");
             this.Text33 = NewText("Text33", (sender, e) => { e.Value = "#%#Nr. de Registros: {Count()}"; e.StoreToPrinted = true; });
             this.Text38 = NewTotal("Text38");
+            // Each band a line (the title's and the genre's as many as their texts take), each heading over its
+            // column, each total under its column and beside its label.
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.DataBand1, this.GroupFooterBand1, this.FooterBand1 })
+                band.Height = 0.5;
+            this.ReportTitleBand1.Height = 1.5;
+            this.GroupHeaderBand1.Height = 1;
+            OnLine(0.5, this.Text34, this.Text20, this.Text26, this.Text28, this.Text29, this.Text10, this.Text22, this.Text46, this.Text50, this.Text27);
+            OnLine(1, this.Text23);
+            Column(1.5, this.Text26, this.Text18, this.Text11);
+            Column(2.5, this.Text14);
+            Column(3, this.Text12);
+            Column(6, this.Text28, this.Text17, this.Text8, this.Text15, this.Text7);
+            Column(7.8, this.Text29, this.Text19, this.Text9, this.Text21);
+            Column(9.6, this.Text10, this.Text2, this.Text37, this.Text38);
+            Column(11, this.Text22, this.Text49, this.Text53, this.Text31);
+            Column(12.6, this.Text46, this.Text1, this.Text24, this.Text32);
+            Column(14.4, this.Text50, this.Text51);
+            Column(15, this.Text13, this.Text6);
+            Column(16, this.Text27, this.Text52, this.Text3, this.Text25);
             this.Text51_Sum1 = new StiSumDecimalFunctionService();
             this.Text51_Sum2 = new StiSumDecimalFunctionService();
             this.Text8_Sum = new StiSumDecimalFunctionService();
@@ -293,6 +312,20 @@ namespace Reports
         private static decimal Markup(decimal venda, decimal custo)
         {
             return custo != 0 ? (venda / custo - 1) * 100 : 100;
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private string Number(StiText text, decimal value)
