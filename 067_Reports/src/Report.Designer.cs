@@ -247,6 +247,23 @@ namespace Reports
                 this.ReportTitleBand1, this.PageFooterBand1, this.GroupHeaderBand1, this.DataBand1, this.GroupFooterBand1, this.FooterBand1});
             this.Pages.AddRange(new StiPage[] { this.Form1, this.Page1 });
             SetPlace(this.Form1, this.Form1);
+            // Each band a line (the title's, the administrator's and the period's two), each heading over its column,
+            // each label just left of its total, the surcharges and discounts under their columns.
+            this.DataBand1.Height = this.GroupFooterBand1.Height = this.PageFooterBand1.Height = 0.5;
+            this.ReportTitleBand1.Height = this.GroupHeaderBand1.Height = this.FooterBand1.Height = 1;
+            OnLine(0.5, this.Text4, this.Text8, this.Text9, this.Text13, this.Text15, this.Text16, this.Text17, this.Text33, this.Text34, this.Text30,
+                this.Text35, this.Text31, this.Text36, this.Text32, this.Text37, this.Text29);
+            Column(2, this.Text9, this.Text19);
+            Column(3, this.Text13, this.Text20);
+            Column(3.5, this.Text25, this.Text34);
+            Column(5, this.Text15, this.Text21, this.Text3, this.Text30);
+            Column(6, this.Text26, this.Text35);
+            Column(7, this.Text16, this.Text22, this.Text10, this.Text31);
+            Column(8, this.Text27, this.Text36);
+            Column(9, this.Text17, this.Text23, this.Text11, this.Text32);
+            Column(10.5, this.Text28, this.Text37);
+            Column(12, this.Text2, this.Text14, this.Text29);
+            Column(15, this.Text6);
             SetPlace(this.Page1, this.Page1);
             this.Form1.Report = this;
             this.Page1.Report = this;
@@ -266,6 +283,20 @@ namespace Reports
         private static StiNumberFormatService Number()
         {
             return new StiNumberFormatService(1, ",", 2, ".", 3, true, true, "");
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         // Gives each component the page it stands on and the container it stands in.
