@@ -127,6 +127,43 @@ namespace Reports
             this.LabelControl3.ClientRectangle = new RectangleD(8, 19, 64, 16);
             this.LabelControl4 = new StiLabelControl();
             this.InitializeComponent2();
+            // Each band its lines, each label beside its value and each heading over the figures of its column.
+            this.Titulo.Height = 1.5;
+            this.CabecalhoGrupo.Height = 1;
+            this.DataBand1.Height = 0.5;
+            this.Rodape.Height = 1;
+            this.RodapeGrupo.Height = 1;
+            this.RodapePagina.Height = 0.5;
+            OnLine(0.5, this.Text27, this.Text35, this.Text24, this.Text20, this.Text26, this.Text29, this.Text10, this.Text44,
+                this.Text22, this.Text46, this.Text1, this.Text9, this.Text12, this.Text21);
+            OnLine(1, this.Text34, this.Text30, this.Text33, this.Text31);
+            Column(1.5, this.Text35);
+            Column(2.5, this.Text30, this.Text8, this.Text26, this.Text18);
+            Column(5, this.Text37, this.Text32);
+            Column(6, this.Text7);
+            Column(7, this.Text24, this.Text33);
+            Column(8, this.Text29, this.Text19, this.totVdaLiq, this.Text38);
+            Column(9.5, this.Text31);
+            Column(10, this.Text10, this.Text2);
+            Column(11.5, this.Text44, this.Text43);
+            Column(12.5, this.Text22, this.Text23);
+            Column(14, this.Text13, this.nomeFantasia, this.Text4, this.Text46, this.Text52, this.totComissBruto, this.Text40);
+            Column(15.7, this.Text1, this.Text3);
+            Column(17.4, this.Text9, this.Text11, this.totComissLiq, this.Text17);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

@@ -72,6 +72,20 @@ namespace Reports
             this.StartPointPrimitive11.Name = "StartPointPrimitive11";
             this.EndPointPrimitive10 = new StiEndPointPrimitive();
             this.EndPointPrimitive10.Name = "EndPointPrimitive10";
+            // The totals under the columns that InitializeComponent places: the count at the left, the label just
+            // left of the quantity, each sum under its column (the inner group's line 0.2 from its top, as Text25).
+            this.Rodape.Height = 0.5;
+            this.RodapeGrupo.Height = 0.5;
+            foreach (StiText text in new StiText[] { this.Text36, this.Text39, this.Text47, this.Text57, this.Text58, this.Text59, this.Text60, this.Text18 })
+                text.Top = 0.2;
+            Column(11, this.Text36, this.Text37, this.Text32);
+            Column(14, this.Text18, this.Text20, this.Text26);
+            Column(15.5, this.Text59, this.Text42, this.Text45);
+            Column(17.1, this.Text60, this.Text53, this.Text54);
+            Column(18.6, this.Text58, this.Text28, this.Text41);
+            Column(20.2, this.totVdaLiq, this.Text38);
+            Column(23.2, this.Text39, this.totComissBruto, this.Text40);
+            Column(26.2, this.Text47, this.totComissLiq, this.Text17);
             this.VerticalLinePrimitive1 = new StiVerticalLinePrimitive();
             this.VerticalLinePrimitive1.Name = "VerticalLinePrimitive1";
             this.VerticalLinePrimitive2 = new StiVerticalLinePrimitive();
@@ -153,6 +167,13 @@ namespace Reports
             this.GroupBoxControl2.Text = "Tipo de Ordem";
             this.GroupBoxControl2.ClientRectangle = new RectangleD(8, 280, 360, 40);
             this.InitializeComponent3();
+        }
+
+        /// <summary>Puts a total at the same distance from the left as the column it sums.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

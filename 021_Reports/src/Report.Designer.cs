@@ -228,6 +228,50 @@ namespace Reports
             // InitializeComponent3 puts the page's bands and texts in place but, unlike the dialog's controls,
             // gives them no page or parent (the data band finds its groups through them).
             SetPlace(this.Page1, this.Page1);
+            // Each band its lines, each label beside its value and each heading over the figures of its column,
+            // at the places of the analytic twin (020).
+            this.RodapePagina.Height = 0.8;
+            this.HeaderBand1.Height = 1.8;
+            this.CabecalhoGrupo.Height = 1.3;
+            this.GroupFooterBand1.Height = 0.5;
+            this.Rodape.Height = 0.5;
+            this.RodapeGrupo.Height = 0.5;
+            OnLine(0.5, this.Text2, this.Text18, this.Text10, this.venda, this.Text50, this.Text14, this.Text29, this.Text22,
+                this.Text46, this.Text1, this.Text9);
+            OnLine(0.9, this.Text27, this.Text35, this.Text24, this.Text34, this.Text16);
+            OnLine(1.4, this.Text33, this.Text31);
+            Column(2, this.Text35, this.Text31);
+            Column(2.2, this.Text8, this.Text18, this.lblDescricao_Cliente);
+            Column(3.6, this.nomeFantasia);
+            Column(7.4, this.Text24);
+            Column(11, this.Text37, this.Text32);
+            Column(12.8, this.Text34);
+            Column(14, this.Text10, this.Text19, this.Text20, this.Text26);
+            Column(15.5, this.venda, this.Text59, this.Text42, this.Text45);
+            Column(17.1, this.Text50, this.Text60, this.Text53, this.Text54);
+            Column(18.2, this.Text16);
+            Column(18.6, this.Text14, this.Text58, this.Text28, this.Text41);
+            Column(20.2, this.Text29, this.Text25, this.totVdaLiq, this.Text38);
+            Column(21.9, this.Text4, this.Text22, this.Text23);
+            Column(23.2, this.Text46, this.Text52, this.totComissBruto, this.Text40);
+            Column(23.3, this.Text6);
+            Column(23.4, this.Text13);
+            Column(24.7, this.Text1, this.Text3);
+            Column(26.2, this.Text9, this.Text11, this.totComissLiq, this.Text17);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static void SetPlace(StiContainer container, StiPage page)

@@ -130,6 +130,41 @@ namespace Reports
             this.LabelControl2.Text = "Até:";
             this.LabelControl2.ClientRectangle = new RectangleD(88, 80, 24, 16);
             this.InitializeComponent2();
+            // Each band its lines, each label beside its value and each heading over the figures of its column.
+            this.PageHeaderBand1.Height = 1;
+            this.PageFooterBand1.Height = 0.8;
+            this.GroupHeaderBand2.Height = 1.3;
+            foreach (StiBand band in new StiBand[] { this.GroupFooterBand3, this.GroupFooterBand2, this.FooterBand1 })
+                band.Height = 0.5;
+            OnLine(0.5, this.Text34, this.Text27, this.Text20, this.Text26, this.Text29, this.Text10, this.Text44, this.Text22,
+                this.Text46, this.Text3, this.Text14, this.Text28);
+            Column(2, this.Text8, this.Text26, this.Text18);
+            Column(3.6, this.Text1);
+            Column(5.5, this.Text37, this.Text32);
+            Column(7, this.Text27);
+            Column(8.5, this.Text29, this.Text19, this.Text36, this.Text11);
+            Column(10, this.Text10, this.Text2);
+            Column(11.5, this.Text44, this.Text43);
+            Column(12.3, this.Text22, this.Text23);
+            Column(13.5, this.Text46, this.Text52, this.Text25, this.Text40);
+            Column(14, this.Text13);
+            Column(15, this.Text3, this.Text9, this.Text4, this.Text24);
+            Column(16.3, this.Text14, this.Text21, this.Text17, this.Text35, this.Text6);
+            Column(17.7, this.Text28, this.Text30, this.Text31, this.Text38);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

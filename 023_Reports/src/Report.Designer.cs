@@ -138,6 +138,42 @@ namespace Reports
             this.lbAvailableColumns.Name = "lbAvailableColumns";
             this.lbAvailableColumns.ClientRectangle = new RectangleD(208, 16, 144, 128);
             this.InitializeComponent2();
+            // Each band its lines, each label beside its value and each heading over the figures of its column.
+            this.ReportTitleBand1.Height = 1.5;
+            this.ColumnHeaderBand1.Height = 1;
+            this.DataBand1.Height = 0.5;
+            this.ColumnFooterBand1.Height = 1;
+            this.PageFooterBand1.Height = 0.5;
+            OnLine(0.5, this.Text27, this.Text32, this.Text26, this.Text15, this.Text29, this.Text46, this.Text1, this.Text3,
+                this.Text10, this.Text14, this.Text21, this.Text33);
+            OnLine(1, this.Text34, this.Text30, this.Text28, this.Text31);
+            Column(1.5, this.Text32, this.Text18);
+            Column(2.5, this.Text30);
+            Column(4.5, this.Text37);
+            Column(6, this.Text7);
+            Column(7, this.Text26, this.Text28, this.Text29, this.Text19, this.Text36);
+            Column(8.7, this.Text1, this.Text2, this.Text25);
+            Column(9.5, this.Text31);
+            Column(10.4, this.Text10, this.Text11, this.Text12);
+            Column(12.1, this.Text14, this.Text17, this.Text20);
+            Column(13.8, this.Text21, this.Text22, this.Text23);
+            Column(14, this.Text13, this.nomeFantasia);
+            Column(15.5, this.Text24, this.Text3, this.Text4, this.Text8);
+            Column(17.2, this.Text46, this.Text52, this.Text9);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)
