@@ -118,6 +118,22 @@ namespace Reports
             // Each band a line of its own, and each heading over the figures of its column.
             foreach (StiBand band in new StiBand[] { this.ReportTitleBand1, this.GroupHeaderBand1, this.DataBandCupons, this.GroupFooterBand1, this.FooterBand1 })
                 band.Height = 0.5;
+            // The title's criteria and the day's headings under their first line; the day's and the period's
+            // totals one under another, each label just left of its figure (processed, cancelled, effective).
+            this.PageFooterBand1.Height = 0.5;
+            this.ReportTitleBand1.Height = 1;
+            this.GroupHeaderBand1.Height = 1.3;
+            this.GroupFooterBand1.Height = 2;
+            this.FooterBand1.Height = 2;
+            OnLine(0.5, this.Text2, this.Text22, this.Text29, this.Text20, this.Text21, this.Text4, this.Text23, this.Text25,
+                this.Text35, this.Text38, this.Text27, this.Text9, this.Text32, this.Text30);
+            OnLine(1, this.Text26, this.Text33, this.Text31, this.Text28);
+            OnLine(1.5, this.Text12, this.Text40);
+            Column(2, this.Text8);
+            Column(2.4, this.Text3, this.Text27, this.Text26, this.Text10, this.Text32, this.Text31);
+            Column(5.8, this.Text1, this.Text9, this.Text33, this.Text34, this.Text30, this.Text28);
+            Column(6, this.Text7);
+            Column(14, this.Text13, this.Text39);
             Column(1.6, this.Text29, this.Text18);
             Column(3, this.Text20, this.Text16);
             Column(4.2, this.Text21, this.Text24);
@@ -161,6 +177,13 @@ namespace Reports
         {
             foreach (StiText text in texts)
                 text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
     }
 }

@@ -195,6 +195,34 @@ namespace Reports
 
             this.subReporItens.Components.AddRange(new StiComponent[] { this.HeaderBand3, this.DataBand3 });
 
+            // Each band its lines, each label beside its value and each heading over the figures of its column; the
+            // cash summary a line per amount: its sign, its label and its figure.
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.DataBand1, this.DataBand3, this.DataBandForma, this.footerForma })
+                band.Height = 0.5;
+            this.ReportTitleBand1.Height = 1;
+            this.HeaderBand3.Height = 1;
+            this.HeaderForma.Height = 1.3;
+            this.ReportSummaryBand1.Height = 3;
+            OnLine(0.5, this.Text9, this.Text81, this.Text82, this.Text83, this.Text84, this.lblForma, this.lblDiferenca, this.lblInformado,
+                this.lblCalculado, this.lblRecarga, this.Text49, this.Text50, this.Text21);
+            OnLine(1, this.Text51, this.Text54, this.Text23);
+            OnLine(1.5, this.Text6, this.Text8, this.Text25);
+            OnLine(2, this.Text15, this.Text16, this.Text26);
+            OnLine(2.5, this.Text17, this.Text19, this.Text27);
+            Column(0.5, this.Text45, this.Text49, this.Text51, this.Text6, this.Text15, this.Text17);
+            Column(2, this.Text31);
+            Column(3.5, this.Text75);
+            Column(6, this.Text33, this.Text82, this.Text3, this.lblDiferenca, this.txtdiferenca, this.txttotdiferenca);
+            Column(8, this.Text42, this.Text46, this.Text50, this.Text54, this.Text8, this.Text16, this.Text19);
+            Column(9, this.Text83, this.Text10, this.lblInformado, this.txtinformado, this.txttotinformado);
+            Column(11, this.Text44);
+            Column(12, this.Text84, this.Text12, this.lblCalculado, this.txtcalculado, this.txttotcalculado);
+            Column(13, this.Text1);
+            Column(14, this.Text13, this.Text36);
+            Column(15, this.lblRecarga, this.txtrecarga, this.txttotrecarga);
+            Column(16, this.Text2);
+            Column(18, this.Text20);
+
             this.Pages.AddRange(new StiPage[] { this.Page1, this.Form1, this.subReport_Forma, this.subReporItens });
             SetPlace(this.Page1, this.Page1);
             SetPlace(this.Form1, this.Form1);
@@ -262,6 +290,20 @@ namespace Reports
         private static StiDataRelation NewRelation(string nameInSource, string name, StiDataSource parent, StiDataSource child)
         {
             return new StiDataRelation(nameInSource, name, name, parent, child, new string[] { "DTMOVTO" }, new string[] { "DTMOVTO" });
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private StiText NewText(string name, StiGetValueEventHandler getValue)

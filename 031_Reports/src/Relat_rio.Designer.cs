@@ -135,6 +135,9 @@ namespace Reports
             this.HorizontalLinePrimitive1 = NewBand(new StiHorizontalLinePrimitive(), "HorizontalLinePrimitive1");
             this.HeaderBand2.Components.AddRange(new StiComponent[] {
                 this.Text60, this.Text19, this.Text2, this.Text11, this.Text43, this.HorizontalLinePrimitive1});
+            // The closing's opening over its forms, in the header: a loose text of the sub-report would print at one
+            // place of the page for every closing.
+            this.HeaderBand2.Components.AddRange(new StiComponent[] { this.Text12, this.Text8 });
 
             this.DataBand3 = NewBand(new StiDataBand(), "DataBand3");
             this.DataBand3.DataSourceName = "Forma";
@@ -164,8 +167,7 @@ namespace Reports
             this.FooterBand3.Components.AddRange(new StiComponent[] {
                 this.Text69, this.Text70, this.Text71, this.Text72, this.Text74, this.Text75, this.Text4, this.Text14, this.Text15,
                 this.Text16, this.Text18});
-            this.subRelatorioForma1.Components.AddRange(new StiComponent[] {
-                this.Text12, this.Text8, this.HeaderBand2, this.DataBand3, this.FooterBand3});
+            this.subRelatorioForma1.Components.AddRange(new StiComponent[] { this.HeaderBand2, this.DataBand3, this.FooterBand3});
 
             // subRelatorioItem1: the counted items of the closing (relation Fechamento).
             this.subRelatorioItem1 = new StiPage();
@@ -201,6 +203,30 @@ namespace Reports
             this.Text89 = NewText("Text89", this.Text89__GetValue);
             this.FooterBand2.Components.Add(this.Text89);
             this.subRelatorioItem1.Components.AddRange(new StiComponent[] { this.HeaderBand3, this.DataBand4, this.FooterBand2 });
+
+            // Each band its lines, each label beside its value and each heading over the figures of its column.
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.DataBand3, this.DataBand4, this.FooterBand2 })
+                band.Height = 0.5;
+            this.ReportTitleBand1.Height = 1;
+            this.DataBand1.Height = 2;
+            this.HeaderBand2.Height = 1.3;
+            this.FooterBand3.Height = 2.5;
+            this.HeaderBand3.Height = 1;
+            OnLine(0.5, this.Text9, this.Text29, this.Text31, this.Text32, this.Text33, this.Text19, this.Text2, this.Text11, this.Text43,
+                this.Text14, this.Text72, this.Text81, this.Text82, this.Text83, this.Text84);
+            OnLine(1, this.Text52, this.Text51, this.Text27, this.Text23, this.Text28, this.Text22, this.Text15, this.Text71);
+            OnLine(1.5, this.Text34, this.Text30, this.Text18, this.Text16);
+            OnLine(2, this.Text4);
+            Column(2.2, this.Text38, this.Text31, this.Text51, this.Text30);
+            Column(6, this.Text7, this.Text3, this.Text27, this.Text2, this.Text63, this.Text74, this.Text72, this.Text71, this.Text16,
+                this.Text82, this.Text85);
+            Column(8, this.Text12);
+            Column(8.5, this.Text17, this.Text23);
+            Column(9, this.Text11, this.Text67, this.Text69, this.Text83, this.Text86);
+            Column(11.5, this.Text8);
+            Column(12, this.Text20, this.Text32, this.Text28, this.Text43, this.Text68, this.Text70, this.Text84, this.Text88);
+            Column(14, this.Text13, this.Text36);
+            Column(14.5, this.Text10, this.Text33, this.Text22);
 
             this.Pages.AddRange(new StiPage[] { this.Page1, this.subRelatorioForma1, this.subRelatorioItem1, this.Form1 });
             foreach (StiPage page in new StiPage[] { this.Page1, this.subRelatorioForma1, this.subRelatorioItem1, this.Form1 })
@@ -245,6 +271,20 @@ namespace Reports
             this.ItemFechamento.Connecting += new EventHandler(this.GetItemFechamento_SqlCommand);
             this.Forma.Connecting += new EventHandler(this.GetForma_SqlCommand);
             this.RecargaBaixaTitulo.Connecting += new EventHandler(this.GetRecargaBaixaTitulo_SqlCommand);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private StiText NewText(string name, StiGetValueEventHandler getValue)

@@ -5,6 +5,7 @@ namespace Reports
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
+    using Stimulsoft.Report.Components.TextFormats;
     using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
@@ -167,6 +168,32 @@ namespace Reports
                 this.PageFooterBand1, this.ReportTitleBand1, this.GroupHeaderBand1, this.GroupHeaderBand2, this.GroupHeader1,
                 this.GroupHeader2, this.DataBand1, this.GroupFooterBand1, this.FooterBand1});
 
+            // Each band its lines, each label beside its value and each heading over the figures of its column.
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.GroupHeaderBand1, this.GroupHeaderBand2, this.GroupHeader1, this.DataBand1 })
+                band.Height = 0.5;
+            this.ReportTitleBand1.Height = 1;
+            this.GroupHeader2.Height = 1;
+            this.GroupFooterBand1.Height = 1.5;
+            this.FooterBand1.Height = 1.5;
+            OnLine(0.5, this.Text2, this.Text22, this.Text23, this.Text25, this.Text26, this.Text27, this.Text29, this.Text36,
+                this.Text39, this.Text37, this.Text44, this.Text42);
+            OnLine(1, this.Text38, this.Text40, this.Text43, this.Text45);
+            Column(2, this.Text8, this.Text30, this.Text16, this.Text24);
+            Column(3, this.Text23, this.Text14);
+            Column(3.5, this.Text9);
+            Column(4, this.Text12, this.Text47);
+            Column(5.5, this.Text35, this.Text46);
+            Column(6, this.Text7);
+            Column(10, this.Text25, this.Text17, this.Text4, this.Text39, this.Text38, this.Text32, this.Text44, this.Text43);
+            Column(11, this.Text10);
+            Column(12, this.Text26, this.Text18);
+            Column(14, this.Text13, this.Text48, this.Text27, this.Text19, this.Text3, this.Text37, this.Text40, this.Text33, this.Text42, this.Text45);
+            Column(16, this.Text29, this.Text28);
+            Column(17.5, this.Text36, this.Text41);
+            // The totals in the number format of money (a sum of no rows prints 0,00 as its siblings do).
+            foreach (StiText total in new StiText[] { this.Text3, this.Text37, this.Text40, this.Text33, this.Text42, this.Text45 })
+                total.TextFormat = new StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
+
             this.Pages.AddRange(new StiPage[] { this.Page1, this.Form1 });
             SetPlace(this.Page1, this.Page1);
             SetPlace(this.Form1, this.Form1);
@@ -198,6 +225,20 @@ namespace Reports
             this.Venda.Connecting += new EventHandler(this.GetVenda_SqlCommand);
             this.LstCliente.Connecting += new EventHandler(this.GetLstCliente_SqlCommand);
             this.Empresa.Connecting += new EventHandler(this.GetEmpresa_SqlCommand);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private StiText NewText(string name, StiGetValueEventHandler getValue)

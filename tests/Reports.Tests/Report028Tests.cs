@@ -46,7 +46,7 @@ public partial class ReportsTests
         Ok(report, "ButtonControl1");
 
         string[] lines = StiPreviewForm.PageText(report.RenderedPages[0]).Split(new[] { "\r\n" }, StringSplitOptions.None);
-        Assert.Contains("12/09/2031   Dt. Movto :   Hora   Cancel.   Pdv   Cupom   Vlr. Líquido Cupom   Vlr. Acresc.   Vlr. Desc.   Comanda/ Mesa   Vlr. Bruto", lines);
+        Assert.Contains("Hora   Cancel.   Pdv   Cupom   Vlr. Líquido Cupom   Vlr. Acresc.   Vlr. Desc.   Comanda/ Mesa   Vlr. Bruto", lines);
         Assert.Contains("11:00:00   N   27   7   31,00   1,00   2,00   0   32,00", lines);
     }
 }
