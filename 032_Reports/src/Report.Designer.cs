@@ -114,7 +114,7 @@ namespace Reports
             this.Text41 = NewText(this.Text41__GetValue);
             this.Text15 = NewText(this.Text15__GetValue);
             this.DataBand6 = new StiDataBand();
-            this.Text53 = NewText(this.Text53__GetValue);
+            this.Text53 = NewNumberText(this.Text53__GetValue);
             this.Text60 = NewText(this.Text60__GetValue);
             this.Text65 = NewText(this.Text65__GetValue);
             this.Text66 = NewText(this.Text66__GetValue);
@@ -133,14 +133,14 @@ namespace Reports
             this.Text59 = NewText(this.Text59__GetValue);
             this.Text30 = NewText(this.Text30__GetValue);
             this.DataBand3 = new StiDataBand();
-            this.Text45 = NewText(this.Text45__GetValue);
+            this.Text45 = NewNumberText(this.Text45__GetValue);
             this.Text46 = NewText(this.Text46__GetValue);
             this.Text47 = NewText(this.Text47__GetValue);
             this.Text48 = NewText(this.Text48__GetValue);
             this.Text49 = NewText(this.Text49__GetValue);
             this.Text43 = NewText(this.Text43__GetValue);
             this.Text33 = NewNumberText(this.Text33__GetValue);
-            this.Text50 = NewText(this.Text50__GetValue);
+            this.Text50 = NewNumberText(this.Text50__GetValue);
             this.Text51 = NewText(this.Text51__GetValue);
 
             this.GroupHeaderBand3 = new StiGroupHeaderBand();
@@ -150,7 +150,7 @@ namespace Reports
             this.Text63 = NewText(this.Text63__GetValue);
             this.DataBand4 = new StiDataBand();
             this.Text78 = NewText(this.Text78__GetValue);
-            this.Text82 = NewText(this.Text82__GetValue);
+            this.Text82 = NewNumberText(this.Text82__GetValue);
             this.Text76 = NewText(this.Text76__GetValue);
             this.Text79 = new StiText();
 
@@ -191,6 +191,12 @@ namespace Reports
             this.Item132_SeriesLabels = new StiCenterAxisLabels();
 
             this.InitializeComponent3();
+            // The texts InitializeComponent3 gives no place: the titles' texts side by side on their line (the loose
+            // Text34 too, in mm from the page's top), and the method's net sales under its heading (TxtVendaLiq).
+            this.Text9.Left = this.Text94.Left = 100;
+            this.Text34.Left = 150;
+            this.Text13.Left = this.Text92.Left = 230;
+            this.Text44.Left = 154;
 
             // The dialog as InitializeComponent3 places it has no title, a date box too narrow for a date under its
             // label, a group box too low to hold it and overlapping buttons: its title, and each control its place.
@@ -209,7 +215,7 @@ namespace Reports
             return text;
         }
 
-        /// <summary>An average or percentage, in the number format of the sibling reports' amounts.</summary>
+        /// <summary>An amount, average or percentage, in the number format of the sibling reports' amounts.</summary>
         private static StiText NewNumberText(StiGetValueEventHandler getValue)
         {
             StiText text = NewText(getValue);

@@ -99,6 +99,27 @@ namespace Reports
             this.Text30 = NewText("Text30", this.Text30__GetValue);
             this.Text37 = NewText("Text37", this.Text37__GetValue);
             this.Text38 = NewText("Text38", this.Text38__GetValue);
+            // Each band its lines, each label beside its value and each heading over the figures of its column.
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.DataForma, this.GroupFooterBand1, this.DataBand1, this.FooterBand1 })
+                band.Height = 0.5;
+            this.ReportTitleBand1.Height = 1.5;
+            this.GroupHeaderBand1.Height = 1.8;
+            this.GroupHeaderBand2.Height = 1.8;
+            OnLine(0.5, this.Text9, this.Text15, this.Text1, this.Text2, this.Text3, this.Text8, this.Text4, this.Text31, this.Text32,
+                this.Text33, this.Text34, this.Text35);
+            OnLine(1, this.Text16);
+            OnLine(1.3, this.DataForma_CODOPER, this.DataForma_NOME, this.Text25, this.Text24);
+            Column(1.5, this.DataForma_NOME, this.Text24);
+            Column(2.5, this.Text18);
+            Column(5, this.Text2, this.DataForma_DESCRICAO, this.Text32, this.Text23);
+            Column(6, this.Text7);
+            Column(6.5, this.Text22);
+            Column(7.5, this.Text14);
+            Column(9, this.Text15);
+            Column(10, this.Text3, this.DataForma_VLRFORMA, this.Text10, this.Text33, this.Text27, this.Text30);
+            Column(12.5, this.Text8, this.DataForma_VLRINFORMADO, this.Text11, this.Text34, this.Text28, this.Text37);
+            Column(14, this.Text13, this.Text36);
+            Column(15, this.Text4, this.Text63, this.Text12, this.Text35, this.Text29, this.Text38);
             this.Form1 = new StiForm();
             this.Form1.Name = "Form1";
             this.Form1.Text = "Informe os Critérios";
@@ -118,6 +139,20 @@ namespace Reports
             this.LabelControl4.ClientRectangle = new RectangleD(56, 112, 88, 16);
             this.DtMovtoDe = new StiDateTimePickerControl();
             this.InitializeComponent2();
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

@@ -124,6 +124,49 @@ namespace Reports
             this.Text42 = NewText("Text42", this.Text42__GetValue);
             this.Text20 = NewText("Text20", this.Text20__GetValue);
             this.InitializeComponent2();
+            // Each band its lines, each label beside its value and each heading over the figures of its column: the
+            // day's totals as the period's, whose column totals and "Total Líq....:" InitializeComponent2 places.
+            this.PageHeaderBand1.Height = 1;
+            this.PageFooterBand1.Height = 0.5;
+            this.GroupHeaderBand1.Height = 1;
+            this.DataBand1.Height = 0.5;
+            this.GroupFooterBand2.Height = 2;
+            this.FooterBand1.Height = 2;
+            OnLine(0.5, this.Text9, this.Text11, this.Text16, this.Text46, this.Text54, this.Text3, this.Text18, this.Text1, this.Text22,
+                this.Text25);
+            OnLine(0.2, this.Text14, this.Text45, this.Text51, this.Text44, this.Text36, this.Text27, this.Text20, this.Text12);
+            OnLine(0.8, this.Text28, this.Text29, this.Text35, this.Text32, this.Text2, this.Text37, this.Text40);
+            OnLine(1.4, this.Text33, this.Text30, this.Text34, this.Text31, this.Text41, this.Text38, this.Text42, this.Text39);
+            Column(1.2, this.Text16, this.Text4);
+            Column(2.2, this.Text8, this.Text29, this.Text30, this.Text37, this.Text38);
+            Column(2.6, this.Text46, this.Text47);
+            Column(2.8, this.Text45);
+            Column(4.2, this.Text54, this.Text62);
+            Column(5, this.Text51, this.Text12);
+            Column(6, this.Text7);
+            Column(7, this.Text3, this.Text52);
+            Column(8.4, this.Text35, this.Text34, this.Text42);
+            Column(10.4, this.Text32, this.Text31, this.Text40, this.Text39);
+            Column(10.6, this.Text18, this.Text21);
+            Column(11.6, this.Text23);
+            Column(12.6, this.Text1, this.Text17, this.Text44);
+            Column(14, this.Text13, this.Text19);
+            Column(14.8, this.Text22, this.Text24, this.Text36);
+            Column(17, this.Text25, this.Text26, this.Text27);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)
