@@ -33,7 +33,7 @@ namespace Reports
             this.LabelControl2 = NewControl(new StiLabelControl(), "LabelControl2", "Data Final :", 8, 56, 72, 16);
             this.LabelControl3 = NewControl(new StiLabelControl(), "LabelControl3", "Cliente De :", 8, 88, 72, 16);
             this.LabelControl4 = NewControl(new StiLabelControl(), "LabelControl4", "Cliente Até :", 8, 120, 72, 16);
-            this.LabelControl5 = NewControl(new StiLabelControl(), "LabelControl5", "(c) DRABERIX Solus Report", 8, 184, 136, 16);
+            this.LabelControl5 = NewControl(new StiLabelControl(), "LabelControl5", "(c) DRABERIX Solus Report", 8, 184, 152, 16);
             this.DataInicial = NewControl(new StiDateTimePickerControl(), "DataInicial", null, 88, 24, 128, 20);
             this.DataInicial.Format = DateTimePickerFormat.Custom;
             this.DataInicial.CustomFormat = "dd/MM/yyyy HH:mm";

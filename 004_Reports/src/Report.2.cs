@@ -171,11 +171,11 @@ namespace Reports
             this.LabelControl6.Guid = null;
             this.LabelControl7 = new Stimulsoft.Report.Dialogs.StiLabelControl();
             this.LabelControl7.BackColor = System.Drawing.SystemColors.Control;
-            this.LabelControl7.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 416, 136, 16);
+            this.LabelControl7.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 416, 152, 16);
             this.LabelControl7.ForeColor = System.Drawing.Color.Black;
             this.LabelControl7.Location = new System.Drawing.Point(8, 416);
             this.LabelControl7.Name = "LabelControl7";
-            this.LabelControl7.Size = new System.Drawing.Size(136, 16);
+            this.LabelControl7.Size = new System.Drawing.Size(152, 16);
             this.LabelControl7.Text = "(c) DRABERIX Solus Report";
             this.LabelControl7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.LabelControl7.Guid = null;
@@ -211,11 +211,11 @@ namespace Reports
             this.LabelControl8.Guid = null;
             this.LabelControl9 = new Stimulsoft.Report.Dialogs.StiLabelControl();
             this.LabelControl9.BackColor = System.Drawing.SystemColors.Control;
-            this.LabelControl9.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 192, 88, 24);
+            this.LabelControl9.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 192, 96, 24);
             this.LabelControl9.ForeColor = System.Drawing.Color.Black;
             this.LabelControl9.Location = new System.Drawing.Point(8, 192);
             this.LabelControl9.Name = "LabelControl9";
-            this.LabelControl9.Size = new System.Drawing.Size(88, 24);
+            this.LabelControl9.Size = new System.Drawing.Size(96, 24);
             this.LabelControl9.Text = "Plano Conta Até:";
             this.LabelControl9.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.LabelControl9.Guid = null;

@@ -1143,12 +1143,12 @@ namespace Reports
 			this.Form1.Text = "Informe os Critérios";
 			this.LabelControl5 = new StiLabelControl();
 			this.LabelControl5.BackColor = System.Drawing.SystemColors.Control;
-			this.LabelControl5.ClientRectangle = new RectangleD(8, 168, 136, 16);
+			this.LabelControl5.ClientRectangle = new RectangleD(8, 168, 152, 16);
 			this.LabelControl5.ForeColor = System.Drawing.Color.Black;
 			this.LabelControl5.Guid = "65671e5e6b254dca9130cfc8659b9fd3";
 			this.LabelControl5.Location = new System.Drawing.Point(8, 168);
 			this.LabelControl5.Name = "LabelControl5";
-			this.LabelControl5.Size = new System.Drawing.Size(136, 16);
+			this.LabelControl5.Size = new System.Drawing.Size(152, 16);
 			this.LabelControl5.Text = "(c) DRABERIX Solus Report";
 			this.LabelControl5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular);
 			this.ButtonControl1 = new StiButtonControl();

@@ -287,11 +287,11 @@ namespace Reports
             // 
             this.LabelControl5 = new Stimulsoft.Report.Dialogs.StiLabelControl();
             this.LabelControl5.BackColor = System.Drawing.SystemColors.Control;
-            this.LabelControl5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 208, 136, 16);
+            this.LabelControl5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 208, 152, 16);
             this.LabelControl5.ForeColor = System.Drawing.Color.Black;
             this.LabelControl5.Location = new System.Drawing.Point(8, 208);
             this.LabelControl5.Name = "LabelControl5";
-            this.LabelControl5.Size = new System.Drawing.Size(136, 16);
+            this.LabelControl5.Size = new System.Drawing.Size(152, 16);
             this.LabelControl5.Text = "(c) DRABERIX Solus Report";
             this.LabelControl5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
             this.LabelControl5.Guid = null;

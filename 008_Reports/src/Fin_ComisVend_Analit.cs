@@ -33,12 +33,12 @@ namespace Reports
             // ClientRectangle and Location/Size describe the same geometry. The first is in report
             // units and the second in WinForms pixels. Both are set so that the designer and the
             // runtime agree, and changing one without the other misplaces the control.
-            this.LabelControl3.ClientRectangle = new RectangleD(8.0, 0.0, 148.0, 16.0);
+            this.LabelControl3.ClientRectangle = new RectangleD(8.0, 0.0, 160.0, 16.0);
             this.LabelControl3.ForeColor = Color.Black;
             this.LabelControl3.Guid = "1c61907ca83840f58bec57b5a3455f28";
             this.LabelControl3.Location = new System.Drawing.Point(8, 0);
             this.LabelControl3.Name = "LabelControl3";
-            this.LabelControl3.Size = new System.Drawing.Size(0x94, 0x10);
+            this.LabelControl3.Size = new System.Drawing.Size(0xa0, 0x10);
             this.LabelControl3.Text = "Data de Pagamento do Título";
             this.LabelControl3.TextAlign = ContentAlignment.MiddleLeft;
             this.LabelControl3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);

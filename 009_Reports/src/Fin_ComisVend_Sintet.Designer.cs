@@ -162,7 +162,7 @@ namespace Reports
             this.GroupBoxControl1 = Named(new StiGroupBoxControl(), "GroupBoxControl1");
             this.GroupBoxControl1.ClientRectangle = new RectangleD(8, 8, 416, 72);
             this.LabelControl3 = Named(new StiLabelControl(), "LabelControl3");
-            this.LabelControl3.ClientRectangle = new RectangleD(8, 0, 148, 16);
+            this.LabelControl3.ClientRectangle = new RectangleD(8, 0, 168, 16);
             this.LabelControl3.Text = "Data de Pagamento do Título";
             this.LabelControl4 = Named(new StiLabelControl(), "LabelControl4");
             this.LabelControl4.ClientRectangle = new RectangleD(16, 32, 32, 20);

@@ -1013,11 +1013,11 @@ group by
       LabelControl6.Guid = null;
       LabelControl2 = new Stimulsoft.Report.Dialogs.StiLabelControl();
       LabelControl2.BackColor = System.Drawing.SystemColors.Control;
-      LabelControl2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 208, 136, 16);
+      LabelControl2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 208, 152, 16);
       LabelControl2.ForeColor = System.Drawing.Color.Black;
       LabelControl2.Location = new System.Drawing.Point(8, 208);
       LabelControl2.Name = "LabelControl2";
-      LabelControl2.Size = new System.Drawing.Size(136, 16);
+      LabelControl2.Size = new System.Drawing.Size(152, 16);
       LabelControl2.Text = "(c) DRABERIX Solus Report";
       LabelControl2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
       LabelControl2.Guid = null;

@@ -326,12 +326,12 @@ namespace Reports
 			// 
 			this.LabelControl16 = new Stimulsoft.Report.Dialogs.StiLabelControl();
 			this.LabelControl16.BackColor = System.Drawing.SystemColors.Control;
-			this.LabelControl16.ClientRectangle = new RectangleD(8, 496, 128, 16);
+			this.LabelControl16.ClientRectangle = new RectangleD(8, 496, 152, 16);
 			this.LabelControl16.ForeColor = System.Drawing.Color.Black;
 			this.LabelControl16.Guid = "36ee0a1cb4e14897a25a14b2ff159575";
 			this.LabelControl16.Location = new System.Drawing.Point(8, 496);
 			this.LabelControl16.Name = "LabelControl16";
-			this.LabelControl16.Size = new System.Drawing.Size(128, 16);
+			this.LabelControl16.Size = new System.Drawing.Size(152, 16);
 			// This label text is shown on the dialog only and plays no part in filtering.
 			this.LabelControl16.Text = "(c) DRABERIX Solus Report";
 			this.LabelControl16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;

@@ -415,12 +415,12 @@ namespace Reports
             this.LabelControl16.BackColor = System.Drawing.SystemColors.Control;
             // The footer label at y 552 sits below the OK/Cancel row at y 520 and within the
             // form's height of 600.
-            this.LabelControl16.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 552, 128, 16);
+            this.LabelControl16.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 552, 152, 16);
             this.LabelControl16.ForeColor = System.Drawing.Color.Black;
             this.LabelControl16.Guid = "36ee0a1cb4e14897a25a14b2ff159575";
             this.LabelControl16.Location = new System.Drawing.Point(8, 552);
             this.LabelControl16.Name = "LabelControl16";
-            this.LabelControl16.Size = new System.Drawing.Size(128, 16);
+            this.LabelControl16.Size = new System.Drawing.Size(152, 16);
             this.LabelControl16.Text = "(c) DRABERIX Solus Report";
             this.LabelControl16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LabelControl16.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
@@ -578,12 +578,12 @@ namespace Reports
             #region StiLabelControl LabelControl10
             this.LabelControl10 = new Stimulsoft.Report.Dialogs.StiLabelControl();
             this.LabelControl10.BackColor = System.Drawing.SystemColors.Control;
-            this.LabelControl10.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 232, 112, 16);
+            this.LabelControl10.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 232, 120, 16);
             this.LabelControl10.ForeColor = System.Drawing.Color.Black;
             this.LabelControl10.Guid = "c13f6f393f404456a0c419e807858348";
             this.LabelControl10.Location = new System.Drawing.Point(8, 232);
             this.LabelControl10.Name = "LabelControl10";
-            this.LabelControl10.Size = new System.Drawing.Size(112, 16);
+            this.LabelControl10.Size = new System.Drawing.Size(120, 16);
             this.LabelControl10.Text = "Código SubGrupo:";
             this.LabelControl10.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             #endregion

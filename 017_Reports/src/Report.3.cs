@@ -470,13 +470,13 @@ namespace Reports
       ((Stimulsoft.Report.Dialogs.StiReportControl) (this.LabelControl4)).BackColor = System.Drawing.SystemColors.Control;
       ((Stimulsoft.Report.Components.StiComponent)
       (this.LabelControl4)).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(
-      8, 152, 136, 16);
+      8, 152, 152, 16);
       ((Stimulsoft.Report.Dialogs.StiReportControl) (this.LabelControl4)).ForeColor = System.Drawing.Color.Black;
       ((Stimulsoft.Report.Dialogs.StiReportControl) (this.LabelControl4)).Location = new System.Drawing.Point(
       8, 152);
       ((Stimulsoft.Report.StiBase)(this.LabelControl4)).Name = "LabelControl4";
       ((Stimulsoft.Report.Dialogs.StiReportControl) (this.LabelControl4)).Size = new System.Drawing.Size(
-      136, 16);
+      152, 16);
       this.LabelControl4.Text = "(c) DRABERIX Solus Report";
       ((Stimulsoft.Report.Dialogs.StiReportControl) (this.LabelControl4)).Font = new System.Drawing.Font(
       "Microsoft Sans Serif", 8);

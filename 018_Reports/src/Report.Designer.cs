@@ -54,7 +54,7 @@ namespace Reports
             this.ButtonControl2.DialogResult = DialogResult.Cancel;
             this.ButtonControl2.Cancel = true;
             this.LabelControl4 = NewControl(new StiLabelControl(), "LabelControl4", "(c) DRABERIX Solus Report");
-            this.LabelControl4.ClientRectangle = new RectangleD(8, 136, 136, 16);
+            this.LabelControl4.ClientRectangle = new RectangleD(8, 136, 152, 16);
             this.Form1.Components.AddRange(new StiComponent[] {
                 this.LabelControl1, this.DataInicial, this.LabelControl2, this.DataFinal, this.CheckBoxControl1, this.CheckBoxControl2,
                 this.ButtonControl1, this.ButtonControl2, this.LabelControl4});

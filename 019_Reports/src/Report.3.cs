@@ -261,13 +261,13 @@ namespace Reports
             // text lines up with the button captions.
             this.LabelControl5 = new Stimulsoft.Report.Dialogs.StiLabelControl();
             ((Stimulsoft.Report.Dialogs.StiReportControl)this.LabelControl5).BackColor = System.Drawing.SystemColors.Control;
-            ((Stimulsoft.Report.Components.StiComponent)this.LabelControl5).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 283, 136, 16);
+            ((Stimulsoft.Report.Components.StiComponent)this.LabelControl5).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 283, 144, 16);
 
             ((Stimulsoft.Report.Dialogs.StiReportControl)this.LabelControl5).ForeColor = System.Drawing.Color.Black;
             ((Stimulsoft.Report.Components.StiComponent)this.LabelControl5).Guid = "5ae486a80bec4dad8f53ee90c4bcafb6";
             ((Stimulsoft.Report.Dialogs.StiReportControl)this.LabelControl5).Location = new System.Drawing.Point(8, 283);
             ((Stimulsoft.Report.StiBase)this.LabelControl5).Name = "LabelControl5";
-            ((Stimulsoft.Report.Dialogs.StiReportControl)this.LabelControl5).Size = new System.Drawing.Size(136, 16);
+            ((Stimulsoft.Report.Dialogs.StiReportControl)this.LabelControl5).Size = new System.Drawing.Size(144, 16);
 
             // This is fixed display text; nothing reads it.
             this.LabelControl5.Text = "(c) DRABERIX Solus Report";

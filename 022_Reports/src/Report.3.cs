@@ -208,12 +208,12 @@ namespace Reports
 			this.LabelControl5.BackColor = System.Drawing.SystemColors.Control;
 			// This label sits on the same row as the buttons, to their left, and ends at x=144,
 			// before the OK button starts at x=176.
-			this.LabelControl5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 312, 136, 16);
+			this.LabelControl5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 312, 152, 16);
 			this.LabelControl5.ForeColor = System.Drawing.Color.Black;
 			this.LabelControl5.Guid = "d7db774a36504743b23324a6f0e60711";
 			this.LabelControl5.Location = new System.Drawing.Point(8, 312);
 			this.LabelControl5.Name = "LabelControl5";
-			this.LabelControl5.Size = new System.Drawing.Size(136, 16);
+			this.LabelControl5.Size = new System.Drawing.Size(152, 16);
 			this.LabelControl5.Text = "(c) DRABERIX Solus Report";
 			this.LabelControl5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 			// 

@@ -146,12 +146,12 @@ namespace Reports
             this.LabelControl5.BackColor = System.Drawing.SystemColors.Control;
             // This label shares the OK and Cancel row. At y = 283 it sits 3 pixels lower than the
             // buttons so its 16-pixel text lines up with their 24-pixel height.
-            this.LabelControl5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 283, 136, 16);
+            this.LabelControl5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 283, 144, 16);
             this.LabelControl5.ForeColor = System.Drawing.Color.Black;
             this.LabelControl5.Guid = "8cc64e4afb0241889e1f62c36df861a8";
             this.LabelControl5.Location = new System.Drawing.Point(8, 283);
             this.LabelControl5.Name = "LabelControl5";
-            this.LabelControl5.Size = new System.Drawing.Size(136, 16);
+            this.LabelControl5.Size = new System.Drawing.Size(144, 16);
             this.LabelControl5.Text = "(c) DRABERIX Solus Report";
             this.LabelControl5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.LabelControl6 = new Stimulsoft.Report.Dialogs.StiLabelControl();

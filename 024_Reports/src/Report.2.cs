@@ -41,7 +41,7 @@ namespace Reports
             this.LabelControl4.Guid = "a6be96662e5b46e198efc24f3c7fe3a1";
             this.LabelControl4.Location = new System.Drawing.Point(8, 168);
             this.LabelControl4.Name = "LabelControl4";
-            this.LabelControl4.Size = new System.Drawing.Size(136, 16);
+            this.LabelControl4.Size = new System.Drawing.Size(152, 16);
             this.LabelControl4.Text = "(c) DRABERIX Solus Report";
             this.LabelControl4.Font = new Font("Microsoft Sans Serif", 8F);
             

@@ -394,11 +394,11 @@ namespace Reports
 			// 
 			this.LabelControl1 = new Stimulsoft.Report.Dialogs.StiLabelControl();
 			this.LabelControl1.BackColor = System.Drawing.SystemColors.Control;
-			this.LabelControl1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8D, 16D, 80D, 24D);
+			this.LabelControl1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8D, 16D, 88D, 24D);
 			this.LabelControl1.ForeColor = System.Drawing.Color.Black;
 			this.LabelControl1.Location = new System.Drawing.Point(8, 16);
 			this.LabelControl1.Name = "LabelControl1";
-			this.LabelControl1.Size = new System.Drawing.Size(80, 24);
+			this.LabelControl1.Size = new System.Drawing.Size(88, 24);
 			this.LabelControl1.Text = "Data Emissão : ";
 			this.LabelControl1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 			this.LabelControl1.Guid = null;
@@ -433,11 +433,11 @@ namespace Reports
 			// 
 			this.LabelControl4 = new Stimulsoft.Report.Dialogs.StiLabelControl();
 			this.LabelControl4.BackColor = System.Drawing.SystemColors.Control;
-			this.LabelControl4.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8D, 176D, 136D, 16D);
+			this.LabelControl4.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8D, 176D, 152D, 16D);
 			this.LabelControl4.ForeColor = System.Drawing.Color.Black;
 			this.LabelControl4.Location = new System.Drawing.Point(8, 176);
 			this.LabelControl4.Name = "LabelControl4";
-			this.LabelControl4.Size = new System.Drawing.Size(136, 16);
+			this.LabelControl4.Size = new System.Drawing.Size(152, 16);
 			this.LabelControl4.Text = "(c) DRABERIX Solus Report";
 			this.LabelControl4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 			this.LabelControl4.Guid = null;

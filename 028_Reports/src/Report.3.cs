@@ -121,11 +121,11 @@ public partial class Report : Stimulsoft.Report.StiReport
 		// This is the credit line below the buttons.
 		LabelControl4 = new Stimulsoft.Report.Dialogs.StiLabelControl();
 		((Stimulsoft.Report.Dialogs.StiReportControl)LabelControl4).BackColor = System.Drawing.SystemColors.Control;
-		((Stimulsoft.Report.Components.StiComponent)LabelControl4).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8.0, 264.0, 136.0, 16.0);
+		((Stimulsoft.Report.Components.StiComponent)LabelControl4).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8.0, 264.0, 152.0, 16.0);
 		((Stimulsoft.Report.Dialogs.StiReportControl)LabelControl4).ForeColor = System.Drawing.Color.Black;
 		((Stimulsoft.Report.Dialogs.StiReportControl)LabelControl4).Location = new System.Drawing.Point(8, 264);
 		((Stimulsoft.Report.StiBase)LabelControl4).Name = "LabelControl4";
-		((Stimulsoft.Report.Dialogs.StiReportControl)LabelControl4).Size = new System.Drawing.Size(136, 16);
+		((Stimulsoft.Report.Dialogs.StiReportControl)LabelControl4).Size = new System.Drawing.Size(152, 16);
 		// This is static footer text in the dialog, below the buttons.
 		LabelControl4.Text = "(c) DRABERIX Solus Report";
 		((Stimulsoft.Report.Dialogs.StiReportControl)LabelControl4).Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
@@ -183,24 +183,24 @@ public partial class Report : Stimulsoft.Report.StiReport
 		// This is the caption for the lower total bound.
 		Label1 = new Stimulsoft.Report.Dialogs.StiLabelControl();
 		((Stimulsoft.Report.Dialogs.StiReportControl)Label1).BackColor = System.Drawing.SystemColors.Control;
-		((Stimulsoft.Report.Components.StiComponent)Label1).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.0, 160.0, 104.0, 24.0);
+		((Stimulsoft.Report.Components.StiComponent)Label1).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.0, 160.0, 112.0, 24.0);
 		((Stimulsoft.Report.Dialogs.StiReportControl)Label1).ForeColor = System.Drawing.Color.Black;
 		((Stimulsoft.Report.Components.StiComponent)Label1).Guid = "c03c115a8a2b40fe925d2e78b1c9d4ff";
 		((Stimulsoft.Report.Dialogs.StiReportControl)Label1).Location = new System.Drawing.Point(0, 160);
 		((Stimulsoft.Report.StiBase)Label1).Name = "Label1";
-		((Stimulsoft.Report.Dialogs.StiReportControl)Label1).Size = new System.Drawing.Size(104, 24);
+		((Stimulsoft.Report.Dialogs.StiReportControl)Label1).Size = new System.Drawing.Size(112, 24);
 		// The label sits left of VlrCupomDe at y 160.
 		Label1.Text = "Total do Cupom De: ";
 		((Stimulsoft.Report.Dialogs.StiReportControl)Label1).Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
 		// This is the caption for the upper total bound.
 		Label2 = new Stimulsoft.Report.Dialogs.StiLabelControl();
 		((Stimulsoft.Report.Dialogs.StiReportControl)Label2).BackColor = System.Drawing.SystemColors.Control;
-		((Stimulsoft.Report.Components.StiComponent)Label2).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.0, 192.0, 104.0, 24.0);
+		((Stimulsoft.Report.Components.StiComponent)Label2).ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0.0, 192.0, 112.0, 24.0);
 		((Stimulsoft.Report.Dialogs.StiReportControl)Label2).ForeColor = System.Drawing.Color.Black;
 		((Stimulsoft.Report.Components.StiComponent)Label2).Guid = "3cd7705b10674494b62299e0d651c957";
 		((Stimulsoft.Report.Dialogs.StiReportControl)Label2).Location = new System.Drawing.Point(0, 192);
 		((Stimulsoft.Report.StiBase)Label2).Name = "Label2";
-		((Stimulsoft.Report.Dialogs.StiReportControl)Label2).Size = new System.Drawing.Size(104, 24);
+		((Stimulsoft.Report.Dialogs.StiReportControl)Label2).Size = new System.Drawing.Size(112, 24);
 		// The label sits left of VlrCupomAte at y 192.
 		Label2.Text = "Total do Cupom Até:";
 		((Stimulsoft.Report.Dialogs.StiReportControl)Label2).Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);

@@ -1132,13 +1132,13 @@ namespace Reports
 			// LabelControl22
 			// 
 			this.LabelControl22.BackColor = System.Drawing.SystemColors.Control;
-			this.LabelControl22.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(16, 123, 136, 16);
+			this.LabelControl22.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(16, 123, 152, 16);
 			this.LabelControl22.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 			this.LabelControl22.ForeColor = System.Drawing.Color.Black;
 			this.LabelControl22.Guid = "238329a087a745d2b02a061024dc12db";
 			this.LabelControl22.Location = new System.Drawing.Point(16, 123);
 			this.LabelControl22.Name = "LabelControl22";
-			this.LabelControl22.Size = new System.Drawing.Size(136, 16);
+			this.LabelControl22.Size = new System.Drawing.Size(152, 16);
 			this.LabelControl22.Text = "(c) Exemplar Solus Report";
 			// 
 			// LabelControl6

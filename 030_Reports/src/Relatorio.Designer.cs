@@ -52,7 +52,7 @@ namespace Reports
             this.ButtonControl2.DialogResult = DialogResult.Cancel;
             this.ButtonControl2.Cancel = true;
             this.LabelControl5 = NewControl(new StiLabelControl(), "LabelControl5", "(c) DRABERIX Solus Report");
-            this.LabelControl5.ClientRectangle = new RectangleD(8, 104, 136, 16);
+            this.LabelControl5.ClientRectangle = new RectangleD(8, 104, 152, 16);
             this.Form1.Components.AddRange(new StiComponent[] {
                 this.LabelControl1, this.DtMovtoDe, this.LabelControl2, this.DtMovtoAte, this.ButtonControl1, this.ButtonControl2,
                 this.LabelControl5});

@@ -56,7 +56,7 @@ namespace Reports
                 this.LabelControl1, this.DtMovtoDe, this.LabelControl2, this.DtMovtoAte,
                 this.LabelControl3, this.PdvInicial, this.LabelControl4, this.PdvFinal});
             this.LabelControl5 = NewControl(new StiLabelControl(), "LabelControl5", "(c) DRABERIX Solus Report");
-            this.LabelControl5.ClientRectangle = new RectangleD(8, 184, 136, 16);
+            this.LabelControl5.ClientRectangle = new RectangleD(8, 184, 152, 16);
             this.ButtonControl1 = NewControl(new StiButtonControl(), "ButtonControl1", "&OK");
             this.ButtonControl1.ClientRectangle = new RectangleD(8, 152, 96, 24);
             this.ButtonControl1.DialogResult = DialogResult.OK;

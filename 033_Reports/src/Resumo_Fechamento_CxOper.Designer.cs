@@ -111,7 +111,7 @@ namespace Reports
             this.LabelControl1 = NewLabel("LabelControl1", "Data Movto. De:");
             this.LabelControl1.ClientRectangle = new RectangleD(56, 24, 88, 16);
             this.LabelControl2 = NewLabel("LabelControl2", "Data Movto. Até:");
-            this.LabelControl2.ClientRectangle = new RectangleD(56, 56, 88, 16);
+            this.LabelControl2.ClientRectangle = new RectangleD(56, 56, 96, 16);
             this.LabelControl3 = NewLabel("LabelControl3", "PDV De:");
             this.LabelControl3.ClientRectangle = new RectangleD(56, 88, 88, 16);
             this.LabelControl4 = NewLabel("LabelControl4", "PDV Até:");

@@ -213,11 +213,11 @@ namespace Reports
 			this.LabelControl4.Guid = null;
 			this.LabelControl5 = new Stimulsoft.Report.Dialogs.StiLabelControl();
 			this.LabelControl5.BackColor = System.Drawing.SystemColors.Control;
-			this.LabelControl5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 504D, 136D, 16D);
+			this.LabelControl5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 504D, 152D, 16D);
 			this.LabelControl5.ForeColor = System.Drawing.Color.Black;
 			this.LabelControl5.Location = new System.Drawing.Point(0, 504);
 			this.LabelControl5.Name = "LabelControl5";
-			this.LabelControl5.Size = new System.Drawing.Size(136, 16);
+			this.LabelControl5.Size = new System.Drawing.Size(152, 16);
 			this.LabelControl5.Text = "(c) DRABERIX Solus Report";
 			this.LabelControl5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 			this.LabelControl5.Guid = null;

@@ -151,11 +151,11 @@ namespace Reports
             this.LabelControl4.Guid = null;
             this.LabelControl5 = new StiLabelControl();
             this.LabelControl5.BackColor = System.Drawing.SystemColors.Control;
-            this.LabelControl5.ClientRectangle = new RectangleD(8.0, 496.0, 136.0, 16.0);
+            this.LabelControl5.ClientRectangle = new RectangleD(8.0, 496.0, 152.0, 16.0);
             this.LabelControl5.ForeColor = System.Drawing.Color.Black;
             this.LabelControl5.Location = new System.Drawing.Point(8, 496);
             this.LabelControl5.Name = "LabelControl5";
-            this.LabelControl5.Size = new System.Drawing.Size(136, 16);
+            this.LabelControl5.Size = new System.Drawing.Size(152, 16);
             this.LabelControl5.Text = "(c) DRABERIX Solus Report";
             this.LabelControl5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
             this.LabelControl5.Guid = null;

@@ -1272,8 +1272,8 @@ namespace Reports
 			this.LabelControl5.Guid = "d77757242d4f40928bfff363ab6fca03";
 			this.LabelControl5.Name = "LabelControl5";
 			this.LabelControl5.Location = new System.Drawing.Point(0, 448);
-			this.LabelControl5.Size = new System.Drawing.Size(136, 16);
-			this.LabelControl5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 448, 136, 16);
+			this.LabelControl5.Size = new System.Drawing.Size(152, 16);
+			this.LabelControl5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 448, 152, 16);
 			this.LabelControl5.Text = "(c) DRABERIX Solus Report";
 			this.LabelControl5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 			// 

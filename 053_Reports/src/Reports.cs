@@ -33,14 +33,14 @@ namespace Reports
             // ClientRectangle and Location/Size describe the same box and must stay equal. Editing
             // only one of them leaves the designer and the runtime placing the control
             // differently.
-            this.LabelControl5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8D, 464D, 136D, 16D);
+            this.LabelControl5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8D, 464D, 152D, 16D);
             this.LabelControl5.ForeColor = System.Drawing.Color.Black;
             // Each Guid identifies one component in the saved report and must be unique. Copying a
             // block without changing its Guid makes two components share an identity.
             this.LabelControl5.Guid = "18c8b4d6ee124c1cba660027bb0d481c";
             this.LabelControl5.Location = new System.Drawing.Point(8, 464);
             this.LabelControl5.Name = "LabelControl5";
-            this.LabelControl5.Size = new System.Drawing.Size(136, 16);
+            this.LabelControl5.Size = new System.Drawing.Size(152, 16);
             // This label is informational only; no handler reads it.
             this.LabelControl5.Text = "(c) DRABERIX Solus Report";
             this.LabelControl5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);			// 
@@ -329,24 +329,24 @@ namespace Reports
             // LabelControl10
             // 
             this.LabelControl10.BackColor = System.Drawing.SystemColors.Control;
-            this.LabelControl10.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(216D, 152D, 104D, 20D);
+            this.LabelControl10.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(216D, 152D, 112D, 20D);
             this.LabelControl10.ForeColor = System.Drawing.Color.Black;
             this.LabelControl10.Guid = "ef938c481ede4cc4b8a45b0157ea4496";
             this.LabelControl10.Location = new System.Drawing.Point(216, 152);
             this.LabelControl10.Name = "LabelControl10";
-            this.LabelControl10.Size = new System.Drawing.Size(104, 20);
+            this.LabelControl10.Size = new System.Drawing.Size(112, 20);
             this.LabelControl10.Text = "Cod. Subgrupo De :";
             this.LabelControl10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LabelControl10.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);			// 
             // LabelControl11
             // 
             this.LabelControl11.BackColor = System.Drawing.SystemColors.Control;
-            this.LabelControl11.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(216D, 176D, 104D, 20D);
+            this.LabelControl11.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(216D, 176D, 112D, 20D);
             this.LabelControl11.ForeColor = System.Drawing.Color.Black;
             this.LabelControl11.Guid = "d1021f279bc5498493ba19f5ef60c1dc";
             this.LabelControl11.Location = new System.Drawing.Point(216, 176);
             this.LabelControl11.Name = "LabelControl11";
-            this.LabelControl11.Size = new System.Drawing.Size(104, 20);
+            this.LabelControl11.Size = new System.Drawing.Size(112, 20);
             this.LabelControl11.Text = "Cod. Subgrupo Até :";
             this.LabelControl11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.LabelControl11.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);			// 

@@ -122,7 +122,7 @@ namespace Reports
             this.LabelControl5 = new StiLabelControl();
             this.LabelControl5.Name = "LabelControl5";
             this.LabelControl5.Location = new System.Drawing.Point(8, 464);
-            this.LabelControl5.Size = new System.Drawing.Size(136, 16);
+            this.LabelControl5.Size = new System.Drawing.Size(152, 16);
             this.LabelControl5.Text = "(c) DRABERIX Solus Report";
             this.ButtonControl1 = new StiButtonControl();
             this.ButtonControl1.Name = "ButtonControl1";

@@ -178,7 +178,7 @@ namespace Reports
             this.LabelControl1 = NewControl(new StiLabelControl(), "LabelControl1", "Gênero De:", this.GroupBoxControl1);
             this.LabelControl1.ClientRectangle = new RectangleD(8, 56, 88, 16);
             this.LabelControl3 = NewControl(new StiLabelControl(), "LabelControl3", "Data Venda De :", this.GroupBoxControl1);
-            this.LabelControl3.ClientRectangle = new RectangleD(8, 24, 88, 16);
+            this.LabelControl3.ClientRectangle = new RectangleD(8, 24, 96, 16);
             this.LabelControl4 = NewControl(new StiLabelControl(), "LabelControl4", "Até :", this.GroupBoxControl1);
             this.LabelControl4.ClientRectangle = new RectangleD(232, 24, 32, 16);
             this.LabelControl6 = NewControl(new StiLabelControl(), "LabelControl6", "Grupo De :", this.GroupBoxControl1);
@@ -217,12 +217,16 @@ namespace Reports
             this.lbAvailableColumns.ClientRectangle = new RectangleD(160, 16, 112, 128);
             this.btLeftAll = NewControl(new StiButtonControl(), "btLeftAll", null, null);
             this.btLeftAll.ClientRectangle = new RectangleD(128, 16, 24, 24);
+            this.btLeftAll.Image = StiImageConverter.StringToImage("iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAABGdBTUEAALGPC/xhBQAAAAlwSFlzAAAOvAAADrwBlbxySQAAAKdJREFUOE/Nz7ENwyAQhWFG8QiMQJnyypSUlJQpKSldpmQEj+ARGMEjeIPzcYkTnbCvSBP/yBLS+yRkc90gL/i+dmkb5wlAqodI27gGyowIjx5pG7eD+OyRtnHtvxpIE4GM6OL8QdrG7WAkEAuBRF+YGGmbyMUFPQHIK9q4ovNfpG0iGyqDIRC8F4G0TWR9fSHokbaJ+DUYD5G2iYbbOdK2P4R0fs+YDSyOw4GGUHX5AAAAAElFTkSuQmCC");
             this.btLeft = NewControl(new StiButtonControl(), "btLeft", null, null);
             this.btLeft.ClientRectangle = new RectangleD(128, 48, 24, 24);
+            this.btLeft.Image = StiImageConverter.StringToImage("iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAABGdBTUEAALGPC/xhBQAAAAlwSFlzAAAOvAAADrwBlbxySQAAAJJJREFUOE/Vj6ERwzAMRT1KRvAIhoGCgYaGgoWGhoGBHiEjZASPkBGywa+UNLxWrqDPpzuT905y/wOVHZ9vP1Fkys0WULluAL0MgVvmxRDQm1XOq8gFCLx9H7jlWWSuImeZtPZtEHhHFJnKAc8HQuwMKD61Ux6SRKbaH1B8bFeAjAHl3IRme0AZxoeB3wF5dpx7A5V/YsCUNo3JAAAAAElFTkSuQmCC");
             this.btRight = NewControl(new StiButtonControl(), "btRight", null, null);
             this.btRight.ClientRectangle = new RectangleD(128, 80, 24, 24);
+            this.btRight.Image = StiImageConverter.StringToImage("iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAABGdBTUEAALGPC/xhBQAAAAlwSFlzAAAOvAAADrwBlbxySQAAAJRJREFUOE9jGJygYMaD/1AmeQBkQEIHBYaADFhw4P//yLb75BmSMAFiwIQd//87VFwg3RCQ80GaC1b8/58wA2hIAYmGBDQ8+N+w4QNYs0HFh/8KERf+G0QsIN6QgIoH/wsWfIBrVvCYQJoLHIAGBAC9QZZmEHAoeAD2N1maQcAgA2g7uZpBAGQAlDkUwH8gJB8wMAAABSph4qQrOX0AAAAASUVORK5CYII=");
             this.btRightAll = NewControl(new StiButtonControl(), "btRightAll", null, null);
             this.btRightAll.ClientRectangle = new RectangleD(128, 112, 24, 24);
+            this.btRightAll.Image = StiImageConverter.StringToImage("iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAABGdBTUEAALGPC/xhBQAAAAlwSFlzAAAOvAAADrwBlbxySQAAAKpJREFUOE/djyESwjAQRXOUHiFHiERGFheJjKysYpCRlZFIJJIj9AbkCLnBJymdzzANK8DxYnbmvZnsqj/CTwnruEFypEbu1A4lR2oUb8D+eN+EkiMuPKNwBcwwv4WSI3XFGvgz4KYS+lcoOWLHhPGSl0APGV0/Q/dxCSVH7JDgY2bQ7QIDyRFTIltWbQWSI8an5bZWIDmiD+WHD4HkSI3WcYPkfgflfY9SD1TzwcUy0dssAAAAAElFTkSuQmCC");
             this.GroupBoxControl2 = NewControl(new StiGroupBoxControl(), "GroupBoxControl2", "Tipo de Ordem", null);
             this.GroupBoxControl2.ClientRectangle = new RectangleD(296, 152, 96, 72);
             this.rbDescending = NewControl(new StiRadioButtonControl(), "rbDescending", "Descendente", null);
@@ -240,7 +244,7 @@ namespace Reports
             this.lblPdvDe = NewControl(new StiLabelControl(), "lblPdvDe", "Pdv de:", null);
             this.lblPdvDe.ClientRectangle = new RectangleD(16, 328, 88, 16);
             this.lblPdvAte = NewControl(new StiLabelControl(), "lblPdvAte", "Pdv até:", null);
-            this.lblPdvAte.ClientRectangle = new RectangleD(240, 328, 36, 16);
+            this.lblPdvAte.ClientRectangle = new RectangleD(232, 328, 48, 16);
             this.txtPdvDe = NewControl(new StiTextBoxControl(), "txtPdvDe", "1", null);
             this.txtPdvDe.ClientRectangle = new RectangleD(112, 328, 112, 20);
             this.txtPdvAte = NewControl(new StiTextBoxControl(), "txtPdvAte", "199", null);

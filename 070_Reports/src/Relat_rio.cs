@@ -1454,12 +1454,12 @@ namespace Reports
 			// LabelControl5
 			// 
 			this.LabelControl5.BackColor = System.Drawing.SystemColors.Control;
-			this.LabelControl5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(16, 248, 136, 16);
+			this.LabelControl5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(16, 248, 152, 16);
 			this.LabelControl5.ForeColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(0)), ((int)(0)), ((int)(0)));
 			this.LabelControl5.Guid = "a1a5d3e76b574330907c1fa3439d7c78";
 			this.LabelControl5.Location = new System.Drawing.Point(16, 248);
 			this.LabelControl5.Name = "LabelControl5";
-			this.LabelControl5.Size = new System.Drawing.Size(136, 16);
+			this.LabelControl5.Size = new System.Drawing.Size(152, 16);
 			this.LabelControl5.Text = "(c) DRABERIX Solus Report";
 			this.LabelControl5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 			this.Form1.ExcelSheetValue = null;

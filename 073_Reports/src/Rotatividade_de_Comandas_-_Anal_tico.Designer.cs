@@ -160,7 +160,7 @@ namespace Reports
             this.GroupBoxControl1 = NewControl(new StiGroupBoxControl(), "GroupBoxControl1", "", null);
             this.GroupBoxControl1.ClientRectangle = new RectangleD(8, 8, 408, 208);
             this.LabelControl3 = NewControl(new StiLabelControl(), "LabelControl3", "Data Movimento De :", this.GroupBoxControl1);
-            this.LabelControl3.ClientRectangle = new RectangleD(8, 16, 112, 16);
+            this.LabelControl3.ClientRectangle = new RectangleD(8, 16, 120, 16);
             this.DataInicial = NewControl(new StiDateTimePickerControl(), "DataInicial", null, this.GroupBoxControl1);
             this.DataInicial.ClientRectangle = new RectangleD(128, 16, 104, 20);
             this.DataInicial.Format = DateTimePickerFormat.Short;

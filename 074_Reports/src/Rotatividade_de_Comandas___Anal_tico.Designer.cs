@@ -177,7 +177,7 @@ namespace Reports
             this.GroupBoxControl1 = NewControl(new StiGroupBoxControl(), "GroupBoxControl1", "");
             this.GroupBoxControl1.ClientRectangle = new RectangleD(8, 8, 408, 240);
             this.LabelControl3 = NewControl(new StiLabelControl(), "LabelControl3", "Data Movimento De :");
-            this.LabelControl3.ClientRectangle = new RectangleD(8, 16, 112, 16);
+            this.LabelControl3.ClientRectangle = new RectangleD(8, 16, 120, 16);
             this.LabelControl4 = NewControl(new StiLabelControl(), "LabelControl4", "Até :");
             this.LabelControl4.ClientRectangle = new RectangleD(240, 16, 32, 16);
             this.LabelControl1 = NewControl(new StiLabelControl(), "LabelControl1", "Comanda De :");

@@ -180,12 +180,12 @@ namespace Reports
             // 
             this.LabelControl3 = new Stimulsoft.Report.Dialogs.StiLabelControl();
             this.LabelControl3.BackColor = System.Drawing.SystemColors.Control;
-            this.LabelControl3.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(16, 16, 112, 20);
+            this.LabelControl3.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(16, 16, 120, 20);
             this.LabelControl3.ForeColor = System.Drawing.Color.Black;
             this.LabelControl3.Guid = "850648c3bf634a969a78dda9938807a7";
             this.LabelControl3.Location = new System.Drawing.Point(16, 16);
             this.LabelControl3.Name = "LabelControl3";
-            this.LabelControl3.Size = new System.Drawing.Size(112, 20);
+            this.LabelControl3.Size = new System.Drawing.Size(120, 20);
             this.LabelControl3.Text = "Data Movimento De :";
             this.LabelControl3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             // 
@@ -271,11 +271,11 @@ namespace Reports
             // 
             this.DataInicial = new Stimulsoft.Report.Dialogs.StiDateTimePickerControl();
             this.DataInicial.BackColor = System.Drawing.SystemColors.Window;
-            this.DataInicial.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(128, 16, 96, 20);
+            this.DataInicial.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(136, 16, 96, 20);
             this.DataInicial.ForeColor = System.Drawing.Color.Black;
             this.DataInicial.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.DataInicial.Guid = "8791be2feaca432d94739e1652e13517";
-            this.DataInicial.Location = new System.Drawing.Point(128, 16);
+            this.DataInicial.Location = new System.Drawing.Point(136, 16);
             // The date pickers stop at 1753-01-01, the lowest value of the SQL Server datetime
             // type. A date passed to the query cannot fall below what the database column accepts.
             this.DataInicial.MaxDate = new System.DateTime(9998, 12, 31, 0, 0, 0, 0);
@@ -602,12 +602,12 @@ namespace Reports
             // 
             this.LabelControl5 = new Stimulsoft.Report.Dialogs.StiLabelControl();
             this.LabelControl5.BackColor = System.Drawing.SystemColors.Control;
-            this.LabelControl5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(16, 264, 120, 16);
+            this.LabelControl5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(16, 264, 152, 16);
             this.LabelControl5.ForeColor = System.Drawing.Color.Black;
             this.LabelControl5.Guid = "ef0066846e5446d7984e5a1307f8c98e";
             this.LabelControl5.Location = new System.Drawing.Point(16, 264);
             this.LabelControl5.Name = "LabelControl5";
-            this.LabelControl5.Size = new System.Drawing.Size(120, 16);
+            this.LabelControl5.Size = new System.Drawing.Size(152, 16);
             this.LabelControl5.Text = "(c) DRABERIX Solus Report";
             this.LabelControl5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.Form1.ExcelSheetValue = null;

@@ -317,11 +317,11 @@ namespace Reports
             LabelControl6.Guid = null;
             LabelControl7 = new Stimulsoft.Report.Dialogs.StiLabelControl();
             LabelControl7.BackColor = System.Drawing.SystemColors.Control;
-            LabelControl7.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 368, 136, 16);
+            LabelControl7.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 368, 152, 16);
             LabelControl7.ForeColor = System.Drawing.Color.Black;
             LabelControl7.Location = new System.Drawing.Point(8, 368);
             LabelControl7.Name = "LabelControl7";
-            LabelControl7.Size = new System.Drawing.Size(136, 16);
+            LabelControl7.Size = new System.Drawing.Size(152, 16);
             LabelControl7.Text = "(c) DRABERIX Solus Report";
             LabelControl7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
             LabelControl7.Guid = null;
