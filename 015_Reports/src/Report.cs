@@ -63,6 +63,7 @@ namespace Reports
         public Stimulsoft.Report.Print.StiPrinterSettings Report_PrinterSettings;
         public Report.FinanceiroDataSource Financeiro;
         public Report.LstPlanoContasDataSource LstPlanoContas;
+        public Report.LstFornDataSource LstForn;
         public Report.EmpresaDataSource Empresa;
 
         public Report()
@@ -171,6 +172,7 @@ namespace Reports
         {
             this.Empresa = new Report.EmpresaDataSource();
             this.LstPlanoContas = new Report.LstPlanoContasDataSource();
+            this.LstForn = new Report.LstFornDataSource();
             this.Financeiro = new Report.FinanceiroDataSource();
 
             //
@@ -464,10 +466,10 @@ namespace Reports
             // 
             this.DataInicial = new Stimulsoft.Report.Dialogs.StiDateTimePickerControl();
             this.DataInicial.BackColor = System.Drawing.SystemColors.Window;
-            this.DataInicial.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(104, 16, 96, 20);
+            this.DataInicial.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(112, 16, 96, 20);
             this.DataInicial.ForeColor = System.Drawing.Color.Black;
             this.DataInicial.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.DataInicial.Location = new System.Drawing.Point(104, 16);
+            this.DataInicial.Location = new System.Drawing.Point(112, 16);
             this.DataInicial.MaxDate = System.DateTime.Parse("9998-12-31T00:00:00.0000000");
             this.DataInicial.MinDate = System.DateTime.Parse("1753-01-01T00:00:00.0000000");
             this.DataInicial.Name = "DataInicial";
@@ -480,10 +482,10 @@ namespace Reports
             // 
             this.DataFinal = new Stimulsoft.Report.Dialogs.StiDateTimePickerControl();
             this.DataFinal.BackColor = System.Drawing.SystemColors.Window;
-            this.DataFinal.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(104, 48, 96, 20);
+            this.DataFinal.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(112, 48, 96, 20);
             this.DataFinal.ForeColor = System.Drawing.Color.Black;
             this.DataFinal.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.DataFinal.Location = new System.Drawing.Point(104, 48);
+            this.DataFinal.Location = new System.Drawing.Point(112, 48);
             this.DataFinal.MaxDate = System.DateTime.Parse("9998-12-31T00:00:00.0000000");
             this.DataFinal.MinDate = System.DateTime.Parse("1753-01-01T00:00:00.0000000");
             this.DataFinal.Name = "DataFinal";
@@ -702,11 +704,11 @@ namespace Reports
             // 
             this.LabelControl1 = new Stimulsoft.Report.Dialogs.StiLabelControl();
             this.LabelControl1.BackColor = System.Drawing.SystemColors.Control;
-            this.LabelControl1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 16, 96, 24);
+            this.LabelControl1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 16, 104, 24);
             this.LabelControl1.ForeColor = System.Drawing.Color.Black;
             this.LabelControl1.Location = new System.Drawing.Point(8, 16);
             this.LabelControl1.Name = "LabelControl1";
-            this.LabelControl1.Size = new System.Drawing.Size(96, 24);
+            this.LabelControl1.Size = new System.Drawing.Size(104, 24);
             this.LabelControl1.Text = "Data Vcto. Inicial :";
             this.LabelControl1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.LabelControl1.Guid = null;
@@ -715,11 +717,11 @@ namespace Reports
             // 
             this.LabelControl2 = new Stimulsoft.Report.Dialogs.StiLabelControl();
             this.LabelControl2.BackColor = System.Drawing.SystemColors.Control;
-            this.LabelControl2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 48, 88, 24);
+            this.LabelControl2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 48, 96, 24);
             this.LabelControl2.ForeColor = System.Drawing.Color.Black;
             this.LabelControl2.Location = new System.Drawing.Point(8, 48);
             this.LabelControl2.Name = "LabelControl2";
-            this.LabelControl2.Size = new System.Drawing.Size(88, 24);
+            this.LabelControl2.Size = new System.Drawing.Size(96, 24);
             this.LabelControl2.Text = "Data Vcto. Final : ";
             this.LabelControl2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.LabelControl2.Guid = null;
@@ -780,11 +782,11 @@ namespace Reports
             // 
             this.LabelControl7 = new Stimulsoft.Report.Dialogs.StiLabelControl();
             this.LabelControl7.BackColor = System.Drawing.SystemColors.Control;
-            this.LabelControl7.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 416, 136, 16);
+            this.LabelControl7.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 416, 152, 16);
             this.LabelControl7.ForeColor = System.Drawing.Color.Black;
             this.LabelControl7.Location = new System.Drawing.Point(8, 416);
             this.LabelControl7.Name = "LabelControl7";
-            this.LabelControl7.Size = new System.Drawing.Size(136, 16);
+            this.LabelControl7.Size = new System.Drawing.Size(152, 16);
             this.LabelControl7.Text = "(c) DRABERIX Solus Report";
             this.LabelControl7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.LabelControl7.Guid = null;
@@ -971,6 +973,10 @@ namespace Reports
                                                                                                       new Stimulsoft.Report.Dictionary.StiDataColumn("IDCENTROCUSTO", "IDCENTROCUSTO", "IDCENTROCUSTO", typeof(int)),
                                                                                                       new Stimulsoft.Report.Dictionary.StiDataColumn("DESCRICAO", "DESCRICAO", "DESCRICAO", typeof(string))});
             this.DataSources.Add(this.LstPlanoContas);
+            this.LstForn.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
+                                                                                               new Stimulsoft.Report.Dictionary.StiDataColumn("CODFORN", "CODFORN", "CODFORN", typeof(int)),
+                                                                                               new Stimulsoft.Report.Dictionary.StiDataColumn("FANTASIA", "FANTASIA", "FANTASIA", typeof(string))});
+            this.DataSources.Add(this.LstForn);
             this.Empresa.Columns.AddRange(new Stimulsoft.Report.Dictionary.StiDataColumn[] {
                                                                                                new Stimulsoft.Report.Dictionary.StiDataColumn("CODLOJA", "CODLOJA", "CODLOJA", typeof(string)),
                                                                                                new Stimulsoft.Report.Dictionary.StiDataColumn("FANTASIA", "FANTASIA", "FANTASIA", typeof(string))});
@@ -978,6 +984,7 @@ namespace Reports
             this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("LanveNexConnection", "LanveNexConnection", "Data Source=203.0.113.10;Initial Catalog=LanveNex;User ID=draberix;Password=<password>", false));
             this.Financeiro.Connecting += new System.EventHandler(this.GetFinanceiro_SqlCommand);
             this.LstPlanoContas.Connecting += new System.EventHandler(this.GetLstPlanoContas_SqlCommand);
+            this.LstForn.Connecting += new System.EventHandler(this.GetLstForn_SqlCommand);
             this.Empresa.Connecting += new System.EventHandler(this.GetEmpresa_SqlCommand);
 
         }
@@ -1033,6 +1040,29 @@ namespace Reports
             get
             {
                 return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["DESCRICAO"], typeof(string), true)));
+            }
+        }
+        }
+        public class LstFornDataSource : Stimulsoft.Report.Dictionary.StiSqlSource
+        {
+            public LstFornDataSource()
+                : 
+                    base("LanveNexConnection", "LstForn", "LstForn", "", true, false, 30)
+            {
+            }
+
+        public virtual int CODFORN
+        {
+            get
+            {
+                return ((int)(Stimulsoft.Report.StiReport.ChangeType(this["CODFORN"], typeof(int), true)));
+            }
+        }
+        public virtual string FANTASIA
+        {
+            get
+            {
+                return ((string)(Stimulsoft.Report.StiReport.ChangeType(this["FANTASIA"], typeof(string), true)));
             }
         }
         }
@@ -1117,6 +1147,20 @@ where
    inativo = 'N'
 order by
    descricao";
+        }
+
+        /// <summary>
+        /// Lists only active suppliers, sorted by fantasia, to fill both supplier lookups.
+        /// </summary>
+        public void GetLstForn_SqlCommand(object sender, System.EventArgs e)
+        {
+            this.LstForn.SqlCommand = @"select codforn, fantasia
+   from
+      cdfornecedor
+where 
+   inativo = 'N'
+order by
+   fantasia";
         }
 
         /// <summary>

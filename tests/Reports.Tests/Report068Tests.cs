@@ -1,6 +1,9 @@
 using System;
+using System.Linq;
+using System.Windows.Forms;
 using Kcms.Report;
 using Stimulsoft.Report;
+using Stimulsoft.Report.Dialogs;
 using Xunit;
 
 public partial class ReportsTests
@@ -37,5 +40,35 @@ public partial class ReportsTests
         // The sale's 10% commission discount (20,00 of 200,00) comes off its one payment method.
         Assert.Equal(new[] { "200,00" }, Printed(report, "Text12"));
         Assert.Equal(new[] { "180,00" }, Printed(report, "Text20"));
+    }
+
+    [Fact]
+    public void Report068LookupsListTheirRows()
+    {
+        Row("INSERT INTO CDCOLABORADORES (IDCDCOLABORADORES, NOME) VALUES (968901, 'VENDEDOR 068')", "DELETE FROM CDCOLABORADORES WHERE IDCDCOLABORADORES = 968901");
+        Row("INSERT INTO CDVENDEDORES (CODVENDEDOR, IDCDCOLABORADORES, INATIVO) VALUES (9689, 968901, 'N')", "DELETE FROM CDVENDEDORES WHERE CODVENDEDOR = 9689");
+        Row("INSERT INTO CDGENEROS (CODGENERO, DESCRICAO, INATIVO) VALUES (9689, 'GENERO 068', 'N')", "DELETE FROM CDGENEROS WHERE CODGENERO = 9689");
+        Row("INSERT INTO CDGRUPOS (CODGENERO, CODGRUPO, GRUPO, INATIVO) VALUES (9689, 9689, 'GRUPO 068', 'N')", "DELETE FROM CDGRUPOS WHERE CODGENERO = 9689");
+        Row("INSERT INTO CDSUBGRUPOS (CODGENERO, CODGRUPO, CODSUBGRUPO, DESCRICAO, INATIVO) VALUES (9689, 9689, 9689, 'SUBGRUPO 068', 'N')",
+            "DELETE FROM CDSUBGRUPOS WHERE CODGENERO = 9689");
+
+        // The dialog, shown as the report shows it, fills its lookups; it is cancelled once shown.
+        StiReport report = Reports.Load("PDV_Vda_Vend_FormasAnalit.dll", new string[0], new object[0]);
+        StiForm form = (StiForm)report.Pages["Form1"];
+        form.Report = report;
+        using (Timer timer = new Timer { Interval = 100 })
+        {
+            timer.Tick += delegate { timer.Stop(); form.DialogResult = DialogResult.Cancel; };
+            timer.Start();
+            form.ShowDialog();
+        }
+
+        foreach (string range in new[] { "Vendedor", "Genero", "Grupo", "SubGrupo" })
+            foreach (string lookup in new[] { "cmb" + range + "De", "cmb" + range + "Ate" })
+            {
+                StiLookUpBoxControl box = Control<StiLookUpBoxControl>(report, lookup);
+                Assert.Contains("9689 - " + range.ToUpper() + " 068", box.Items.Cast<object>().Select(Convert.ToString));
+                Assert.Contains(9689, box.Keys.Cast<object>().Select(Convert.ToInt32));
+            }
     }
 }
