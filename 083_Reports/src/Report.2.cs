@@ -128,11 +128,11 @@ namespace Reports
             // 
             LabelControl1 = new Stimulsoft.Report.Dialogs.StiLabelControl();
             LabelControl1.BackColor = System.Drawing.SystemColors.Control;
-            LabelControl1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8.0, 16.0, 111.0, 24.0);
+            LabelControl1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8.0, 16.0, 120.0, 24.0);
             LabelControl1.ForeColor = System.Drawing.Color.Black;
             LabelControl1.Location = new System.Drawing.Point(8, 16);
             LabelControl1.Name = "LabelControl1";
-            LabelControl1.Size = new System.Drawing.Size(111, 24);
+            LabelControl1.Size = new System.Drawing.Size(120, 24);
             LabelControl1.Text = "Data Emissão Inicial :";
             LabelControl1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
             LabelControl1.Guid = null;
@@ -208,11 +208,11 @@ namespace Reports
             LabelControl7.BackColor = System.Drawing.SystemColors.Control;
             // This label sits at y 400, below the buttons at y 368, so it marks the bottom of the
             // dialog layout.
-            LabelControl7.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8.0, 400.0, 136.0, 16.0);
+            LabelControl7.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8.0, 400.0, 152.0, 16.0);
             LabelControl7.ForeColor = System.Drawing.Color.Black;
             LabelControl7.Location = new System.Drawing.Point(8, 400);
             LabelControl7.Name = "LabelControl7";
-            LabelControl7.Size = new System.Drawing.Size(136, 16);
+            LabelControl7.Size = new System.Drawing.Size(152, 16);
             LabelControl7.Text = "(c) DRABERIX Solus Report";
             LabelControl7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
             LabelControl7.Guid = null;
@@ -291,12 +291,12 @@ namespace Reports
             // 
             LabelControl12 = new Stimulsoft.Report.Dialogs.StiLabelControl();
             LabelControl12.BackColor = System.Drawing.SystemColors.Control;
-            LabelControl12.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8.0, 336.0, 112.0, 24.0);
+            LabelControl12.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8.0, 336.0, 120.0, 24.0);
             LabelControl12.ForeColor = System.Drawing.Color.Black;
             LabelControl12.Guid = "a4ccb0452ce24727a4bf97749ac69f9c";
             LabelControl12.Location = new System.Drawing.Point(8, 336);
             LabelControl12.Name = "LabelControl12";
-            LabelControl12.Size = new System.Drawing.Size(112, 24);
+            LabelControl12.Size = new System.Drawing.Size(120, 24);
             LabelControl12.Text = "Cód Situação Título :";
             LabelControl12.Font = new System.Drawing.Font("Microsoft Sans Serif", 8f);
             // 

@@ -96,10 +96,10 @@ namespace Reports
             this.Form1.Text = "Informe os Critérios";
             this.Form1.Size = new System.Drawing.Size(240, 456);
             this.DataInicial = Named(new StiDateTimePickerControl(), "DataInicial");
-            this.DataInicial.ClientRectangle = new RectangleD(120, 16, 96, 20);
+            this.DataInicial.ClientRectangle = new RectangleD(128, 16, 96, 20);
             this.DataInicial.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.DataFinal = Named(new StiDateTimePickerControl(), "DataFinal");
-            this.DataFinal.ClientRectangle = new RectangleD(120, 48, 96, 20);
+            this.DataFinal.ClientRectangle = new RectangleD(128, 48, 96, 20);
             this.DataFinal.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.ClienteDe = Named(new StiTextBoxControl(), "ClienteDe");
             this.ClienteDe.ClientRectangle = new RectangleD(120, 88, 96, 20);

@@ -604,7 +604,16 @@ namespace Reports
         /// </summary>
         public void ButtonControl1_Click(object sender, System.EventArgs e)
         {
-            Dictionary.Connect();
+            try
+            {
+                Dictionary.Connect();
+            }
+            catch (System.ArgumentException ex)
+            {
+                // An operator not in the list: say so and keep the dialog open to correct it.
+                Kcms.Dialog.Msg.Warning(ex.Message);
+                Form1.DialogResult = System.Windows.Forms.DialogResult.None;
+            }
         }
 
         /// <summary>

@@ -1,6 +1,10 @@
 using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Kcms.Report;
 using Stimulsoft.Report;
+using Stimulsoft.Report.Dialogs;
 using Xunit;
 
 public partial class ReportsTests
@@ -36,5 +40,49 @@ public partial class ReportsTests
         Assert.Equal(new[] { "155,50", "20,00" }, Printed(report, "Text3"));
         Assert.Equal(new[] { "175,50" }, Printed(report, "SystemText2"));
         Assert.Equal(new[] { "120,00", "55,50" }, Printed(report, "Text35"));
+    }
+
+    [Fact]
+    public void Report083SaysTheOperatorIsInvalidAndKeepsItsDialogOpen()
+    {
+        StiReport report = Reports.Load("Fin_Titulos_Emitidos.dll", new string[0], new object[0]);
+        Set(report, "Operando", "x");
+        StiForm form = (StiForm)report.Pages["Form1"];
+        form.Report = report;
+        Type messageBox = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic);
+        string message = null;
+        bool stillOpen = false;
+        int step = 0;
+        // OK is pressed on the shown dialog, its message box is read and closed, then the dialog must still be open.
+        using (Timer timer = new Timer { Interval = 100 })
+        {
+            timer.Tick += delegate
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == messageBox && f.Visible);
+                Form window = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType() == typeof(Form) && f.Visible);
+                if (step == 0 && window != null)
+                {
+                    step = 1;
+                    window.BeginInvoke(new Action(() => ((Button)window.AcceptButton).PerformClick()));
+                }
+                else if (step == 1 && box != null)
+                {
+                    step = 2;
+                    message = (string)messageBox.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                    box.DialogResult = DialogResult.OK;
+                }
+                else if (step == 2 && box == null)
+                {
+                    timer.Stop();
+                    stillOpen = window != null;
+                    form.DialogResult = DialogResult.Cancel;
+                }
+            };
+            timer.Start();
+            form.ShowDialog();
+        }
+
+        Assert.Equal("Operador inválido: x", message);
+        Assert.True(stillOpen);
     }
 }

@@ -12,7 +12,7 @@ namespace Stimulsoft.Report.Dialogs
 {
     public class StiForm : StiPage
     {
-        private DialogResult dialogResult;
+        internal DialogResult dialogResult;
 
         public string Text { get; set; }
         public Font Font { get; set; }
@@ -143,7 +143,16 @@ namespace Stimulsoft.Report.Dialogs
                 parent.Controls.Add(shown);
                 if (control is StiButtonControl button)
                 {
-                    shown.Click += (sender, e) => Run(control, () => button.InvokeClick(e));
+                    shown.Click += (sender, e) =>
+                    {
+                        // As in .NET, the button's result is the form's while its handler runs; a handler that sets it
+                        // back to None keeps the form open.
+                        var form = (StiForm)control.Page;
+                        form.dialogResult = button.DialogResult;
+                        Run(control, () => button.InvokeClick(e));
+                        if (form.DialogResult != DialogResult.None && window.DialogResult == DialogResult.None)
+                            window.DialogResult = form.DialogResult;
+                    };
                     if (button.Cancel)
                         window.CancelButton = (Button)shown;
                     if (button.DialogResult == DialogResult.OK)

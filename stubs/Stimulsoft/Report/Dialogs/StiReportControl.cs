@@ -87,7 +87,8 @@ namespace Stimulsoft.Report.Dialogs
         public bool Cancel { get; set; }
         public Image Image { get; set; }
 
-        internal override Control CreateWindow() => new Button { DialogResult = DialogResult, Image = Image, ImageAlign = ContentAlignment.MiddleLeft };
+        // The form takes the button's result after its Click handler (StiFormDialog), not before it as Mono's Button does.
+        internal override Control CreateWindow() => new Button { Image = Image, ImageAlign = ContentAlignment.MiddleLeft };
 
         internal override void PullFromWindow() { }
     }
