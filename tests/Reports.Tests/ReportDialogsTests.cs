@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -31,8 +32,8 @@ public class ReportDialogsTests
 
     /// <summary>
     /// Each dialog the report shows before its preview, shown as the Relatórios menu shows it, must be usable:
-    /// a title, every control at least 10 px high, every label with a text, and no two controls of the same
-    /// form or group box overlapping. A report without a dialog passes.
+    /// a title, every control at least 10 px high, every label with a text no wider than the label, every button
+    /// with a text or an image, and no two controls of the same form or group box overlapping. A report without a dialog passes.
     /// </summary>
     [Theory]
     [MemberData(nameof(ReportDlls))]
@@ -74,11 +75,21 @@ public class ReportDialogsTests
                 yield return name + ": less than 10 px high";
             if (control is Label && string.IsNullOrEmpty(control.Text))
                 yield return name + ": label with no text";
+            if (control is Label && TextWidth(control) > control.Width)
+                yield return name + ": text wider than the label";
+            if (control is Button && string.IsNullOrEmpty(control.Text) && ((Button)control).Image == null)
+                yield return name + ": button with neither text nor image";
             foreach (Control other in controls.Skip(controls.IndexOf(control) + 1).Where(other => other.Bounds.IntersectsWith(control.Bounds)))
                 yield return name + ": overlaps " + other.GetType().Name + " at " + other.Bounds + " \"" + other.Text + "\"";
             if (control is GroupBox)
                 foreach (string fault in Faults(form, control))
                     yield return fault;
         }
+    }
+
+    private static float TextWidth(Control control)
+    {
+        using (Graphics graphics = control.CreateGraphics())
+            return graphics.MeasureString(control.Text, control.Font).Width;
     }
 }
