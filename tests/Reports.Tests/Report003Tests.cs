@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Kcms.Report;
 using Stimulsoft.Report;
 using Xunit;
@@ -63,5 +64,21 @@ public partial class ReportsTests
 
         Assert.Equal(new[] { "43,00" }, Printed(report, "Text20"));
         Assert.Equal(new[] { "-43,00" }, Printed(report, "Text46"));
+    }
+
+    [Fact]
+    public void Report003ExtratoContaAssinadaPrintsZeroCreditsForACustomerWithNoneInThePeriod()
+    {
+        Row("INSERT INTO CDCLIENTES (CODCLI, RAZAOSOCIAL, FANTASIA, SALDO_CONTA_ASSINADA) VALUES (9034, 'CLIENTE 003 C', 'FANTASIA 003 C', 0)",
+            "DELETE FROM CDCLIENTES WHERE CODCLI = 9034");
+
+        StiReport report = Reports.Load("Fin_ExtratoCliente_ContaAssinada.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2031, 9, 10));
+        Set(report, "DataFinal", new DateTime(2031, 9, 10));
+        Set(report, "CodCliDe", "9034");
+        Ok(report, "ButtonControl1");
+
+        // The customer has no credit (nor debit) in the period: the credits' sum over no rows, in Text37's own format.
+        Assert.Equal(0m, decimal.Parse(Printed(report, "Text37").Single()));
     }
 }

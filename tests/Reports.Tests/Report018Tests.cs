@@ -29,4 +29,23 @@ public partial class ReportsTests
         // The rates page was not asked for.
         Assert.Empty(Printed(report, "Text48"));
     }
+
+    [Fact]
+    public void Report018MapaResumoPrintsARateNamedWithALetterOnTheRatesPage()
+    {
+        Row("INSERT INTO EXP_PDV_RZ (ID_PDV_RZ, DATA_MOVTO, COD_PDV, NUM_SERIE_ECF, VLR_GT_INICIO, VLR_GT_FINAL, VLR_ICMS_CANC, VLR_ICMS_DESCONTO) VALUES " +
+            "(918011, '2031-08-21', 18, 'ECF918C', 1000, 1100, 0, 0)", "DELETE FROM EXP_PDV_RZ WHERE ID_PDV_RZ = 918011");
+        Row("INSERT INTO EXP_PDV_RZ_CONTADOR (ID_PDV_RZ, CRZ, CRO, COO_INICIO, COO_FINAL) VALUES (918011, 1, 1, 1, 10)",
+            "DELETE FROM EXP_PDV_RZ_CONTADOR WHERE ID_PDV_RZ = 918011");
+        Row("INSERT INTO EXP_PDV_RZ_TOTALIZADOR (ID_PDV_RZ, COD_TOT_PARCIAL, NOME, BASE_CALCULO, VALOR) VALUES (918011, '01T1800', 'T1800', 100, 18)",
+            "DELETE FROM EXP_PDV_RZ_TOTALIZADOR WHERE ID_PDV_RZ = 918011");
+
+        StiReport report = Reports.Load("PDV_MapaResumoECF_RZ.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2031, 8, 21));
+        Set(report, "DataFinal", new DateTime(2031, 8, 21));
+        Control<StiCheckBoxControl>(report, "CheckBoxControl2").Checked = true;
+        Ok(report, "ButtonControl1");
+
+        Assert.Contains("T18,00", Printed(report, "CrossTab1_Sum1"));
+    }
 }

@@ -62,4 +62,28 @@ public partial class ReportsTests
         Assert.Contains("Total R$   29,00", lines);
         Assert.Contains("DINHEIRO 024   29,00", lines);
     }
+
+    [Fact]
+    public void Report024ConsultaCupomPrintsEachPaymentOnItsOwnLineAboveTheApproximateTaxes()
+    {
+        Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO) VALUES ('T024D', 'PRODUTO 024 D')", "DELETE FROM CDPRODUTOS WHERE CODBARRA = 'T024D'");
+        Row("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO) VALUES (9242, 'DINHEIRO 024 B'), (9243, 'CARTAO 024')", "DELETE FROM CDFORMAPGTO WHERE CODFORMA IN (9242, 9243)");
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, COO, CODMOVIMENTO, MODELO_DOC, DTEMISSAO, CANCELADO, VLRCOMPRA, VLRDESC, VLRACRES, VLRTOTAL, TOTIMPOSTOCF) VALUES " +
+            "(924021, 24, 92421, 100, '65', '2031-07-12', 'N', 50, 0, 0, 50, 9.15)",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV = 924021");
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, CANCELADO, QTDE, PRECOVENDA, TOTALITEM, VLRDESC, VLRACRES) VALUES (924021, 'T024D', 'N', 5, 10, 50, 0, 0)",
+            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV = 924021");
+        Row("INSERT INTO VDAFORMAPGTO (IDVDAPDV, CODFORMA, VLRFORMAPGTO) VALUES (924021, 9242, 20), (924021, 9243, 30)",
+            "DELETE FROM VDAFORMAPGTO WHERE IDVDAPDV = 924021");
+
+        StiReport report = Reports.Load("PDV_ConsultaCupom_Reimpressao.dll", new string[0], new object[0]);
+        Set(report, "DataEmissao", new DateTime(2031, 7, 12));
+        Set(report, "CodPdv", "24");
+        Set(report, "CodCupom", "92421");
+        Ok(report, "ButtonControl1");
+
+        string[] lines = StiPreviewForm.PageText(report.RenderedPages[0]).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        int dinheiro = Array.IndexOf(lines, "DINHEIRO 024 B   20,00");
+        Assert.Equal(new[] { "CARTAO 024   30,00", "Vlr. aprox. trib. do cupom R$ (conforme Lei Fed. 12.741/2012)   9,15" }, lines.Skip(dinheiro + 1).Take(2));
+    }
 }

@@ -1,6 +1,7 @@
 using System;
 using Kcms.Report;
 using Stimulsoft.Report;
+using Stimulsoft.Report.Engine;
 using Xunit;
 
 public partial class ReportsTests
@@ -39,5 +40,31 @@ public partial class ReportsTests
         // The received titles' block stands beyond the right edge of page 2: it is not printed.
         Assert.Empty(Printed(report, "Text37"));
         Assert.Empty(Printed(report, "Text466"));
+    }
+
+    [Fact]
+    public void Report081TitulosPagosPrintsAPaymentFormsTotalsOnOneLineOfTheSummaryPage()
+    {
+        Row("INSERT INTO CDFORNECEDOR (CODFORN, RAZAOSOCIAL) VALUES (981011, 'FORNECEDOR 081 B')", "DELETE FROM CDFORNECEDOR WHERE CODFORN = 981011");
+        Row("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO) VALUES (9812, 'BOLETO 081')", "DELETE FROM CDFORMAPGTO WHERE CODFORMA = 9812");
+        Row("INSERT INTO CDOPERACAOFIN (CODOPERACAO, DESCRICAO) VALUES (9812, 'OPERACAO 081 B')", "DELETE FROM CDOPERACAOFIN WHERE CODOPERACAO = 9812");
+        Row("INSERT INTO LANC_FIN (IDLANCFIN, CODFORN, CODFORMA, CODOPERACAO, DTEMISSAO, DTVENC, DTPGTO, NRTITULO, STATUS, TIPOTRANS, VLRTITULO, VLRJUROS, VLRPAGO) VALUES " +
+            "(981011, 981011, 9812, 9812, '2081-04-01', '2081-04-10', '2081-04-10', '081-11', 'BT', 'D', 100, 2, 102)",
+            "DELETE FROM LANC_FIN WHERE IDLANCFIN = 981011");
+
+        StiReport report = Reports.Load("Titulos_Pagos.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2081, 4, 10));
+        Set(report, "DataFinal", new DateTime(2081, 4, 10));
+        Set(report, "CodFornDe", "981011");
+        Set(report, "CodFornAte", "981011");
+        Set(report, "FormaDe", "9812");
+        Set(report, "FormaAte", "9812");
+        Set(report, "OpeFinDe", "9812");
+        Set(report, "OpeFinAte", "9812");
+        Ok(report, "ButtonControl1");
+
+        // The paid total stands 0.08 higher than the form's name and title total.
+        string[] lines = StiPreviewForm.PageText(report.RenderedPages[1]).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        Assert.Contains("BOLETO 081   100,00   102,00", lines);
     }
 }

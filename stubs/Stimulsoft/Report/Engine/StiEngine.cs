@@ -233,8 +233,17 @@ namespace Stimulsoft.Report.Engine
             var rows = RowsOf(band);
             foreach (var ended in endedTexts.Where(t => t.Value.Key == band).ToList())
                 endedTexts.Remove(ended.Key);
-            if (source == null || rows.Count == 0)
+            if (source == null)
                 return;
+            // A band with no rows still begins and ends its render: its totals print their sum over no rows.
+            if (rows.Count == 0)
+            {
+                band.InvokeBeginRender();
+                endingBand = band;
+                band.InvokeEndRender();
+                endingBand = null;
+                return;
+            }
             int line = report.Line;
             int groupCount = unit.Groups.Count;
             var keys = new object[groupCount];
@@ -464,9 +473,12 @@ namespace Stimulsoft.Report.Engine
                     return false;
                 if (SwitchedItselfOff(band))
                     return false;
-                bottom = y + band.Height;
+                // A data band inside this band grows it by its rows after the first: what stands below it moves down.
+                var nested = ((StiBand)band).Components.OfType<StiDataBand>().FirstOrDefault(d => d.Enabled && d.DataSource != null);
+                double grown = nested == null ? 0 : Math.Max(0, RowsOf(nested).Count - 1) * nested.Height;
+                bottom = y + band.Height + grown;
                 foreach (StiComponent child in ((StiBand)band).Components)
-                    PrintComponent(child, band.Left, y);
+                    PrintComponent(child, band.Left, y + (nested != null && child.Top >= nested.Top + nested.Height ? grown : 0));
                 copy.InvokeAfterPrint(copy, EventArgs.Empty);
                 y = bottom;
             }
@@ -582,8 +594,14 @@ namespace Stimulsoft.Report.Engine
                 foreach (var block in columnBlocks.Select(b => b.keys).Concat(columnTotal ? new object[][] { null } : new object[0][]))
                 {
                     var cells = data.Where(d => inRow(d.rowKeys) && (block == null || d.columnKeys.SequenceEqual(block))).ToList();
-                    for (int k = 0; k < summaries.Count && cells.Count > 0; k++)
-                        Cell(summaries[k], summaries[k].TextFormat.Format(cells.Sum(d => ToDecimal(d.values[k]))), x + k * cellWidth);
+                    // A cell with no rows prints the cross-tab's EmptyValue in its place; a summary holding text prints its
+                    // texts in place of a sum.
+                    for (int k = 0; k < summaries.Count; k++)
+                    {
+                        var texts = cells.Select(d => d.values[k]).OfType<string>().Distinct().ToList();
+                        Cell(summaries[k], cells.Count == 0 ? crossTab.EmptyValue ?? "" : texts.Count > 0 ? string.Join(" ", texts)
+                            : summaries[k].TextFormat.Format(cells.Sum(d => ToDecimal(d.values[k]))), x + k * cellWidth);
+                    }
                     x += blockWidth;
                 }
                 line += lineHeight;
