@@ -457,7 +457,67 @@ namespace Reports
                 control.Page = this.Form1;
                 control.Parent = this.Form1;
             }
+            // Each band its lines, each heading over the figures of its column, each label beside its value.
+            this.PageHeaderBand1.Height = 2.5;
+            this.GroupHeaderBand2.Height = 1;
+            this.GroupHeaderBand3.Height = 1;
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.DataBand1, this.GroupFooterBand1, this.GroupHeaderBand1,
+                this.GroupHeaderBandItens, this.DataBandItens, this.GroupFooterBand2 })
+                band.Height = 0.5;
+            OnLine(0.5, this.Text2, this.Text52, this.Text54, this.Text58, this.Text3, this.Text44,
+                this.Text23, this.Text24, this.Text25, this.Text26, this.Text27, this.Text28, this.Text29, this.Text34, this.Text47);
+            OnLine(1, this.Text15, this.Text8, this.Text9, this.Text10);
+            OnLine(1.5, this.Text36, this.Text12, this.Text19, this.Text35, this.Text39, this.Text41);
+            OnLine(2, this.Text38, this.Text18, this.Text20, this.Text37, this.Text40, this.Text46);
+            Column(14.5, this.Text13);
+            Column(2, this.Text8);
+            Column(3.2, this.Text9, this.Text12, this.Text18, this.Text33);
+            Column(10, this.Text10);
+            Column(6.4, this.Text19, this.Text20);
+            Column(9.6, this.Text35, this.Text37);
+            Column(12.8, this.Text39, this.Text40);
+            Column(16, this.Text41, this.Text46);
+            Column(17, this.Text6);
+            // The credits: date, value, payment form, time and PDV.
+            Column(3.8, this.Text43);
+            Column(5, this.Text54, this.Text17, this.Text4);
+            Column(7, this.Text58, this.Text21);
+            Column(11, this.Text3, this.Text42);
+            Column(13, this.Text44, this.Text45);
+            // The debit titles, and the items of their sales.
+            Column(1.6, this.Text24, this.Text50);
+            Column(3.4, this.Text25, this.Text61);
+            Column(4, this.Text11);
+            Column(5.2, this.Text26, this.Text62, this.Text30);
+            Column(6.8, this.Text27, this.Text63, this.Text31);
+            Column(8.4, this.Text28, this.Text64, this.Text32);
+            Column(10, this.Text29, this.Text65);
+            Column(10.6, this.Text34, this.Text67);
+            Column(17.4, this.Text47, this.Text68);
+            Column(0.4, this.Text53, this.Text51);
+            Column(3, this.Text55, this.Text71);
+            Column(8.6, this.Text56, this.Text72);
+            Column(10, this.Text57, this.Text73);
+            Column(10.8, this.Text59, this.Text74);
+            Column(12.4, this.Text60, this.Text75);
+            Column(14, this.Text66, this.Text76);
+            Column(15.6, this.Text69, this.Text77);
+            Column(17.2, this.Text70, this.Text78);
             this.InitializeComponent3();
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
     }
 }

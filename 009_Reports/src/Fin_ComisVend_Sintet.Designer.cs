@@ -128,8 +128,17 @@ namespace Reports
                 this.DataBand1, this.GroupFooterBand1, this.ColumnFooterBand1, this.VerticalLinePrimitive1, this.VerticalLinePrimitive2);
             this.EndRender += new EventHandler(this.Financeiro___Comissão_por_vendedorWordsToEnd__EndRender);
             // Each band a line of its own, and each title over the figures of its column.
-            foreach (StiBand band in new StiBand[] { this.PageHeaderBand1, this.HeaderBand1, this.GroupFooterBand1, this.ColumnFooterBand1 })
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.HeaderBand1, this.GroupFooterBand1, this.ColumnFooterBand1 })
                 band.Height = 0.5;
+            // The page header's lines: the title and the issue time, the salesperson range and the period, the note on the rate.
+            this.PageHeaderBand1.Height = 1.5;
+            this.Text27.Top = this.Text3.Top = 0.5;
+            this.Text17.Top = 1;
+            Column(15, this.Text13);
+            Column(8, this.Text3);
+            // The page footer: the mark, the store and the page number.
+            Column(3.2, this.Text1);
+            Column(17, this.Text6);
             Column(1.5, this.Text4, this.Text25, this.Text37);
             Column(8, this.Text10, this.Text9);
             Column(10, this.Text41, this.Text28, this.Text15);

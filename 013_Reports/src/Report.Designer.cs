@@ -134,13 +134,23 @@ namespace Reports
             // Each band a line of its own, and each heading over the figures of its column (the columns of
             // the grand totals that InitializeComponent2 places: the difference at 13, the markup at 15.2 and
             // the margin at 16.6, one row 0.2 from the footer's top).
-            foreach (StiBand band in new StiBand[] { this.ReportTitleBand1, this.GroupHeaderBand1, this.DataBand1, this.GroupFooterBand1, this.GroupFooterBand2 })
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.GroupHeaderBand1, this.DataBand1, this.GroupFooterBand1, this.GroupFooterBand2 })
                 band.Height = 0.5;
+            // The title band's lines: the title and the issue time, the two lines of criteria, the sort order.
+            this.ReportTitleBand1.Height = 2;
+            OnLine(0.5, this.Text3);
+            OnLine(1, this.Text4);
+            OnLine(1.5, this.Text45, this.Text46);
+            Column(15, this.Text2);
+            Column(2.2, this.Text46);
+            // The page footer: the mark, the store and the page number.
+            Column(3.2, this.Text25);
+            Column(17, this.Text26);
             this.GroupHeaderBand2.Height = 1;
             this.FooterBand1.Height = 0.6;
             OnLine(0.5, this.Text8, this.Text9, this.Text10, this.Text11, this.Text12, this.Text13, this.Text14);
             OnLine(0.2, this.Text27, this.Text29, this.Text30);
-            Column(1.5, this.Text15, this.Text20, this.Text41);
+            Column(1.5, this.Text5, this.Text39, this.Text15, this.Text20, this.Text41);
             Column(9, this.Text14, this.Text16, this.Text21, this.Text42, this.Text29);
             Column(11, this.Text13, this.Text17, this.Text22, this.Text43, this.Text30);
             Column(13, this.Text12, this.Text18, this.Text23, this.Text44);
