@@ -1047,7 +1047,63 @@ namespace Reports
             this.ResumoPeriodo_Watermark = new StiWatermark();
             this.Report_PrinterSettings = new StiPrinterSettings();
             this.PrinterSettings = this.Report_PrinterSettings;
+            // Each band its lines, each heading over the figures of its column, each label beside its value; the
+            // three summaries share their figures' columns.
+            this.PageHeaderBand1.Height = 1.5;
+            foreach (StiBand band in new StiBand[] { this.PageHeaderBand2, this.PageHeaderBand3, this.PageHeaderBand4, this.GHClientes, this.GHDtMovto,
+                this.GroupHeaderBand2, this.HeaderBand1 })
+                band.Height = 1;
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.PageFooterBand2, this.PageFooterBand3, this.PageFooterBand4, this.DBClientes,
+                this.GFClientes, this.GFCategoria, this.GFEvento, this.GFDtMovto, this.GroupFooterBand3, this.GroupFooterBand4, this.GroupFooterBand1, this.FooterBand1 })
+                band.Height = 0.5;
+            OnLine(0.5, this.Text27, this.Text32, this.Text26, this.Text73, this.Text78, this.Text74, this.Text120, this.Text122, this.Text121,
+                this.Text108, this.Text113, this.Text109, this.Text29, this.Text15, this.Text39, this.Text8, this.Text3, this.Text10, this.Text46,
+                this.Text17, this.Text14, this.Text58, this.Text59, this.Text60, this.Text61, this.Text62, this.Text63, this.Text64, this.Text65,
+                this.Text75, this.Text76, this.Text77, this.Text112, this.Text114, this.Text115, this.Text116, this.Text117,
+                this.Text81, this.Text82, this.Text83, this.Text84, this.Text85, this.Text86, this.Text87);
+            OnLine(1, this.Text28, this.Text31, this.Text34, this.Text30);
+            Column(15, this.Text13, this.Text70, this.Text118, this.Text104);
+            Column(1.2, this.Text32, this.Text78, this.Text122, this.Text113);
+            Column(8, this.Text26, this.Text74, this.Text121, this.Text109, this.Text34);
+            Column(2.2, this.Text31, this.Text4);
+            Column(10.2, this.Text30);
+            Column(3.2, this.nomeFantasia, this.Text96, this.Text125, this.Text111);
+            // The customers' tabs, and the counts of the day under them.
+            Column(1.4, this.Text15, this.Text16);
+            Column(2.8, this.Text39, this.Text18, this.Text21);
+            Column(7.5, this.Text8, this.Text9, this.Text22);
+            Column(8.5, this.Text24, this.Text3, this.Text1);
+            Column(10, this.Text10, this.Text11);
+            Column(11.5, this.Text46, this.Text12, this.Text25);
+            Column(13, this.Text17, this.Text37, this.Text35);
+            Column(16, this.Text14, this.Text38);
+            Column(16.2, this.Text36);
+            Column(4.7, this.Text20);
+            Column(9.5, this.Text23);
+            // The summaries: event and category, then clients, tabs, women, men and their shares.
+            Column(4.5, this.Text59, this.Text51, this.Text76);
+            Column(9, this.Text60, this.Text52, this.Text40, this.Text48, this.Text77, this.Text127, this.Text135, this.Text82, this.Text88, this.Text98);
+            Column(10.6, this.Text61, this.Text53, this.Text41, this.Text49, this.Text112, this.Text128, this.Text136, this.Text83, this.Text89, this.Text99);
+            Column(12.2, this.Text62, this.Text54, this.Text42, this.Text66, this.Text114, this.Text130, this.Text137, this.Text84, this.Text90, this.Text100);
+            Column(13.8, this.Text63, this.Text55, this.Text43, this.Text67, this.Text115, this.Text131, this.Text138, this.Text85, this.Text91, this.Text101);
+            Column(15.4, this.Text64, this.Text56, this.Text44, this.Text68, this.Text116, this.Text132, this.Text139, this.Text86, this.Text92, this.Text102);
+            Column(17, this.Text6, this.Text94, this.Text123, this.Text106, this.Text65, this.Text57, this.Text45, this.Text69, this.Text117, this.Text133,
+                this.Text140, this.Text87, this.Text93, this.Text103);
             this.InitializeComponent5();
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
     }
 }

@@ -179,6 +179,28 @@ namespace Reports
 
             this.Clientes.Components.AddRange(new StiComponent[] {
                 this.PageHeaderBand1, this.PageFooterBand1, this.GHClientes, this.DBClientes, this.GFClientes, this.FooterBand1});
+            // Each heading over the figures of its column, the counts of the paying customers under their labels,
+            // the titles of the lines at their left.
+            OnLine(0.4, this.Text29, this.Text39, this.Text8, this.Text3, this.Text17, this.Text14, this.Text10, this.Text11,
+                this.Text50, this.Text43, this.Text45, this.Text42, this.Text47, this.Text49, this.Text51, this.Text53, this.Text55, this.Text57);
+            OnLine(0.8, this.Text27);
+            OnLine(1.2, this.Text26);
+            Column(15, this.Text13);
+            Column(3.2, this.nomeFantasia, this.Text33, this.Text31);
+            Column(17, this.Text6);
+            Column(1.4, this.Text39, this.Text18);
+            Column(6.6, this.Text8, this.Text9);
+            Column(7.6, this.Text3, this.Text1, this.Text23, this.Text34);
+            Column(9.2, this.Text17, this.Text37);
+            Column(12.2, this.Text14, this.Text38);
+            Column(15.2, this.Text10, this.Text2, this.Text24, this.Text22);
+            Column(17.2, this.Text11, this.Text4, this.Text28, this.Text25);
+            Column(5.4, this.Text20, this.Text32);
+            Column(9.8, this.Text30, this.Text35);
+            Column(4, this.Text40, this.Text43, this.Text15, this.Text51);
+            Column(8, this.Text44, this.Text45, this.Text16, this.Text53);
+            Column(12.5, this.Text41, this.Text42, this.Text54, this.Text55);
+            Column(15.5, this.Text46, this.Text47, this.Text56, this.Text57);
             this.Pages.AddRange(new StiPage[] { this.Form1, this.Clientes });
             SetPlace(this.Form1, this.Form1);
             SetPlace(this.Clientes, this.Clientes);
@@ -229,6 +251,20 @@ namespace Reports
             text.Name = name;
             text.GetValue += getValue;
             return text;
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private StiHorizontalLinePrimitive NewLine(string name)
