@@ -101,6 +101,30 @@ namespace Reports
             this.Text17_Sum = new StiSumDecimalFunctionService();
             this.Text38 = NewMoneyText("Text38", this.Text38__GetValue);
             this.Text38_Sum = new StiSumDecimalFunctionService();
+            // Each band its lines, each heading over the figures of its column, each label beside its value and
+            // the totals under the split and paid values.
+            this.ReportTitleBand1.Height = 1;
+            this.GroupHeaderBand2.Height = 1;
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.GroupHeaderBand1, this.DataBand1, this.GroupFooterBand2,
+                this.GroupFooterBand1, this.FooterBand1 })
+                band.Height = 0.5;
+            OnLine(0.5, this.Text2, this.Text22, this.Text23, this.Text35, this.Text15, this.Text29, this.Text32, this.Text30, this.Text28,
+                this.Text26, this.Text19);
+            Column(15, this.Text13);
+            Column(8, this.Text41);
+            Column(17, this.Text6);
+            Column(2.6, this.Text16, this.Text42);
+            Column(1.6, this.Text23, this.Text14);
+            Column(3.2, this.Text35, this.Text34);
+            Column(4.8, this.Text15, this.Text8);
+            Column(5.6, this.Text9);
+            Column(8.2, this.Text29, this.Text21);
+            Column(10.2, this.Text32, this.Text31);
+            Column(12.2, this.Text30, this.Text10);
+            Column(12.4, this.Text40, this.Text4, this.Text33);
+            Column(14.8, this.Text28, this.Text20);
+            Column(15.4, this.Text26, this.Text18, this.Text39, this.Text3, this.Text17);
+            Column(17.2, this.Text19, this.Text25, this.Text27, this.Text36, this.Text38);
             // The dialog: each code box sits beside its label, each lookup beside its code box, as
             // InitializeComponent2 places the last ones. The lookups list LstForn and LstPlanoContas
             // and hand their key to the code box.
@@ -137,6 +161,20 @@ namespace Reports
             StiText text = NewText(name, getValue);
             text.TextFormat = new StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
             return text;
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiDateTimePickerControl NewDatePicker(string name, int top)

@@ -220,7 +220,49 @@ namespace Reports
             this.Text11_Sum = new StiSumDecimalFunctionService();
             this.Text51_Count = new StiCountFunctionService();
             this.Text12_Count = new StiCountFunctionService();
+            // Each band its lines, each heading over the figures of its column (the period's sales and fee totals
+            // where InitializeComponent2 places them), each label beside its value.
+            this.PageHeaderBand1.Height = 1;
+            this.GroupHeaderBand1.Height = 1;
+            this.GroupFooterBand2.Height = 2.7;
+            this.FooterBand1.Height = 2.7;
+            this.PageFooterBand1.Height = 0.5;
+            this.DataBand1.Height = 0.5;
+            OnLine(0.5, this.Text9, this.Text3, this.Text64, this.Text16, this.Text18, this.Text1, this.Text22, this.Text25);
+            OnLine(0.2, this.Text14, this.Text45, this.Text51, this.Text44, this.Text36, this.Text27, this.Text20, this.Text12, this.Text4);
+            OnLine(0.7, this.Text28, this.Text29, this.Text2, this.Text37);
+            OnLine(1.2, this.Text33, this.Text30, this.Text41, this.Text38);
+            OnLine(1.7, this.Text34, this.Text31, this.Text42, this.Text39);
+            OnLine(2.2, this.Text35, this.Text32, this.Text43, this.Text40);
+            Column(15, this.Text13);
+            Column(3.2, this.Text19);
+            Column(2, this.Text8);
+            Column(2.8, this.Text45);
+            Column(2.4, this.Text29, this.Text30, this.Text31, this.Text32, this.Text37, this.Text38, this.Text39, this.Text40);
+            Column(5, this.Text51, this.Text12);
+            Column(0.8, this.Text48);
+            Column(6.4, this.Text64, this.Text63);
+            Column(7.6, this.Text16, this.Text46);
+            Column(9.4, this.Text23);
+            Column(10.4, this.Text18, this.Text21);
+            Column(12.6, this.Text1, this.Text17, this.Text44);
+            Column(14.8, this.Text22, this.Text24, this.Text36);
+            Column(17, this.Text6, this.Text25, this.Text26, this.Text27, this.Text4);
             this.InitializeComponent2();
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
     }
 }
