@@ -182,6 +182,22 @@ namespace Reports
 
             this.Page1.Components.AddRange(new StiComponent[] {
                 this.PageHeaderBand1, this.HeaderBand1, this.DataBand1, this.HeaderBand2, this.DataBand2, this.PageFooterBand1});
+            // Each band a line (the header a line per text, the totals' headings after a blank line), each heading
+            // over the figures of its column.
+            this.PageHeaderBand1.Height = 1.5;
+            this.HeaderBand2.Height = 1;
+            foreach (StiBand band in new StiBand[] { this.HeaderBand1, this.DataBand1, this.DataBand2, this.PageFooterBand1 })
+                band.Height = 0.5;
+            OnLine(0.5, this.Text3, this.Text19, this.Text20, this.Text21, this.Text22);
+            OnLine(1, this.Text4);
+            Column(13, this.Text2);
+            Column(2.4, this.Text6, this.Text13, this.Text20, this.Text24);
+            Column(4.6, this.Text7, this.Text14, this.Text21, this.Text25);
+            Column(7.6, this.Text8, this.Text15);
+            Column(9, this.Text9, this.Text16);
+            Column(11, this.Text10, this.Text17, this.Text22, this.Text26);
+            Column(13, this.Text11, this.Text18);
+            Column(17, this.Text28);
             this.Pages.AddRange(new StiPage[] { this.Form1, this.Page1 });
             SetPlace(this.Form1, this.Form1);
             SetPlace(this.Page1, this.Page1);
@@ -202,6 +218,20 @@ namespace Reports
             component.Name = name;
             component.Text = text;
             return component;
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static T NewBand<T>(T band, string name) where T : StiBand

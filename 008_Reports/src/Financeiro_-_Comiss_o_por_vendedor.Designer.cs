@@ -5,6 +5,7 @@ namespace Reports
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
+    using Stimulsoft.Report.Components.TextFormats;
     using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
@@ -65,6 +66,9 @@ namespace Reports
             this.Text8 = NewText("Text8", this.Text8__GetValue);
             this.Text11 = NewText("Text11", this.Text11__GetValue);
             this.Text20 = NewText("Text20", this.Text20__GetValue);
+            // The issue and payment dates without a time, as the other dates print.
+            this.Text19.TextFormat = new StiDateFormatService("d", " ");
+            this.Text20.TextFormat = new StiDateFormatService("d", " ");
             this.Text14 = NewText("Text14", this.Text14__GetValue);
             this.Text21 = NewText("Text21", this.Text21__GetValue);
             this.txtVlrComissao = NewText("txtVlrComissao", this.txtVlrComissao__GetValue);
@@ -96,6 +100,34 @@ namespace Reports
             this.Text23_Sum = new StiSumDecimalFunctionService();
             this.VerticalLinePrimitive1 = Named(new StiVerticalLinePrimitive(), "VerticalLinePrimitive1");
 
+            // Each band its lines, each heading over the figures of its column (COMISSÃO over its rate and value),
+            // each label beside its value and each total under its column.
+            this.PageHeaderBand1.Height = 1.5;
+            this.GroupHeaderBand1.Height = 1;
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.DataBand1, this.GroupFooterBand1, this.ColumnFooterBand1 })
+                band.Height = 0.5;
+            OnLine(0.5, this.Text27, this.Text3, this.Text9, this.Text31, this.Text4, this.Text10, this.Text17, this.Text12, this.Text36,
+                this.Text41, this.Text39, this.Text44, this.Text18, this.Text22);
+            OnLine(1, this.Text25);
+            Column(15, this.Text13);
+            Column(8, this.Text3);
+            Column(3.2, this.Text1);
+            Column(17, this.Text6);
+            Column(1.8, this.Text2);
+            Column(1.7, this.Text31, this.Text8);
+            Column(2.7, this.Text4, this.Text16);
+            Column(5.7, this.Text10, this.Text11);
+            Column(7.5, this.Text17, this.Text20);
+            Column(8.2, this.Text26);
+            Column(9.2, this.Text12, this.Text14, this.Text28);
+            Column(10.8, this.Text36, this.Text38);
+            Column(12.4, this.Text41, this.Text42);
+            Column(13.5, this.Text37);
+            Column(13.9, this.Text39, this.Text40);
+            Column(15.3, this.Text44, this.Text43, this.Text45, this.Text23);
+            Column(16.8, this.Text35, this.Text18, this.Text21);
+            Column(17.6, this.Text22, this.txtVlrComissao, this.Text29, this.Text30);
+
             // The dialog: InitializeComponent2 adds the period and salesperson boxes; OK connects the data.
             this.Form1 = Named(new StiForm(), "Form1");
             this.Form1.Text = "Informe os Critérios";
@@ -123,6 +155,20 @@ namespace Reports
         {
             component.Name = name;
             return component;
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

@@ -47,5 +47,8 @@ public partial class ReportsTests
         Assert.Equal(new[] { "12,00", "2,00" }, Printed(report, "Text29"));
         Assert.Equal(new[] { "14,00" }, Printed(report, "Text30"));
         Assert.Equal(new[] { "160,00" }, Printed(report, "Text23"));
+        // The issue and payment dates print without a time.
+        Assert.Equal("01/09/2031", Printed(report, "Text19")[0]);
+        Assert.Equal("10/09/2031", Printed(report, "Text20")[0]);
     }
 }
