@@ -97,7 +97,43 @@ namespace Reports
             this.Form1 = new StiForm { Name = "Form1", Text = "Informe os Critérios", Size = new System.Drawing.Size(368, 600) };
             this.DataDe = new StiDateTimePickerControl { Name = "DataDe", ClientRectangle = new RectangleD(40, 24, 128, 20), Format = System.Windows.Forms.DateTimePickerFormat.Short };
             this.DataAte = new StiDateTimePickerControl();
+            // Each band its lines, each label beside its value, each heading over the figures of its column.
+            this.ReportTitleBand1.Height = 2;
+            this.GroupHeaderBand3.Height = 1;
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.GroupHeaderBand1, this.GroupHeaderBand2, this.DataBand1,
+                this.GroupFooterBand1, this.GroupFooterBand2, this.GroupFooterBand3, this.FooterBand1 })
+                band.Height = 0.5;
+            OnLine(0.5, this.Text3, this.Text11, this.Text12, this.Text27, this.Text26, this.Text25, this.Text20);
+            OnLine(1, this.Text4);
+            OnLine(1.5, this.Text45, this.Text46);
+            Column(15, this.Text2);
+            Column(2.2, this.Text46);
+            Column(8, this.Text7);
+            Column(17, this.Text5);
+            Column(1.5, this.Text8, this.Text9, this.Text10);
+            Column(2.6, this.Text15, this.Text17, this.Text19);
+            Column(3, this.Text12, this.Text14);
+            Column(3.2, this.Text43);
+            Column(8.8, this.Text42);
+            Column(9, this.Text27, this.Text28);
+            Column(11, this.Text26, this.Text29, this.Text32, this.Text35, this.Text38, this.Text44);
+            Column(13.4, this.Text25, this.Text30, this.Text31, this.Text33, this.Text34);
+            Column(15.8, this.Text20, this.Text36, this.Text37, this.Text39, this.Text40);
             this.InitializeComponent2();
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

@@ -144,7 +144,41 @@ namespace Reports
             this.ButtonControl3.Cancel = true;
             this.GroupBoxControl1 = new StiGroupBoxControl();
 
+            // Each band its lines, each label beside its value, each heading over the figures of its column (the
+            // columns of the sibling report, 013).
+            this.ReportTitleBand1.Height = 2;
+            this.GroupHeaderBand1.Height = 1;
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.DataBand1, this.GroupFooterBand1, this.FooterBand1 })
+                band.Height = 0.5;
+            OnLine(0.5, this.Text3, this.Text8, this.Text9, this.Text10, this.Text11, this.Text12, this.Text13, this.Text14);
+            OnLine(1, this.Text4);
+            OnLine(1.5, this.Text45, this.Text46);
+            Column(15, this.Text2);
+            Column(2.2, this.Text46);
+            Column(3.2, this.Text25);
+            Column(17, this.Text26);
+            Column(1.5, this.Text5, this.Text15, this.Text20);
+            Column(9, this.Text14, this.Text16, this.Text21, this.Text29);
+            Column(11, this.Text13, this.Text17, this.Text22, this.Text30);
+            Column(13, this.Text12, this.Text18, this.Text23, this.Text31);
+            Column(15.2, this.Text10, this.Text34, this.Text32, this.Text36);
+            Column(16.6, this.Text11, this.Text33, this.Text28, this.Text37);
+            Column(18, this.Text9, this.Text35);
             this.InitializeComponent2();
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)
