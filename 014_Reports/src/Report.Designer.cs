@@ -43,6 +43,9 @@ namespace Reports
         public StiText Text29;
         public StiText Text10;
         public StiText Text46;
+        public StiText Text27;
+        public StiText Text22;
+        public StiText Text47;
         public StiDataBand DataBand1;
         public StiText Text17;
         public StiText Text19;
@@ -282,7 +285,12 @@ namespace Reports
             this.Text29 = NewText("Text29", "Custo");
             this.Text10 = NewText("Text10", "Venda");
             this.Text46 = NewText("Text46", "Part. %");
-            this.GroupHeaderBand1.Components.AddRange(new StiComponent[] { this.Text20, this.Text26, this.Text28, this.Text29, this.Text10, this.Text46 });
+            // The headings of the gênero's profit, margin and markup, as the family's (086) name them.
+            this.Text27 = NewText("Text27", "Marg.\r\nContr.");
+            this.Text22 = NewText("Text22", "Marg.\r\n%");
+            this.Text47 = NewText("Text47", "Mark\r\nDown%");
+            this.GroupHeaderBand1.Components.AddRange(new StiComponent[] { this.Text20, this.Text26, this.Text28, this.Text29, this.Text10, this.Text46,
+                this.Text27, this.Text22, this.Text47 });
 
             this.DataBand1 = NewBand(new StiDataBand(), "DataBand1");
             this.DataBand1.DataSourceName = "Produtos";
@@ -334,6 +342,23 @@ namespace Reports
 
             this.Page1.Components.AddRange(new StiComponent[] {
                 this.ReportTitleBand1, this.PageFooterBand1, this.GroupHeaderBand1, this.DataBand1, this.GroupFooterBand1, this.FooterBand1});
+            // Each band its lines, each heading over the figures of its column: the gênero's and the period's cost and
+            // sales under Custo and Venda, their profit, margin and markup under the last three headings.
+            this.ReportTitleBand1.Height = 1;
+            this.GroupHeaderBand1.Height = 1.5;
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.DataBand1, this.GroupFooterBand1, this.FooterBand1 })
+                band.Height = 0.5;
+            OnLine(0.5, this.Text34, this.Text26, this.Text28, this.Text29, this.Text10, this.Text46, this.Text27, this.Text22, this.Text47);
+            Column(13, this.Text5);
+            Column(17, this.Text6, this.Text47, this.Text24, this.Text32);
+            Column(1.2, this.Text19);
+            Column(3, this.Text12, this.Text33);
+            Column(6.5, this.Text28, this.Text16);
+            Column(8.3, this.Text29, this.Text18, this.Text8, this.Text15);
+            Column(10.1, this.Text10, this.Text2, this.Text9, this.Text21);
+            Column(11.9, this.Text46, this.Text51);
+            Column(13.5, this.Text27, this.Text3, this.Text25);
+            Column(15.3, this.Text22, this.Text53, this.Text31);
             this.Pages.AddRange(new StiPage[] { this.Form1, this.Page1 });
             SetPlace(this.Form1, this.Form1);
             SetPlace(this.Page1, this.Page1);
@@ -366,6 +391,20 @@ namespace Reports
             StiText component = NewText(name, text);
             component.TextFormat = new StiNumberFormatService(1, ",", 2, ".", 3, true, true, "");
             return component;
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static T NewBand<T>(T band, string name) where T : StiBand

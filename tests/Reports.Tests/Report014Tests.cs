@@ -1,6 +1,7 @@
 using System;
 using Kcms.Report;
 using Stimulsoft.Report;
+using Stimulsoft.Report.Engine;
 using Xunit;
 
 public partial class ReportsTests
@@ -27,5 +28,8 @@ public partial class ReportsTests
         Assert.Equal(new[] { "64,29", "35,71" }, Printed(report, "Text51"));
         Assert.Equal(new[] { "46,43" }, Printed(report, "Text53"));
         Assert.Equal(new[] { "28,00" }, Printed(report, "Text21"));
+        // The gênero's five totals stand under their headings.
+        string[] lines = StiPreviewForm.PageText(report.RenderedPages[0]).Split(new[] { "\r\n" }, StringSplitOptions.None);
+        Assert.Contains("Grupo   Qtde   Custo   Venda   Part. %   Marg. Contr.   Marg. %   Mark Down%", lines);
     }
 }
