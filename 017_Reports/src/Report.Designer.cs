@@ -110,7 +110,58 @@ namespace Reports
             this.Text58_Sum3 = new StiSumDecimalFunctionService();
             this.Text58_Sum4 = new StiSumDecimalFunctionService();
             this.Text65_Sum = new StiSumDecimalFunctionService();
+            // Each band its lines, each label beside its value, each heading over the figures of its column (the
+            // day's totals that InitializeComponent2 places, at 0.2 from the footer's top, give the columns).
+            this.GroupHeaderBand1.Height = 3;
+            this.GroupFooterBand1.Height = 4.6;
+            this.DataBand1.Height = 0.5;
+            this.PageFooterBand1.Height = 0.5;
+            OnLine(0.5, this.Text15, this.Text8, this.Text11, this.Text3);
+            OnLine(1, this.Text10, this.Text4, this.Text25, this.Text18);
+            OnLine(1.5, this.Text16, this.Text9, this.Text26, this.Text19);
+            OnLine(2, this.Text2, this.Text17, this.Text21, this.Text22, this.Text27, this.Text62, this.Text31, this.Text33, this.Text61,
+                this.Text35, this.Text36, this.Text38, this.Text40, this.Text44, this.Text43, this.Text48, this.Text6, this.Text59);
+            OnLine(0.2, this.Text12, this.Text46, this.Text47, this.Text50);
+            OnLine(1.4, this.Text7);
+            Column(23, this.Text13, this.Text11);
+            Column(23.8, this.Text3);
+            Column(1.4, this.Text8);
+            Column(2.2, this.Text4, this.Text9);
+            Column(14, this.Text25, this.Text26);
+            Column(15.6, this.Text18, this.Text19);
+            Column(0.8, this.Text17, this.Text14);
+            Column(2, this.Text21, this.Text20, this.Text46);
+            Column(5.2, this.Text22, this.Text23, this.Text50);
+            Column(8.4, this.Text27, this.Text24);
+            Column(10.4, this.Text62, this.Text63);
+            Column(12.2, this.Text31, this.Text30);
+            Column(13.8, this.Text33, this.Text32);
+            Column(15.2, this.Text61, this.Text64);
+            Column(16.6, this.Text35, this.Text34);
+            Column(18.2, this.Text36, this.Text37);
+            Column(20, this.Text38, this.Text39);
+            Column(21.6, this.Text40, this.Text41);
+            Column(23.2, this.Text44, this.Text45);
+            Column(24.6, this.Text43, this.Text42);
+            Column(25.4, this.Text48, this.Text49, this.Text47, this.Text29);
+            Column(8, this.Text66);
+            // The person in charge signs at the right of the observations' lines.
+            Column(12, this.Text7, this.Text59);
             this.InitializeComponent2();
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)
