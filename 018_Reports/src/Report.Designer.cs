@@ -140,8 +140,8 @@ namespace Reports
             this.RelatorioMapaResumo.Components.AddRange(new StiComponent[] {
                 this.PageFooterBand1, this.GroupHeaderBand1, this.DataBand1, this.GroupFooterBand1});
 
-            // RelatorioAliquota: the same day groups, each with the cross-tab of the partial totalizers of
-            // MapaResumo (rate, taxable base and tax by day and ECF).
+            // RelatorioAliquota: the company's lines, the cross-tab of the partial totalizers of MapaResumo (rate,
+            // taxable base and tax by day and ECF, with the day's and the period's totals) once, and the signature.
             this.RelatorioAliquota = new StiPage();
             this.RelatorioAliquota.Name = "RelatorioAliquota";
             this.RelatorioAliquota_Watermark = new StiWatermark();
@@ -153,8 +153,8 @@ namespace Reports
             this.Text61 = NewText("Text61", this.Text61__GetValue);
             this.PageFooterBand2.Components.AddRange(new StiComponent[] { this.Text55, this.Text56, this.Text61 });
 
+            // One group for the whole period: the cross-tab holds every day.
             this.GroupHeaderBand2 = NewBand(new StiGroupHeaderBand(), "GroupHeaderBand2");
-            this.GroupHeaderBand2.GetValue += new StiValueEventHandler(this.GroupHeaderBand2__GetValue);
             this.Text24 = NewText("Text24", this.Text24__GetValue);
             this.Text30 = NewText("Text30", this.Text30__GetValue);
             this.Text31 = NewText("Text31", this.Text31__GetValue);
@@ -168,7 +168,7 @@ namespace Reports
             this.GroupHeaderBand2.Components.AddRange(new StiComponent[] {
                 this.Text24, this.Text30, this.Text31, this.Text32, this.Text34, this.Text37, this.Text39, this.Text41, this.Text48, this.Text49});
 
-            // The group's key reads Mapa, so the band walks Mapa; the cross-tab reads MapaResumo.
+            // The band walks Mapa under the group and prints nothing; the cross-tab reads MapaResumo.
             this.DataBand2 = NewBand(new StiDataBand(), "DataBand2");
             this.DataBand2.DataSourceName = "Mapa";
             this.CrossTab1 = NewBand(new StiCrossTab(), "CrossTab1");
@@ -204,7 +204,11 @@ namespace Reports
                 this.CrossTab1_RowTotal1, this.CrossTab1_Row1_Title, this.CrossTab1_LeftTitle, this.CrossTab1_RowTotal2,
                 this.CrossTab1_Row2_Title, this.CrossTab1_Row1, this.CrossTab1_Row2, this.CrossTab1_Column1, this.CrossTab1_Sum1,
                 this.CrossTab1_Sum2, this.CrossTab1_Sum3, this.CrossTab1_RightTitle});
-            this.DataBand2.Components.Add(this.CrossTab1);
+            // Each row its day's total (Total (dia)) and the period's (Total), the rates their total column.
+            this.CrossTab1_Row1.TotalGuid = this.CrossTab1_RowTotal1.Guid = "e7a4958f987442759969411794afa36c";
+            this.CrossTab1_Row2.TotalGuid = this.CrossTab1_RowTotal2.Guid = "32c46134696c4f9ca1de05da0f5f6c7a";
+            this.CrossTab1_Column1.TotalGuid = this.CrossTab1_ColTotal1.Guid = "84943b4e62b9430198a36e97bea07b40";
+            this.GroupHeaderBand2.Components.Add(this.CrossTab1);
 
             this.GroupFooterBand2 = NewBand(new StiGroupFooterBand(), "GroupFooterBand2");
             this.Text68 = NewText("Text68", this.Text68__GetValue);
@@ -216,6 +220,43 @@ namespace Reports
             this.RelatorioAliquota.Components.AddRange(new StiComponent[] {
                 this.PageFooterBand2, this.GroupHeaderBand2, this.DataBand2, this.GroupFooterBand2});
 
+            // Each band its lines, each label beside its value, each heading over the figures of its column, the
+            // cross-tab's cells their widths and its lines their height, under the company's lines.
+            this.GroupHeaderBand1.Height = 2.8;
+            this.GroupFooterBand1.Height = 4.6;
+            this.GroupHeaderBand2.Height = 1.7;
+            this.GroupFooterBand2.Height = 3;
+            foreach (StiBand band in new StiBand[] { this.PageFooterBand1, this.DataBand1, this.PageFooterBand2 })
+                band.Height = 0.5;
+            OnLine(0.5, this.Text15, this.Text8, this.Text31, this.Text24, this.Text39, this.Text34);
+            OnLine(1, this.Text10, this.Text4, this.Text25, this.Text18, this.Text32, this.Text30, this.Text41, this.Text37);
+            OnLine(1.5, this.Text16, this.Text9, this.Text26, this.Text19);
+            OnLine(2, this.Text3, this.Text76, this.Text1, this.Text17, this.Text36, this.Text21, this.Text22, this.Text27, this.Text62);
+            OnLine(0.8, this.Text12, this.Text46, this.Text47, this.Text50, this.Text51, this.Text57);
+            OnLine(1.6, this.Text7);
+            OnLine(2.2, this.Text6, this.Text60, this.Text59);
+            OnLine(0.6, this.Text68, this.Text73, this.Text74);
+            this.CrossTab1.Top = 1.7;
+            Column(15, this.Text13, this.Text49);
+            Column(1.4, this.Text8);
+            Column(2.2, this.Text4, this.Text9, this.Text24, this.Text30, this.Text60, this.Text73);
+            Column(12, this.Text25, this.Text26, this.Text39, this.Text41);
+            Column(13.6, this.Text18, this.Text19, this.Text34, this.Text37);
+            Column(1.6, this.Text76, this.Text77);
+            Column(4, this.Text1, this.Text14);
+            Column(5.4, this.Text17, this.Text33);
+            Column(6.8, this.Text36, this.Text35, this.Text52, this.Text46);
+            Column(9, this.Text21, this.Text38, this.Text2, this.Text47);
+            Column(11.2, this.Text22, this.Text40, this.Text42, this.Text50);
+            Column(13.4, this.Text27, this.Text43, this.Text45, this.Text51);
+            Column(15.2, this.Text62, this.Text44, this.Text58, this.Text57);
+            Column(10, this.Text7, this.Text59, this.Text69, this.Text74);
+            Column(8, this.Text66, this.Text61);
+            Column(17, this.Text29, this.Text56);
+            this.CrossTab1_Row1.Width = 2.2;
+            this.CrossTab1_Row2.Width = 2.4;
+            foreach (StiText sum in new StiText[] { this.CrossTab1_Sum1, this.CrossTab1_Sum2, this.CrossTab1_Sum3 })
+                sum.ClientRectangle = new RectangleD(0, 0, 1.6, 0.5);
             this.Pages.AddRange(new StiPage[] { this.RelatorioMapaResumo, this.RelatorioAliquota, this.Form1 });
             SetPlace(this.RelatorioMapaResumo, this.RelatorioMapaResumo);
             SetPlace(this.RelatorioAliquota, this.RelatorioAliquota);
@@ -260,6 +301,20 @@ namespace Reports
             text.Name = name;
             text.GetValue += getValue;
             return text;
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private T NewBand<T>(T band, string name) where T : StiContainer

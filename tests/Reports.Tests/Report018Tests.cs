@@ -7,6 +7,29 @@ using Xunit;
 public partial class ReportsTests
 {
     [Fact]
+    public void Report018MapaResumoPrintsTheRatesCrossTabOnceWithTheDaysAndThePeriodsTotals()
+    {
+        Row("INSERT INTO EXP_PDV_RZ (ID_PDV_RZ, DATA_MOVTO, COD_PDV, NUM_SERIE_ECF, VLR_GT_INICIO, VLR_GT_FINAL, VLR_ICMS_CANC, VLR_ICMS_DESCONTO) VALUES " +
+            "(918021, '2031-08-22', 18, 'ECF918D', 1000, 1100, 0, 0), (918022, '2031-08-23', 18, 'ECF918D', 1100, 1300, 0, 0)",
+            "DELETE FROM EXP_PDV_RZ WHERE ID_PDV_RZ IN (918021, 918022)");
+        Row("INSERT INTO EXP_PDV_RZ_CONTADOR (ID_PDV_RZ, CRZ, CRO, COO_INICIO, COO_FINAL) VALUES (918021, 1, 1, 1, 10), (918022, 2, 1, 11, 20)",
+            "DELETE FROM EXP_PDV_RZ_CONTADOR WHERE ID_PDV_RZ IN (918021, 918022)");
+        Row("INSERT INTO EXP_PDV_RZ_TOTALIZADOR (ID_PDV_RZ, COD_TOT_PARCIAL, NOME, BASE_CALCULO, VALOR) VALUES (918021, '01', '1800', 100, 18), (918022, '01', '1800', 50, 9)",
+            "DELETE FROM EXP_PDV_RZ_TOTALIZADOR WHERE ID_PDV_RZ IN (918021, 918022)");
+
+        StiReport report = Reports.Load("PDV_MapaResumoECF_RZ.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2031, 8, 22));
+        Set(report, "DataFinal", new DateTime(2031, 8, 23));
+        Control<StiCheckBoxControl>(report, "CheckBoxControl2").Checked = true;
+        Ok(report, "ButtonControl1");
+
+        // The cross-tab prints once (not once per reduction Z): a line per day and ECF, a total per day and one for the period.
+        Assert.Equal(new[] { "ECF918D", "ECF918D" }, Printed(report, "CrossTab1_Row2"));
+        Assert.Equal(2, Printed(report, "CrossTab1_RowTotal2").Count);
+        Assert.Single(Printed(report, "CrossTab1_RowTotal1"));
+    }
+
+    [Fact]
     public void Report018MapaResumoRzTotalsTheBookValueOfEachDay()
     {
         Row("INSERT INTO EXP_PDV_RZ (ID_PDV_RZ, DATA_MOVTO, COD_PDV, NUM_SERIE_ECF, VLR_GT_INICIO, VLR_GT_FINAL, VLR_ICMS_CANC, VLR_ICMS_DESCONTO) VALUES " +
