@@ -629,6 +629,48 @@ namespace Reports
             this.EndRender += new System.EventHandler(this.Vendas_por_Vendedor_PDV___Vendas_Formas_de_Pagamento_PDV___AnalíticoWordsToEnd__EndRender);
 
             this.InitializeComponent5();
+            // The title, period and column headings as 069's; the page is in hundredths of an inch. Each heading over
+            // its column, each total's label at the left of its line, the cupons' total on a line of its own.
+            this.Text8.Text = this.ReportAlias;
+            this.PeriodoTipo.Text = "Data:";
+            this.Expressao3.Text = "Valor Bruto";
+            this.Text14.Text = "Vlr Desconto";
+            this.Expressao4.Text = "Vlr Acréscimo";
+            this.Text9.Text = "Valor Líquido";
+            this.Text15.Text = "Vlr Desconto";
+            this.Text16.Text = "Valor Pago";
+            this.Text115.Text = "Vendedor: {Produtos.CODVENDEDOR} - {Produtos.NOME}";
+            this.RodapeGrupo2.Height = 49.2;
+            OnLine(25, this.PeriodoTipo, this.Periodo, this.Text10, this.Text2);
+            OnLine(55, this.Expressao3, this.Text14, this.Expressao4, this.Text9, this.Text15, this.Text16);
+            Column(45, this.txtCodigo);
+            Column(60, this.Periodo);
+            Column(250, this.Text3);
+            Column(300, this.Text65);
+            Column(330, this.Expressao3, this.Text49, this.Text99, this.Text61, this.Text47, this.Text75, this.Text42, this.Text38);
+            Column(430, this.Text14, this.Text48, this.Text98, this.Text52, this.Text43, this.Text74, this.Text28, this.Text32);
+            Column(530, this.Expressao4, this.Text51, this.Text102, this.Text62, this.Text70, this.Text80, this.Text84, this.Text86);
+            Column(630, this.Text9, this.Text19, this.Text95, this.Text40, this.Text18, this.Text71, this.Text12, this.Text17);
+            Column(730, this.Text15, this.Text101, this.Text64, this.Text58, this.Text77, this.Text81, this.Text45);
+            Column(800, this.Text10);
+            Column(830, this.Text16, this.Text97, this.Text46, this.Text36, this.Text73, this.Text20, this.Text26);
+            Column(880, this.Text13);
+            Column(930, this.Text109, this.Text2);
+            Column(1030, this.Text87, this.Text34, this.Text88, this.Text89, this.Text90);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static T Named<T>(T component, string name) where T : StiComponent

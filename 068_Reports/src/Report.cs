@@ -9,8 +9,8 @@ namespace Reports
     // data source classes. A text gets content where the family gives it: the footers' totals and labels as in
     // 069; Text13 and Periodo as 069's issue-date and period texts; the payment of the row (txtCodigo, Text56) and
     // Text109 as 069's texts of those names; Text3, Text19, Text48, Text49 and Text51 the columns that 020's texts of
-    // those names read. No file gives the others any (Text8, Text9, Text14-16, Expressao3/4, PeriodoTipo, Text115,
-    // Text116, Text11, Text39, Text107, txtDescricao_Cliente, Text96, Text103).
+    // those names read. The title, period label, column headings and Text115 get 069's texts in the designer part; no
+    // file gives the others any (Text116, Text11, Text39, Text107, txtDescricao_Cliente, Text96, Text103).
     public partial class Comissão_por_Vendedor_PDV___Vendas_Itens_Líquido_PDV___Analítico
     {
         public decimal GetPagamentos_PROPORCAO()
