@@ -444,6 +444,43 @@ namespace Reports
             this.LabelControl15.Text = "Ordenar por:";
 
             this.InitializeComponent4();
+            // Each band a line (the header's, the subgroup's with its headings and the grand total's more), each
+            // group's label beside its value, each heading over its column, each total's label at the left of its line.
+            this.RodapePagina.Height = this.CabecalhoVendedor.Height = this.CabecalhoGenero.Height = this.CabecalhoGrupo.Height = 0.5;
+            this.RodapeForma.Height = this.RodapeSubGrupo.Height = this.RodapeGrupo.Height = this.RodapeGenero.Height = this.RodapeVendedor.Height = 0.5;
+            this.HeaderBand1.Height = this.RodapeGrupo2.Height = 1;
+            this.CabecalhoSubGrupo.Height = 1.5;
+            OnLine(0.5, this.Text27, this.Text35, this.Text24, this.Text33, this.Text31, this.Text16, this.Text4, this.Text10, this.Text2);
+            OnLine(1, this.Text55, this.lblCodigo, this.Text3, this.venda, this.Text14, this.Text50, this.Text9, this.Text1, this.Text30, this.Text29, this.Text108);
+            Column(1.2, this.Text35, this.lblCodigo, this.txtCodigo);
+            Column(2, this.Text8, this.Text68, this.Text22, this.txtAgrupamento);
+            Column(5, this.Text24);
+            Column(5.5, this.Text3, this.Text107, this.Text11, this.Text19, this.Text41, this.Text48, this.Text49);
+            Column(7, this.venda, this.Text99, this.Text61, this.Text47, this.Text75, this.Text42, this.Text38);
+            Column(9, this.Text14, this.Text98, this.Text52, this.Text43, this.Text74, this.Text28, this.Text32, this.Text7);
+            Column(11, this.Text50, this.Text102, this.Text62, this.Text70, this.Text80, this.Text84, this.Text86, this.Text33);
+            Column(13, this.Text9, this.Text95, this.Text40, this.Text18, this.Text71, this.Text12, this.Text17, this.Text31);
+            Column(15, this.Text1, this.Text39);
+            Column(16.2, this.Text65);
+            Column(17, this.Text30, this.Text101, this.Text64, this.Text58, this.Text77, this.Text81, this.Text45);
+            Column(17.8, this.Text10);
+            Column(19, this.Text29, this.Text97, this.Text46, this.Text36, this.Text73, this.Text20, this.Text26);
+            Column(21, this.Text108, this.Text109, this.Text2, this.Text13, this.Text16);
+            Column(23, this.Text87, this.Text34, this.Text88, this.Text89, this.Text90, this.Text6);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)
