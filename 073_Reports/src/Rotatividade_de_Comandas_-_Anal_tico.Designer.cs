@@ -222,6 +222,44 @@ namespace Reports
             this.GroupBoxControl1.Parent = this.ButtonControl1.Parent = this.ButtonControl2.Parent = this.LabelControl5.Parent = this.Form1;
 
             this.InitializeComponent3();
+            // Each band a line (the title's, the sale's with its headings and the indicators' more), each label just
+            // left of its value, each heading over its column; the indicators where 075's part 2 puts Text56 to Text59.
+            this.GHeaderData.Height = this.GHeaderComanda.Height = this.DataBandDados.Height = 0.5;
+            this.GFooterMovimento.Height = this.GFooterComanda.Height = this.GFooterData.Height = this.FooterBand1.Height = 0.5;
+            this.PageFooterBand1.Height = 1;
+            this.ReportTitleBand1.Height = this.GHeaderMovimento.Height = 1.5;
+            this.Indicadores.Height = 1.4;
+            OnLine(0.4, this.Text54, this.Text55, this.Text45, this.Text47, this.Text58, this.Text59);
+            OnLine(0.5, this.Text20, this.lblNrPessoas, this.txtNrPessoas, this.Text29, this.Text30);
+            OnLine(1, this.Text42, this.Text31, this.Text1, this.Text2, this.Text11, this.Text56, this.Text57, this.Text51, this.Text52, this.Text14, this.Text28);
+            Column(3, this.Text9, this.Text17, this.Text35, this.Text31, this.Text48);
+            Column(3.6, this.Text55, this.Text57);
+            Column(5, this.txtAbertura, this.lblNrPessoas, this.Text12);
+            Column(6.6, this.Text45, this.Text51);
+            Column(7, this.lblAbertura, this.txtNrPessoas);
+            Column(8, this.Text7);
+            Column(9, this.txtFechamento, this.Text29, this.txtTotalPermanencia);
+            Column(10, this.Text1, this.Text3);
+            Column(10.2, this.Text47, this.Text52);
+            Column(11.2, this.lblFechamento, this.Text30, this.lblTotalPermanencia);
+            Column(13.2, this.Text58, this.Text14);
+            Column(14, this.Text13, this.Text2, this.Text49, this.Text22, this.Text25, this.Text18, this.Text10);
+            Column(16, this.Text6, this.Text11, this.Text50, this.Text19, this.Text24, this.Text16, this.Text8);
+            Column(18.2, this.Text59, this.Text28);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private T NewBand<T>(T band, string name) where T : StiBand
