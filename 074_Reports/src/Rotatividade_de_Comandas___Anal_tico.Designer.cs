@@ -245,6 +245,46 @@ namespace Reports
             this.LabelControl5.ClientRectangle = new RectangleD(8, 260, 200, 16);
 
             this.InitializeComponent3();
+            // Each band a line (the title's, the tab's with its headings, the date's and client's totals with their
+            // averages and the indicators' more), each label just left of its value, each heading over its column;
+            // the indicators where 075's part 2 puts Text56 to Text59.
+            this.GHeaderCliente.Height = this.GHeaderData.Height = this.DataBandDados.Height = this.GFooterComanda.Height = this.FooterBand1.Height = 0.5;
+            this.GHeaderComanda.Height = this.GFooterData.Height = this.GFooterCliente.Height = this.PageFooterBand1.Height = 1;
+            this.ReportTitleBand1.Height = 1.5;
+            this.Indicadores.Height = 1.4;
+            OnLine(0.4, this.Text54, this.Text55, this.Text45, this.Text47, this.Text58, this.Text59);
+            OnLine(0.5, this.Text20, this.Text42, this.Text31, this.Text2, this.Text11, this.Text33, this.Text32, this.lblPermMediaData, this.txtPermMediaData,
+                this.lblTicketMedioData, this.txtTicketMedioData, this.Text36, this.Text34, this.lblPermMediaCliente, this.txtPermMediaCliente,
+                this.lblTicketMedioCliente, this.txtTicketMedioCliente);
+            OnLine(1, this.Text56, this.Text57, this.Text51, this.Text52);
+            Column(3, this.Text9, this.Text17, this.Text35, this.Text31, this.Text48);
+            Column(3.6, this.Text55, this.Text57);
+            Column(4.2, this.Text32, this.Text34);
+            Column(5, this.txtAbertura, this.Text12);
+            Column(6.6, this.Text45, this.Text51);
+            Column(7, this.lblAbertura);
+            Column(8, this.Text7);
+            Column(8.4, this.txtFechamento, this.txtPermanencia, this.txtTotalPermanencia, this.lblPermMediaData, this.Text28, this.lblPermMediaCliente);
+            Column(10.2, this.Text47, this.Text52);
+            Column(11.2, this.lblFechamento, this.lblPermanencia, this.lblTotalPermanencia, this.txtPermMediaData, this.Text14, this.txtPermMediaCliente);
+            Column(13.2, this.Text58);
+            Column(14, this.Text13, this.Text2, this.Text49, this.Text22, this.Text25, this.Text18, this.Text10, this.lblTicketMedioData, this.lblTicketMedioCliente);
+            Column(16, this.Text6, this.Text11, this.Text50, this.Text19, this.Text24, this.Text16, this.Text8, this.txtTicketMedioData, this.txtTicketMedioCliente);
+            Column(18.2, this.Text59);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private T NewBand<T>(T band, string name) where T : StiBand
