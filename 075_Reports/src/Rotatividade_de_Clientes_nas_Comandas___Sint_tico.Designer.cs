@@ -97,6 +97,46 @@ namespace Reports
             this.Text54 = NewText("Text54", this.Text54__GetValue);
             this.Text55 = new StiText();
             this.InitializeComponent2();
+            // Each band a line (the title's, the customer's with its headings, the customer's totals with their
+            // averages and the indicators' more), each label just left of its value, each heading over its column;
+            // the indicators beside Text56 to Text59, which part 2 places.
+            this.GHeaderData.Height = this.GFooterData.Height = this.PageFooterBand1.Height = 1;
+            this.DataBandDados.Height = this.FooterBand1.Height = 0.5;
+            this.ReportTitleBand1.Height = 1.5;
+            this.Indicadores.Height = 1.4;
+            OnLine(0.4, this.Text54, this.Text55, this.Text45, this.Text47);
+            OnLine(0.5, this.Text20, this.Text17, this.Text42, this.lblAbertura, this.lblFechamento, this.lblPermanencia, this.Text2, this.Text11,
+                this.Text25, this.Text24, this.Text14, this.txtTotalPermanencia, this.Text22, this.Text23);
+            OnLine(1, this.Text51, this.Text52);
+            Column(2.5, this.Text42, this.Text53);
+            Column(3, this.Text9);
+            Column(3.6, this.Text55);
+            Column(4.2, this.Text24);
+            Column(4.5, this.lblAbertura, this.txtAbertura);
+            Column(5, this.Text12);
+            Column(5.4, this.Text14);
+            Column(6.3, this.Text21);
+            Column(6.5, this.lblFechamento, this.txtFechamento);
+            Column(6.6, this.Text45, this.Text51);
+            Column(8, this.Text7);
+            Column(8.5, this.lblPermanencia, this.txtPermanencia, this.Text19, this.txtTotalPermanencia);
+            Column(10.2, this.Text47, this.Text52);
+            Column(14, this.Text13, this.Text2, this.Text49, this.Text18, this.Text22, this.Text10);
+            Column(16, this.Text6, this.Text11, this.Text50, this.Text16, this.Text23, this.Text8);
+        }
+
+        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
+        private static void Column(double left, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Left = left;
+        }
+
+        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
+        private static void OnLine(double top, params StiText[] texts)
+        {
+            foreach (StiText text in texts)
+                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)
