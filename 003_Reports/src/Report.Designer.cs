@@ -469,6 +469,9 @@ namespace Reports
             OnLine(1, this.Text15, this.Text8, this.Text9, this.Text10);
             OnLine(1.5, this.Text36, this.Text12, this.Text19, this.Text35, this.Text39, this.Text41);
             OnLine(2, this.Text38, this.Text18, this.Text20, this.Text37, this.Text40, this.Text46);
+            // The balances and the period's totals print as money (a sum over no rows as 0,00).
+            foreach (StiText total in new StiText[] { this.Text18, this.Text20, this.Text37, this.Text40, this.Text46 })
+                total.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, true, " ");
             Column(14.5, this.Text13);
             Column(2, this.Text8);
             Column(3.2, this.Text9, this.Text12, this.Text18, this.Text33);

@@ -106,6 +106,6 @@ public partial class ReportsTests
         Ok(report, "ButtonControl1");
 
         // The customer has no credit (nor debit) in the period: the credits' sum over no rows, in Text37's own format.
-        Assert.Equal(0m, decimal.Parse(Printed(report, "Text37").Single()));
+        Assert.Equal(new[] { "0,00" }, Printed(report, "Text37"));
     }
 }

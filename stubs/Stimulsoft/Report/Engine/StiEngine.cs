@@ -473,12 +473,13 @@ namespace Stimulsoft.Report.Engine
                     return false;
                 if (SwitchedItselfOff(band))
                     return false;
-                // A data band inside this band grows it by its rows after the first: what stands below it moves down.
-                var nested = ((StiBand)band).Components.OfType<StiDataBand>().FirstOrDefault(d => d.Enabled && d.DataSource != null);
-                double grown = nested == null ? 0 : Math.Max(0, RowsOf(nested).Count - 1) * nested.Height;
+                // A data band inside this band (or a container of it) grows it by its rows after the first: what stands
+                // below it moves down.
+                var nested = NestedDataBands((StiBand)band, 0).FirstOrDefault(d => d.Key.Enabled && d.Key.DataSource != null);
+                double grown = nested.Key == null ? 0 : Math.Max(0, RowsOf(nested.Key).Count - 1) * nested.Key.Height;
                 bottom = y + band.Height + grown;
                 foreach (StiComponent child in ((StiBand)band).Components)
-                    PrintComponent(child, band.Left, y + (nested != null && child.Top >= nested.Top + nested.Height ? grown : 0));
+                    PrintComponent(child, band.Left, y + (nested.Key != null && child.Top >= nested.Value + nested.Key.Height ? grown : 0));
                 copy.InvokeAfterPrint(copy, EventArgs.Empty);
                 y = bottom;
             }
@@ -490,6 +491,17 @@ namespace Stimulsoft.Report.Engine
             }
             stored.AddRange(storedNow);
             return true;
+        }
+
+        // The data bands within a band's plain containers, each with its top within the band.
+        private static IEnumerable<KeyValuePair<StiDataBand, double>> NestedDataBands(StiContainer container, double top)
+        {
+            foreach (StiComponent child in container.Components)
+                if (child is StiDataBand data)
+                    yield return new KeyValuePair<StiDataBand, double>(data, top + data.Top);
+                else if (child.GetType() == typeof(StiContainer))
+                    foreach (var inner in NestedDataBands((StiContainer)child, top + child.Top))
+                        yield return inner;
         }
 
         // Takes back what the last Place printed.
