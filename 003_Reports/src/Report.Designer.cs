@@ -147,6 +147,7 @@ namespace Reports
             this.Text14 = new StiText();
             this.Text14.Name = "Text14";
             this.Text14.GetValue += new StiGetValueEventHandler(this.Text14__GetValue);
+            this.Text14.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("dd/MM/yyyy", "");
             this.Text17 = new StiText();
             this.Text17.Name = "Text17";
             this.Text17.GetValue += new StiGetValueEventHandler(this.Text17__GetValue);

@@ -119,6 +119,8 @@ namespace Reports
             Column(11, this.Text26, this.Text29, this.Text32, this.Text35, this.Text38, this.Text44);
             Column(13.4, this.Text25, this.Text30, this.Text31, this.Text33, this.Text34);
             Column(15.8, this.Text20, this.Text36, this.Text37, this.Text39, this.Text40);
+            foreach (StiText number in new StiText[] { this.Text29, this.Text30, this.Text36 })
+                number.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
             this.InitializeComponent2();
         }
 

@@ -78,6 +78,7 @@ namespace Reports
             this.GroupHeaderBand1.Rendering += new EventHandler(this.GroupHeaderBand1__Rendering);
             this.GroupHeaderBand1.EndRender += new EventHandler(this.GroupHeaderBand1__EndRender);
             this.Text8 = NewText("Text8", this.Text8__GetValue);
+            this.Text8.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("d", " ");
             this.Text15 = NewText("Text15", this.Text15__GetValue);
             this.Text4 = NewText("Text4", this.Text4__GetValue);
             this.Text9 = NewText("Text9", this.Text9__GetValue);

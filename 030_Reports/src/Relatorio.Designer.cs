@@ -82,6 +82,7 @@ namespace Reports
             this.DataBand1.DataSourceName = "Fechamento";
             this.Text30 = NewText("Text30", this.Text30__GetValue);
             this.Text31 = NewText("Text31", this.Text31__GetValue);
+            this.Text31.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("dd/MM/yyyy", "");
             this.SubReport2 = NewBand(new StiSubReport(), "SubReport2");
             this.SubReport1 = NewBand(new StiSubReport(), "SubReport1");
             this.HorizontalLinePrimitive1 = new StiHorizontalLinePrimitive();

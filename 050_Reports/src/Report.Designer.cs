@@ -77,6 +77,7 @@ namespace Reports
             // The groups, outermost first; each is keyed by its GetValue handler.
             this.GroupHeaderBand1 = NewGroup("GroupHeaderBand1", this.GroupHeaderBand1__GetValue);
             this.Text9 = NewText("Text9", this.GroupHeaderBand1, this.Text9__GetValue);
+            this.Text9.TextFormat = new StiDateFormatService("d", " ");
             this.Text15 = NewText("Text15", this.GroupHeaderBand1, this.Text15__GetValue);
             this.GroupHeader3 = NewGroup("GroupHeader3", this.GroupHeader3__GetValue);
             this.Text54 = NewText("Text54", this.GroupHeader3, this.Text54__GetValue);

@@ -96,6 +96,7 @@ namespace Reports
             this.GroupHeaderBand2 = NewBand(new StiGroupHeaderBand(), "GroupHeaderBand2");
             this.GroupHeaderBand2.GetValue += new StiValueEventHandler(this.GroupHeaderBand2__GetValue);
             this.Text30 = NewText("Text30", this.Text30__GetValue);
+            this.Text30.TextFormat = new StiDateFormatService("d", " ");
             this.Text31 = NewText("Text31", this.Text31__GetValue);
             this.GroupHeaderBand2.Components.AddRange(new StiComponent[] { this.Text30, this.Text31 });
 

@@ -50,12 +50,14 @@ namespace Reports
             this.Text28 = NewText(new StiText(), "Text28", this.Text28__GetValue);
             this.Text29 = NewText(new StiText(), "Text29", this.Text29__GetValue);
             this.Text16 = NewText(new StiText(), "Text16", this.Text16__GetValue);
+            this.Text16.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("d", " ");
             this.Text32 = NewText(new StiText(), "Text32", this.Text32__GetValue);
             this.DataBand1 = Named(new StiDataBand(), "DataBand1");
             this.DataBand1.DataSourceName = "Financeiro";
             this.DataBand1.BeforePrint += new EventHandler(this.DataBand1_Conditions);
             this.Text11 = NewText(new StiText(), "Text11", this.Text11__GetValue);
             this.Text14 = NewText(new StiText(), "Text14", this.Text14__GetValue);
+            this.Text14.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("d", " ");
             this.Text17 = NewText(new StiText(), "Text17", this.Text17__GetValue);
             this.Text18 = NewText(new StiText(), "Text18", this.Text18__GetValue);
             this.Text20 = NewText(new StiText(), "Text20", this.Text20__GetValue);

@@ -128,6 +128,8 @@ namespace Reports
             Column(11, this.Text19, this.Text45);
             Column(13, this.Text21, this.Text48);
             Column(15, this.Text23, this.Text50, this.Text13, this.Text10);
+            foreach (StiText date in new StiText[] { this.Text20, this.Text9, this.Text49 })
+                date.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("d", " ");
             this.InitializeComponent2();
             this.DataBand5.DataSourceName = "Financeiro_Resumo";
         }

@@ -28,7 +28,7 @@ public partial class ReportsTests
         Ok(report, "ButtonControl1");
 
         // Total caixa of each day: its methods' calculated values plus the day's bill payments and vouchers.
-        Assert.Equal(new[] { "03/12/2031 00:00:00 1.835,00", "04/12/2031 00:00:00 80,00" },
+        Assert.Equal(new[] { "03/12/2031 1.835,00", "04/12/2031 80,00" },
             Printed(report, "Text31").Zip(Printed(report, "Text19"), (day, total) => day + " " + total).OrderBy(line => line));
         // Total de Vendas: calculated less top-ups plus withdrawals less supplies.
         Assert.Equal(new[] { "1.850,00", "80,00" }, Printed(report, "Text8").OrderByDescending(total => total.Length));

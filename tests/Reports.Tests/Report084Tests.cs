@@ -36,5 +36,7 @@ public partial class ReportsTests
         Assert.Equal(new[] { "151,50" }, Printed(report, "Text3"));
         Assert.Equal(new[] { "151,50" }, Printed(report, "SystemText2"));
         Assert.Equal(new[] { "151,50" }, Printed(report, "Text70"));
+        // The payment day prints as a date, without a time.
+        Assert.Equal(new[] { "15/03/2033" }, Printed(report, "Text20"));
     }
 }
