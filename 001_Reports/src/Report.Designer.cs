@@ -3,6 +3,7 @@
 // name, the page and band it stands in (where InitializeComponent5 does not), the data bands their source, the
 // dialog its title and size, its controls their places and texts, its buttons their results, and wires each
 // handler whose name names its component and event; then it calls InitializeComponent5.
+using static Reports.Layout;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
@@ -1090,20 +1091,6 @@ namespace Reports
             Column(17, this.Text6, this.Text94, this.Text123, this.Text106, this.Text65, this.Text57, this.Text45, this.Text69, this.Text117, this.Text133,
                 this.Text140, this.Text87, this.Text93, this.Text103);
             this.InitializeComponent5();
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
     }
 }

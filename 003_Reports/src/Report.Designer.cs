@@ -1,3 +1,4 @@
+using static Reports.Layout;
 namespace Reports
 {
     using Stimulsoft.Base.Drawing;
@@ -508,20 +509,6 @@ namespace Reports
             Column(15.6, this.Text69, this.Text77);
             Column(17.2, this.Text70, this.Text78);
             this.InitializeComponent3();
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
     }
 }

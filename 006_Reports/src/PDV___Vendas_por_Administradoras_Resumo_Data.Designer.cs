@@ -2,6 +2,7 @@
 // InitializeComponent2 (….3.cs) configures, parents and lists but does not create, gives the report its alias and
 // each its name, the data band its source, the texts their GetValue handlers and the formats their handlers print
 // through, then calls InitializeComponent2.
+using static Reports.Layout;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dictionary;
@@ -249,20 +250,6 @@ namespace Reports
             Column(14.8, this.Text22, this.Text24, this.Text36);
             Column(17, this.Text6, this.Text25, this.Text26, this.Text27, this.Text4);
             this.InitializeComponent2();
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
     }
 }

@@ -1,3 +1,4 @@
+using static Reports.Layout;
 namespace Reports
 {
     using System;
@@ -273,13 +274,6 @@ namespace Reports
             lookUp.KeysBinding = "Vendedores.CODIGO";
             lookUp.SelectedIndexChanged += selectedIndexChanged;
             return lookUp;
-        }
-
-        /// <summary>Puts a title and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
         }
 
         private static void Place(StiContainer parent, StiPage page, params StiComponent[] components)

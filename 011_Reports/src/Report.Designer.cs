@@ -1,3 +1,4 @@
+using static Reports.Layout;
 namespace Reports
 {
     using Stimulsoft.Base.Drawing;
@@ -122,20 +123,6 @@ namespace Reports
             foreach (StiText number in new StiText[] { this.Text29, this.Text30, this.Text36 })
                 number.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
             this.InitializeComponent2();
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

@@ -1,3 +1,4 @@
+using static Reports.Layout;
 namespace Reports
 {
     using System;
@@ -165,20 +166,6 @@ namespace Reports
             Column(16.6, this.Text11, this.Text33, this.Text28, this.Text37);
             Column(18, this.Text9, this.Text35);
             this.InitializeComponent2();
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

@@ -1,3 +1,4 @@
+using static Reports.Layout;
 namespace Reports
 {
     using Stimulsoft.Report.Components;
@@ -148,20 +149,6 @@ namespace Reports
             // The person in charge signs at the right of the observations' lines.
             Column(12, this.Text7, this.Text59);
             this.InitializeComponent2();
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

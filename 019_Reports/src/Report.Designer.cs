@@ -1,3 +1,4 @@
+using static Reports.Layout;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
@@ -150,20 +151,6 @@ namespace Reports
             Column(14, this.Text13, this.nomeFantasia, this.Text4, this.Text46, this.Text52, this.totComissBruto, this.Text40);
             Column(15.7, this.Text1, this.Text3);
             Column(17.4, this.Text9, this.Text11, this.totComissLiq, this.Text17);
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

@@ -1,3 +1,4 @@
+using static Reports.Layout;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
@@ -171,13 +172,6 @@ namespace Reports
             this.GroupBoxControl2.Text = "Tipo de Ordem";
             this.GroupBoxControl2.ClientRectangle = new RectangleD(8, 280, 360, 40);
             this.InitializeComponent3();
-        }
-
-        /// <summary>Puts a total at the same distance from the left as the column it sums.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

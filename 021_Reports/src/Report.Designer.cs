@@ -1,3 +1,4 @@
+using static Reports.Layout;
 namespace Reports
 {
     using System.Windows.Forms;
@@ -262,20 +263,6 @@ namespace Reports
             Column(23.4, this.Text13);
             Column(24.7, this.Text1, this.Text3);
             Column(26.2, this.Text9, this.Text11, this.totComissLiq, this.Text17);
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         private static void SetPlace(StiContainer container, StiPage page)

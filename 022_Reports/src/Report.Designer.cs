@@ -1,3 +1,4 @@
+using static Reports.Layout;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
@@ -151,20 +152,6 @@ namespace Reports
             Column(15, this.Text3, this.Text9, this.Text4, this.Text24);
             Column(16.3, this.Text14, this.Text21, this.Text17, this.Text35, this.Text6);
             Column(17.7, this.Text28, this.Text30, this.Text31, this.Text38);
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

@@ -1,3 +1,4 @@
+using static Reports.Layout;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
@@ -160,20 +161,6 @@ namespace Reports
             Column(14, this.Text13, this.nomeFantasia);
             Column(15.5, this.Text24, this.Text3, this.Text4, this.Text8);
             Column(17.2, this.Text46, this.Text52, this.Text9);
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

@@ -1,3 +1,4 @@
+using static Reports.Layout;
 using System.Windows.Forms;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
@@ -176,20 +177,6 @@ namespace Reports
             Column(4.8, this.Text43);
             Column(5.4, this.Text45, this.Text27, this.Text39, this.Text17, this.Text19, this.Text32, this.Text33, this.Text3, this.Text7, this.Text2);
             Column(5.8, this.Text28, this.Text51);
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         private static StiText NewText(string name)

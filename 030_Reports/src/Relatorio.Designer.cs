@@ -1,3 +1,4 @@
+using static Reports.Layout;
 namespace Reports
 {
     using System;
@@ -291,20 +292,6 @@ namespace Reports
         private static StiDataRelation NewRelation(string nameInSource, string name, StiDataSource parent, StiDataSource child)
         {
             return new StiDataRelation(nameInSource, name, name, parent, child, new string[] { "DTMOVTO" }, new string[] { "DTMOVTO" });
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         private StiText NewText(string name, StiGetValueEventHandler getValue)

@@ -1,3 +1,4 @@
+using static Reports.Layout;
 namespace Reports
 {
     using System;
@@ -271,20 +272,6 @@ namespace Reports
             this.ItemFechamento.Connecting += new EventHandler(this.GetItemFechamento_SqlCommand);
             this.Forma.Connecting += new EventHandler(this.GetForma_SqlCommand);
             this.RecargaBaixaTitulo.Connecting += new EventHandler(this.GetRecargaBaixaTitulo_SqlCommand);
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         private StiText NewText(string name, StiGetValueEventHandler getValue)

@@ -1,3 +1,4 @@
+using static Reports.Layout;
 namespace Reports
 {
     using System;
@@ -257,20 +258,6 @@ namespace Reports
             this.Dictionary.Databases.Add(new StiSqlDatabase("LanveNexConnection", "LanveNexConnection", "", false));
             this.VendasPdv.Connecting += new EventHandler(this.GetVendasPdv_SqlCommand);
             this.Empresa.Connecting += new EventHandler(this.GetEmpresa_SqlCommand);
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         private StiText NewText(string name, StiGetValueEventHandler getValue)

@@ -1,3 +1,4 @@
+using static Reports.Layout;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dictionary;
@@ -148,20 +149,6 @@ namespace Reports
             Column(12, this.Text10, this.Text23, this.Text39, this.Text47, this.Text59);
             Column(14, this.Text19, this.Text18, this.Text43, this.Text49, this.Text61);
             Column(16.4, this.Text11, this.Text14, this.Text45, this.Text50, this.Text62);
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

@@ -1,3 +1,4 @@
+using static Reports.Layout;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dictionary;
@@ -161,20 +162,6 @@ namespace Reports
             Column(15.8, this.Text22, this.Text23, this.Text24, this.Text39);
             Column(17.2, this.Text46, this.Text49, this.Text53, this.Text25);
             Column(18.6, this.Text50, this.Text51);
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

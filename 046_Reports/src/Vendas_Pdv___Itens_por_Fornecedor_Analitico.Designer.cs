@@ -1,3 +1,4 @@
+using static Reports.Layout;
 namespace Reports
 {
     using System;
@@ -162,20 +163,6 @@ namespace Reports
             Column(14.4, this.Text43, this.Text25, this.Text27, this.Text31, this.Text32, this.Text34);
             Column(16, this.Text46, this.Text45, this.Text38);
             Column(17.4, this.Text50, this.Text29, this.Text28, this.Text33);
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

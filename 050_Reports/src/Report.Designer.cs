@@ -1,3 +1,4 @@
+using static Reports.Layout;
 namespace Reports
 {
     using System.Windows.Forms;
@@ -260,20 +261,6 @@ namespace Reports
                 this.Text34);
             Column(16, this.Text42, this.Text45, this.Text24, this.Text44, this.Text52, this.Text8);
             Column(17.4, this.Text30, this.Text29, this.Text18, this.Text39, this.Text48, this.Text33);
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         private T NewBand<T>(T band, string name) where T : StiBand

@@ -1,3 +1,4 @@
+using static Reports.Layout;
 namespace Reports
 {
     using Stimulsoft.Report.Components;
@@ -126,20 +127,6 @@ namespace Reports
             StiText text = new StiText { Name = name };
             text.GetValue += getValue;
             return text;
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         // The quantities, money and percentages, as 1.234,56.

@@ -1,3 +1,4 @@
+using static Reports.Layout;
 namespace Reports
 {
     using System.Windows.Forms;
@@ -170,20 +171,6 @@ namespace Reports
             this.CodBarraDe = new StiTextBoxControl();
 
             this.InitializeComponent2();
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         private StiText NewText(string name, StiGetValueEventHandler getValue)

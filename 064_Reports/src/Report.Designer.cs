@@ -1,3 +1,4 @@
+using static Reports.Layout;
 namespace Reports
 {
     using System.Windows.Forms;
@@ -279,20 +280,6 @@ namespace Reports
             this.txtPdvAte.ClientRectangle = new RectangleD(280, 328, 112, 20);
 
             this.InitializeComponent3();
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         private T NewBand<T>(T band, string name) where T : StiBand

@@ -1,3 +1,4 @@
+using static Reports.Layout;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
@@ -471,20 +472,6 @@ namespace Reports
             Column(19, this.Text29, this.Text97, this.Text46, this.Text36, this.Text73, this.Text20, this.Text26);
             Column(21, this.Text108, this.Text109, this.Text2, this.Text13, this.Text16);
             Column(23, this.Text87, this.Text34, this.Text88, this.Text89, this.Text90, this.Text6);
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

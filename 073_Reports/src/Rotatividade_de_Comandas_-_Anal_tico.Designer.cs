@@ -1,3 +1,4 @@
+using static Reports.Layout;
 namespace Reports
 {
     using System.Windows.Forms;
@@ -246,20 +247,6 @@ namespace Reports
             Column(14, this.Text13, this.Text2, this.Text49, this.Text22, this.Text25, this.Text18, this.Text10);
             Column(16, this.Text6, this.Text11, this.Text50, this.Text19, this.Text24, this.Text16, this.Text8);
             Column(18.2, this.Text59, this.Text28);
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         private T NewBand<T>(T band, string name) where T : StiBand

@@ -1,3 +1,4 @@
+using static Reports.Layout;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
 using Stimulsoft.Report.Dictionary;
@@ -123,20 +124,6 @@ namespace Reports
             Column(10.2, this.Text47, this.Text52);
             Column(14, this.Text13, this.Text2, this.Text49, this.Text18, this.Text22, this.Text10);
             Column(16, this.Text6, this.Text11, this.Text50, this.Text16, this.Text23, this.Text8);
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         private static StiText NewText(string name, StiGetValueEventHandler getValue)

@@ -1,3 +1,4 @@
+using static Reports.Layout;
 namespace Reports
 {
     using System;
@@ -412,20 +413,6 @@ namespace Reports
             foreach (StiText date in new StiText[] { this.Text16, this.Text14, this.Text34, this.Text4 })
                 date.TextFormat = new StiDateFormatService("d", " ");
             this.InitializeComponent3();
-        }
-
-        /// <summary>Puts a heading and the texts printed under it at the same distance from the left.</summary>
-        private static void Column(double left, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Left = left;
-        }
-
-        /// <summary>Puts the texts of one printed line at the same distance from their band's top.</summary>
-        private static void OnLine(double top, params StiText[] texts)
-        {
-            foreach (StiText text in texts)
-                text.Top = top;
         }
 
         private static T Named<T>(T component, string name) where T : StiComponent
