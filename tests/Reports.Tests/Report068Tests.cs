@@ -35,7 +35,7 @@ public partial class ReportsTests
             Set(report, range + "De", "9681");
             Set(report, range + "Ate", "9681");
         }
-        Ok(report, "ButtonControl1");
+        Ok(report, "ButtonControl1", throughDialog: true);
 
         // The sale's 10% commission discount (20,00 of 200,00) comes off its one payment method.
         Assert.Equal(new[] { "200,00" }, Printed(report, "Text12"));

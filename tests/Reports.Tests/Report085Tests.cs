@@ -33,7 +33,7 @@ public partial class ReportsTests
         Set(report, "FormaAte", "9851");
         Set(report, "OpeFinDe", "9851");
         Set(report, "OpeFinAte", "9851");
-        Ok(report, "ButtonControl1");
+        Ok(report, "ButtonControl1", throughDialog: true);
 
         Assert.Equal(new[] { "985001 - 9.85.01 - RECEITA 085 A", "985002 - 9.85.02 - RECEITA 085 B" }, Printed(report, "Text3"));
         Assert.Equal(new[] { "110,00", "40,00" }, Printed(report, "Text8"));

@@ -32,8 +32,9 @@ public class ReportDialogsTests
 
     /// <summary>
     /// Each dialog the report shows before its preview, shown as the Relatórios menu shows it, must be usable:
-    /// a title, every control at least 10 px high, every label with a text no wider than the label, every button
-    /// with a text or an image, and no two controls of the same form or group box overlapping. A report without a dialog passes.
+    /// a title, every control at least 10 px high, every label, radio button and check box with a text no wider than
+    /// it, every button with a text or an image, no two controls of the same form or group box overlapping, and its
+    /// Cancel button closing it. A report without a dialog passes.
     /// </summary>
     [Theory]
     [MemberData(nameof(ReportDlls))]
@@ -54,6 +55,7 @@ public class ReportDialogsTests
                         return;
                     timer.Stop();
                     faults.AddRange(Faults(form.Name, window));
+                    faults.AddRange(Cancel(form, window));
                     window.DialogResult = DialogResult.Cancel;
                 };
                 timer.Start();
@@ -77,6 +79,9 @@ public class ReportDialogsTests
                 yield return name + ": label with no text";
             if (control is Label && TextWidth(control) > control.Width)
                 yield return name + ": text wider than the label";
+            // A radio button's or check box's text stands right of its box (17 px under Mono).
+            if ((control is RadioButton || control is CheckBox) && TextWidth(control) + 17 > control.Width)
+                yield return name + ": text wider than the label";
             if (control is Button && string.IsNullOrEmpty(control.Text) && ((Button)control).Image == null)
                 yield return name + ": button with neither text nor image";
             foreach (Control other in controls.Skip(controls.IndexOf(control) + 1).Where(other => other.Bounds.IntersectsWith(control.Bounds)))
@@ -85,6 +90,25 @@ public class ReportDialogsTests
                 foreach (string fault in Faults(form, control))
                     yield return fault;
         }
+    }
+
+    /// <summary>The dialog's Cancel button, pressed (and Esc pressing it), closes the dialog without an exception.</summary>
+    private static IEnumerable<string> Cancel(StiForm form, Form window)
+    {
+        Button cancel = ReportsTests.ShownButton(window, form, button => button.Cancel || button.DialogResult == DialogResult.Cancel);
+        if (cancel == null)
+            return new string[0];
+        try
+        {
+            cancel.PerformClick();
+        }
+        catch (Exception e)
+        {
+            return new[] { form.Name + ": Cancel throws " + e };
+        }
+        if (window.DialogResult != DialogResult.Cancel)
+            return new[] { form.Name + ": Cancel leaves the dialog open" };
+        return window.CancelButton == cancel ? new string[0] : new[] { form.Name + ": Esc does not press Cancel" };
     }
 
     private static float TextWidth(Control control)

@@ -74,9 +74,12 @@ public partial class ReportsTests : IDisposable
         Control<StiDateTimePickerControl>(report, name).Value = value;
     }
 
-    private static void Ok(StiReport report, string button)
+    private static void Ok(StiReport report, string button, bool throughDialog = false)
     {
-        Control<StiButtonControl>(report, button).InvokeClick(EventArgs.Empty);
+        if (throughDialog)
+            PressShown(report, button);
+        else
+            Control<StiButtonControl>(report, button).InvokeClick(EventArgs.Empty);
         report.Render(false);
         // Every printed text has its own place: two at the same Left and Top print as one line in the wrong order.
         foreach (StiPage page in report.RenderedPages)
@@ -85,6 +88,49 @@ public partial class ReportsTests : IDisposable
                 .GroupBy(t => new { t.Left, t.Top }).FirstOrDefault(place => place.Count() > 1);
             Assert.True(stacked == null, stacked == null ? "" : "at one place: " + string.Join(", ", stacked.Select(t => t.Name + " \"" + t.Text + "\"")));
         }
+    }
+
+    /// <summary>Shows the dialog as the Relatórios menu shows it and presses the shown button: it must close the dialog with OK.</summary>
+    private static void PressShown(StiReport report, string button)
+    {
+        StiForm form = (StiForm)report.Pages["Form1"];
+        form.Report = report;
+        Exception fault = null;
+        using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
+        {
+            timer.Tick += delegate
+            {
+                Form window = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType() == typeof(Form) && f.Visible);
+                if (window == null)
+                    return;
+                timer.Stop();
+                try
+                {
+                    ShownButton(window, form, shown => shown.Name == button).PerformClick();
+                }
+                catch (Exception e)
+                {
+                    fault = e;
+                    window.DialogResult = DialogResult.Cancel;
+                }
+            };
+            timer.Start();
+            DialogResult result = form.ShowDialog();
+            Assert.True(fault == null, fault?.ToString());
+            Assert.Equal(DialogResult.OK, result);
+        }
+    }
+
+    /// <summary>The shown WinForms button of the form's first button that which picks (by its text), or null.</summary>
+    internal static Button ShownButton(Form window, StiForm form, Func<StiButtonControl, bool> which)
+    {
+        StiButtonControl button = All(form.Components).OfType<StiButtonControl>().FirstOrDefault(which);
+        return button == null ? null : Shown(window).OfType<Button>().FirstOrDefault(shown => shown.Text == button.Text);
+    }
+
+    private static IEnumerable<Control> Shown(Control parent)
+    {
+        return parent.Controls.Cast<Control>().SelectMany(control => new[] { control }.Concat(Shown(control)));
     }
 
     /// <summary>The printed texts of the rendered copies of a text component, in page order.</summary>

@@ -88,7 +88,7 @@ namespace Stimulsoft.Report.Dialogs
                     window.Font = form.Font;
                 if (!form.BackColor.IsEmpty)
                     window.BackColor = form.BackColor;
-                AddControls(form.Components, window, window, controls);
+                AddControls(form, form.Components, window, window, controls);
                 foreach (var list in controls.OfType<StiListBoxControl>())
                     list.Bind(report);
                 foreach (var combo in controls.OfType<StiComboBoxControl>())
@@ -116,7 +116,7 @@ namespace Stimulsoft.Report.Dialogs
             }
         }
 
-        private static void AddControls(StiComponentsCollection components, Control parent, Form window, List<StiReportControl> controls)
+        private static void AddControls(StiForm form, StiComponentsCollection components, Control parent, Form window, List<StiReportControl> controls)
         {
             int next = 8;
             foreach (var control in components.OfType<StiReportControl>())
@@ -139,6 +139,8 @@ namespace Stimulsoft.Report.Dialogs
                 if (!control.BackColor.IsEmpty && !(control is StiButtonControl))
                     shown.BackColor = control.BackColor;
                 control.Window = shown;
+                // A control the report adds without its Page is on the form showing it: its clicks and handlers run as the others'.
+                control.Page = form;
                 controls.Add(control);
                 parent.Controls.Add(shown);
                 if (control is StiButtonControl button)
@@ -147,19 +149,18 @@ namespace Stimulsoft.Report.Dialogs
                     {
                         // As in .NET, the button's result is the form's while its handler runs; a handler that sets it
                         // back to None keeps the form open.
-                        var form = (StiForm)control.Page;
                         form.dialogResult = button.DialogResult;
                         Run(control, () => button.InvokeClick(e));
                         if (form.DialogResult != DialogResult.None && window.DialogResult == DialogResult.None)
                             window.DialogResult = form.DialogResult;
                     };
-                    if (button.Cancel)
+                    if (button.Cancel || button.DialogResult == DialogResult.Cancel)
                         window.CancelButton = (Button)shown;
                     if (button.DialogResult == DialogResult.OK)
                         window.AcceptButton = (Button)shown;
                 }
                 if (control is StiGroupBoxControl group)
-                    AddControls(group.Components, shown, window, controls);
+                    AddControls(form, group.Components, shown, window, controls);
                 if (stacked)
                     next = shown.Bottom + 4;
             }
