@@ -2,6 +2,7 @@
 // and data source that InitializeComponent3 (Report.3.cs) names, places, lists and registers but does not create,
 // wires each handler whose name names its component and event, gives the dialog's buttons their results, DataBand1
 // its sort and the hourly takings series its columns, and then calls InitializeComponent3.
+using static Reports.Layout;
 namespace Reports
 {
     using System;
@@ -192,11 +193,49 @@ namespace Reports
 
             this.InitializeComponent3();
             // The texts InitializeComponent3 gives no place: the titles' texts side by side on their line (the loose
-            // Text34 too, in mm from the page's top), and the method's net sales under its heading (TxtVendaLiq).
+            // Text34 too, in mm from the page's top).
             this.Text9.Left = this.Text94.Left = 100;
             this.Text34.Left = 150;
             this.Text13.Left = this.Text92.Left = 230;
-            this.Text44.Left = 154;
+
+            // InitializeComponent3 places the payment methods, cancellations, orders and products for an older layout, in
+            // which the handlers' headings stand over other columns' values: each block's label at its left on its
+            // headings' line, each heading over its own value (the method's code and name under "Forma Pagto.", each
+            // share under the "%" after its amount, the orders' averages on the line of their counts), each label of a
+            // cancelled total just left of it.
+            OnLine(0, this.Text41, this.Text15, this.Text74, this.Text81);
+            Column(0, this.Text29, this.Text62, this.Text83, this.Text15, this.Text30, this.Text61);
+            Column(52, this.Text12, this.Text16, this.Text72, this.Text87, this.Text25, this.Text86, this.Text2, this.Text53,
+                this.Text42, this.Text51, this.Text67, this.Text78);
+            Column(60, this.Text58, this.Text47);
+            Column(66, this.Text32);
+            Column(74, this.Text64, this.Text71, this.Text84, this.Text8, this.Text66, this.Text75, this.Text82);
+            Column(82, this.Text59, this.Text48);
+            Column(96, this.Text70, this.Text73, this.Text35, this.Text60, this.Text63, this.Text76);
+            Column(114, this.Text89);
+            Column(118, this.TxtVendaBruta, this.Text31, this.Text37, this.Text65);
+            Column(140, this.Text27, this.Text21, this.Text38, this.Text74, this.Text40, this.Text43);
+            Column(152, this.Text39, this.Text49);
+            Column(162, this.Text20, this.Text36, this.Text41, this.Text81);
+            Column(174, this.Text54, this.Text45);
+            Column(184, this.TxtVendaLiq, this.Text44);
+            Column(196, this.Text55, this.Text46);
+            Column(206, this.Text28, this.TextPercVendliq);
+            Column(218, this.Text56, this.Text33);
+            Column(240, this.Text57, this.Text50);
+            foreach (StiContainer band in new StiContainer[] { this.GroupHeaderBand2, this.DataBand2, this.GroupHeaderBand4, this.DataBand5,
+                this.GroupHeaderBand5, this.DataBand7, this.HeaderBand2, this.DataBand6, this.HeaderBand1, this.DataBand3, this.GroupHeaderBand3, this.DataBand4 })
+                foreach (StiComponent text in band.Components)
+                    text.Width = 22;
+            this.Text29.Width = this.Text62.Width = this.Text83.Width = this.Text15.Width = this.Text30.Width = this.Text61.Width = 52;
+            this.Text12.Width = 66;
+            this.Text16.Width = 14;
+            this.Text32.Width = 52;
+            this.Text70.Width = this.Text73.Width = 36;
+            this.Text84.Width = 40;
+            this.Text42.Width = this.Text51.Width = 8;
+            this.Text59.Width = this.Text48.Width = 58;
+            this.Text40.Width = this.Text43.Width = 12;
 
             // The dialog as InitializeComponent3 places it has no title, a date box too narrow for a date under its
             // label, a group box too low to hold it and overlapping buttons: its title, and each control its place.

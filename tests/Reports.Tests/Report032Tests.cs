@@ -44,6 +44,9 @@ public partial class ReportsTests
         Assert.Equal(new[] { "62,07", "41,38" }, Printed(report, "TextPercVendliq"));
         // The products ranked by quantity sold; the cancelled item does not count.
         Assert.Equal(new[] { "PRODUTO 032 A", "PRODUTO 032 B" }, Printed(report, "Text48"));
+        // The top 10's headings over their own values, on the first product's line.
+        Assert.Equal(new[] { "1", "T032A", "PRODUTO 032 A", "UN", "5,000", "50,00", "100,00", "100,00", "50,00" },
+            new[] { "Nº", "Código", "Descrição", "Und", "Qtde.", "Total Custo", "Total Venda", "Margem\r\nMédia%", "Lucrativ." }.Select(under));
         // The average per person from the orders batch (#temp): 150,00 over 5 people.
         Assert.Equal(new[] { "30,00" }, Printed(report, "Text81"));
         // Cancelled coupons, items and orders: 40,00 + 20,00 + 25,00.
