@@ -188,6 +188,7 @@ namespace Reports
             this.CrossTab1_Row1 = NewText(new StiCrossRow(), "CrossTab1_Row1", this.CrossTab1_Row1__GetValue);
             this.CrossTab1_Row1.GetCrossValue += new StiGetCrossValueEventHandler(this.CrossTab1_Row1__GetCrossValue);
             this.CrossTab1_Row1.GetDisplayCrossValue += new StiGetCrossValueEventHandler(this.CrossTab1_Row1__GetDisplayCrossValue);
+            this.CrossTab1_Row1.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("d", " ");
             this.CrossTab1_Row2 = NewText(new StiCrossRow(), "CrossTab1_Row2", this.CrossTab1_Row2__GetValue);
             this.CrossTab1_Row2.GetCrossValue += new StiGetCrossValueEventHandler(this.CrossTab1_Row2__GetCrossValue);
             this.CrossTab1_Row2.GetDisplayCrossValue += new StiGetCrossValueEventHandler(this.CrossTab1_Row2__GetDisplayCrossValue);

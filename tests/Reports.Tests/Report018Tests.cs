@@ -23,7 +23,8 @@ public partial class ReportsTests
         Control<StiCheckBoxControl>(report, "CheckBoxControl2").Checked = true;
         Ok(report, "ButtonControl1");
 
-        // The cross-tab prints once (not once per reduction Z): a line per day and ECF, a total per day and one for the period.
+        // The cross-tab prints once (not once per reduction Z): a line per day (its date alone) and ECF, a total per day and one for the period.
+        Assert.Equal(new[] { "22/08/2031", "23/08/2031" }, Printed(report, "CrossTab1_Row1"));
         Assert.Equal(new[] { "ECF918D", "ECF918D" }, Printed(report, "CrossTab1_Row2"));
         Assert.Equal(2, Printed(report, "CrossTab1_RowTotal2").Count);
         Assert.Single(Printed(report, "CrossTab1_RowTotal1"));
