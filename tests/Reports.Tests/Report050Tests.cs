@@ -14,31 +14,20 @@ public partial class ReportsTests
             "DELETE FROM CDSUBGRUPOS WHERE CODGENERO = 950");
         Row("INSERT INTO CDALIQUOTA (CODALIQ, DESCRECF, DESCRCAD) VALUES (9501, 'T050', 'ICMS 050'), (9502, 'F050', 'SUBST 050')",
             "DELETE FROM CDALIQUOTA WHERE CODALIQ IN (9501, 9502)");
-        Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO, CODALIQECF) VALUES ('T050A', 'PRODUTO 050 A', 9501), ('T050B', 'PRODUTO 050 B', 9502)",
-            "DELETE FROM CDPRODUTOS WHERE CODBARRA IN ('T050A', 'T050B')");
+        Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO, CODALIQECF) VALUES ('9050001', 'PRODUTO 050 A', 9501), ('9050002', 'PRODUTO 050 B', 9502)",
+            "DELETE FROM CDPRODUTOS WHERE CODBARRA IN ('9050001', '9050002')");
         Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, CODMOVIMENTO, DTMOVTO, TIPO, CANCELADO) VALUES " +
             "(950001, 50, 100, '2031-09-15', 0, 'N'), (950002, 50, 100, '2031-09-15', 0, 'S')",
             "DELETE FROM VDAPDV WHERE IDVDAPDV IN (950001, 950002)");
         Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, CODGENERO, CODGRUPO, CODSUBGRUPO, DTMOVTO, CANCELADO, QTDE, PRECOCUSTO, TOTALITEM) VALUES " +
-            "(950001, 'T050A', 950, 9501, 9501, '2031-09-15', 'N', 2, 3, 10), (950001, 'T050B', 950, 9501, 9501, '2031-09-15', 'N', 1, 4, 8), " +
-            "(950001, 'T050A', 950, 9501, 9501, '2031-09-15', 'S', 1, 3, 100), (950002, 'T050B', 950, 9501, 9501, '2031-09-15', 'N', 1, 4, 50)",
+            "(950001, '9050001', 950, 9501, 9501, '2031-09-15', 'N', 2, 3, 10), (950001, '9050002', 950, 9501, 9501, '2031-09-15', 'N', 1, 4, 8), " +
+            "(950001, '9050001', 950, 9501, 9501, '2031-09-15', 'S', 1, 3, 100), (950002, '9050002', 950, 9501, 9501, '2031-09-15', 'N', 1, 4, 50)",
             "DELETE FROM VDAPDVITEM WHERE IDVDAPDV IN (950001, 950002)");
 
         StiReport report = Reports.Load("PDV_Vda_ItensSintet_Aliq.dll", new string[0], new object[0]);
         Set(report, "DataInicial", new DateTime(2031, 9, 15));
         Set(report, "DataFinal", new DateTime(2031, 9, 15));
-        Set(report, "CodBarraDe", "T050A");
-        Set(report, "CodBarraAte", "T050B");
-        Set(report, "CodGeneroDe", "950");
-        Set(report, "CodGeneroAte", "950");
-        Set(report, "CodGrupoDe", "9501");
-        Set(report, "CodGrupoAte", "9501");
-        Set(report, "CodSubgrupoDe", "9501");
-        Set(report, "CodSubgrupoAte", "9501");
-        Set(report, "PdvDe", "50");
-        Set(report, "PdvAte", "50");
-        Set(report, "CodAliqDe", "9501");
-        Set(report, "CodAliqAte", "9502");
+        // The range boxes left as they open.
         Ok(report, "ButtonControl1");
 
         // One rate group per product (the cancelled item and sale left out): sales 10 and 8 on costs 6 and 4,
