@@ -206,7 +206,7 @@ namespace Reports
             this.Form1.Text = "Informe os Critérios";
             this.Form1.Size = new System.Drawing.Size(440, 392);
             this.GroupBoxControl1 = NewControl(new StiGroupBoxControl(), "GroupBoxControl1", null, this.Form1);
-            this.GroupBoxControl1.ClientRectangle = new RectangleD(8, 8, 400, 312);
+            this.GroupBoxControl1.ClientRectangle = new RectangleD(8, 8, 408, 312);
             this.DataInicial = NewControl(new StiDateTimePickerControl(), "DataInicial", null, this.GroupBoxControl1);
             this.DataInicial.ClientRectangle = new RectangleD(104, 24, 112, 20);
             this.DataInicial.Format = DateTimePickerFormat.Short;
@@ -260,11 +260,11 @@ namespace Reports
             this.btRightAll.ClientRectangle = new RectangleD(128, 112, 24, 24);
             this.btRightAll.Image = StiImageConverter.StringToImage("iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAABGdBTUEAALGPC/xhBQAAAAlwSFlzAAAOvAAADrwBlbxySQAAAKpJREFUOE/djyESwjAQRXOUHiFHiERGFheJjKysYpCRlZFIJJIj9AbkCLnBJymdzzANK8DxYnbmvZnsqj/CTwnruEFypEbu1A4lR2oUb8D+eN+EkiMuPKNwBcwwv4WSI3XFGvgz4KYS+lcoOWLHhPGSl0APGV0/Q/dxCSVH7JDgY2bQ7QIDyRFTIltWbQWSI8an5bZWIDmiD+WHD4HkSI3WcYPkfgflfY9SD1TzwcUy0dssAAAAAElFTkSuQmCC");
             this.GroupBoxControl2 = NewControl(new StiGroupBoxControl(), "GroupBoxControl2", "Tipo de Ordem", null);
-            this.GroupBoxControl2.ClientRectangle = new RectangleD(296, 152, 96, 72);
+            this.GroupBoxControl2.ClientRectangle = new RectangleD(296, 152, 112, 72);
             this.rbDescending = NewControl(new StiRadioButtonControl(), "rbDescending", "Descendente", null);
-            this.rbDescending.ClientRectangle = new RectangleD(8, 44, 84, 16);
+            this.rbDescending.ClientRectangle = new RectangleD(8, 44, 96, 16);
             this.rbAscending = NewControl(new StiRadioButtonControl(), "rbAscending", "Ascendente", null);
-            this.rbAscending.ClientRectangle = new RectangleD(8, 20, 84, 16);
+            this.rbAscending.ClientRectangle = new RectangleD(8, 20, 96, 16);
             this.ButtonControl1 = NewControl(new StiButtonControl(), "ButtonControl1", "&OK", null);
             this.ButtonControl1.ClientRectangle = new RectangleD(216, 328, 96, 24);
             this.ButtonControl1.DialogResult = DialogResult.OK;
