@@ -54,14 +54,7 @@ public partial class ReportsTests
 
         // The dialog, shown as the report shows it, fills its lookups; it is cancelled once shown.
         StiReport report = Reports.Load("PDV_Vda_Vend_FormasAnalit.dll", new string[0], new object[0]);
-        StiForm form = (StiForm)report.Pages["Form1"];
-        form.Report = report;
-        using (Timer timer = new Timer { Interval = 100 })
-        {
-            timer.Tick += delegate { timer.Stop(); form.DialogResult = DialogResult.Cancel; };
-            timer.Start();
-            form.ShowDialog();
-        }
+        ShowDialog(report, (StiForm)report.Pages["Form1"], window => window.DialogResult = DialogResult.Cancel);
 
         foreach (string range in new[] { "Vendedor", "Genero", "Grupo", "SubGrupo" })
             foreach (string lookup in new[] { "cmb" + range + "De", "cmb" + range + "Ate" })

@@ -44,23 +44,12 @@ public class ReportDialogsTests
         List<string> faults = new List<string>();
         foreach (StiForm form in report.Pages.OfType<StiForm>().Where(form => form.Enabled && form.Visible))
         {
-            if (form.Report == null)
-                form.Report = report;
-            using (Timer timer = new Timer { Interval = 100 })
+            ReportsTests.ShowDialog(report, form, window =>
             {
-                timer.Tick += delegate
-                {
-                    Form window = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType() == typeof(Form) && f.Visible);
-                    if (window == null)
-                        return;
-                    timer.Stop();
-                    faults.AddRange(Faults(form.Name, window));
-                    faults.AddRange(Cancel(form, window));
-                    window.DialogResult = DialogResult.Cancel;
-                };
-                timer.Start();
-                form.ShowDialog();
-            }
+                faults.AddRange(Faults(form.Name, window));
+                faults.AddRange(Cancel(form, window));
+                window.DialogResult = DialogResult.Cancel;
+            });
         }
         Assert.True(faults.Count == 0, string.Join(Environment.NewLine, faults));
     }

@@ -94,8 +94,28 @@ public partial class ReportsTests : IDisposable
     private static void PressShown(StiReport report, string button)
     {
         StiForm form = (StiForm)report.Pages["Form1"];
-        form.Report = report;
         Exception fault = null;
+        DialogResult result = ShowDialog(report, form, window =>
+        {
+            try
+            {
+                ShownButton(window, form, shown => shown.Name == button).PerformClick();
+            }
+            catch (Exception e)
+            {
+                fault = e;
+                window.DialogResult = DialogResult.Cancel;
+            }
+        });
+        Assert.True(fault == null, fault?.ToString());
+        Assert.Equal(DialogResult.OK, result);
+    }
+
+    /// <summary>Shows the report's dialog form as the Relatórios menu shows it and hands its window, once shown, to whenShown.</summary>
+    internal static DialogResult ShowDialog(StiReport report, StiForm form, Action<Form> whenShown)
+    {
+        if (form.Report == null)
+            form.Report = report;
         using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
         {
             timer.Tick += delegate
@@ -104,20 +124,10 @@ public partial class ReportsTests : IDisposable
                 if (window == null)
                     return;
                 timer.Stop();
-                try
-                {
-                    ShownButton(window, form, shown => shown.Name == button).PerformClick();
-                }
-                catch (Exception e)
-                {
-                    fault = e;
-                    window.DialogResult = DialogResult.Cancel;
-                }
+                whenShown(window);
             };
             timer.Start();
-            DialogResult result = form.ShowDialog();
-            Assert.True(fault == null, fault?.ToString());
-            Assert.Equal(DialogResult.OK, result);
+            return form.ShowDialog();
         }
     }
 
