@@ -146,9 +146,8 @@ ORDER BY RAZAOSOCIAL";
         
         public void GetCreditos_SqlCommand(System.Object sender, System.EventArgs e)
         {
-            // The group by lists every selected column plus cli.saldo_conta_assinada. Rows that
-            // agree on all of these collapse into one. For example, two payments of 50.00 made at
-            // the same PDV, date and time appear as a single line.
+            // There is no grouping, so each credit entry gives its own row. For example, two
+            // payments of 50.00 made at the same PDV, date and time appear as two lines.
             this.Creditos.SqlCommand = @"select
 	fin.codcli, v.dtemissao, v.hremissao, v.codpdv,
 	fin.vlrtitulo, forma.descricao, fin.historico
@@ -162,9 +161,7 @@ where
    fin.dtemissao <= '" + this.DataFinal.Value.ToString("dd/MM/yyyy") + @"' and
    fin.codcli = '" + EscapeSqlLiteral(this.CodCliDe.Text) + @"' and fin.idlanctelas = 'C' and upper(fin.historico) = 'CRÉDITO CONTA ASSINADA'
  	and v.cancelado = 'N'
-group by 
-   fin.codcli, v.dtemissao, v.hremissao, v.codpdv, cli.saldo_conta_assinada,
-   fin.vlrtitulo, forma.descricao, fin.historico";
+";
         }
         
         public void GetCliente_SqlCommand(System.Object sender, System.EventArgs e)
@@ -191,11 +188,12 @@ FROM lanc_fin fin
 
 inner join cdformapgto forma on
            forma.codforma = fin.codforma
+left join VDAPDV v on fin.idref = v.idvdapdv
 
 where
    fin.dtemissao < '" + this.DataInicial.Value.ToString("dd/MM/yyyy") + @"' and   
    fin.codcli = '" + EscapeSqlLiteral(this.CodCliDe.Text) + @"' and upper(FORMA.DESCRICAO) = 'CONTA ASSINADA' and
-   fin.idlanctelas = 'C'
+   fin.idlanctelas = 'C' and isnull(v.cancelado, 'N') = 'N'
 
 UNION ALL
 
@@ -606,7 +604,7 @@ where
         public class ClienteDataSource : Stimulsoft.Report.Dictionary.StiSqlSource
         {
             public ClienteDataSource() : 
-                    base("LanveNexConnection", "Cliente", "Cliente", "", true, false, 30)
+                    base("LanveNexConnection", "Cliente", "Cliente", "", false, false, 30)
             {
             }
             
