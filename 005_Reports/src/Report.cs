@@ -1536,7 +1536,9 @@ where
   vda.tipo = 1
 	  
 group by
-   vda.dtemissao, vda.codpdv, vdaforma.codforma, formapgto.descricao;";
+   vda.dtemissao, vda.codpdv, vdaforma.codforma, formapgto.descricao
+order by
+   vda.dtemissao, vda.codpdv, vdaforma.codforma;";
 		}
 
 		public void GetEmpresa_SqlCommand(object sender, System.EventArgs e)
