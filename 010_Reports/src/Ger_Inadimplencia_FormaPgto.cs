@@ -517,10 +517,18 @@ group by
     /// </summary>
     public void Data1__Rendering(object sender, System.EventArgs e)
     {
-        this.Text10_Sum.CalcItem(this.Inadimplencia.TOTALINADIMPLENCIA);
         this.Text4_Sum.CalcItem(this.Financeiro.TOTALFINANC);
-        this.Text16_Sum2.CalcItem(this.Inadimplencia.TOTALINADIMPLENCIA);
         this.Text16_Sum3.CalcItem(this.Financeiro.TOTALFINANC);
+    }
+
+    /// <summary>
+    /// This runs once per Inadimplencia row of the current Financeiro row and adds the overdue
+    /// amounts to Text10 and to Text16's numerator.
+    /// </summary>
+    public void DataBand1__Rendering(object sender, System.EventArgs e)
+    {
+        this.Text10_Sum.CalcItem(this.Inadimplencia.TOTALINADIMPLENCIA);
+        this.Text16_Sum2.CalcItem(this.Inadimplencia.TOTALINADIMPLENCIA);
     }
 
     /// <summary>
@@ -1116,6 +1124,7 @@ group by
       Data1.BeginRender += Data1__BeginRender;
       Data1.EndRender += Data1__EndRender;
       Data1.Rendering += Data1__Rendering;
+      DataBand1.Rendering += DataBand1__Rendering;
       this.EndRender += ReportWordsToEnd__EndRender;
       base.AggregateFunctions = new object[4] {
                 Text10_Sum,
