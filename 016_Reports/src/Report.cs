@@ -506,19 +506,30 @@ Report Version 1.0";
 			Text3.SetText(new StiGetValue(Text3_GetValue_End));
 		}
 		/// <summary>
-		/// This is called once per data row inside the N1 group and adds that row's deeper-level
-		/// amounts. The order of the CalcItem calls must match the way txt1_Sum1..8 are read back,
+		/// Returns the amount only on the first row of an account, so an account repeated over
+		/// several rows is counted once.
+		/// </summary>
+		private decimal FirstOfAccount(string labelColumn, decimal value)
+		{
+			int position = LanveNex.Position;
+			if (position > 0 && Equals(LanveNex.DataTable.Rows[position - 1][labelColumn], LanveNex[labelColumn]))
+				return 0;
+			return value;
+		}
+		/// <summary>
+		/// This is called once per data row inside the N1 group and adds each deeper-level
+		/// account's amount once. The order of the CalcItem calls must match the way txt1_Sum1..8 are read back,
 		/// with Sum1 holding S2 and Sum8 holding S9.
 		/// </summary>
 		public void N1__Rendering(object sender, System.EventArgs e)
 		{
-			txt1_Sum1.CalcItem(LanveNex.S2);
-			txt1_Sum2.CalcItem(LanveNex.S3);
-			txt1_Sum3.CalcItem(LanveNex.S4);
-			txt1_Sum4.CalcItem(LanveNex.S5);
-			txt1_Sum5.CalcItem(LanveNex.S6);
-			txt1_Sum6.CalcItem(LanveNex.S7);
-			txt1_Sum7.CalcItem(LanveNex.S8);
+			txt1_Sum1.CalcItem(FirstOfAccount("N2", LanveNex.S2));
+			txt1_Sum2.CalcItem(FirstOfAccount("N3", LanveNex.S3));
+			txt1_Sum3.CalcItem(FirstOfAccount("N4", LanveNex.S4));
+			txt1_Sum4.CalcItem(FirstOfAccount("N5", LanveNex.S5));
+			txt1_Sum5.CalcItem(FirstOfAccount("N6", LanveNex.S6));
+			txt1_Sum6.CalcItem(FirstOfAccount("N7", LanveNex.S7));
+			txt1_Sum7.CalcItem(FirstOfAccount("N8", LanveNex.S8));
 			txt1_Sum8.CalcItem(LanveNex.S9);
 		}
 		/// <summary>
@@ -526,47 +537,47 @@ Report Version 1.0";
 		/// </summary>
 		public void N2__Rendering(object sender, System.EventArgs e)
 		{
-			txt2_Sum1.CalcItem(LanveNex.S3);
-			txt2_Sum2.CalcItem(LanveNex.S4);
-			txt2_Sum3.CalcItem(LanveNex.S5);
-			txt2_Sum4.CalcItem(LanveNex.S6);
-			txt2_Sum5.CalcItem(LanveNex.S7);
-			txt2_Sum6.CalcItem(LanveNex.S8);
+			txt2_Sum1.CalcItem(FirstOfAccount("N3", LanveNex.S3));
+			txt2_Sum2.CalcItem(FirstOfAccount("N4", LanveNex.S4));
+			txt2_Sum3.CalcItem(FirstOfAccount("N5", LanveNex.S5));
+			txt2_Sum4.CalcItem(FirstOfAccount("N6", LanveNex.S6));
+			txt2_Sum5.CalcItem(FirstOfAccount("N7", LanveNex.S7));
+			txt2_Sum6.CalcItem(FirstOfAccount("N8", LanveNex.S8));
 			txt2_Sum7.CalcItem(LanveNex.S9);
 		}
 		public void N3__Rendering(object sender, System.EventArgs e)
 		{
-			txt3_Sum1.CalcItem(LanveNex.S4);
-			txt3_Sum2.CalcItem(LanveNex.S5);
-			txt3_Sum3.CalcItem(LanveNex.S6);
-			txt3_Sum4.CalcItem(LanveNex.S7);
-			txt3_Sum5.CalcItem(LanveNex.S8);
+			txt3_Sum1.CalcItem(FirstOfAccount("N4", LanveNex.S4));
+			txt3_Sum2.CalcItem(FirstOfAccount("N5", LanveNex.S5));
+			txt3_Sum3.CalcItem(FirstOfAccount("N6", LanveNex.S6));
+			txt3_Sum4.CalcItem(FirstOfAccount("N7", LanveNex.S7));
+			txt3_Sum5.CalcItem(FirstOfAccount("N8", LanveNex.S8));
 			txt3_Sum6.CalcItem(LanveNex.S9);
 		}
 		public void N4__Rendering(object sender, System.EventArgs e)
 		{
-			txt4_Sum1.CalcItem(LanveNex.S5);
-			txt4_Sum2.CalcItem(LanveNex.S6);
-			txt4_Sum3.CalcItem(LanveNex.S7);
-			txt4_Sum4.CalcItem(LanveNex.S8);
+			txt4_Sum1.CalcItem(FirstOfAccount("N5", LanveNex.S5));
+			txt4_Sum2.CalcItem(FirstOfAccount("N6", LanveNex.S6));
+			txt4_Sum3.CalcItem(FirstOfAccount("N7", LanveNex.S7));
+			txt4_Sum4.CalcItem(FirstOfAccount("N8", LanveNex.S8));
 			txt4_Sum5.CalcItem(LanveNex.S9);
 		}
 		public void N5__Rendering(object sender, System.EventArgs e)
 		{
-			txt5_Sum1.CalcItem(LanveNex.S6);
-			txt5_Sum2.CalcItem(LanveNex.S7);
-			txt5_Sum3.CalcItem(LanveNex.S8);
+			txt5_Sum1.CalcItem(FirstOfAccount("N6", LanveNex.S6));
+			txt5_Sum2.CalcItem(FirstOfAccount("N7", LanveNex.S7));
+			txt5_Sum3.CalcItem(FirstOfAccount("N8", LanveNex.S8));
 			txt5_Sum4.CalcItem(LanveNex.S9);
 		}
 		public void N6__Rendering(object sender, System.EventArgs e)
 		{
-			txt6_Sum1.CalcItem(LanveNex.S7);
-			txt6_Sum2.CalcItem(LanveNex.S8);
+			txt6_Sum1.CalcItem(FirstOfAccount("N7", LanveNex.S7));
+			txt6_Sum2.CalcItem(FirstOfAccount("N8", LanveNex.S8));
 			txt6_Sum3.CalcItem(LanveNex.S9);
 		}
 		public void N7__Rendering(object sender, System.EventArgs e)
 		{
-			txt7_Sum1.CalcItem(LanveNex.S8);
+			txt7_Sum1.CalcItem(FirstOfAccount("N8", LanveNex.S8));
 			txt7_Sum2.CalcItem(LanveNex.S9);
 		}
 		public void N8__Rendering(object sender, System.EventArgs e)
@@ -790,23 +801,23 @@ Report Version 1.0";
 
   FROM PLANO_CONTAS P1
 
-LEFT OUTER JOIN LANC_FIN_RATEIOS L1 ON L1.IDPLANOCONTAS = P1.IDPLANOCONTAS
+LEFT OUTER JOIN (SELECT IDPLANOCONTAS, SUM(VLRRATEIO) AS VLRRATEIO FROM LANC_FIN_RATEIOS GROUP BY IDPLANOCONTAS) L1 ON L1.IDPLANOCONTAS = P1.IDPLANOCONTAS
 LEFT OUTER JOIN PLANO_CONTAS P2 ON P2.SUP_ID = P1.IDPLANOCONTAS AND P2.NIVEL = 2 and P2.INATIVO = 'N'
-LEFT OUTER JOIN LANC_FIN_RATEIOS L2 ON L2.IDPLANOCONTAS = P2.IDPLANOCONTAS
+LEFT OUTER JOIN (SELECT IDPLANOCONTAS, SUM(VLRRATEIO) AS VLRRATEIO FROM LANC_FIN_RATEIOS GROUP BY IDPLANOCONTAS) L2 ON L2.IDPLANOCONTAS = P2.IDPLANOCONTAS
 LEFT OUTER JOIN PLANO_CONTAS P3 ON P3.SUP_ID = P2.IDPLANOCONTAS AND P3.NIVEL = 3 and P3.INATIVO = 'N'
-LEFT OUTER JOIN LANC_FIN_RATEIOS L3 ON L3.IDPLANOCONTAS = P3.IDPLANOCONTAS
+LEFT OUTER JOIN (SELECT IDPLANOCONTAS, SUM(VLRRATEIO) AS VLRRATEIO FROM LANC_FIN_RATEIOS GROUP BY IDPLANOCONTAS) L3 ON L3.IDPLANOCONTAS = P3.IDPLANOCONTAS
 LEFT OUTER JOIN PLANO_CONTAS P4 ON P4.SUP_ID = P3.IDPLANOCONTAS AND P4.NIVEL = 4 and P4.INATIVO = 'N'
-LEFT OUTER JOIN LANC_FIN_RATEIOS L4 ON L4.IDPLANOCONTAS = P4.IDPLANOCONTAS
+LEFT OUTER JOIN (SELECT IDPLANOCONTAS, SUM(VLRRATEIO) AS VLRRATEIO FROM LANC_FIN_RATEIOS GROUP BY IDPLANOCONTAS) L4 ON L4.IDPLANOCONTAS = P4.IDPLANOCONTAS
 LEFT OUTER JOIN PLANO_CONTAS P5 ON P5.SUP_ID = P4.IDPLANOCONTAS AND P5.NIVEL = 5 and P5.INATIVO = 'N'
-LEFT OUTER JOIN LANC_FIN_RATEIOS L5 ON L5.IDPLANOCONTAS = P5.IDPLANOCONTAS
+LEFT OUTER JOIN (SELECT IDPLANOCONTAS, SUM(VLRRATEIO) AS VLRRATEIO FROM LANC_FIN_RATEIOS GROUP BY IDPLANOCONTAS) L5 ON L5.IDPLANOCONTAS = P5.IDPLANOCONTAS
 LEFT OUTER JOIN PLANO_CONTAS P6 ON P6.SUP_ID = P5.IDPLANOCONTAS AND P6.NIVEL = 6 and P6.INATIVO = 'N'
-LEFT OUTER JOIN LANC_FIN_RATEIOS L6 ON L6.IDPLANOCONTAS = P6.IDPLANOCONTAS
+LEFT OUTER JOIN (SELECT IDPLANOCONTAS, SUM(VLRRATEIO) AS VLRRATEIO FROM LANC_FIN_RATEIOS GROUP BY IDPLANOCONTAS) L6 ON L6.IDPLANOCONTAS = P6.IDPLANOCONTAS
 LEFT OUTER JOIN PLANO_CONTAS P7 ON P7.SUP_ID = P6.IDPLANOCONTAS AND P7.NIVEL = 7 and P7.INATIVO = 'N'
-LEFT OUTER JOIN LANC_FIN_RATEIOS L7 ON L7.IDPLANOCONTAS = P7.IDPLANOCONTAS
+LEFT OUTER JOIN (SELECT IDPLANOCONTAS, SUM(VLRRATEIO) AS VLRRATEIO FROM LANC_FIN_RATEIOS GROUP BY IDPLANOCONTAS) L7 ON L7.IDPLANOCONTAS = P7.IDPLANOCONTAS
 LEFT OUTER JOIN PLANO_CONTAS P8 ON P8.SUP_ID = P7.IDPLANOCONTAS AND P8.NIVEL = 8 and P8.INATIVO = 'N'
-LEFT OUTER JOIN LANC_FIN_RATEIOS L8 ON L8.IDPLANOCONTAS = P8.IDPLANOCONTAS
+LEFT OUTER JOIN (SELECT IDPLANOCONTAS, SUM(VLRRATEIO) AS VLRRATEIO FROM LANC_FIN_RATEIOS GROUP BY IDPLANOCONTAS) L8 ON L8.IDPLANOCONTAS = P8.IDPLANOCONTAS
 LEFT OUTER JOIN PLANO_CONTAS P9 ON P9.SUP_ID = P8.IDPLANOCONTAS AND P9.NIVEL = 9 and P9.INATIVO = 'N'
-LEFT OUTER JOIN LANC_FIN_RATEIOS L9 ON L9.IDPLANOCONTAS = P9.IDPLANOCONTAS
+LEFT OUTER JOIN (SELECT IDPLANOCONTAS, SUM(VLRRATEIO) AS VLRRATEIO FROM LANC_FIN_RATEIOS GROUP BY IDPLANOCONTAS) L9 ON L9.IDPLANOCONTAS = P9.IDPLANOCONTAS
 
 WHERE
    P1.NIVEL = 1 and
