@@ -407,7 +407,7 @@ namespace Reports
                                 this.DataBand1.Sort[index] = "DESC";
                             }
                             index++;
-                            this.DataBand1.Sort[index++] = "TOTVLRCOMISS_LIQ";
+                            this.DataBand1.Sort[index++] = "TOTVLRCOMIS_LIQUIDO";
                             break;
                     }
                     // The caption is built from the labels shown in the list, not from the column
