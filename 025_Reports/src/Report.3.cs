@@ -23,11 +23,11 @@ namespace Reports {
         /// </summary>
         public void GetVenda_SqlCommand(object sender, System.EventArgs e) {
             // Both joins are inner joins. A sale with no items, or an item whose bar code has no
-            // match in cdprodutos, drops out of the result. The date is compared with >=, so a
-            // later sale with the same coo and codpdv also matches. The order by puts the earliest
-            // one first. The date text uses the dd/MM/yyyy pattern, so the database must read
+            // match in cdprodutos, drops out of the result. The date is compared with =, so a
+            // later sale with the same coo and codpdv does not match. The order by sorts by date
+            // and coo. The date text uses the dd/MM/yyyy pattern, so the database must read
             // dates in day-first order. The filter also requires codmovimento 100 and document
-            // model '59', and DescAcre does not filter on the model.
+            // model '59', and DescAcre filters on the model as well.
             this.Venda.SqlCommand = ((string)(this.ToString("select\r\n   vd.idvdapdv, vd.codpdv, vd.coo, vd.cancelado, vd.vlrcompra,\r\n" +
                 "   vd.DHEMISSAO, vd.codcli, vd.vlrtotal, vd.vlrtroco, vd.TOTIMPOSTOCF,\r\n" +
                 "\tvd.CHAVE_ACESSO, vd.ASSINATURA_QRCODE, vd.CLI_DOC, vd.numserieecf,\r\n" +
@@ -38,7 +38,7 @@ namespace Reports {
                 "  from\r\n    vdapdv vd\r\n\r\ninner join vdapdvitem item on\r\n" +
                 "           vd.idvdapdv = item.idvdapdv\r\n\t \r\ninner join cdprodutos prod on\r\n" +
                 "           item.codbarra = prod.codbarra\r\n\t \r\nwhere\r\n  vd.codmovimento=100 and\r\n" +
-                "vd.modelo_doc = '59' and\r\n  vd.dtemissao>='"))) + (this.ToString(this.DataEmissao.Value.ToString("dd/MM/yyyy")) + ("' and\r\n  vd.coo='" + (QuoteSqlValue(this.ToString(this.CodCupom.Text)) + ("' and\r\n  vd.codpdv='" + (QuoteSqlValue(this.ToString(this.CodPdv.Text)) + "'\r\n  \r\norder by\r\n   vd.dtemissao, vd.coo")))));
+                "vd.modelo_doc = '59' and\r\n  vd.dtemissao='"))) + (this.ToString(this.DataEmissao.Value.ToString("dd/MM/yyyy")) + ("' and\r\n  vd.coo='" + (QuoteSqlValue(this.ToString(this.CodCupom.Text)) + ("' and\r\n  vd.codpdv='" + (QuoteSqlValue(this.ToString(this.CodPdv.Text)) + "'\r\n  \r\norder by\r\n   vd.dtemissao, vd.coo")))));
         }
         
         /// <summary>
@@ -61,7 +61,7 @@ namespace Reports {
         /// </summary>
         public void GetDescAcre_SqlCommand(object sender, System.EventArgs e) {
             this.DescAcre.SqlCommand = "select\r\n\tvd.VLRDESC as vlrdescvda, vd.VLRACRES as vlacresvda\r\n\tfrom\r\n\tvdapdv vd\r\n" +
-                "where\r\n  vd.codmovimento=100 and\r\n  vd.dtemissao>='" + (this.ToString(this.DataEmissao.Value.ToString("dd/MM/yyyy")) + ("' and\r\n  vd.coo='" + (QuoteSqlValue(this.ToString(this.CodCupom.Text)) + ("' and\r\n  vd.codpdv='" + (QuoteSqlValue(this.ToString(this.CodPdv.Text)) + "'")))));
+                "where\r\n  vd.codmovimento=100 and\r\n  vd.modelo_doc = '59' and\r\n  vd.dtemissao='" + (this.ToString(this.DataEmissao.Value.ToString("dd/MM/yyyy")) + ("' and\r\n  vd.coo='" + (QuoteSqlValue(this.ToString(this.CodCupom.Text)) + ("' and\r\n  vd.codpdv='" + (QuoteSqlValue(this.ToString(this.CodPdv.Text)) + "'")))));
         }
         
         /// <summary>
