@@ -121,7 +121,7 @@ namespace Reports
 		public void Text24__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
 			// This shows the bounds as the text boxes hold them. After selecting the placeholder
-			// as the upper bound, it shows 99.
+			// as the upper bound, it shows 999.
 			e.Value = "Vendedor de: "+ this.ToString(sender,this.VendedorDe.Text,true) +" Até: "+ this.ToString(sender,this.VendedorAte.Text,true);
 		}
 		
@@ -308,11 +308,11 @@ namespace Reports
 		public void cmbVendedorAte_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			// Key 0 is the "Selecione o vendedor" row that LstVendedores adds ahead of the real
-			// sellers. When the upper bound is left on it, the bound becomes 99 instead of 0,
-			// because 0 would select no seller. For example, a key of 0 gives VendedorAte "99",
+			// sellers. When the upper bound is left on it, the bound becomes 999 instead of 0,
+			// because 0 would select no seller. For example, a key of 0 gives VendedorAte "999",
 			// and a key of 12 gives "12". This changes the text box, which is what the query
 			// reads.
-			this.VendedorAte.Text = (this.cmbVendedorAte.SelectedKey.ToString() == "0" ? "99" : this.cmbVendedorAte.SelectedKey.ToString());
+			this.VendedorAte.Text = (this.cmbVendedorAte.SelectedKey.ToString() == "0" ? "999" : this.cmbVendedorAte.SelectedKey.ToString());
 		}
 		
 		public void ButtonControl3_Click(object sender, System.EventArgs e)
