@@ -205,6 +205,7 @@ where
    vda.dtmovto = '" + this.ToString(DataInicial.Value.ToString("dd/MM/yyyy")) + @"'
 
 and vda.cancelado = 'N'
+and vda.codmovimento = 100
 group by
     CONVERT(CHAR(2),(vda.hremissao))";
         }
