@@ -242,13 +242,16 @@ namespace Reports
 		}
 
 		/// <summary>
-		/// Applied as a band condition. It always sets a gray brush and leaves the band enabled.
+		/// Applied as a band condition. When pintar is set it applies a gray brush and leaves the band enabled.
 		/// </summary>
 		private void MasterBand_Conditions(object sender, EventArgs e)
         {
-			((IStiBrush)sender).Brush = new StiSolidBrush(Color.Gainsboro);
-			((StiComponent)sender).Enabled = true;
-			return;
+			if (this.pintar)
+			{
+				((IStiBrush)sender).Brush = new StiSolidBrush(Color.Gainsboro);
+				((StiComponent)sender).Enabled = true;
+				return;
+			}
         }
 
 		public void Text8__GetValue(object sender, StiGetValueEventArgs e)
