@@ -185,6 +185,7 @@ namespace Reports
                 "AND		V.TIPO = 1\r\n" +
                 "AND		(I.CANCELADO = 'N' and v.cancelado = 'N' or I.CANCELADO = 'S' and v.cancelado = 'S')\r\n" +
                 "AND		isnull(v.chave_acesso, '') <> ''\r\n" +
+                "AND		codpdv BETWEEN @PDV_DE AND @PDV_ATE\r\n" +
                 "group	by v.DTEMISSAO\r\n" +
                 "\r\n" +
                 "insert	into #TempTotalCanceladoNfce\r\n" +
@@ -198,6 +199,7 @@ namespace Reports
                 "AND		V.CANCELADO = 'S'\r\n" +
                 "AND		V.TIPO = 1\r\n" +
                 "AND		isnull(v.chave_acesso, '') <> ''\r\n" +
+                "AND		codpdv BETWEEN @PDV_DE AND @PDV_ATE\r\n" +
                 "group	by V.DTEMISSAO\r\n" +
                 "\r\n" +
                 "\r\n" +
