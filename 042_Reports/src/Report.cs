@@ -376,7 +376,7 @@ namespace Reports
         {
             // This is the margin on sales. With cost 80 and sales 100 it gives (100 − 80) / 100 ×
             // 100 = 20.
-            e.Value = Text49.TextFormat.Format(CheckExcelValue(sender, (Produtos.TOTALVENDA - Produtos.TOTALCUSTO) / Produtos.TOTALVENDA * 100));
+            e.Value = Text49.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALVENDA != 0 ? (Produtos.TOTALVENDA - Produtos.TOTALCUSTO) / Produtos.TOTALVENDA * 100 : 0m));
         }
 
         public void Text51__GetValue(object sender, StiGetValueEventArgs e)
@@ -390,8 +390,8 @@ namespace Reports
         public string Text51_GetValue_End(StiComponent sender)
         {
             // The sum is converted to decimal before the division, so this stays decimal
-            // arithmetic. If the row's sales are 0, the share is 0.
-            return Text51.TextFormat.Format(CheckExcelValue(sender, (Produtos.TOTALVENDA / (decimal)StiReport.ChangeType(Text51_Sum.GetValue(), typeof(decimal), true)) * 100));
+            // arithmetic. If the summed sales are 0, the share is 0.
+            return Text51.TextFormat.Format(CheckExcelValue(sender, (decimal)StiReport.ChangeType(Text51_Sum.GetValue(), typeof(decimal), true) != 0 ? (Produtos.TOTALVENDA / (decimal)StiReport.ChangeType(Text51_Sum.GetValue(), typeof(decimal), true)) * 100 : 0m));
         }
 
         public void Text45__GetValue(object sender, StiGetValueEventArgs e)
@@ -447,8 +447,8 @@ namespace Reports
         public void Text53__GetValue(object sender, StiGetValueEventArgs e)
         {
             // In this expression, Sum1, Sum2 and Sum3 in Text53_GetValue_End map in order to
-            // Sum(TOTALVENDA), Sum(TOTALCUSTO) and Sum(TOTALVENDA). The guard tests the current
-            // row's TOTALCUSTO, not a sum.
+            // Sum(TOTALVENDA), Sum(TOTALCUSTO) and Sum(TOTALVENDA). The guard in
+            // Text53_GetValue_End tests the summed sales, Sum3.
             e.Value = "#%#{Produtos.TOTALCUSTO != 0 ? \r\n  (((Sum(Produtos.TOTALVENDA) - \r\n     Sum(Produtos.TOTALCUSTO)) / \r\n     Sum(Produtos.TOTALVENDA)) * \r\n     100).ToString(\"N\") : \"0\"}";
             e.StoreToPrinted = true;
         }
@@ -458,7 +458,7 @@ namespace Reports
             // ToString("N") turns the number into text before TextFormat sees it. The value handed
             // to the format is therefore a string, and the zero branch is the literal text "0".
             // For example, sums of sales 200 and cost 150 give "25.00" under an invariant culture.
-            return Text53.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? (((decimal)StiReport.ChangeType(Text53_Sum1.GetValue(), typeof(decimal), true) - (decimal)StiReport.ChangeType(Text53_Sum2.GetValue(), typeof(decimal), true)) / (decimal)StiReport.ChangeType(Text53_Sum3.GetValue(), typeof(decimal), true) * 100).ToString("N") : "0"));
+            return Text53.TextFormat.Format(CheckExcelValue(sender, (decimal)StiReport.ChangeType(Text53_Sum3.GetValue(), typeof(decimal), true) != 0 ? (((decimal)StiReport.ChangeType(Text53_Sum1.GetValue(), typeof(decimal), true) - (decimal)StiReport.ChangeType(Text53_Sum2.GetValue(), typeof(decimal), true)) / (decimal)StiReport.ChangeType(Text53_Sum3.GetValue(), typeof(decimal), true) * 100).ToString("N") : "0"));
         }
 
         public void Text24__GetValue(object sender, StiGetValueEventArgs e)
@@ -558,15 +558,15 @@ namespace Reports
 
         public void Text25__GetValue(object sender, StiGetValueEventArgs e)
         {
-            // This has the same structure as Text53, at category level. The guard again tests the
-            // current row's TOTALCUSTO and falls back to the text "0".
+            // This has the same structure as Text53, at category level. The guard in
+            // Text25_GetValue_End tests the summed sales and falls back to the text "0".
             e.Value = "#%#{Produtos.TOTALCUSTO != 0 ? \r\n  (((Sum(Produtos.TOTALVENDA) - \r\n     Sum(Produtos.TOTALCUSTO)) / \r\n     Sum(Produtos.TOTALVENDA)) * \r\n     100).ToString(\"N\") : \"0\"}";
             e.StoreToPrinted = true;
         }
 
         public string Text25_GetValue_End(StiComponent sender)
         {
-            return Text25.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? (((decimal)StiReport.ChangeType(Text25_Sum1.GetValue(), typeof(decimal), true) - (decimal)StiReport.ChangeType(Text25_Sum2.GetValue(), typeof(decimal), true)) / (decimal)StiReport.ChangeType(Text25_Sum3.GetValue(), typeof(decimal), true) * 100).ToString("N") : "0"));
+            return Text25.TextFormat.Format(CheckExcelValue(sender, (decimal)StiReport.ChangeType(Text25_Sum3.GetValue(), typeof(decimal), true) != 0 ? (((decimal)StiReport.ChangeType(Text25_Sum1.GetValue(), typeof(decimal), true) - (decimal)StiReport.ChangeType(Text25_Sum2.GetValue(), typeof(decimal), true)) / (decimal)StiReport.ChangeType(Text25_Sum3.GetValue(), typeof(decimal), true) * 100).ToString("N") : "0"));
         }
 
         public void Text15__GetValue(object sender, StiGetValueEventArgs e)
