@@ -442,7 +442,7 @@ namespace Reports
 		/// </summary>
 		public void Text49__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			e.Value = this.Text49.TextFormat.Format(base.CheckExcelValue(sender,(this.Produtos.TOTALVENDA - this.Produtos.TOTDESCONTO - this.Produtos.TOTALCUSTO) / (this.Produtos.TOTALVENDA - this.Produtos.TOTDESCONTO) * 100));
+			e.Value = this.Text49.TextFormat.Format(base.CheckExcelValue(sender,((this.Produtos.TOTALVENDA - this.Produtos.TOTDESCONTO) != 0) ? (this.Produtos.TOTALVENDA - this.Produtos.TOTDESCONTO - this.Produtos.TOTALCUSTO) / (this.Produtos.TOTALVENDA - this.Produtos.TOTDESCONTO) * 100 : 0));
 		}
 		
 		/// <summary>
@@ -550,7 +550,7 @@ namespace Reports
 		/// </summary>
 		public string Text53_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return this.Text53.TextFormat.Format(base.CheckExcelValue(sender,(this.Produtos.TOTALCUSTO != 0) ? (((decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text53_Sum1).GetValue(), typeof(decimal), true) - (decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text53_Sum2).GetValue(), typeof(decimal), true)) / (decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text53_Sum3).GetValue(), typeof(decimal), true) * 100).ToString("N") : "0"));
+			return this.Text53.TextFormat.Format(base.CheckExcelValue(sender,((decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text53_Sum3).GetValue(), typeof(decimal), true) != 0) ? (((decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text53_Sum1).GetValue(), typeof(decimal), true) - (decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text53_Sum2).GetValue(), typeof(decimal), true)) / (decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text53_Sum3).GetValue(), typeof(decimal), true) * 100).ToString("N") : "0"));
 		}
 		
 		/// <summary>
