@@ -64,14 +64,14 @@ namespace Reports
         public void Text25__GetValue(object sender, StiGetValueEventArgs e)
         {
             // Margin over net sales: (net sales - cost) / net sales * 100. The zero test reads the
-            // current row's TOTALCUSTO, not a sum, and Text25_GetValue_End does the same.
+            // current row's TOTALCUSTO, not a sum; Text25_GetValue_End tests the summed net sales.
             e.Value = "#%#{Produtos.TOTALCUSTO != 0 ? \r\n  (((Sum(Produtos.TOTALVENDA - Produtos.TOTDESCONTO) - \r\n     Sum(Produtos.TOTALCUSTO)) / \r\n     Sum(Produtos.TOTALVENDA - Produtos.TOTDESCONTO)) * \r\n     100).ToString(\"N\") : \"0\"}";
             e.StoreToPrinted = true;
         }
 
         public string Text25_GetValue_End(StiComponent sender)
         {
-            decimal num = Produtos.TOTALCUSTO;
+            decimal num = (decimal)ChangeType(Text25_Sum3.GetValue(), typeof(decimal), true);
             var num2 = new decimal(0);
             decimal num4;
             if (num != num2)
@@ -80,7 +80,7 @@ namespace Reports
                 decimal num5 = (decimal)ChangeType(function.GetValue(), typeof(decimal), true);
                 StiAggregateFunctionService function2 = Text25_Sum2;
                 decimal num6 = (decimal)ChangeType(function2.GetValue(), typeof(decimal), true);
-                // num held the row's cost and now holds profit, Sum1 minus Sum2.
+                // num held the summed net sales and now holds profit, Sum1 minus Sum2.
                 num = num5 - num6;
                 StiAggregateFunctionService function3 = Text25_Sum3;
                 num6 = (decimal)ChangeType(function3.GetValue(), typeof(decimal), true);
@@ -230,7 +230,7 @@ namespace Reports
 
         public string Text40_GetValue_End(StiComponent sender)
         {
-            decimal num = Produtos.TOTALCUSTO;
+            decimal num = (decimal)ChangeType(Text40_Sum3.GetValue(), typeof(decimal), true);
             var num2 = new decimal(0);
             decimal num4;
             if (num != num2)
