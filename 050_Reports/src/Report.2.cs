@@ -61,8 +61,8 @@ namespace Reports
 		{
 			// Average margin is markup over cost: (Sum1 sales / Sum2 cost - 1) * 100. Sales of 150
 			// on a cost of 100 give (1.5 - 1) * 100 = 50, printed with the "N" format. When the
-			// current Vda.TOTCUSTO is zero, the cell shows "0" and no division is done.
-			return Text33.TextFormat.Format(CheckExcelValue(sender, Vda.TOTCUSTO != 0 ? ((((decimal)ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text33_Sum1).GetValue(), typeof(decimal), true) / (decimal)ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text33_Sum2).GetValue(), typeof(decimal), true)) - 1) * 100).ToString("N") : "0"));
+			// summed cost is zero, the cell shows "0" and no division is done.
+			return Text33.TextFormat.Format(CheckExcelValue(sender, (decimal)ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text33_Sum2).GetValue(), typeof(decimal), true) != 0 ? ((((decimal)ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text33_Sum1).GetValue(), typeof(decimal), true) / (decimal)ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)Text33_Sum2).GetValue(), typeof(decimal), true)) - 1) * 100).ToString("N") : "0"));
 		}
 
 		public void Text34__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
