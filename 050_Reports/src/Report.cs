@@ -653,7 +653,7 @@ namespace Reports
         {
             return 
                 this.Text18.TextFormat.Format(base.CheckExcelValue(sender, 
-                    (this.Vda.TOTCUSTO != 0 ? 
+                    (((decimal)(Stimulsoft.Report.StiReport.ChangeType(this.Text18_Sum2.GetValue(), typeof(decimal), true))) != 0 ? 
                      ((((decimal)(Stimulsoft.Report.StiReport.ChangeType(this.Text18_Sum1.GetValue(), typeof(decimal), true))) 
                        / ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this.Text18_Sum2.GetValue(), typeof(decimal), true)))
                        - 1) * 100).ToString("N") : "0")));
@@ -727,12 +727,12 @@ namespace Reports
         
         /// <summary>
         /// This uses the same sum-based markup as Text18_GetValue_End, over the terminal group.
-        /// Sum1 is the sales sum and Sum2 the cost sum, and the zero test again reads the current
-        /// row's TOTCUSTO.
+        /// Sum1 is the sales sum and Sum2 the cost sum, and the zero test reads the group cost
+        /// sum.
         /// </summary>
         public string Text39_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text39.TextFormat.Format(base.CheckExcelValue(sender, (this.Vda.TOTCUSTO != 0 ? 
+            return this.Text39.TextFormat.Format(base.CheckExcelValue(sender, (((decimal)(Stimulsoft.Report.StiReport.ChangeType(this.Text39_Sum2.GetValue(), typeof(decimal), true))) != 0 ? 
                      ((((decimal)(Stimulsoft.Report.StiReport.ChangeType(this.Text39_Sum1.GetValue(), typeof(decimal), true))) 
                        / ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this.Text39_Sum2.GetValue(), typeof(decimal), true)))
                        - 1) * 100).ToString("N") : "0")));
@@ -804,7 +804,7 @@ namespace Reports
         {
             // This is the same sum-based markup as the other footers, with Sum1 over Sum2, applied
             // over the tax-rate group.
-            return this.Text48.TextFormat.Format(base.CheckExcelValue(sender, (this.Vda.TOTCUSTO != 0 ? 
+            return this.Text48.TextFormat.Format(base.CheckExcelValue(sender, (((decimal)(Stimulsoft.Report.StiReport.ChangeType(this.Text48_Sum2.GetValue(), typeof(decimal), true))) != 0 ? 
                      ((((decimal)(Stimulsoft.Report.StiReport.ChangeType(this.Text48_Sum1.GetValue(), typeof(decimal), true))) 
                        / ((decimal)(Stimulsoft.Report.StiReport.ChangeType(this.Text48_Sum2.GetValue(), typeof(decimal), true)))
                        - 1) * 100).ToString("N") : "0")));
