@@ -451,9 +451,9 @@ namespace Reports
 
         public void txtAbertura__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // The opening float comes from the cashier-level TotOperAbert relation, even though
-            // this text sits in the till footer.
-            e.Value = txtAbertura.TextFormat.Format(CheckExcelValue(sender, VendasPdv.TotOperAbert.TOTALABERTURA));
+            // The opening float comes from the till-level Abert relation, matching the top-up and
+            // withdrawal values in this till footer.
+            e.Value = txtAbertura.TextFormat.Format(CheckExcelValue(sender, VendasPdv.Abert.TOTALABERTURA));
         }
 
         public void Text48__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
