@@ -190,11 +190,12 @@ namespace Reports
 
         }
         public string Text27_GetValue_End(Stimulsoft.Report.Components.StiComponent sender) {
-        // The zero test reads TOTALCUSTO of the current row, not the summed cost, so a group whose
-        // summed cost is zero but whose current row cost is nonzero still divides by zero. The
+        // The zero test reads the summed cost of the group, so a group whose summed cost is zero
+        // prints 0. The
         // quotient uses total sales over total cost, so this average is weighted by cost, not a
         // mean of the row margins.
-        return this.Text27.TextFormat.Format(this.CheckExcelValue(sender, ((Promocoes.TOTALCUSTO == 0 ? 0 : (((decimal)((Stimulsoft.Report.StiReport.ChangeType(Text27_Sum1.GetValue(), typeof(decimal), true)))/(decimal)((Stimulsoft.Report.StiReport.ChangeType(Text27_Sum2.GetValue(), typeof(decimal), true)))) -1)*100))));
+        decimal totalCusto = (decimal)((Stimulsoft.Report.StiReport.ChangeType(Text27_Sum2.GetValue(), typeof(decimal), true)));
+        return this.Text27.TextFormat.Format(this.CheckExcelValue(sender, ((totalCusto == 0 ? 0 : (((decimal)((Stimulsoft.Report.StiReport.ChangeType(Text27_Sum1.GetValue(), typeof(decimal), true)))/totalCusto) -1)*100))));
 
         }
         public void Text28__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
@@ -248,7 +249,8 @@ namespace Reports
         public string Text32_GetValue_End(Stimulsoft.Report.Components.StiComponent sender) {
         // Same formula as Text27_GetValue_End, but fed from the Text32 sums, which accumulate over
         // the whole data band; this gives the grand average margin.
-        return this.Text32.TextFormat.Format(this.CheckExcelValue(sender, ((Promocoes.TOTALCUSTO == 0 ? 0 : (((decimal)((Stimulsoft.Report.StiReport.ChangeType(Text32_Sum1.GetValue(), typeof(decimal), true)))/(decimal)((Stimulsoft.Report.StiReport.ChangeType(Text32_Sum2.GetValue(), typeof(decimal), true)))) -1)*100))));
+        decimal totalCusto = (decimal)((Stimulsoft.Report.StiReport.ChangeType(Text32_Sum2.GetValue(), typeof(decimal), true)));
+        return this.Text32.TextFormat.Format(this.CheckExcelValue(sender, ((totalCusto == 0 ? 0 : (((decimal)((Stimulsoft.Report.StiReport.ChangeType(Text32_Sum1.GetValue(), typeof(decimal), true)))/totalCusto) -1)*100))));
 
         }
         public void Text33__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e) {
