@@ -388,13 +388,13 @@ namespace Reports
         
         public void Text33__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text33.TextFormat.Format(CheckExcelValue(sender, (((Produtos.TOTALVENDA / Produtos.TOTALCUSTO)-1) * 100)));
+            e.Value = Text33.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? (((Produtos.TOTALVENDA / Produtos.TOTALCUSTO)-1) * 100) : 0));
         }
         
         
         public void Text49__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text49.TextFormat.Format(CheckExcelValue(sender, ((Produtos.TOTALVENDA - Produtos.TOTALCUSTO) / Produtos.TOTALVENDA) * 100));
+            e.Value = Text49.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALVENDA != 0 ? ((Produtos.TOTALVENDA - Produtos.TOTALCUSTO) / Produtos.TOTALVENDA) * 100 : 0));
         }
         
         
@@ -412,7 +412,7 @@ namespace Reports
         
         public void Text52__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text52.TextFormat.Format(CheckExcelValue(sender, ((Produtos.TOTALVENDA - Produtos.TOTALCUSTO) / Produtos.TOTALVENDA) * 100));
+            e.Value = Text52.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALVENDA != 0 ? ((Produtos.TOTALVENDA - Produtos.TOTALCUSTO) / Produtos.TOTALVENDA) * 100 : 0));
         }
         
         
@@ -472,7 +472,7 @@ namespace Reports
         
         public string Text43_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return Text43.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? ((((decimal)Text43_Sum1.GetValue() / (decimal)Text43_Sum2.GetValue()) -1) * 100).ToString("N") : "0\r\n"));
+            return Text43.TextFormat.Format(CheckExcelValue(sender, (decimal)Text43_Sum2.GetValue() != 0 ? ((((decimal)Text43_Sum1.GetValue() / (decimal)Text43_Sum2.GetValue()) -1) * 100).ToString("N") : "0\r\n"));
         }
         
         
@@ -484,7 +484,7 @@ namespace Reports
         
         public string Text53_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return Text53.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? ((((decimal)Text53_Sum1.GetValue() - (decimal)Text53_Sum2.GetValue()) / (decimal)Text53_Sum3.GetValue()) * 100).ToString("N") : "0\r\n"));
+            return Text53.TextFormat.Format(CheckExcelValue(sender, (decimal)Text53_Sum3.GetValue() != 0 ? ((((decimal)Text53_Sum1.GetValue() - (decimal)Text53_Sum2.GetValue()) / (decimal)Text53_Sum3.GetValue()) * 100).ToString("N") : "0\r\n"));
         }
         
         
@@ -562,7 +562,7 @@ namespace Reports
         
         public string Text54_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return Text54.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? ((((decimal)Text54_Sum1.GetValue() - (decimal)Text54_Sum2.GetValue()) / (decimal)Text54_Sum3.GetValue()) * 100).ToString("N") : "0\r\n"));
+            return Text54.TextFormat.Format(CheckExcelValue(sender, (decimal)Text54_Sum3.GetValue() != 0 ? ((((decimal)Text54_Sum1.GetValue() - (decimal)Text54_Sum2.GetValue()) / (decimal)Text54_Sum3.GetValue()) * 100).ToString("N") : "0\r\n"));
         }
 
         #endregion Components
