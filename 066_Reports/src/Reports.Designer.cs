@@ -410,7 +410,7 @@ namespace Reports
 
         public void Text22__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = Text22.TextFormat.Format(CheckExcelValue(sender, ((Produtos.TOTALVENDA/ Produtos.TOTALCUSTO)-1)* 100));
+            e.Value = Text22.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? ((Produtos.TOTALVENDA/ Produtos.TOTALCUSTO)-1)* 100 : 0));
         }
         
         public void Text16__GetValue(object sender, StiGetValueEventArgs e)
@@ -430,7 +430,7 @@ namespace Reports
 
         public void Text49__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = Text49.TextFormat.Format(CheckExcelValue(sender, (((Produtos.TOTALVENDA-Produtos.TOTALCUSTO)/Produtos.TOTALVENDA))* 100));
+            e.Value = Text49.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALVENDA != 0 ? (((Produtos.TOTALVENDA-Produtos.TOTALCUSTO)/Produtos.TOTALVENDA))* 100 : 0));
         }
         
         public void Text51__GetValue(object sender, StiGetValueEventArgs e)
@@ -451,7 +451,7 @@ namespace Reports
 
         public void Text52__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = Text52.TextFormat.Format(CheckExcelValue(sender, (((Produtos.TOTALVENDA-Produtos.TOTALCUSTO)/Produtos.TOTALVENDA))* 100));
+            e.Value = Text52.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALVENDA != 0 ? (((Produtos.TOTALVENDA-Produtos.TOTALCUSTO)/Produtos.TOTALVENDA))* 100 : 0));
         }
         
         public void Text31__GetValue(object sender, StiGetValueEventArgs e)
