@@ -102,9 +102,11 @@ namespace Reports
         /// </summary>
         public string Text39_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            // When the net-sales sum (Text39_Sum2) is zero, the decimal division throws
-            // DivideByZeroException.
-            return Text39.TextFormat.Format(CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text39_Sum1.GetValue(), typeof(decimal), true) * 100 / (decimal)Stimulsoft.Report.StiReport.ChangeType(Text39_Sum2.GetValue(), typeof(decimal), true)));
+            // When the net-sales sum (Text39_Sum2) is zero, the percentage is shown as zero.
+            decimal netSales = (decimal)Stimulsoft.Report.StiReport.ChangeType(Text39_Sum2.GetValue(), typeof(decimal), true);
+            if (netSales == 0m)
+                return Text39.TextFormat.Format(CheckExcelValue(sender, 0m));
+            return Text39.TextFormat.Format(CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text39_Sum1.GetValue(), typeof(decimal), true) * 100 / netSales));
         }
 
         public void Text65__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
