@@ -79,9 +79,9 @@ namespace RelatorioPlanoContas
             dtInicial = ConvertValue.ToDateTime(txtDataInicial.Value);
             dtFinal = ConvertValue.ToDateTime(txtDataFinal.Value);
 
-            // The report is built only when the final date is strictly after the initial one.
-            // Equal dates open no window, yet ToConfirm still goes on to base.ToConfirm.
-            if (dtFinal > dtInicial)
+            // The report is built when the final date is on or after the initial one.
+            // Equal dates, such as a single month in monthly mode, also build a report.
+            if (dtFinal >= dtInicial)
             {
                 // Captura a quantidade de dias do mês.
                 int qtdDias = DateTime.DaysInMonth(dtFinal.Year, dtFinal.Month);
