@@ -38,10 +38,9 @@ namespace Reports {
 			e.Value = "Nr. Comandas Atendidas:";
 		}
 		public void GFooterData_BeforePrint(object sender, System.EventArgs e) {
-			// Only hour, minute and second are carried into the span, so any day part of the
-			// accumulated stay is dropped. A total above 24 hours is therefore averaged from its
-			// remainder only.
-			this.TimeSpanTotPermData = new TimeSpan(this.TotPermData.Hour, this.TotPermData.Minute, this.TotPermData.Second);
+			// The span is built from the full ticks of the accumulated stay, so a total above
+			// 24 hours keeps its day part.
+			this.TimeSpanTotPermData = new TimeSpan(this.TotPermData.Ticks);
 			// The average stay is stored as a DateTime built from ticks, so it shows as a time of
 			// day. Three tabs totalling 1:30:00 give 0:30:00; a zero count divides by 1.
 			this.MediaPermData = new DateTime(this.TimeSpanTotPermData.Ticks / ((this.VarNrComandasData > 0) ? this.VarNrComandasData : 1));
@@ -116,8 +115,8 @@ namespace Reports {
 			e.Value = "Nr. Comandas Atendidas:";
 		}
 		public void GFooterCliente_BeforePrint(object sender, System.EventArgs e) {
-			// As with the date footer, any day part of the customer's total stay is dropped before
-			// averaging.
+			// Only hour, minute and second are used here, so any day part of the customer's total
+			// stay is dropped before averaging.
 			this.TimeSpanTotPermCliente = new TimeSpan(this.TotPermCliente.Hour, this.TotPermCliente.Minute, this.TotPermCliente.Second);
 			// This average must be computed here, before the customer average-stay field reads
 			// MediaPermCliente.
@@ -205,7 +204,7 @@ namespace Reports {
 		public void Indicadores_BeforePrint(object sender, System.EventArgs e) {
 			// VarTotalPermanencia is overwritten with its own average, so this handler must run
 			// only once per render. A second run would divide the already averaged value again.
-			this.TimeSpanTotalPerm = new TimeSpan(this.VarTotalPermanencia.Hour, this.VarTotalPermanencia.Minute, this.VarTotalPermanencia.Second);
+			this.TimeSpanTotalPerm = new TimeSpan(this.VarTotalPermanencia.Ticks);
 			// Zero tabs divides by 1, leaving the total unchanged.
 			this.VarTotalPermanencia = new DateTime(this.TimeSpanTotalPerm.Ticks / ((this.VarNrComandas > 0) ? this.VarNrComandas : 1));
 		}
