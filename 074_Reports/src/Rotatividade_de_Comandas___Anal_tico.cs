@@ -507,17 +507,11 @@ namespace Reports
                 else
                 {
                     this.TotPermComanda = new System.DateTime(0L);
-                    this.TotPermData = new System.DateTime(0L);
-                    this.TotPermCliente = new System.DateTime(0L);
-                    this.TimeSpanTotalPerm = new System.TimeSpan(0, 0, 0);
                 }
             }
             catch
             {
                 this.TotPermComanda = new System.DateTime(0L);
-                this.TotPermData = new System.DateTime(0L);
-                this.TotPermCliente = new System.DateTime(0L);
-                this.TimeSpanTotalPerm = new System.TimeSpan(0, 0, 0);
             }
         }
 
