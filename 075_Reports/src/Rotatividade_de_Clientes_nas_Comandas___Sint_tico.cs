@@ -431,8 +431,8 @@ namespace Reports {
                 VarTotalPermanencia = VarTotalPermanencia.Add(new System.TimeSpan(Vda.Inner.HRPERMANENCIA.Value.Hour, Vda.Inner.HRPERMANENCIA.Value.Minute, Vda.Inner.HRPERMANENCIA.Value.Second));
             }
             else {
-                TotPerm = new System.DateTime();
-                VarTotalPermanencia = new System.DateTime();
+                TotPerm = TotPerm.Add(System.TimeSpan.Zero);
+                VarTotalPermanencia = VarTotalPermanencia.Add(System.TimeSpan.Zero);
             }
         }
         
