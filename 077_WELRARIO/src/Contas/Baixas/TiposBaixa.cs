@@ -54,9 +54,10 @@ namespace WELRARIO.Contas.Baixas
             ValorBaixa = Origem.ValorBaixa;
             PercDescOrig = Origem.PercDescOrig;
             ValorDescOrig = Origem.ValorDescOrig;
-            // Entry values are copied into this object's own lanc_fin, so that instance must
-            // already exist whenever the source has one. A source without an entry leaves this one
+            // Entry values are copied into this object's own lanc_fin, which is created first
+            // when it does not exist yet. A source without an entry leaves this one
             // without an entry too.
+            if (Origem.lanc_fin != null && lanc_fin == null) lanc_fin = new bsLANC_FIN(Origem.lanc_fin.db, Origem.lanc_fin.sa);
             if (Origem.lanc_fin != null) lanc_fin.Assign( Origem.lanc_fin ); else lanc_fin = null;
         }
 
