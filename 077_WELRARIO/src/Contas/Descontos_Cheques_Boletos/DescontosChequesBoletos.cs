@@ -1353,6 +1353,9 @@ namespace WELRARIO.Contas.Descontos_Cheques_Boletos
 					iIdLancConta = mdfLancConta.ID.ToInt();
 				}
 
+				if(iIdLancConta == 0)
+					return true;
+
 				//Realiza o tratamento dos títulos que não foram descontados / selecionados
 				foreach (Financeiro fin in Titulos)
 				{
@@ -1408,7 +1411,7 @@ namespace WELRARIO.Contas.Descontos_Cheques_Boletos
 			}
 			else if (msg.WParam.ToInt32() == Keys.F3.GetHashCode())
 			{
-				avancar();
+				btnConfirmar.PerformClick();
 				return true;
 			}
 			else if (msg.WParam.ToInt32() == Keys.F2.GetHashCode())
@@ -1483,7 +1486,7 @@ namespace WELRARIO.Contas.Descontos_Cheques_Boletos
 
 		/// <summary>
 		/// Writes one LANC_DESCONTOS row per receivable and then sets the LANC_FIN status. The two
-		/// writes are separate, so a failed insert still lets the status update run. Each failure
+		/// writes are separate, and a failed insert skips the status update. Each failure
 		/// only shows a message and does not stop the loop.
 		/// </summary>
 		private void Baixar_Total(Financeiro F, int ID_Lanc_Contas)
@@ -1507,6 +1510,7 @@ namespace WELRARIO.Contas.Descontos_Cheques_Boletos
 			{
 				string Msg2 = "Não foi possível gravar no banco as informações sobre o desconto";
 				Msg.Information(Msg2);
+				return;
 			}
 
 			//Limpamos o comando e preparamos o update
