@@ -483,7 +483,8 @@ namespace WELRARIO.Contas.Descontos_Cheques_Boletos
                                         bool Inserted = false;
                                         // Each attempt draws a new ID, so a failed insert is
                                         // retried under another ID. After 100 attempts the loop
-                                        // stops; a failed insert is not counted in iErros.
+                                        // stops; a failed insert is counted in iErros and the
+                                        // title is left as it was.
                                         while (!Inserted)
                                         {
                                             if (iTent < 100)
@@ -511,6 +512,11 @@ namespace WELRARIO.Contas.Descontos_Cheques_Boletos
                                             Global.Dados.sa.AddField("HRALTER", Kcms.Database.enmTypeDateField.Time, DtServer);
                                             Inserted = Global.Dados.sa.Insert();
                                         }
+                                        if (!Inserted)
+                                        {
+                                            iErros++;
+                                            continue;
+                                        }
                                     }
                                 }
                             }
@@ -520,8 +526,8 @@ namespace WELRARIO.Contas.Descontos_Cheques_Boletos
                             }
                         }
 
-                        // Reopening the title (AB) and deleting the discount row run whether or
-                        // not an offsetting entry was posted.
+                        // Reopening the title (AB) and deleting the discount row run unless a
+                        // needed offsetting entry could not be posted.
                         Global.Dados.sa.Clear();
                         Global.Dados.sa.Table = "LANC_FIN";
                         Global.Dados.sa.AddField("DTALTER", Kcms.Database.enmTypeDateField.DateTime, DtServer);
