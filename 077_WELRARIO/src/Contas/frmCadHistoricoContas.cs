@@ -51,8 +51,8 @@ namespace WELRARIO.Contas
             {
                 bs.Tab.HISTORICO = txtDescricao.Text;
                 bs.Tab.IDHISTORICOCONTAS = Kcms.Class.ConvertValue.ToInt(txtCodHistorico.Text);
-                // The account id comes from Tag, set only by setEditPlanoContas. Typed text alone
-                // leaves Tag unset even though it passes the required-field check.
+                // The account id comes from Tag, set only by setEditPlanoContas. The code field is
+                // read-only, so the lookup button is the only way to change it.
                 bs.Tab.IDPLANO_CTA_CONTABIL = Kcms.Class.ConvertValue.ToInt( txtCodPlanoContaContabil.Tag);
                 bs.Tab.DHCADASTRO = dtNow;
                 bs.Tab.INATIVO = chkInativo.Checked;
@@ -233,6 +233,7 @@ namespace WELRARIO.Contas
             this.txtCodPlanoContaContabil.SelectedColor = global::System.Drawing.SystemColors.Info;
             this.txtCodPlanoContaContabil.Size = new global::System.Drawing.Size(133, 20);
             this.txtCodPlanoContaContabil.TabIndex = 5;
+            this.txtCodPlanoContaContabil.ReadOnly = true;
             this.txtCodPlanoContaContabil.TextAlign = global::System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCodPlanoContaContabil.UnSelectedColor = global::System.Drawing.SystemColors.Window;
             this.lblDescricaoContabil.BorderStyle = global::System.Windows.Forms.BorderStyle.Fixed3D;
