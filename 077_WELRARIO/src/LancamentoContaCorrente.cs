@@ -203,12 +203,13 @@ namespace WELRARIO
 
             if (estornos)
             {
+                Global.Dados.db.ToModify("DELETE FROM LANC_CONTAS_ESTORNO WHERE IDLANCCONTAS = @IDLANCCONTAS", new Dictionary<string, object> { { "@IDLANCCONTAS", Id } });
                 Global.Dados.sa.Clear();
                 Global.Dados.sa.Table = "LANC_CONTAS_ESTORNO";
                 Global.Dados.sa.AddField("IDLANCCONTAS", Id);
                 Global.Dados.sa.AddField("IDLANCFIN", idLancFin);
                 // The reversal row points at this same entry in both IDLANCCONTAS and IDESTORNO,
-                // and it is inserted again on every save that has ESTORNOS set.
+                // and it replaces the earlier one on every save that has ESTORNOS set.
                 Global.Dados.sa.AddField("IDESTORNO", Id);
                 Global.Dados.sa.AddField("DTMOVTO", enmTypeDateField.Date, lancContas.DTMOVTO);
                 Global.Dados.sa.AddField("DTALTER", enmTypeDateField.Date, dtHoje);
