@@ -198,7 +198,12 @@ namespace WELRARIO
         #region Exibe Informações na Listview
         private void PesquisaTipoClienteEnter(string cod)
         {
-            // Convert.ToInt32 throws FormatException on non-numeric text typed in the code box.
+            // Empty or non-numeric text typed in the code box ends the search without a query.
+            int codTipo;
+            if (!int.TryParse(cod, out codTipo))
+            {
+                return;
+            }
             DataSet Query = Global.Dados.db.AsDataset("SELECT TIPOCLI, DESCRICAO FROM TIPOCLIENTE WHERE TIPOCLI = " + Convert.ToInt32(cod).ToString());
 
             if (Query.Tables.Count > 0)
@@ -468,7 +473,7 @@ namespace WELRARIO
             {
                 // The title number is added on top of the date and status filters, so a title
                 // outside the chosen range or status is reported as not found.
-                string strSqlTitulos = montaSqlBuscaTitulos(this.txtCodCliForn.AsInt, " AND L.NRTITULO = " + Global.Dados.dbu.QuotedStr(nrTitulo) + " ");
+                string strSqlTitulos = montaSqlBuscaTitulos(0, " AND L.NRTITULO = " + Global.Dados.dbu.QuotedStr(nrTitulo) + " ");
 
                 DataSet pesqNrTitulo = Global.Dados.db.AsDataset(strSqlTitulos);
 
@@ -622,7 +627,7 @@ namespace WELRARIO
                 if (cmbPesquisaPor.SelectedIndex == 2)
                 {
                     string strSql = MontaSqlPesquisaTitulosPorTipoCliente(CodCliForn);
-                    this.CarregarTitulos(CodCliForn, enmTipoLista.PRINCIPAL, strSql);
+                    this.CarregarTitulos(0, enmTipoLista.PRINCIPAL, strSql);
                 }
                 else
                 {
@@ -648,10 +653,10 @@ namespace WELRARIO
             {
                 DateTime DtVerific = Global.Dados.db.DateTimeServer();
                 // Drops a second load of the main list if it starts within the same wall-clock
-                // second as the previous one. Radio, date and Enter events can each call
+                // second as the previous one while the list still holds rows. Radio, date and Enter events can each call
                 // PesquisaTitulo back to back. Only the hours, minutes and seconds of the local
                 // clock are compared.
-                if (uDataPesq == DateTime.Now.ToString("HH:mm:ss"))
+                if (uDataPesq == DateTime.Now.ToString("HH:mm:ss") && this.lstTitulos.Items.Count != 0)
                 {
                     return;
                 }
@@ -677,9 +682,9 @@ namespace WELRARIO
                     }
                 }
 
-                // Dependents rows carry two more leading columns, so extra widens the array by 2
+                // Dependents rows carry one more leading column, so extra widens the array by 1
                 // and shifts every position written from Venc onward.
-                extra = 2;
+                extra = 1;
             }
 
             if (sqlBuscaTitulos.Equals(""))
@@ -803,6 +808,7 @@ namespace WELRARIO
                     {
                         linha[2] = codigo.ToString();
                         linha[3] = razCli;
+                        linha[4] = Lanca.Tab.DTEMISSAO.ToString("dd/MM/yy");
                         lstDependentes.AddItems(linha);
                         // The dependents list accumulates rows over several calls, one per
                         // dependent, so the row to colour is offset by the count held before this
