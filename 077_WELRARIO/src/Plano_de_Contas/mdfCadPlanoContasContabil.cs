@@ -299,8 +299,9 @@ namespace WELRARIO.Plano_de_Contas
                
                 this.bs.Tab.CODPLANOCONTAS = this.txtCodigoPlanoConta.Text;
                 this.bs.Tab.DESCRICAO = this.txtDescricao.Text;
-                // On an update this also overwrites DHCADAST with the server time.
-                this.bs.Tab.DHCADAST = DataServer;
+                // DHCADAST is set only on insert; an update keeps the stored creation time.
+                if (StatusForm == Kcms.Models.enmStatusForm.INC)
+                    this.bs.Tab.DHCADAST = DataServer;
                 this.bs.Tab.DTALTER = DataServer;
                 this.bs.Tab.HRALTER = DataServer;
                 this.bs.Tab.GERA_MOVTO = this.cbGeraMovto.Checked;
