@@ -90,7 +90,8 @@ namespace WELRARIO
                 for (int i = 0; i < Itens.Count; ++i)
                 {
                     Itens[i].Tab.IDRENEGOCIACAO = Tab.IDRENEGOCIACAO;
-                    Itens[i].Save(enmCrud.Inserting);
+                    if (!Itens[i].Save(enmCrud.Inserting))
+                        ret = false;
                 }
             }
 
