@@ -71,6 +71,7 @@ namespace WELRARIO
             catch (Exception erro)
             {
                 String erroc = erro.Message;            
+                Msg.Error(erroc);
             }
         }
 
