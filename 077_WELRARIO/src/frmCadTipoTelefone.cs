@@ -79,8 +79,9 @@ namespace WELRARIO
         
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Kcms.Dialog.Msg.Error("Não foi possivel gravar no banco de dados " + ex.Message);
             }
         }
 
