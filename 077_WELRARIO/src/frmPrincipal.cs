@@ -1142,11 +1142,15 @@ namespace WELRARIO
         }
 
         /// <summary>
-        /// Buttons are only ever hidden here, never shown again, so after a logoff a button stays
-        /// hidden even if the new user has the right.
+        /// Buttons are first shown and then hidden where the menu item is unavailable, so after a
+        /// logoff they follow the new user's rights.
         /// </summary>
         private void HabilitarBotoesAtalho()
         {
+            btnCadClientes.Visible = true;
+            btnlancContas.Visible = true;
+            btnlancFin.Visible = true;
+            btnSairSistema.Visible = true;
             if (!mnCadClientes.Available)
             {
                 btnCadClientes.Visible = false;
@@ -1475,10 +1479,13 @@ namespace WELRARIO
 
         /// <summary>
         /// The login fields are cleared before the Logoff dialog. If that dialog is cancelled they
-        /// stay empty and the access server is not re-run.
+        /// are restored and the access server is not re-run.
         /// </summary>
         private void ToolStripMenuItem12_Click(object sender, EventArgs e)
         {
+            var codLojaAnterior = DadosLogin.CodLoja;
+            var usuarioAnterior = DadosLogin.Usuario;
+            var descrLojaAnterior = DadosLogin.DescrLoja;
             DadosLogin.CodLoja = 0;
             DadosLogin.Usuario = "";
             DadosLogin.DescrLoja = "";
@@ -1496,6 +1503,14 @@ namespace WELRARIO
                 DadosLogin.Usuario = lg.Usuario;
                 UserLogged(DadosLogin.Usuario);
                 KCMSMAIN.ShowLogin();
+                HabilitarBotoesAtalho();
+            }
+            else
+            {
+                DadosLogin.CodLoja = codLojaAnterior;
+                DadosLogin.Usuario = usuarioAnterior;
+                DadosLogin.DescrLoja = descrLojaAnterior;
+                UserLogged(DadosLogin.Usuario);
             }
         }
 
