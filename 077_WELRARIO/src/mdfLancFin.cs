@@ -679,7 +679,10 @@ namespace WELRARIO
                 {
                     Global.Dados.sa.AddField("CODVENDEDOR", ((ItemCmb)cmbVendedores.Items[cmbVendedores.SelectedIndex]).Codigo);
                 }
-                Global.Dados.sa.AddField("DTVENC_INICIAL", enmTypeDateField.Date, txtDtVencimento.AsDateTime);
+                if (this.StatusForm == enmStatusForm.Insert)
+                {
+                    Global.Dados.sa.AddField("DTVENC_INICIAL", enmTypeDateField.Date, txtDtVencimento.AsDateTime);
+                }
 
                 bool grv = false;
                 if (this.StatusForm == enmStatusForm.Insert)
@@ -951,6 +954,8 @@ namespace WELRARIO
 
         private void rbTp_CheckedChanged(object sender, EventArgs e)
         {
+            txtCodCliForn.Text = "";
+            lblRazaoSocial.Text = "";
             if (rbTpReceber.Checked)
             {
                 lblCliForn.Text = "Cliente";
