@@ -212,7 +212,7 @@ namespace TextLayout
                 {
                     FieldInfo fI = I[iLoop];
                     if (fI.Name == Campo)
-                        return fI.GetValue(o).ToString();
+                        return (fI.GetValue(o) ?? "").ToString();
                 }
             }
 
