@@ -152,6 +152,8 @@ SELECT
 		INNER JOIN CDGRUPOS GR ON ITEM.CODGRUPO = GR.CODGRUPO AND GR.CODGENERO = GE.CODGENERO		
 	WHERE
 		PED.STATUS <> 'CA' AND
+		ITEM.CODGENERO >= @GENERODE AND ITEM.CODGENERO <= @GENEROATE AND
+		ITEM.CODGRUPO >= @GRUPODE AND ITEM.CODGRUPO <= @GRUPOATE AND
 		PED.DTEMISSAO >= '" + DataInicial.Value.ToString("dd/MM/yyyy") + @"' AND
 		PED.DTEMISSAO <= '" + DataFinal.Value.ToString("dd/MM/yyyy") + @"'
 	GROUP BY
@@ -185,6 +187,16 @@ GROUP BY
 	TOTAL.CODGENERO, TOTAL.GENERO, TOTAL.CODGRUPO, TOTAL.GRUPO
 ORDER BY
 	TOTAL.CODGENERO, TOTAL.GENERO, TOTAL.CODGRUPO, TOTAL.GRUPO");
+            Produtos.Parameters.Clear();
+            Produtos.Parameters.Add(new Stimulsoft.Report.Dictionary.StiDataParameter("@GENERODE", Code(GeneroDe.Text)));
+            Produtos.Parameters.Add(new Stimulsoft.Report.Dictionary.StiDataParameter("@GENEROATE", Code(GeneroAte.Text)));
+            Produtos.Parameters.Add(new Stimulsoft.Report.Dictionary.StiDataParameter("@GRUPODE", Code(GrupoDe.Text)));
+            Produtos.Parameters.Add(new Stimulsoft.Report.Dictionary.StiDataParameter("@GRUPOATE", Code(GrupoAte.Text)));
+        }
+
+        private static int Code(string text)
+        {
+            return string.IsNullOrWhiteSpace(text) ? 0 : int.Parse(text);
         }
 
         public void GetEmpresa_SqlCommand(object sender, System.EventArgs e)
