@@ -228,7 +228,7 @@ inner join VDAPDV v on fin.idref = v.idvdapdv
 where   
    fin.dtemissao > '" + this.DataFinal.Value.ToString("dd/MM/yyyy") + @"' and
    fin.codcli = '" + EscapeSqlLiteral(this.CodCliDe.Text) + @"' and upper(FORMA.DESCRICAO) = 'CONTA ASSINADA' and
-   fin.idlanctelas = 'C'
+   fin.idlanctelas = 'C' and v.cancelado = 'N'
 
 UNION ALL
 
