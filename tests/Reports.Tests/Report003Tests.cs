@@ -108,4 +108,32 @@ public partial class ReportsTests
         // The customer has no credit (nor debit) in the period: the credits' sum over no rows, in Text37's own format.
         Assert.Equal(new[] { "0,00" }, Printed(report, "Text37"));
     }
+
+    [Fact]
+    public void Report003ExtratoContaAssinadaCountsTwoLikeCreditsAndLeavesCancelledSalesOutOfTheBalances()
+    {
+        Row("INSERT INTO CDCLIENTES (CODCLI, RAZAOSOCIAL, FANTASIA, SALDO_CONTA_ASSINADA) VALUES (9036, 'CLIENTE 003 E', 'FANTASIA 003 E', 0)",
+            "DELETE FROM CDCLIENTES WHERE CODCLI = 9036");
+        Row("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO) VALUES (9036, 'CONTA ASSINADA'), (9037, 'DINHEIRO 003 E')", "DELETE FROM CDFORMAPGTO WHERE CODFORMA IN (9036, 9037)");
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, COO, DTEMISSAO, HREMISSAO, CANCELADO) VALUES " +
+            "(903061, 3, 1560, '2031-11-10', '10:00:00', 'N'), (903062, 3, 1561, '2031-11-01', '10:00:00', 'S'), (903063, 3, 1562, '2031-11-20', '10:00:00', 'S')",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV IN (903061, 903062, 903063)");
+        // Two payments of 50,00 in one sale; sales cancelled before and after the period.
+        Row("INSERT INTO LANC_FIN (IDLANCFIN, CODCLI, CODFORMA, NRTITULO, DTEMISSAO, IDREF, IDLANCTELAS, STATUS, HISTORICO, VLRINICIAL, VLRTITULO, VLRJUROS) VALUES " +
+            "(903061, 9036, 9037, '903061', '2031-11-10', 903061, 'C', 'PG', 'CRÉDITO CONTA ASSINADA', 50, 50, 0), " +
+            "(903062, 9036, 9037, '903062', '2031-11-10', 903061, 'C', 'PG', 'CRÉDITO CONTA ASSINADA', 50, 50, 0), " +
+            "(903063, 9036, 9036, '903063', '2031-11-01', 903062, 'C', 'AB', 'VENDA', 25, 25, 0), " +
+            "(903064, 9036, 9036, '903064', '2031-11-20', 903063, 'C', 'AB', 'VENDA', 30, 30, 0)",
+            "DELETE FROM LANC_FIN WHERE IDLANCFIN IN (903061, 903062, 903063, 903064)");
+
+        StiReport report = Reports.Load("Fin_ExtratoCliente_ContaAssinada.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2031, 11, 10));
+        Set(report, "DataFinal", new DateTime(2031, 11, 10));
+        Set(report, "CodCliDe", "9036");
+        Ok(report, "ButtonControl1");
+
+        Assert.Equal(new[] { "100,00" }, Printed(report, "Text4"));
+        Assert.Equal(new[] { "100,00" }, Printed(report, "Text46"));
+        Assert.Equal(new[] { "0,00" }, Printed(report, "Text40"));
+    }
 }
