@@ -607,9 +607,9 @@ namespace Reports
         
         public void cmbVendedorAte_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // A selected key of "0" turns the upper seller bound into "99". Any other key is
+            // A selected key of "0" turns the upper seller bound into "999". Any other key is
             // copied as text.
-            this.VendedorAte.Text = (this.cmbVendedorAte.SelectedKey).ToString() == "0" ? "99" : (this.cmbVendedorAte.SelectedKey).ToString();
+            this.VendedorAte.Text = (this.cmbVendedorAte.SelectedKey).ToString() == "0" ? "999" : (this.cmbVendedorAte.SelectedKey).ToString();
         }
         
         public void cmbGeneroDe_SelectedIndexChanged(object sender, EventArgs e)
@@ -619,7 +619,7 @@ namespace Reports
         
         public void cmbGeneroAte_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // For category, a key of "0" sets the upper bound to "999" rather than "99".
+            // For category, a key of "0" sets the upper bound to "999" as well.
             this.GeneroAte.Text = (this.cmbGeneroAte.SelectedKey).ToString() == "0" ? "999" : (this.cmbGeneroAte.SelectedKey).ToString();
         }
         
