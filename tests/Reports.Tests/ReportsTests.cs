@@ -252,6 +252,22 @@ public partial class ReportsTests : IDisposable
     }
 
     [Fact]
+    public void PlanoContasCountsEachAccountOnceInItsTotal()
+    {
+        Row("INSERT INTO PLANO_CONTAS (IDPLANOCONTAS, SUP_ID, CODPLANOCONTAS, DESCRICAO, NIVEL, INATIVO) VALUES (916011, NULL, '9.17', 'TESTE 016 C', 1, 'N'), " +
+            "(916012, 916011, '9.17.01', 'TESTE 016 D', 2, 'N'), (916013, 916012, '9.17.01.01', 'TESTE 016 E', 3, 'N'), (916014, 916012, '9.17.01.02', 'TESTE 016 F', 3, 'N')",
+            "DELETE FROM PLANO_CONTAS WHERE IDPLANOCONTAS IN (916011, 916012, 916013, 916014)");
+        Row("INSERT INTO LANC_FIN_RATEIOS (IDLANCFIN, IDPLANOCONTAS, VLRRATEIO) VALUES (916011, 916011, 10), (916012, 916011, 10), (916013, 916012, 20), (916014, 916013, 5), (916015, 916014, 5)",
+            "DELETE FROM LANC_FIN_RATEIOS WHERE IDLANCFIN IN (916011, 916012, 916013, 916014, 916015)");
+
+        StiReport report = Reports.Load("Fin_Cad_PlanoContas.dll", new string[0], new object[0]);
+        report.Render(false);
+
+        // Two allocations of the account and a sub-account over two rows (one per child) count once each.
+        Assert.Equal("50,00", Printed(report, "txt1")[Printed(report, "Text1").IndexOf("9.17 - TESTE 016 C")]);
+    }
+
+    [Fact]
     public void VendasVendedorSintetSumsTheSalesOfASalespersonByMonth()
     {
         Row("INSERT INTO CDCOLABORADORES (IDCDCOLABORADORES, NOME) VALUES (929001, 'VENDEDOR 029')", "DELETE FROM CDCOLABORADORES WHERE IDCDCOLABORADORES = 929001");
