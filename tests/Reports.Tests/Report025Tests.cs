@@ -36,6 +36,27 @@ public partial class ReportsTests
     }
 
     [Fact]
+    public void Report025ConsultaCFeLeavesOutALaterSaleWithTheSameReceiptNumber()
+    {
+        Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO) VALUES ('T025D', 'PRODUTO 025 D'), ('T025E', 'PRODUTO 025 E')",
+            "DELETE FROM CDPRODUTOS WHERE CODBARRA IN ('T025D', 'T025E')");
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, COO, CODMOVIMENTO, MODELO_DOC, DTEMISSAO, DHEMISSAO, CANCELADO, VLRCOMPRA, VLRTOTAL) VALUES " +
+            "(925021, 25, 92521, 100, '59', '2031-07-27', '2031-07-27 10:30:00', 'N', 10, 10), (925022, 25, 92521, 100, '59', '2031-07-28', '2031-07-28 10:30:00', 'N', 20, 20)",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV IN (925021, 925022)");
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, CANCELADO, QTDE, PRECOVENDA, TOTALITEM, VLRDESC, VLRACRES) VALUES " +
+            "(925021, 'T025D', 'N', 1, 10, 10, 0, 0), (925022, 'T025E', 'N', 1, 20, 20, 0, 0)",
+            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV IN (925021, 925022)");
+
+        StiReport report = Reports.Load("PDV_ConsultaCFe_Reimpressao.dll", new string[0], new object[0]);
+        Set(report, "DataEmissao", new DateTime(2031, 7, 27));
+        Set(report, "CodPdv", "25");
+        Set(report, "CodCupom", "92521");
+        Ok(report, "ButtonControl1");
+
+        Assert.Equal(new[] { "PRODUTO 025 D" }, Printed(report, "Text37"));
+    }
+
+    [Fact]
     public void Report025ConsultaCFePrintsTheAccessKeyAsItsDigits()
     {
         Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO) VALUES ('T025C', 'PRODUTO 025 C')", "DELETE FROM CDPRODUTOS WHERE CODBARRA = 'T025C'");
