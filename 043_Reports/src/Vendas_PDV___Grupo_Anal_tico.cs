@@ -462,7 +462,7 @@ namespace Reports
 		/// </summary>
 		public string Text51_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
 		{
-			return this.Text51.TextFormat.Format(base.CheckExcelValue(sender,(this.Produtos.TOTALVENDA - this.Produtos.TOTDESCONTO) / (decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text51_Sum).GetValue(), typeof(decimal), true) * 100));
+			return this.Text51.TextFormat.Format(base.CheckExcelValue(sender,((decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text51_Sum).GetValue(), typeof(decimal), true) != 0) ? (this.Produtos.TOTALVENDA - this.Produtos.TOTDESCONTO) / (decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text51_Sum).GetValue(), typeof(decimal), true) * 100 : 0));
 		}
 		
 		public void Text45__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
