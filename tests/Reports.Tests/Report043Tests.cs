@@ -36,4 +36,31 @@ public partial class ReportsTests
         Assert.Equal(new[] { "13,00" }, Printed(report, "Text47"));
         Assert.Equal(new[] { "39,00" }, Printed(report, "Text66"));
     }
+
+    [Fact]
+    public void Report043VendasGrupoAnaliticoPrintsAGroupWhoseOnlyItemIsFullyDiscounted()
+    {
+        Row("INSERT INTO CDGENEROS (CODGENERO, DESCRICAO) VALUES (9430, 'GENERO 043 Z')", "DELETE FROM CDGENEROS WHERE CODGENERO = 9430");
+        Row("INSERT INTO CDGRUPOS (CODGENERO, CODGRUPO, GRUPO) VALUES (9430, 9430, 'GRUPO 043 Z')", "DELETE FROM CDGRUPOS WHERE CODGENERO = 9430");
+        Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO, UNIDADE) VALUES ('T043Z', 'PRODUTO 043 Z', 'UN')", "DELETE FROM CDPRODUTOS WHERE CODBARRA = 'T043Z'");
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, CODMOVIMENTO, DTMOVTO, TIPO, CANCELADO) VALUES (943002, 43, 100, '2031-07-11', 0, 'N')",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV = 943002");
+        // Sold for 10,00 with a discount of 10,00: no net sales, a cost of 4,00.
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, CODGENERO, CODGRUPO, CANCELADO, QTDE, PRECOCUSTO, TOTALITEM, VLRDESC) VALUES " +
+            "(943002, 'T043Z', 9430, 9430, 'N', 1, 4, 10, 10)", "DELETE FROM VDAPDVITEM WHERE IDVDAPDV = 943002");
+
+        StiReport report = Reports.Load("PDV_Vda_GrupoAnalit.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2031, 7, 11));
+        Set(report, "DataFinal", new DateTime(2031, 7, 11, 23, 59, 59));
+        Set(report, "GeneroDe", "9430");
+        Set(report, "GeneroAte", "9430");
+        Set(report, "GrupoDe", "9430");
+        Set(report, "GrupoAte", "9430");
+        Set(report, "txtPdvDe", "43");
+        Set(report, "txtPdvAte", "43");
+        Ok(report, "ButtonControl1");
+
+        Assert.Equal(new[] { "-4,00" }, Printed(report, "Text47"));
+        Assert.Equal(new[] { "0,00" }, Printed(report, "Text49"));
+    }
 }

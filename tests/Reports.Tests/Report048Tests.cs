@@ -41,4 +41,29 @@ public partial class ReportsTests
         Assert.Equal(new[] { "6,00" }, Printed(report, "Text30"));
         Assert.Equal(new[] { "54,00" }, Printed(report, "Text31"));
     }
+
+    [Fact]
+    public void Report048ItensAnalitLiquidoListsAnItemOfASaleImportedFromTwoOrdersOnce()
+    {
+        Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO) VALUES ('T048D', 'PRODUTO 048 D')", "DELETE FROM CDPRODUTOS WHERE CODBARRA = 'T048D'");
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, COO, CODMOVIMENTO, DTMOVTO, TIPO, CANCELADO) VALUES (948010, 48, 4810, 100, '2031-10-15', 0, 'N')",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV = 948010");
+        Row("INSERT INTO VDAIMPORTACAO (IDVDAPDV, IDREF) VALUES (948010, 9481), (948010, 9482)", "DELETE FROM VDAIMPORTACAO WHERE IDVDAPDV = 948010");
+        Row("INSERT INTO PEDIDO (CODPEDIDO) VALUES (9481), (9482)", "DELETE FROM PEDIDO WHERE CODPEDIDO IN (9481, 9482)");
+        Row("INSERT INTO PEDIDOITEM (CODPEDIDOITEM, CODPEDIDO, CODBARRA, VLRDESC) VALUES (948011, 9481, 'T048D', 4)", "DELETE FROM PEDIDOITEM WHERE CODPEDIDOITEM = 948011");
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, IDREF, CODBARRA, DTMOVTO, HREMISSAO, CANCELADO, QTDE, PRECOCUSTO, TOTALITEM, VLRDESC) VALUES " +
+            "(948010, 948011, 'T048D', '2031-10-15', '10:00', 'N', 1, 4, 20, 0)", "DELETE FROM VDAPDVITEM WHERE IDVDAPDV = 948010");
+
+        StiReport report = Reports.Load("PDV_Vda_ItensAnalit_Liquido.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2031, 10, 15));
+        Set(report, "DataFinal", new DateTime(2031, 10, 15));
+        Set(report, "CodBarraDe", "T048D");
+        Set(report, "CodBarraAte", "T048D");
+        Set(report, "PdvDe", "48");
+        Set(report, "PdvAte", "48");
+        Ok(report, "ButtonControl1");
+
+        Assert.Equal(new[] { "16,00" }, Printed(report, "Text26"));
+        Assert.Equal(new[] { "16,00" }, Printed(report, "Text31"));
+    }
 }

@@ -39,4 +39,29 @@ public partial class ReportsTests
         Assert.Equal(new[] { "80,00" }, Printed(report, "Text33"));
         Assert.Equal(new[] { "Nr. de Registros: 2" }, Printed(report, "Text12"));
     }
+
+    [Fact]
+    public void Report050ItensSintetAveragesTheMarginOverTheSummedCostWhenTheLastItemCostsNothing()
+    {
+        Row("INSERT INTO CDGENEROS (CODGENERO, DESCRICAO) VALUES (959, 'GENERO 050 Z')", "DELETE FROM CDGENEROS WHERE CODGENERO = 959");
+        Row("INSERT INTO CDGRUPOS (CODGENERO, CODGRUPO, GRUPO) VALUES (959, 9509, 'GRUPO 050 Z')", "DELETE FROM CDGRUPOS WHERE CODGENERO = 959");
+        Row("INSERT INTO CDALIQUOTA (CODALIQ, DESCRECF, DESCRCAD) VALUES (9503, 'T050', 'ICMS 050'), (9504, 'Z050', 'ISENTO 050')",
+            "DELETE FROM CDALIQUOTA WHERE CODALIQ IN (9503, 9504)");
+        Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO, CODALIQECF) VALUES ('9050003', 'PRODUTO 050 C', 9503), ('9050004', 'PRODUTO 050 D', 9504)",
+            "DELETE FROM CDPRODUTOS WHERE CODBARRA IN ('9050003', '9050004')");
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, CODMOVIMENTO, DTMOVTO, TIPO, CANCELADO) VALUES (950003, 50, 100, '2031-09-16', 0, 'N')",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV = 950003");
+        // The item printed last (rate Z050) cost nothing: sales 10 and 8 on costs 6 and 0.
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, CODGENERO, CODGRUPO, CODSUBGRUPO, DTMOVTO, CANCELADO, QTDE, PRECOCUSTO, TOTALITEM) VALUES " +
+            "(950003, '9050003', 959, 9509, 0, '2031-09-16', 'N', 2, 3, 10), (950003, '9050004', 959, 9509, 0, '2031-09-16', 'N', 1, 0, 8)",
+            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV = 950003");
+
+        StiReport report = Reports.Load("PDV_Vda_ItensSintet_Aliq.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2031, 9, 16));
+        Set(report, "DataFinal", new DateTime(2031, 9, 16));
+        Ok(report, "ButtonControl1");
+
+        Assert.Equal(new[] { "18,00" }, Printed(report, "Text51"));
+        Assert.Equal(new[] { "200,00" }, Printed(report, "Text33"));
+    }
 }
