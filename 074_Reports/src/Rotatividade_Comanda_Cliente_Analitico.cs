@@ -115,9 +115,8 @@ namespace Reports {
 			e.Value = "Nr. Comandas Atendidas:";
 		}
 		public void GFooterCliente_BeforePrint(object sender, System.EventArgs e) {
-			// Only hour, minute and second are used here, so any day part of the customer's total
-			// stay is dropped before averaging.
-			this.TimeSpanTotPermCliente = new TimeSpan(this.TotPermCliente.Hour, this.TotPermCliente.Minute, this.TotPermCliente.Second);
+			// As with the date footer, the full ticks keep any day part of the customer's total stay.
+			this.TimeSpanTotPermCliente = new TimeSpan(this.TotPermCliente.Ticks);
 			// This average must be computed here, before the customer average-stay field reads
 			// MediaPermCliente.
 			this.MediaPermCliente = new DateTime(this.TimeSpanTotPermCliente.Ticks / ((this.VarNrComandasCliente > 0) ? this.VarNrComandasCliente : 1));
