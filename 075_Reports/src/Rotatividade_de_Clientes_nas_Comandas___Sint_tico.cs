@@ -523,11 +523,10 @@ namespace Reports {
         
         /// <summary>
         /// Turns the per-customer total stay into an average before the group footer's texts read
-        /// VarMediaPerm. Only the time-of-day part of TotPerm is kept, so 25:00:00 of total stay
-        /// counts as 01:00:00.
+        /// VarMediaPerm. The full ticks of TotPerm are kept, so 25:00:00 of total stay stays 25:00:00.
         /// </summary>
         public void GFooterData_BeforePrint(object sender, System.EventArgs e) {
-            TimeSpanPerm = new System.TimeSpan(TotPerm.Hour, TotPerm.Minute, TotPerm.Second);
+            TimeSpanPerm = new System.TimeSpan(TotPerm.Ticks);
             // Example: 02:15:00 over ContMov = 3 tabs gives 8,100,000,000,000 ticks / 3, which
             // prints as 00:45:00. With no tabs the average stays at DateTime.MinValue, so there is
             // no division by zero.
@@ -643,10 +642,10 @@ namespace Reports {
         /// must read it before this runs.
         /// </summary>
         public void Indicadores_BeforePrint(object sender, System.EventArgs e) {
-            TimeSpanTotalPerm = new System.TimeSpan(VarTotalPermanencia.Hour, VarTotalPermanencia.Minute, VarTotalPermanencia.Second);
+            TimeSpanTotalPerm = new System.TimeSpan(VarTotalPermanencia.Ticks);
             // Example: 10:00:00 over VarNrComandas = 8 gives 01:15:00. With zero tabs the result
             // is DateTime.MinValue, which avoids dividing by zero. As in the group footer, whole
-            // days in the total are dropped before dividing.
+            // days in the total are kept.
             VarTotalPermanencia = ((VarNrComandas != 0) ? (new System.DateTime(TimeSpanTotalPerm.Ticks / VarNrComandas)) : new System.DateTime());
         }
         
