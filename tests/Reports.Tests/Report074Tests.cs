@@ -48,4 +48,40 @@ public partial class ReportsTests
         // The header prints no item line of its own.
         Assert.Empty(Printed(report, "Text63"));
     }
+
+    [Fact]
+    public void Report074RotatividadeComandaClienteAnaliticoAveragesStaysPastADayAndSkipsATabWithoutStay()
+    {
+        Row("INSERT INTO CDCLIENTES (CODCLI, RAZAOSOCIAL) VALUES (974011, 'CLIENTE 074 C')", "DELETE FROM CDCLIENTES WHERE CODCLI = 974011");
+        Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO) VALUES ('T074B', 'PRODUTO 074 B')", "DELETE FROM CDPRODUTOS WHERE CODBARRA = 'T074B'");
+        Row("INSERT INTO CMTCOMANDAVDA (CODPDV, IDPDV, CODCOMANDA, DTMOVTO, NRPESSOAS, STATUS, CODBARRA, HORA, HRPERMANENCIA) VALUES " +
+            "(74, 974011, 9744, '2032-07-05', 1, 2, 'T074B', '2032-07-05 00:30', '1900-01-01 23:00'), " +
+            "(74, 974012, 9745, '2032-07-05', 1, 2, 'T074B', '2032-07-05 12:00', '1900-01-01 03:00'), " +
+            "(74, 974013, 9746, '2032-07-05', 1, 2, 'T074B', '2032-07-05 16:00', NULL)",
+            "DELETE FROM CMTCOMANDAVDA WHERE IDPDV IN (974011, 974012, 974013)");
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, DTMOVTO, CANCELADO, CODCLI, CODCOMANDA, IDPDV_FEC_COMANDA) VALUES " +
+            "(974011, 74, '2032-07-05', 'N', 974011, 9744, 974011), (974012, 74, '2032-07-05', 'N', 974011, 9745, 974012), " +
+            "(974013, 74, '2032-07-05', 'N', 974011, 9746, 974013)",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV IN (974011, 974012, 974013)");
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, CODGENERO, CODGRUPO, CODSUBGRUPO, DTMOVTO, CANCELADO, QTDE, TOTALITEM) VALUES " +
+            "(974011, 'T074B', 1, 1, 1, '2032-07-05', 'N', 1, 10), (974012, 'T074B', 1, 1, 1, '2032-07-05', 'N', 1, 10), " +
+            "(974013, 'T074B', 1, 1, 1, '2032-07-05', 'N', 1, 10)",
+            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV IN (974011, 974012, 974013)");
+
+        StiReport report = Reports.Load("Rotatividade_Comanda_Cliente_Analitico.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2032, 7, 5));
+        Set(report, "DataFinal", new DateTime(2032, 7, 5));
+        Set(report, "ClienteDe", "974011");
+        Set(report, "ClienteAte", "974011");
+        Set(report, "ComandaDe", "9744");
+        Set(report, "ComandaAte", "9746");
+        Set(report, "CodBarraDe", "T074B");
+        Set(report, "CodBarraAte", "T074B");
+        Ok(report, "ButtonControl1");
+
+        // 23:00 and 03:00 make 26 hours over the 3 tabs; the tab without a stay keeps what the others added.
+        Assert.Equal(new[] { "08:40:00" }, Printed(report, "txtPermMediaData"));
+        Assert.Equal(new[] { "08:40:00" }, Printed(report, "txtPermMediaCliente"));
+        Assert.Equal(new[] { "08:40:00" }, Printed(report, "Text59"));
+    }
 }
