@@ -42,4 +42,36 @@ public partial class ReportsTests
         Assert.Equal(new[] { "90" }, Printed(report, "Text57"));
         Assert.Equal(new[] { "01:05:00" }, Printed(report, "Text59"));
     }
+
+    [Fact]
+    public void Report075RotatividadeClientesSinteticoAveragesStaysPastADayAndSkipsATabWithoutStay()
+    {
+        Row("INSERT INTO CDCLIENTES (CODCLI, RAZAOSOCIAL) VALUES (975011, 'CLIENTE 075 C')", "DELETE FROM CDCLIENTES WHERE CODCLI = 975011");
+        Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO) VALUES ('9750000000002', 'PRODUTO 075 B')", "DELETE FROM CDPRODUTOS WHERE CODBARRA = '9750000000002'");
+        Row("INSERT INTO CMTCOMANDAVDA (CODPDV, IDPDV, CODCOMANDA, CODBARRA, STATUS, HORA, HRPERMANENCIA) VALUES " +
+            "(75, 975111, 9753, '9750000000002', 2, '2075-07-16 00:30', '1900-01-01 23:00'), " +
+            "(75, 975112, 9754, '9750000000002', 2, '2075-07-16 12:00', '1900-01-01 03:00'), " +
+            "(75, 975113, 9755, '9750000000002', 2, '2075-07-16 16:00', NULL)",
+            "DELETE FROM CMTCOMANDAVDA WHERE IDPDV IN (975111, 975112, 975113)");
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, IDPDV_FEC_COMANDA, CODCLI, CODCOMANDA) VALUES " +
+            "(975011, 75, 975111, 975011, 9753), (975012, 75, 975112, 975011, 9754), (975013, 75, 975113, 975011, 9755)",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV IN (975011, 975012, 975013)");
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, CODGENERO, CODGRUPO, CODSUBGRUPO, DTMOVTO, CANCELADO, QTDE, TOTALITEM) VALUES " +
+            "(975011, '9750000000002', 1, 1, 1, '2075-07-16', 'N', 1, 10), (975012, '9750000000002', 1, 1, 1, '2075-07-16', 'N', 1, 10), " +
+            "(975013, '9750000000002', 1, 1, 1, '2075-07-16', 'N', 1, 10)",
+            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV IN (975011, 975012, 975013)");
+
+        StiReport report = Reports.Load("Rotatividade_Comanda_Cliente_Sintetico.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2075, 7, 16));
+        Set(report, "DataFinal", new DateTime(2075, 7, 16));
+        Set(report, "ClienteDe", "975011");
+        Set(report, "ClienteAte", "975011");
+        Set(report, "ComandaDe", "9753");
+        Set(report, "ComandaAte", "9755");
+        Ok(report, "ButtonControl1");
+
+        // 23:00 and 03:00 make 26 hours over the 3 tabs; the tab without a stay keeps what the others added.
+        Assert.Equal(new[] { "08:40:00" }, Printed(report, "txtTotalPermanencia"));
+        Assert.Equal(new[] { "08:40:00" }, Printed(report, "Text59"));
+    }
 }
