@@ -39,4 +39,28 @@ public partial class ReportsTests
         Assert.Equal(new[] { "25,00", "75,00" }, Printed(report, "Text51"));
         Assert.Equal(new[] { "179,50" }, Printed(report, "Text3"));
     }
+
+    [Fact]
+    public void Report086VendasPedidoEPdvGrupoSinteticoLeavesOutOrdersOfGroupsOutsideTheRange()
+    {
+        Row("INSERT INTO CDGENEROS (CODGENERO, DESCRICAO) VALUES (987, 'GENERO 086 B')", "DELETE FROM CDGENEROS WHERE CODGENERO = 987");
+        Row("INSERT INTO CDGRUPOS (CODGENERO, CODGRUPO, GRUPO) VALUES (987, 9871, 'GRUPO 086 C'), (987, 9872, 'GRUPO 086 D')",
+            "DELETE FROM CDGRUPOS WHERE CODGENERO = 987");
+        Row("INSERT INTO PEDIDO (CODPEDIDO, DTEMISSAO, STATUS) VALUES (986011, '2031-08-11', 'FE')", "DELETE FROM PEDIDO WHERE CODPEDIDO = 986011");
+        Row("INSERT INTO PEDIDOITEM (CODPEDIDOITEM, CODPEDIDO, CODGENERO, CODGRUPO, QTDE, PRECOCUST, TOTALITEM) VALUES " +
+            "(986011, 986011, 987, 9871, 1, 1, 30), (986012, 986011, 987, 9872, 1, 1, 500)",
+            "DELETE FROM PEDIDOITEM WHERE CODPEDIDOITEM IN (986011, 986012)");
+
+        StiReport report = Reports.Load("PDV_Ped_Vda_GrupoSintet.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2031, 8, 11));
+        Set(report, "DataFinal", new DateTime(2031, 8, 11));
+        Set(report, "GeneroDe", "987");
+        Set(report, "GeneroAte", "987");
+        Set(report, "GrupoDe", "9871");
+        Set(report, "GrupoAte", "9871");
+        Ok(report, "ButtonControl1");
+
+        // The order item of group 9872 lies outside the chosen groups.
+        Assert.Equal(new[] { "30,00" }, Printed(report, "Text19"));
+    }
 }
