@@ -58,6 +58,7 @@ public class TemplateTests
     [InlineData(enmTipoItem.Numero, 6, "0.00", "1234,5", "123450")]
     [InlineData(enmTipoItem.Texto, 6, "", "Ana", "Ana___")]
     [InlineData(enmTipoItem.Texto, 3, "", "Mariana", "Mar")]
+    [InlineData(enmTipoItem.Texto, 3, "", null, "___")]
     [InlineData(enmTipoItem.Texto, 6, "ddMMyy", "31/12/2024", "311224")]
     public void FitsEachValueToItsWidth(enmTipoItem tipo, int tamanho, string formato, string valor, string expected)
     {
