@@ -292,6 +292,43 @@ public class FinanceiroBaixaTests
         }
     }
 
+    /// <summary>Cancelling the account entry in step 3 discounts nothing: the title stays open.</summary>
+    [Fact]
+    public void DescontosCancelledAccountEntryLeavesTheTitleOpen()
+    {
+        Preparar();
+        try
+        {
+            Executar("INSERT INTO CDBANCOS (CODBANCO, DESCRICAO) VALUES ('870', 'BANCO 870')");
+            Executar("INSERT INTO BANCOS_TAXAS (CODBANCO, CODFORMA, TXDESCSEG, TXDESCTER, TXDESCQUA, TXDESCQUI, TXDESCSEX) VALUES ('870', 87001, 3, 3, 3, 3, 3)");
+            Titulo(87005, "C", 1000m, 21);
+            Executar("INSERT INTO LANC_CHEQUES (IDLANCCHEQUES, IDLANCFIN, CODBANCO, NRCHEQUE) VALUES (87005, 87005, '870', '87005')");
+            using (DescontosChequesBoletos descontos = new DescontosChequesBoletos())
+            {
+                descontos.StatusForm = Kcms.Models.enmStatusForm.Add;
+                descontos.Show();
+                Membro<TextBox>(descontos, "txtCodigo").Text = "87001";
+                Membro<ComboBox>(descontos, "cbFormaPgto").SelectedValue = 87001;
+                Membro<Button>(descontos, "btnPesquisar").PerformClick();
+                Membro<ListView>(descontos, "lstPasso1").Items[0].Checked = true;
+                Button avancar = Membro<Button>(descontos, "btnConfirmar");
+                avancar.PerformClick();
+                Membro<ListView>(descontos, "lstBancos").Items.Cast<ListViewItem>().Single(i => i.SubItems[2].Text == "870").Checked = true;
+                Application.DoEvents();
+                avancar.PerformClick();
+                Janelas.Quando<mdfLancCtaCorrente>(l => l.ToCancel());
+                avancar.PerformClick();
+            }
+
+            Assert.Equal("AB", Valor("SELECT STATUS FROM LANC_FIN WHERE IDLANCFIN = 87005"));
+            Assert.Equal(0L, Valor("SELECT COUNT(*) FROM LANC_DESCONTOS WHERE IDLANCFIN = 87005"));
+        }
+        finally
+        {
+            Limpar();
+        }
+    }
+
     /// <summary>A title discounted (DC) on account entry 87001 of 980,00 and due yesterday: 1000,00 face, 20,00 off.</summary>
     private static void Descontado(int id)
     {
@@ -491,6 +528,27 @@ public class FinanceiroBaixaTests
                 Chamar(baixa, "pesquisaCliFornTitulos", 87001);
                 Assert.Equal("TIPO 87001", Membro<Label>(baixa, "lblFantasia").Text);
                 Assert.Equal(new[] { "T87010" }, Linhas(titulos, 1));
+            }
+            Assert.Empty(Janelas.Mensagens);
+        }
+        finally
+        {
+            Limpar();
+        }
+    }
+
+    /// <summary>Enter on an empty code box in the search by client type searches nothing and does not fail.</summary>
+    [Fact]
+    public void BaixaByClientTypeWithAnEmptyCodeDoesNotFail()
+    {
+        Preparar();
+        try
+        {
+            using (NewBaixa baixa = AbrirBaixa(bsLANC_FIN.enmTipoTrans.eTransReceber))
+            {
+                Membro<ComboBox>(baixa, "cmbPesquisaPor").SelectedIndex = 2;
+                Membro<kcmTextBox>(baixa, "txtCodCliForn").Text = "";
+                Chamar(baixa, "pesquisaCliFornTitulos", 0);
             }
             Assert.Empty(Janelas.Mensagens);
         }

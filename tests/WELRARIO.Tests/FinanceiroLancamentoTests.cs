@@ -330,6 +330,34 @@ public class FinanceiroLancamentoTests
         }
     }
 
+    /// <summary>Alterar with a new due date keeps the title's first due date (DTVENC_INICIAL).</summary>
+    [Fact]
+    public void AlterarVencimentoGuardaOVencimentoInicial()
+    {
+        Programa.Iniciar();
+        Janelas.Iniciar();
+        Cadastros();
+        try
+        {
+            Titulo(86322, "D", "AB", 90);
+            Executar("UPDATE LANC_FIN SET CODSIT_TITULO = 86001, CODFORMA = 86001, CODOPERACAO = 86001, DTVENC_INICIAL = '2026-11-30' WHERE IDLANCFIN = 86322");
+            Executar("INSERT INTO LANC_FIN_RATEIOS (IDLANCFIN, IDCUSTO, IDPLANOCONTAS, VLRRATEIO) VALUES (86322, 86001, 86001, 90)");
+            Janelas.Quando<mdfLancFin>(f =>
+            {
+                Membro<Kcms.Controls.kcmTextBox>(f, "txtDtVencimento").AsDateTime = new DateTime(2026, 12, 15);
+                Clicar(f, "btnConfirmar");
+            });
+            int codigo = 86322;
+            Fin_Lancamento.Update(ref codigo);
+            Assert.Empty(Janelas.Mensagens);
+            Assert.Equal("2026-11-30|2026-12-15", Valor("SELECT CAST(DTVENC_INICIAL AS DATE) || '|' || CAST(DTVENC AS DATE) FROM LANC_FIN WHERE IDLANCFIN = 86322"));
+        }
+        finally
+        {
+            Limpar();
+        }
+    }
+
     /// <summary>What Confirmar checks before saving: the rateios must add up to the title, and its number must be free and well formed.</summary>
     [Theory]
     [InlineData("100,00", null, " - O valor restante deverá ser zero \n - A soma dos rateios não esta igual o valor do titulo \n")]
