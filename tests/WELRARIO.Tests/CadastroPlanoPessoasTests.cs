@@ -191,6 +191,19 @@ public class CadastroPlanoPessoasTests
         });
     }
 
+    /// <summary>Alterar keeps the account's creation time (DHCADAST).</summary>
+    [Fact]
+    public void PlanoContabilAlterarMantemADataDeCadastro()
+    {
+        NaArvore(() => new CadPlano_ContasContabil(), "INSERT INTO PLANO_CTA_CONTABIL (IDPLANO_CTA_CONTABIL, IDSUP, CODPLANOCONTAS, DESCRICAO, DHCADAST) VALUES (83000, 0, '83', 'Raiz', '2001-02-03 04:05:06')", (tela, arvore) =>
+        {
+            arvore.SelectedNode = No(arvore, "83-Raiz");
+            Janelas.Quando<mdfCadPlanoContasContabil>(f => { Campo<TextBox>(f, "txtDescricao").Text = "Raiz alterada"; Confirmar(f); });
+            Acionar(tela, "btnAlterar_Click");
+            Assert.Equal(new object[] { "Raiz alterada", new DateTime(2001, 2, 3, 4, 5, 6) }, Linha("SELECT DESCRICAO, DHCADAST FROM PLANO_CTA_CONTABIL WHERE IDPLANO_CTA_CONTABIL = 83000").ItemArray);
+        });
+    }
+
     [Fact]
     public void PlanoContabilArrastarUmaContaMudaOPaiMasNaoParaDentroDeSiMesma()
     {

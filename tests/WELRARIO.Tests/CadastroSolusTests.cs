@@ -263,6 +263,7 @@ public class CadastroSolusTests
             Assert.Equal("SOLUS82001", DadosLogin.Usuario);
             Assert.Equal(82001, DadosLogin.CodUsuario);
             Assert.True(Item(principal, "mnBancos").Available);
+            Assert.False(Item(principal, "btnCadClientes").Available);
             int antes = ListasDeClientes();
             Tecla(principal, Keys.F4);
             Tecla(principal, Keys.Escape);
@@ -279,6 +280,26 @@ public class CadastroSolusTests
             principal.Dispose();
             Executar("DELETE FROM USR_ACCESS WHERE IDUSER = 82001");
             Executar("DELETE FROM USR_USERS WHERE IDUSER = 82001");
+        }
+    }
+
+    /// <summary>A Logoff cancelled keeps the user and the store of the session.</summary>
+    [Fact]
+    public void LogoffCancelledKeepsTheLogin()
+    {
+        Programa.Iniciar();
+        Janelas.Iniciar();
+        int loja = DadosLogin.CodLoja;
+        frmPrincipal principal = Principal();
+        try
+        {
+            Janelas.Quando<Kcms.Solus.Logoff>(f => Clicar(f, "btnCancelar"));
+            Item(principal, "ToolStripMenuItem12").PerformClick();
+            Assert.Equal(new object[] { loja, "ADMIN" }, new object[] { DadosLogin.CodLoja, DadosLogin.Usuario });
+        }
+        finally
+        {
+            principal.Dispose();
         }
     }
 }
