@@ -37,7 +37,7 @@ inner join cdprodutos prod on
 where
   vd.codmovimento=100 and
 vd.modelo_doc = '65' and
-  vd.dtemissao>='" + this.DataEmissao.Value.ToString("dd/MM/yyyy") + @"' and
+  vd.dtemissao='" + this.DataEmissao.Value.ToString("dd/MM/yyyy") + @"' and
   vd.coo='" + EscapeSqlValue(this.CodCupom.Text) + @"' and
   vd.codpdv='" + EscapeSqlValue(this.CodPdv.Text) + @"'
   
@@ -60,7 +60,8 @@ inner join cdformapgto forma on
 	vdapdv vd
 where
   vd.codmovimento=100 and
-  vd.dtemissao>='" + this.DataEmissao.Value.ToString("dd/MM/yyyy") + @"' and
+  vd.modelo_doc = '65' and
+  vd.dtemissao='" + this.DataEmissao.Value.ToString("dd/MM/yyyy") + @"' and
   vd.coo='" + EscapeSqlValue(this.CodCupom.Text) + @"' and
   vd.codpdv='" + EscapeSqlValue(this.CodPdv.Text) + "\'";
         }
