@@ -231,15 +231,15 @@ namespace WELRARIO
 	        if (voltou == true)
             {
                // All existing phones are deleted and each item is inserted again, so phone ids
-               // change on every save. Items that fail to insert are not reported in the return
-               // value.
+               // change on every save. An item that fails to insert makes the save return false.
                base.db.ToModify("DELETE FROM CDTELEFONE WHERE CODPESSOA = " + Global.Dados.dbu.QuotedStr(_Tab.CODPESSOA.ToString()));
                for (int i = 0; i < Itens.Count; i++)
                {
                   // The parent key is copied into each phone first, because a new person only has
                   // its key after the insert above.
                   Itens[i].Tab.CODPESSOA = _Tab.CODPESSOA;
-                  Itens[i].Save(enmCrud.Inserting);
+                  if (!Itens[i].Save(enmCrud.Inserting))
+                     voltou = false;
                }                                   
             }
             return voltou;           
