@@ -84,7 +84,7 @@ Sum(Produtos.TOTALCUSTO)- 1 * 100 : 100
             // Sum1 and Sum3 hold TOTALVENDA and Sum2 holds TOTALCUSTO, giving (sales - cost) /
             // sales * 100. Sales of 200 against a cost of 150 give 25, formatted with the current
             // culture's number format before TextFormat is applied.
-            return Text40.TextFormat.Format(CheckExcelValue(sender, (Produtos.TOTALCUSTO != 0 ? (((decimal)StiReport.ChangeType(Text40_Sum1.GetValue(), typeof(decimal), true) - (decimal)StiReport.ChangeType(Text40_Sum2.GetValue(), typeof(decimal), true)) / (decimal)StiReport.ChangeType(Text40_Sum3.GetValue(), typeof(decimal), true) * 100).ToString("N") : "0")));
+            return Text40.TextFormat.Format(CheckExcelValue(sender, ((decimal)StiReport.ChangeType(Text40_Sum3.GetValue(), typeof(decimal), true) != 0 ? (((decimal)StiReport.ChangeType(Text40_Sum1.GetValue(), typeof(decimal), true) - (decimal)StiReport.ChangeType(Text40_Sum2.GetValue(), typeof(decimal), true)) / (decimal)StiReport.ChangeType(Text40_Sum3.GetValue(), typeof(decimal), true) * 100).ToString("N") : "0")));
         }
         
         public void Text33__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
