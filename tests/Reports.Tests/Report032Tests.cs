@@ -52,4 +52,19 @@ public partial class ReportsTests
         // Cancelled coupons, items and orders: 40,00 + 20,00 + 25,00.
         Assert.Equal(new[] { "85,00" }, Printed(report, "Text89"));
     }
+
+    [Fact]
+    public void Report032ResumoDiaTotalsOnlyTheSalesInTheHourlyTakings()
+    {
+        // A sale and, in the same hour, a movement that is not a sale.
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, CODMOVIMENTO, DTMOVTO, HREMISSAO, CANCELADO, VLRTOTAL, VLRDESC, VLRACRES) VALUES " +
+            "(932004, 32, 100, '2032-03-21', '10:15:00', 'N', 90, 0, 0), (932005, 32, 200, '2032-03-21', '10:30:00', 'N', 500, 0, 0)",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV IN (932004, 932005)");
+
+        StiReport report = Reports.Load("PDV_ResumoDia.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2032, 3, 21));
+        Ok(report, "ButtonControl1");
+
+        Assert.Equal(90m, Rows(report, "FaturamentoHora").Single()["vlrtotal"]);
+    }
 }

@@ -33,4 +33,26 @@ public partial class ReportsTests
         Assert.Equal(new[] { "VLR. BRUTO 28,00", "VLR. CANC 8,00", "VLR. LÍQUIDO 20,00" },
             Printed(report, "Text21").Zip(Printed(report, "Text22"), (total, value) => total + " " + value).OrderBy(total => total));
     }
+
+    [Fact]
+    public void Report041NfceTotalizadoresTotalsOnlyTheRegistersAskedFor()
+    {
+        Row("INSERT INTO CDALIQUOTA (CODALIQ, DESCRECF, PERCENTUAL) VALUES (941002, 'T942', 12)", "DELETE FROM CDALIQUOTA WHERE CODALIQ = 941002");
+        // A sale on register 941 and one on register 942, the same day.
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, CODMOVIMENTO, DTEMISSAO, TIPO, CANCELADO, MODELO_DOC, CHAVE_ACESSO) VALUES " +
+            "(941004, 941, 100, '2032-04-20', 1, 'N', '65', 'K941004'), (941005, 942, 100, '2032-04-20', 1, 'N', '65', 'K941005')",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV IN (941004, 941005)");
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CANCELADO, DESCRALIQ, CSTICMS, TOTALITEMLIQ) VALUES (941004, 'N', 'T942', '00', 20), (941005, 'N', 'T942', '00', 70)",
+            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV IN (941004, 941005)");
+
+        StiReport report = Reports.Load("PDV_Vda_NFCE_Totalizadores_Resumo.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2032, 4, 20));
+        Set(report, "DataFinal", new DateTime(2032, 4, 20));
+        Set(report, "txtPdvDe", "941");
+        Set(report, "txtPdvAte", "941");
+        Ok(report, "ButtonControl1");
+
+        Assert.Equal(new[] { "VLR. BRUTO 20,00", "VLR. CANC 0,00", "VLR. LÍQUIDO 20,00" },
+            Printed(report, "Text21").Zip(Printed(report, "Text22"), (total, value) => total + " " + value).OrderBy(total => total));
+    }
 }

@@ -36,4 +36,29 @@ public partial class ReportsTests
         Assert.Equal(new[] { "60,00" }, Printed(report, "Text41"));
         Assert.Equal(new[] { "Nr. de Registros: 2" }, Printed(report, "Text12"));
     }
+
+    [Fact]
+    public void Report042GeneroAnalitShowsAZeroMarginForAProductGivenAway()
+    {
+        Row("INSERT INTO CDGENEROS (CODGENERO, DESCRICAO) VALUES (9422, 'GENERO 042 Z')", "DELETE FROM CDGENEROS WHERE CODGENERO = 9422");
+        Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO, UNIDADE) VALUES ('T042Z', 'PRODUTO 042 Z', 'UN')", "DELETE FROM CDPRODUTOS WHERE CODBARRA = 'T042Z'");
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, CODMOVIMENTO, DHEMISSAO, TIPO, CANCELADO) VALUES (942003, 42, 100, '2031-07-11 10:00', 0, 'N')",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV = 942003");
+        // Sold at no charge: no sales, a cost of 5.
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, CODGENERO, CANCELADO, QTDE, PRECOCUSTO, TOTALITEM) VALUES (942003, 'T042Z', 9422, 'N', 1, 5, 0)",
+            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV = 942003");
+
+        StiReport report = Reports.Load("PDV_Vda_GeneroAnalit.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2031, 7, 11, 8, 0, 0));
+        Set(report, "DataFinal", new DateTime(2031, 7, 11, 18, 0, 0));
+        Set(report, "CodGeneroDe", "9422");
+        Set(report, "CodGeneroAte", "9422");
+        Set(report, "txtPdvDe", "42");
+        Set(report, "txtPdvAte", "42");
+        Ok(report, "ButtonControl1");
+
+        Assert.Equal(new[] { "0,00" }, Printed(report, "Text49"));
+        Assert.Equal(new[] { "0,00" }, Printed(report, "Text51"));
+        Assert.Equal(new[] { "0" }, Printed(report, "Text53"));
+    }
 }
