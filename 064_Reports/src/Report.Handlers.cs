@@ -192,7 +192,7 @@ namespace Reports
 
         public string Text30_GetValue_End(StiComponent sender)
         {
-            return Text30.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? ((((decimal)Text30_Sum1.GetValue() / (decimal)Text30_Sum2.GetValue()) -1) * 100).ToString("N") : "0\r\n"));
+            return Text30.TextFormat.Format(CheckExcelValue(sender, (decimal)Text30_Sum2.GetValue() != 0 ? ((((decimal)Text30_Sum1.GetValue() / (decimal)Text30_Sum2.GetValue()) -1) * 100).ToString("N") : "0\r\n"));
         }
 
         public void Text55__GetValue(object sender, StiGetValueEventArgs e)
@@ -203,7 +203,7 @@ namespace Reports
 
         public string Text55_GetValue_End(StiComponent sender)
         {
-            return Text55.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? ((((decimal)Text55_Sum1.GetValue() - (decimal)Text55_Sum2.GetValue()) / (decimal)Text55_Sum3.GetValue()) * 100).ToString("N") : "0\r\n"));
+            return Text55.TextFormat.Format(CheckExcelValue(sender, (decimal)Text55_Sum3.GetValue() != 0 ? ((((decimal)Text55_Sum1.GetValue() - (decimal)Text55_Sum2.GetValue()) / (decimal)Text55_Sum3.GetValue()) * 100).ToString("N") : "0\r\n"));
         }
 
         public void Text61__GetValue(object sender, StiGetValueEventArgs e)
@@ -241,7 +241,7 @@ namespace Reports
 
         public string Text45_GetValue_End(StiComponent sender)
         {
-            return Text45.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? ((((decimal)Text45_Sum1.GetValue() / (decimal)Text45_Sum2.GetValue()) -1) * 100).ToString("N") : "0\r\n"));
+            return Text45.TextFormat.Format(CheckExcelValue(sender, (decimal)Text45_Sum2.GetValue() != 0 ? ((((decimal)Text45_Sum1.GetValue() / (decimal)Text45_Sum2.GetValue()) -1) * 100).ToString("N") : "0\r\n"));
         }
 
         public void Text47__GetValue(object sender, StiGetValueEventArgs e)
@@ -274,7 +274,7 @@ namespace Reports
 
         public string Text56_GetValue_End(StiComponent sender)
         {
-            return Text56.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? ((((decimal)Text56_Sum1.GetValue() - (decimal)Text56_Sum2.GetValue()) / (decimal)Text56_Sum3.GetValue()) * 100).ToString("N") : "0\r\n"));
+            return Text56.TextFormat.Format(CheckExcelValue(sender, (decimal)Text56_Sum3.GetValue() != 0 ? ((((decimal)Text56_Sum1.GetValue() - (decimal)Text56_Sum2.GetValue()) / (decimal)Text56_Sum3.GetValue()) * 100).ToString("N") : "0\r\n"));
         }
 
         public void Text62__GetValue(object sender, StiGetValueEventArgs e)

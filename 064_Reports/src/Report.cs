@@ -550,7 +550,7 @@ namespace Reports
         
         public string Text22_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return Text22.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? ((((decimal)Text22_Sum1.GetValue() / (decimal)Text22_Sum2.GetValue()) -1) * 100).ToString("N") : "0\r\n"));
+            return Text22.TextFormat.Format(CheckExcelValue(sender, (decimal)Text22_Sum2.GetValue() != 0 ? ((((decimal)Text22_Sum1.GetValue() / (decimal)Text22_Sum2.GetValue()) -1) * 100).ToString("N") : "0\r\n"));
         }
         
         
