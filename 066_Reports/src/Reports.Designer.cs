@@ -505,7 +505,7 @@ namespace Reports
 
         public string Text43_GetValue_End(StiComponent sender)
         {
-            return Text43.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? (((((decimal)Text43_Sum1.GetValue() / 
+            return Text43.TextFormat.Format(CheckExcelValue(sender, (decimal)Text43_Sum2.GetValue() != 0 ? (((((decimal)Text43_Sum1.GetValue() / 
     (decimal)Text43_Sum2.GetValue()) -1))* 
     100).ToString("N") : "0\r\n"));
         }
@@ -522,7 +522,7 @@ namespace Reports
 
         public string Text53_GetValue_End(StiComponent sender)
         {
-            return Text53.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? ((((decimal)Text53_Sum1.GetValue() -
+            return Text53.TextFormat.Format(CheckExcelValue(sender, (decimal)Text53_Sum3.GetValue() != 0 ? ((((decimal)Text53_Sum1.GetValue() -
     (decimal)Text53_Sum2.GetValue()) /
     (decimal)Text53_Sum3.GetValue()) * 
     100).ToString("N") : "0"));
@@ -574,7 +574,7 @@ namespace Reports
 
         public string Text1_GetValue_End(StiComponent sender)
         {
-            return Text1.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? (((((decimal)Text1_Sum1.GetValue() / 
+            return Text1.TextFormat.Format(CheckExcelValue(sender, (decimal)Text1_Sum2.GetValue() != 0 ? (((((decimal)Text1_Sum1.GetValue() / 
     (decimal)Text1_Sum2.GetValue()) -1))* 
     100).ToString("N") : "0\r\n"));
         }
@@ -591,7 +591,7 @@ namespace Reports
 
         public string Text21_GetValue_End(StiComponent sender)
         {
-            return Text21.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? ((((decimal)Text21_Sum1.GetValue() -
+            return Text21.TextFormat.Format(CheckExcelValue(sender, (decimal)Text21_Sum3.GetValue() != 0 ? ((((decimal)Text21_Sum1.GetValue() -
     (decimal)Text21_Sum2.GetValue()) /
     (decimal)Text21_Sum3.GetValue()) * 
     100).ToString("N") : "0"));
@@ -643,7 +643,7 @@ namespace Reports
 
         public string Text11_GetValue_End(StiComponent sender)
         {
-            return Text11.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? (((((decimal)Text11_Sum1.GetValue() / 
+            return Text11.TextFormat.Format(CheckExcelValue(sender, (decimal)Text11_Sum2.GetValue() != 0 ? (((((decimal)Text11_Sum1.GetValue() / 
     (decimal)Text11_Sum2.GetValue()) -1))* 
     100).ToString("N") : "0\r\n\r\n"));
         }
@@ -660,7 +660,7 @@ namespace Reports
 
         public string Text24_GetValue_End(StiComponent sender)
         {
-            return Text24.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? ((((decimal)Text24_Sum1.GetValue() -
+            return Text24.TextFormat.Format(CheckExcelValue(sender, (decimal)Text24_Sum3.GetValue() != 0 ? ((((decimal)Text24_Sum1.GetValue() -
     (decimal)Text24_Sum2.GetValue()) /
     (decimal)Text24_Sum3.GetValue()) * 
     100).ToString("N") : "0"));
