@@ -236,9 +236,8 @@ GROUP BY
 		public decimal GetPagamentos_PROPORCAO()
 		{
 			// Percentage of the sale total paid with this payment method. For example, 30 paid by
-			// card on a sale of 120 gives 25. A sale whose TOTALCUPOM is zero throws
-			// DivideByZeroException, because decimal division does not yield infinity.
-			return this.Pagamentos.TOTALFORMA*100/this.Pagamentos.TOTALCUPOM;
+			// card on a sale of 120 gives 25. A sale whose TOTALCUPOM is zero gives 0.
+			return this.Pagamentos.TOTALCUPOM == 0 ? 0 : this.Pagamentos.TOTALFORMA*100/this.Pagamentos.TOTALCUPOM;
 		}
 		#endregion
 
