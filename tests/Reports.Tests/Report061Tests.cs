@@ -42,4 +42,31 @@ public partial class ReportsTests
         Assert.Equal(new[] { "Nr. de Registros: 2" }, Printed(report, "Text23"));
         Assert.Equal(new[] { "118,00" }, Printed(report, "Text25"));
     }
+
+    [Fact]
+    public void Report061ProdutosCartaoPromocaoCountsASalePaidInTwoCardPaymentsOnce()
+    {
+        Row("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO, CARTAO_PROMOCAO) VALUES (9613, 'CARTAO 061 B', 'S')", "DELETE FROM CDFORMAPGTO WHERE CODFORMA = 9613");
+        Row("INSERT INTO CDPROMOCAO (CODPROMO, CARTAO_PROMOCAO) VALUES (962, 'S')", "DELETE FROM CDPROMOCAO WHERE CODPROMO = 962");
+        Row("INSERT INTO CDPROMOCAOITEM (CODBARRA, CODPROMO, DESCRICAO, DATADE, DATAATE, PRECOPROMO, PERCENTUAL, PROMO_SEM_VENC) VALUES ('T062', 962, 'PROMO 062', '2031-11-01', '2031-11-30', 9, 10, 'N')",
+            "DELETE FROM CDPROMOCAOITEM WHERE CODPROMO = 962");
+        Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO, EMBALAGEM) VALUES ('T062', 'PRODUTO 062', 'N')", "DELETE FROM CDPRODUTOS WHERE CODBARRA = 'T062'");
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, CODMOVIMENTO, DTMOVTO, TIPO, CANCELADO) VALUES (962001, 62, 100, '2031-11-12', 0, 'N')", "DELETE FROM VDAPDV WHERE IDVDAPDV = 962001");
+        // The sale is split between two payments by the promotion card.
+        Row("INSERT INTO VDAFORMAPGTO (IDVDAPDV, CODFORMA) VALUES (962001, 9613), (962001, 9613)", "DELETE FROM VDAFORMAPGTO WHERE IDVDAPDV = 962001");
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, CODBARRA_EMBALAGEM, DTEMISSAO, QTDE, PRECOCUSTO, VLRDESC, TOTALITEMLIQ) VALUES (962001, 'T062', NULL, '2031-11-12', 2, 5, 2, 18)",
+            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV = 962001");
+
+        StiReport report = Reports.Load("PDV_Vda_ProdCartaoPromocao.dll", new string[0], new object[0]);
+        Set(report, "DtMovtoDe", new DateTime(2031, 11, 12));
+        Set(report, "DtMovtoAte", new DateTime(2031, 11, 12));
+        Set(report, "CodBarraDe", "T062");
+        Set(report, "CodBarraAte", "T062");
+        Set(report, "txtPdvDe", "62");
+        Set(report, "txtPdvAte", "62");
+        Ok(report, "ButtonControl1");
+
+        Assert.Equal(new[] { "2,000" }, Printed(report, "Text20"));
+        Assert.Equal(new[] { "18,00" }, Printed(report, "Text25"));
+    }
 }
