@@ -46,4 +46,31 @@ public partial class ReportsTests
         Assert.Equal(new[] { "51,52" }, Printed(report, "Text45"));
         Assert.Equal(new[] { "Nr. de Registros: 3" }, Printed(report, "Text12"));
     }
+
+    [Fact]
+    public void Report064SubgrupoAnalitPrintsAProductWithNoCostAndOneWithNoSales()
+    {
+        Row("INSERT INTO CDGENEROS (CODGENERO, DESCRICAO) VALUES (9640, 'GENERO 064 Z')", "DELETE FROM CDGENEROS WHERE CODGENERO = 9640");
+        Row("INSERT INTO CDGRUPOS (CODGENERO, CODGRUPO, GRUPO) VALUES (9640, 9640, 'GRUPO 064 Z')", "DELETE FROM CDGRUPOS WHERE CODGENERO = 9640");
+        Row("INSERT INTO CDSUBGRUPOS (CODGENERO, CODGRUPO, CODSUBGRUPO, DESCRICAO) VALUES (9640, 9640, 9640, 'SUBGRUPO 064 Z'), (9640, 9640, 9649, 'SUBGRUPO 064 Y')", "DELETE FROM CDSUBGRUPOS WHERE CODGENERO = 9640");
+        Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO) VALUES ('T064Z', 'PRODUTO 064 Z'), ('T064Y', 'PRODUTO 064 Y')", "DELETE FROM CDPRODUTOS WHERE CODBARRA IN ('T064Z', 'T064Y')");
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, CODMOVIMENTO, DTMOVTO, TIPO, CANCELADO) VALUES (964009, 64, 100, '2031-10-21', 0, 'N')", "DELETE FROM VDAPDV WHERE IDVDAPDV = 964009");
+        // A product with no cost registered, and one given away (a cost but no sale), each in its own subgrupo.
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, CODGENERO, CODGRUPO, CODSUBGRUPO, CANCELADO, QTDE, PRECOCUSTO, TOTALITEM) VALUES (964009, 'T064Z', 9640, 9640, 9640, 'N', 2, 0, 10), (964009, 'T064Y', 9640, 9640, 9649, 'N', 1, 5, 0)",
+            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV = 964009");
+
+        StiReport report = Reports.Load("PDV_Vda_SubgrupoAnalit.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2031, 10, 21));
+        Set(report, "DataFinal", new DateTime(2031, 10, 21));
+        foreach (string range in new[] { "Genero", "Grupo", "Subgrupo" })
+        {
+            Set(report, range + "De", "9640");
+            Set(report, range + "Ate", range == "Subgrupo" ? "9649" : "9640");
+        }
+        Set(report, "txtPdvDe", "64");
+        Set(report, "txtPdvAte", "64");
+        Ok(report, "ButtonControl1");
+
+        Assert.Equal(new[] { "100,00", "0,00" }, Printed(report, "Text49"));
+    }
 }
