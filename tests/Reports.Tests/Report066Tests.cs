@@ -54,4 +54,31 @@ public partial class ReportsTests
         Assert.Equal(new[] { "74,42" }, Printed(report, "Text11"));
         Assert.Equal(new[] { "Nr. de Registros: 3" }, Printed(report, "Text12"));
     }
+
+    [Fact]
+    public void Report066SubgrupoSintetPrintsASubgrupoWithNoSales()
+    {
+        Row("INSERT INTO CDGENEROS (CODGENERO, DESCRICAO) VALUES (9660, 'GENERO 066 Z')", "DELETE FROM CDGENEROS WHERE CODGENERO = 9660");
+        Row("INSERT INTO CDGRUPOS (CODGENERO, CODGRUPO, GRUPO) VALUES (9660, 9660, 'GRUPO 066 Z')", "DELETE FROM CDGRUPOS WHERE CODGENERO = 9660");
+        Row("INSERT INTO CDSUBGRUPOS (CODGENERO, CODGRUPO, CODSUBGRUPO, DESCRICAO) VALUES (9660, 9660, 9660, 'SUBGRUPO 066 Z')", "DELETE FROM CDSUBGRUPOS WHERE CODGENERO = 9660");
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, CODMOVIMENTO, DTMOVTO, TIPO, CANCELADO) VALUES (966009, 66, 100, '2031-11-21', 0, 'N')", "DELETE FROM VDAPDV WHERE IDVDAPDV = 966009");
+        // An item given away: it has a cost but no sale value.
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODGENERO, CODGRUPO, CODSUBGRUPO, CANCELADO, QTDE, PRECOCUSTO, TOTALITEM) VALUES (966009, 9660, 9660, 9660, 'N', 1, 5, 0)",
+            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV = 966009");
+
+        StiReport report = Reports.Load("PDV_Vda_SubgrupoSintet.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2031, 11, 21));
+        Set(report, "DataFinal", new DateTime(2031, 11, 21));
+        foreach (string range in new[] { "Genero", "Grupo", "Subgrupo" })
+        {
+            Set(report, range + "De", "9660");
+            Set(report, range + "Ate", "9660");
+        }
+        Set(report, "txtPdvDe", "66");
+        Set(report, "txtPdvAte", "66");
+        Ok(report, "ButtonControl1");
+
+        Assert.Equal(new[] { "-100,00" }, Printed(report, "Text22"));
+        Assert.Equal(new[] { "5,00" }, Printed(report, "SystemText1"));
+    }
 }
