@@ -33,4 +33,27 @@ public partial class ReportsTests
         Assert.Equal(new[] { "170,00\n\n" }, Printed(report, "Text47"));
         Assert.Equal(new[] { "20,00" }, Printed(report, "Text63"));
     }
+
+    [Fact]
+    public void Report051VendasPorOperadorAnaliticoShowsEachPdvItsOwnOpening()
+    {
+        Row("INSERT INTO CDOPERADORES (CODOPER, NOME) VALUES (9512, 'OPERADOR 051 B')", "DELETE FROM CDOPERADORES WHERE CODOPER = 9512");
+        Row("INSERT INTO CDMOVIMENTO (CODMOVIMENTO) VALUES (101)", "DELETE FROM CDMOVIMENTO WHERE CODMOVIMENTO = 101");
+        // The operator opens PDV 952 with 100 and PDV 953 with 30, and sells on each.
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, CODOPER, CODMOVIMENTO, DTMOVTO, HREMISSAO, COO, CANCELADO, VLRTOTAL) VALUES " +
+            "(951011, 952, 9512, 101, '2051-05-11', '08:00', 1, 'N', 100), (951012, 952, 9512, 100, '2051-05-11', '09:00', 2, 'N', 10), " +
+            "(951013, 953, 9512, 101, '2051-05-11', '12:00', 1, 'N', 30), (951014, 953, 9512, 100, '2051-05-11', '13:00', 2, 'N', 20)",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV IN (951011, 951012, 951013, 951014)");
+
+        StiReport report = Reports.Load("PDV_Vda_Oper_Analit.dll", new string[0], new object[0]);
+        Set(report, "DataInicial", new DateTime(2051, 5, 11));
+        Set(report, "DataFinal", new DateTime(2051, 5, 11));
+        Set(report, "OperadorInicial", "9512");
+        Set(report, "OperadorFinal", "9512");
+        Set(report, "PdvInicial", "952");
+        Set(report, "PdvFinal", "953");
+        Ok(report, "ButtonControl1");
+
+        Assert.Equal(new[] { "100,00", "30,00" }, Printed(report, "txtAbertura"));
+    }
 }
