@@ -371,12 +371,12 @@ namespace Reports
 
         public void Text30__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = Text30.TextFormat.Format(CheckExcelValue(sender, (((Produtos.TOTALVENDA / Produtos.TOTALCUSTO)-1) * 100)));
+            e.Value = Text30.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? (((Produtos.TOTALVENDA / Produtos.TOTALCUSTO)-1) * 100) : 0));
         }
 
         public void Text31__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = Text31.TextFormat.Format(CheckExcelValue(sender, ((Produtos.TOTALVENDA - Produtos.TOTALCUSTO) / Produtos.TOTALVENDA) * 100));
+            e.Value = Text31.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALVENDA != 0 ? ((Produtos.TOTALVENDA - Produtos.TOTALCUSTO) / Produtos.TOTALVENDA) * 100 : 0));
         }
 
         public void Text43__GetValue(object sender, StiGetValueEventArgs e)
@@ -392,7 +392,7 @@ namespace Reports
 
         public void Text52__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = Text52.TextFormat.Format(CheckExcelValue(sender, ((Produtos.TOTALVENDA - Produtos.TOTALCUSTO) / Produtos.TOTALVENDA) * 100));
+            e.Value = Text52.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALVENDA != 0 ? ((Produtos.TOTALVENDA - Produtos.TOTALCUSTO) / Produtos.TOTALVENDA) * 100 : 0));
         }
 
         public void Text58__GetValue(object sender, StiGetValueEventArgs e)
@@ -446,7 +446,7 @@ namespace Reports
 
         public string Text56_GetValue_End(StiComponent sender)
         {
-            return Text56.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? ((((decimal)Text56_Sum1.GetValue() / (decimal)Text56_Sum2.GetValue()) -1) * 100).ToString("N") : "0\r\n"));
+            return Text56.TextFormat.Format(CheckExcelValue(sender, (decimal)Text56_Sum2.GetValue() != 0 ? ((((decimal)Text56_Sum1.GetValue() / (decimal)Text56_Sum2.GetValue()) -1) * 100).ToString("N") : "0\r\n"));
         }
 
         public void Text59__GetValue(object sender, StiGetValueEventArgs e)
@@ -457,7 +457,7 @@ namespace Reports
 
         public string Text59_GetValue_End(StiComponent sender)
         {
-            return Text59.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? ((((decimal)Text59_Sum1.GetValue() - (decimal)Text59_Sum2.GetValue()) / (decimal)Text59_Sum3.GetValue()) * 100).ToString("N") : "0\r\n"));
+            return Text59.TextFormat.Format(CheckExcelValue(sender, (decimal)Text59_Sum3.GetValue() != 0 ? ((((decimal)Text59_Sum1.GetValue() - (decimal)Text59_Sum2.GetValue()) / (decimal)Text59_Sum3.GetValue()) * 100).ToString("N") : "0\r\n"));
         }
 
         public void Text60__GetValue(object sender, StiGetValueEventArgs e)
@@ -517,7 +517,7 @@ namespace Reports
 
         public string Text32_GetValue_End(StiComponent sender)
         {
-            return Text32.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? ((((decimal)Text32_Sum1.GetValue() / (decimal)Text32_Sum2.GetValue()) -1) * 100).ToString("N") : "0\r\n"));
+            return Text32.TextFormat.Format(CheckExcelValue(sender, (decimal)Text32_Sum2.GetValue() != 0 ? ((((decimal)Text32_Sum1.GetValue() / (decimal)Text32_Sum2.GetValue()) -1) * 100).ToString("N") : "0\r\n"));
         }
 
         public void Text38__GetValue(object sender, StiGetValueEventArgs e)
@@ -528,7 +528,7 @@ namespace Reports
 
         public string Text38_GetValue_End(StiComponent sender)
         {
-            return Text38.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? ((((decimal)Text38_Sum1.GetValue() - (decimal)Text38_Sum2.GetValue()) / (decimal)Text38_Sum3.GetValue()) * 100).ToString("N") : "0\r\n"));
+            return Text38.TextFormat.Format(CheckExcelValue(sender, (decimal)Text38_Sum3.GetValue() != 0 ? ((((decimal)Text38_Sum1.GetValue() - (decimal)Text38_Sum2.GetValue()) / (decimal)Text38_Sum3.GetValue()) * 100).ToString("N") : "0\r\n"));
         }
 
         public void Text40__GetValue(object sender, StiGetValueEventArgs e)
@@ -588,7 +588,7 @@ namespace Reports
 
         public string Text46_GetValue_End(StiComponent sender)
         {
-            return Text46.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? ((((decimal)Text46_Sum1.GetValue() / (decimal)Text46_Sum2.GetValue()) -1) * 100).ToString("N") : "0\r\n"));
+            return Text46.TextFormat.Format(CheckExcelValue(sender, (decimal)Text46_Sum2.GetValue() != 0 ? ((((decimal)Text46_Sum1.GetValue() / (decimal)Text46_Sum2.GetValue()) -1) * 100).ToString("N") : "0\r\n"));
         }
 
         public void Text47__GetValue(object sender, StiGetValueEventArgs e)
@@ -599,7 +599,7 @@ namespace Reports
 
         public string Text47_GetValue_End(StiComponent sender)
         {
-            return Text47.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? ((((decimal)Text47_Sum1.GetValue() - (decimal)Text47_Sum2.GetValue()) / (decimal)Text47_Sum3.GetValue()) * 100).ToString("N") : "0\r\n"));
+            return Text47.TextFormat.Format(CheckExcelValue(sender, (decimal)Text47_Sum3.GetValue() != 0 ? ((((decimal)Text47_Sum1.GetValue() - (decimal)Text47_Sum2.GetValue()) / (decimal)Text47_Sum3.GetValue()) * 100).ToString("N") : "0\r\n"));
         }
 
         public void Text61__GetValue(object sender, StiGetValueEventArgs e)
@@ -637,7 +637,7 @@ namespace Reports
 
         public string Text50_GetValue_End(StiComponent sender)
         {
-            return Text50.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? ((((decimal)Text50_Sum1.GetValue() / (decimal)Text50_Sum2.GetValue()) -1) * 100).ToString("N") : "0\r\n"));
+            return Text50.TextFormat.Format(CheckExcelValue(sender, (decimal)Text50_Sum2.GetValue() != 0 ? ((((decimal)Text50_Sum1.GetValue() / (decimal)Text50_Sum2.GetValue()) -1) * 100).ToString("N") : "0\r\n"));
         }
 
         public void Text51__GetValue(object sender, StiGetValueEventArgs e)
@@ -670,7 +670,7 @@ namespace Reports
 
         public string Text63_GetValue_End(StiComponent sender)
         {
-            return Text63.TextFormat.Format(CheckExcelValue(sender, Produtos.TOTALCUSTO != 0 ? ((((decimal)Text63_Sum1.GetValue() - (decimal)Text63_Sum2.GetValue()) / (decimal)Text63_Sum3.GetValue()) * 100).ToString("N") : "0\r\n"));
+            return Text63.TextFormat.Format(CheckExcelValue(sender, (decimal)Text63_Sum3.GetValue() != 0 ? ((((decimal)Text63_Sum1.GetValue() - (decimal)Text63_Sum2.GetValue()) / (decimal)Text63_Sum3.GetValue()) * 100).ToString("N") : "0\r\n"));
         }
 
         public void Text64__GetValue(object sender, StiGetValueEventArgs e)
