@@ -163,8 +163,8 @@ namespace Reports
 		}
 		public void cmbVendedorAte_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			// A key of "0" becomes 99, so the upper salesperson bound reaches code 99.
-			VendedorAte.Text = (cmbVendedorAte.SelectedKey.ToString() == "0" ? "99" : cmbVendedorAte.SelectedKey.ToString());
+			// A key of "0" becomes 999, so the upper salesperson bound reaches code 999.
+			VendedorAte.Text = (cmbVendedorAte.SelectedKey.ToString() == "0" ? "999" : cmbVendedorAte.SelectedKey.ToString());
 		}
 		public void cmbGeneroDe_SelectedIndexChanged(object sender, EventArgs e)
 		{
