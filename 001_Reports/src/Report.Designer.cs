@@ -1,5 +1,5 @@
 // The first designer part of this report, which the folder lacks: it creates each component, aggregate and data
-// source that InitializeComponent5 (Report.3.cs) parents, lists and registers but does not create, gives each its
+// source that InitializeComponent5 (Report.Dictionary.cs) parents, lists and registers but does not create, gives each its
 // name, the page and band it stands in (where InitializeComponent5 does not), the data bands their source, the
 // dialog its title and size, its controls their places and texts, its buttons their results, and wires each
 // handler whose name names its component and event; then it calls InitializeComponent5.

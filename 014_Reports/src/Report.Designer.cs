@@ -13,7 +13,7 @@ namespace Reports
 
     /// <summary>
     /// The rest of the "Vendas PDV - Gênero e Grupo Sintético" report, whose folder held only its data
-    /// sources (Report.2.cs) and its total feeders (Report.cs): the dialog with the period and the gênero
+    /// sources (Report.DataSources.cs) and its total feeders (Report.cs): the dialog with the period and the gênero
     /// range, and one page listing, per gênero, the cost, sales and quantity of each grupo with its share
     /// of the gênero's sales, then the gênero's and the period's cost, sales, profit, margin and markup.
     /// </summary>

@@ -1,5 +1,5 @@
 // The first designer part of this report, which the folder lacks: it creates each component, aggregate, chart part
-// and data source that InitializeComponent3 (Report.3.cs) names, places, lists and registers but does not create,
+// and data source that InitializeComponent3 (Report.Dictionary.cs) names, places, lists and registers but does not create,
 // wires each handler whose name names its component and event, gives the dialog's buttons their results, DataBand1
 // its sort and the hourly takings series its columns, and then calls InitializeComponent3.
 using static Reports.Layout;

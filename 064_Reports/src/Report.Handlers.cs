@@ -8,7 +8,7 @@ namespace Reports
     public partial class Report : StiReport
     {
         // The render handlers that InitializeComponent3 wires and no file of the folder holds. A group's
-        // BeginRender starts the totals that its Rendering handler (Report.2.cs) feeds, and its EndRender gives
+        // BeginRender starts the totals that its Rendering handler (Report.Events.cs) feeds, and its EndRender gives
         // the texts printed with those totals their values; the data band does the same for the report's totals.
         public void GroupHeaderBand3__BeginRender(object sender, EventArgs e)
         {

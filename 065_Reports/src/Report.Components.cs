@@ -7,7 +7,7 @@ namespace Reports
 
     /// <summary>
     /// The part of the report that the folder came without: its components, the constructor and the handlers of
-    /// its texts and groups, written from the bands, totals and render handlers of Report.cs and Report.2.cs in the
+    /// its texts and groups, written from the bands, totals and render handlers of Report.cs and Report.Dictionary.cs in the
     /// shape of the same report without the date groups (064_Reports/src/Report.cs).
     /// </summary>
     public partial class Report : StiReport

@@ -5,7 +5,7 @@ namespace Reports
 
     /// <summary>
     /// The data source classes that the folder came without, written from the columns that InitializeComponent3
-    /// declares and the handlers read, in the shape of the same report's sources in 064_Reports/src/Report.4.cs;
+    /// declares and the handlers read, in the shape of the same report's sources in 064_Reports/src/Report.DataSources.cs;
     /// and the rest of ParentSubGrupoRelation, whose DESCRICAO the subgrupo texts read.
     /// </summary>
     public partial class Report : StiReport
