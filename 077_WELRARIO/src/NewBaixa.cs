@@ -1816,9 +1816,9 @@ namespace WELRARIO
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // 0x71 is the Windows virtual-key code for F2, the shortcut shown on btnBaixar. When
+            // F2 is the shortcut shown on btnBaixar. When
             // the button is disabled, an administrator login is required before paying.
-            if (msg.WParam.ToInt32() == 0x71)
+            if (msg.WParam.ToInt32() == (int)Keys.F2)
             {
                 bool confirmou = true;
                 if (!btnBaixar.Enabled)
@@ -1832,16 +1832,15 @@ namespace WELRARIO
                 return true;
             }
 
-            // 0x76 is F7, which reloads the titles as btnPesquisa does. Returning true marks the
+            // F7 reloads the titles as btnPesquisa does. Returning true marks the
             // key as handled.
-            if (msg.WParam.ToInt32() == 0x76)
+            if (msg.WParam.ToInt32() == (int)Keys.F7)
             {
-                int Cod = this.txtCodCliForn.AsInt;
                 this.PesquisaTitulo();
                 return true;
             }
-            // 0x1b is Esc, which closes the form.
-            if (msg.WParam.ToInt32() == 0x1b)
+            // Esc closes the form.
+            if (msg.WParam.ToInt32() == (int)Keys.Escape)
             {
                 this.Close();
                 return true;

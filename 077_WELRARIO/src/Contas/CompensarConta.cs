@@ -436,13 +436,13 @@ namespace WELRARIO.Contas
 
         protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, Keys keyData)
         {
-            // WParam 0x73 is F4 (close) and 0x72 is F3 (confirm), matching the button captions.
-            if (msg.WParam.ToInt32() == 0x73)
+            // F4 closes and F3 confirms, matching the button captions.
+            if (msg.WParam.ToInt32() == (int)Keys.F4)
             {
                 this.Close();
                 return true;
             }
-            else if (msg.WParam.ToInt32() == 0x72)
+            else if (msg.WParam.ToInt32() == (int)Keys.F3)
             {
                 btnConfirmar_Click(this, new System.EventArgs());
                 return true;
