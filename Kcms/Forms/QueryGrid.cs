@@ -149,7 +149,7 @@ namespace Kcms.Forms
 
         public object FirstColumnValue(DataRow row)
         {
-            return row == null || columns.Count == 0 || columns[0].Data == null ? (object)"" : row[columns[0].Data];
+            return row == null || columns.Count == 0 || columns[0].Data == null ? "" : row[columns[0].Data];
         }
     }
 }

@@ -88,7 +88,7 @@ namespace Modelos.Forms_Base
             DataInicio1 = new DateTimePicker();
             DataTermino1 = new DateTimePicker();
             lblAte1 = new Label();
-            ((System.ComponentModel.ISupportInitialize)GridDados).BeginInit();
+            GridDados.BeginInit();
             SuspendLayout();
 
             cbCampo1.Name = "cbCampo1";
@@ -154,7 +154,7 @@ namespace Modelos.Forms_Base
             Controls.Add(pnPrincipal);
             Controls.Add(pnBotoes);
             CancelButton = btnSair;
-            ((System.ComponentModel.ISupportInitialize)GridDados).EndInit();
+            GridDados.EndInit();
             ResumeLayout(false);
             Criterio_Changed(this, EventArgs.Empty);
         }
