@@ -44,18 +44,18 @@ namespace Kcms.Solus.Financeiro.DAL
         }
 
         /// <summary>
-        /// Adds a payment form of valor. isCartao is the form's code when it is a card form (then
+        /// Adds a payment form of valor. codFormaCartao is the form's code when it is a card form (then
         /// the title is owed by the card administrator of that form), else 0. The condition is
         /// kept by the form itself: each form gives one title.
         /// </summary>
-        public void addForma(int codForma, int codCondicao, int isCartao, decimal valor, int codVendedor, int codOperacao, Cheque cheque, out string mensagem)
+        public void addForma(int codForma, int codCondicao, int codFormaCartao, decimal valor, int codVendedor, int codOperacao, Cheque cheque, out string mensagem)
         {
             mensagem = "";
             var forma = new Forma { CodForma = codForma, Valor = valor, CodVendedor = codVendedor, CodOperacao = codOperacao, Cheque = cheque };
-            if (isCartao != 0)
+            if (codFormaCartao != 0)
                 forma.CodAdministradora = ConvertValue.ToInt("CODADMINISTRADORA", db.AsDataset(
                     "SELECT CODADMINISTRADORA FROM CDADMINISTRADORAS WHERE CODFORMAPGTO = @CODFORMAPGTO",
-                    new Dictionary<string, object> { { "@CODFORMAPGTO", isCartao } }));
+                    new Dictionary<string, object> { { "@CODFORMAPGTO", codFormaCartao } }));
             formas.Add(forma);
         }
 
