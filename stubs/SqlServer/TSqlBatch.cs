@@ -153,8 +153,7 @@ namespace SqlServer
             {
                 if (statement is CreateTableStatement)
                     tables[((CreateTableStatement)statement).SchemaObjectName.BaseIdentifier.Value] = ((CreateTableStatement)statement).Definition;
-                int affected = NonQuery(Command(statement, "{0}"));
-                rowCount = Math.Max(affected, 0);
+                rowCount = Math.Max(NonQuery(Command(statement, "{0}")), 0);
                 if (statement is InsertStatement || statement is UpdateStatement || statement is DeleteStatement)
                     RecordsAffected += rowCount;
             }
@@ -188,8 +187,7 @@ namespace SqlServer
 
         private object Evaluate(ScalarExpression expression)
         {
-            DataTable rows = Query(Command(expression, "SELECT {0}"));
-            return rows.Rows[0][0];
+            return Query(Command(expression, "SELECT {0}")).Rows[0][0];
         }
 
         private bool IsTrue(BooleanExpression predicate)
