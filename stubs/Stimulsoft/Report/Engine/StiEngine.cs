@@ -340,10 +340,7 @@ namespace Stimulsoft.Report.Engine
             var list = rows.ToList();
             var sortKeys = new List<(Func<DataRow, object> key, bool descending)>();
             foreach (var group in GroupsOf(band).Where(g => g.SortDirection != StiGroupSortDirection.None))
-            {
-                var g = group;
-                sortKeys.Add((row => { source.CurrentRow = row; return GroupKey(g); }, g.SortDirection == StiGroupSortDirection.Descending));
-            }
+                sortKeys.Add((row => { source.CurrentRow = row; return GroupKey(group); }, group.SortDirection == StiGroupSortDirection.Descending));
             var sort = band.Sort ?? new string[0];
             for (int i = 0; i + 1 < sort.Length; i += 2)
             {
