@@ -36,7 +36,7 @@ namespace Stimulsoft.Report.Engine
             // line's first text stands on that line; a cross-tab's empty cell stands in its place, blank.
             StiSimpleText first = null;
             double height = 0;
-            var lines = page.Components.Cast<StiComponent>().OfType<StiSimpleText>()
+            var lines = page.Components.OfType<StiSimpleText>()
                 .Where(text => !string.IsNullOrEmpty(text.Text) || text is StiCrossSummary)
                 .OrderBy(text => text.Top)
                 .GroupBy(text =>
