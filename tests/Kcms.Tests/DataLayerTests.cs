@@ -12,8 +12,7 @@ public class DataLayerTests
     [Fact]
     public void SqlAssistantInsertsUpdatesAndDeletesARow()
     {
-        dbUtils dbu = new dbUtils(db);
-        int expected = dbu.GeneratorID("CDMOEDA", "CODMOEDA");
+        int expected = new dbUtils(db).GeneratorID("CDMOEDA", "CODMOEDA");
         Assert.Equal(db.SQL("SELECT MAX(CODMOEDA) FROM CDMOEDA").ToInt() + 1, expected);
 
         SqlAssistant sa = new SqlAssistant(db, "CDMOEDA");

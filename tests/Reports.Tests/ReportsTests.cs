@@ -247,8 +247,7 @@ public partial class ReportsTests : IDisposable
         StiReport report = Reports.Load("Fin_Cad_PlanoContas.dll", new string[0], new object[0]);
         report.Render(false);
 
-        int account = Printed(report, "Text1").IndexOf("9.16 - TESTE 016");
-        Assert.Equal("75,00", Printed(report, "txt1")[account]);
+        Assert.Equal("75,00", Printed(report, "txt1")[Printed(report, "Text1").IndexOf("9.16 - TESTE 016")]);
     }
 
     [Fact]

@@ -180,8 +180,7 @@ public class CadastroSolusTests
 
     private static void Tecla(frmPrincipal principal, Keys tecla)
     {
-        object[] argumentos = { new Message(), tecla };
-        Assert.True((bool)typeof(frmPrincipal).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(principal, argumentos));
+        Assert.True((bool)typeof(frmPrincipal).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(principal, new object[] { new Message(), tecla }));
     }
 
     private static ToolStripItem Item(frmPrincipal principal, string nome)

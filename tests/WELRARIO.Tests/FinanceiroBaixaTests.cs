@@ -218,8 +218,7 @@ public class FinanceiroBaixaTests
                 Membro<DateTimePicker>(lote, "dtTermino").Value = DateTime.Today.AddDays(400);
                 Membro<Button>(lote, "btnPesquisar").PerformClick();
                 Membro<Button>(lote, "btnDesmarcarTodos").PerformClick();
-                ListViewItem titulo = Membro<ListView>(lote, "lstTitulos").Items.Cast<ListViewItem>().Single(i => i.Text == "T87004");
-                titulo.Checked = true;
+                Membro<ListView>(lote, "lstTitulos").Items.Cast<ListViewItem>().Single(i => i.Text == "T87004").Checked = true;
                 Assert.Equal("80,00", Membro<TextBox>(lote, "txtTotalAPagar").Text);
                 Membro<TextBox>(lote, "txtCodConta").Text = "87001";
                 Chamar(lote, "txtCodConta_Leave", lote, EventArgs.Empty);
