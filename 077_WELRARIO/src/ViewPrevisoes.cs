@@ -256,12 +256,12 @@ namespace WELRARIO
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
 			//Clicou no F4
-			if(msg.WParam.ToInt32() == 115)
+			if(msg.WParam.ToInt32() == (int)Keys.F4)
 			{
 				btnCancelar_Click(this, new System.EventArgs());
 				return true;
 			}
-			if(msg.WParam.ToInt32() == 114)
+			if(msg.WParam.ToInt32() == (int)Keys.F3)
 			{
 				btnConfirmar_Click(this, new System.EventArgs());
 				return true;

@@ -480,12 +480,12 @@ namespace WELRARIO.Contas
 
 			// The raw WParam is compared rather than keyData, so these two keys cancel or confirm
 			// from anywhere on the form and are not passed on to the focused control.
-			if(Key == 115)
+			if(Key == (int)Keys.F4)
 			{
 				ToCancel();
 				return true;
 			}
-			else if(Key == 114)
+			else if(Key == (int)Keys.F3)
 			{
 				ToConfirm();
 				return true;

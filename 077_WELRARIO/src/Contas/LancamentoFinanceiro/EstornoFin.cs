@@ -123,24 +123,24 @@ namespace WELRARIO.Contas.LancamentoFinanceiro {
             }
         }
         /// <summary>
-        /// These are raw key codes read from WParam: 116 is F5 (reverse), 118 is F7 (search), 119
-        /// is F8 (focus the field list). Only F5 stops further key handling. F7 and F8 still fall
+        /// These are raw key codes read from WParam: F5 reverses, F7 searches, F8 focuses the
+        /// field list. Only F5 stops further key handling. F7 and F8 still fall
         /// through to the base class.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
-            if (msg.WParam.ToInt32() == 116) {
+            if (msg.WParam.ToInt32() == (int)Keys.F5) {
                 this.btnExcluir_Click(this, new EventArgs());
                 return true;
             }
-            if (msg.WParam.ToInt32() == 118) {
+            if (msg.WParam.ToInt32() == (int)Keys.F7) {
                 this.btnBuscar_Click(this, new EventArgs());
             }
-            if (msg.WParam.ToInt32() == 119) {
+            if (msg.WParam.ToInt32() == (int)Keys.F8) {
                 this.cbCampo1.Select();
             }
             // Enter triggers a reversal only when focus is outside every filter control and
             // button. Enter inside a filter field therefore never reverses a title.
-            if (msg.WParam.ToInt32() == 13 && this.ActiveControl != this.txtCriterio1 && this.ActiveControl != this.txtCriterio2 && this.ActiveControl != this.txtCriterio3 && this.ActiveControl != this.DataInicio1 && this.ActiveControl != this.DataTermino1 && this.ActiveControl != this.cbCampo1 && this.ActiveControl != this.cbRegra1 && this.ActiveControl != this.btnBuscar && this.ActiveControl != this.btnIncluir && this.ActiveControl != this.btnAlterar && this.ActiveControl != this.btnExcluir && this.ActiveControl != this.btnSair) {
+            if (msg.WParam.ToInt32() == (int)Keys.Enter && this.ActiveControl != this.txtCriterio1 && this.ActiveControl != this.txtCriterio2 && this.ActiveControl != this.txtCriterio3 && this.ActiveControl != this.DataInicio1 && this.ActiveControl != this.DataTermino1 && this.ActiveControl != this.cbCampo1 && this.ActiveControl != this.cbRegra1 && this.ActiveControl != this.btnBuscar && this.ActiveControl != this.btnIncluir && this.ActiveControl != this.btnAlterar && this.ActiveControl != this.btnExcluir && this.ActiveControl != this.btnSair) {
                 this.btnExcluir_Click(this, new EventArgs());
             }
             return base.ProcessCmdKey(ref msg, keyData);
