@@ -480,7 +480,6 @@ namespace WELRARIO
                 if (pesqNrTitulo.Tables.Count > 0 &&
                     pesqNrTitulo.Tables[0].Rows.Count > 0)
                 {
-                    int idLancfin = Kcms.Class.ConvertValue.ToInt("IDLANCFIN", pesqNrTitulo);
                     int cod = 0;
                     if (this.TipoBaixa == bsLANC_FIN.enmTipoTrans.D)
                     {
@@ -651,7 +650,6 @@ namespace WELRARIO
 
             if (Lista == enmTipoLista.PRINCIPAL)
             {
-                DateTime DtVerific = Global.Dados.db.DateTimeServer();
                 // Drops a second load of the main list if it starts within the same wall-clock
                 // second as the previous one while the list still holds rows. Radio, date and Enter events can each call
                 // PesquisaTitulo back to back. Only the hours, minutes and seconds of the local
@@ -854,7 +852,6 @@ namespace WELRARIO
         {
             int i = -1;
             int idLancfin = 0;
-            int Venda = 0;
 
             // Runs from the Cheque tab, so iUltimaTabPage picks the list shown last.
             if (iUltimaTabPage == 0)
@@ -1477,7 +1474,6 @@ namespace WELRARIO
         /// </summary>
         private void AlteraLancamento()
         {
-            int Cod = this.txtCodCliForn.AsInt;
             if (tcTitulos.SelectedIndex == 0)
             {
                 if (this.lstTitulos.SelectedIndices.Count != 0)
@@ -1711,7 +1707,6 @@ namespace WELRARIO
             string strdtinicial = Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Kcms.Database.enmTypeDateField.IsDate, this.dtInicio.Value)).Replace("'", "");
             // The dialog title shows the dates with quote marks removed.
             string strdttermino = Global.Dados.dbu.QuotedStr(Global.Dados.db.getDbDateValue(Kcms.Database.enmTypeDateField.IsDate, this.dtTermino.Value).Replace("'", "")).Replace("'", "");
-            DateTime dDtServer = Global.Dados.db.DateTimeServer();
 
             if (rbAberto.Checked)
             {

@@ -401,9 +401,8 @@ namespace WELRARIO
                     Msg.Warning("Selecione um telefone para Remover!");
                 }
             }
-            catch (Exception erro)
+            catch (Exception)
             {
-                string erroc = erro.Message;
             }
         }
 

@@ -20,7 +20,6 @@ namespace WELRARIO.Cadastro
 
         enmCrud tipo = enmCrud.Insert;
 
-        CDALIQUOTA clsAliq = new CDALIQUOTA();
         bsCDALIQUOTA bsAliq = new bsCDALIQUOTA(Global.Dados.db, Global.Dados.sa);
 
         private Label lblpercen;
@@ -112,7 +111,6 @@ namespace WELRARIO.Cadastro
             // Starts from a fresh record, so an insert never carries values from a previous use of
             // this form.
             bsAliq.Tab = new CDALIQUOTA();
-            DateTime dataServ = Global.Dados.db.DateTimeServer();
 
             Global.Dados.sa.Table = "CDALIQUOTA";
 

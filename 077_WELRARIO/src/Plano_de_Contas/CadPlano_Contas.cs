@@ -381,7 +381,6 @@ namespace WELRARIO.Plano_de_Contas
 
                         string codSupCodPlano;
                         string PlanoToConv;
-                        string PlanoConvertido;
 
                         //Pega o código do plano de contas no ultimo nivel da conta
                         codSupCodPlano = FNC.getSqlStr("SELECT MAX(INDPLANOCONTAS) FROM PLANO_CONTAS WHERE CODPLANOCONTAS LIKE " +

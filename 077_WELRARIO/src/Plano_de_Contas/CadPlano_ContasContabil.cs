@@ -658,7 +658,6 @@ namespace WELRARIO.Plano_de_Contas
 		{
 			try
 			{
-				Point p = ((TreeView) sender).PointToClient(new Point(e.X, e.Y));				
 			}
 			catch(Exception err)
 			{

@@ -506,8 +506,6 @@ namespace WELRARIO.Plano_de_Contas
                     this.Nivel = ConvertValue.ToInt(dst.Tables[0].Rows[0]["NIVEL"].ToString());
                     this.IndPlanoContas = dst.Tables[0].Rows[0]["INDPLANOCONTAS"].ToString();
                     this.Sup_ID = ConvertValue.ToInt(dst.Tables[0].Rows[0]["SUP_ID"].ToString());
-                    // sup_id duplicates this.Sup_ID and is not read afterwards.
-                    int sup_id = ConvertValue.ToInt(dst.Tables[0].Rows[0]["SUP_ID"].ToString());
                     this.cbGeraMovto.Checked = ConvertValue.ToBool(dst.Tables[0].Rows[0]["GERA_MOVTO"].ToString());
                     
                     string codnaturezalconta = ConvertValue.ToString("COD_NATUREZA", dst);

@@ -239,7 +239,6 @@ namespace WELRARIO.Contas.LancamentoFinanceiro {
                             if (dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0) {
                                 int codConta = Kcms.Class.ConvertValue.ToInt("CODCONTA", dataSet);
                                 int codForma = Kcms.Class.ConvertValue.ToInt("CODFORMA", dataSet);
-                                string nrCheque = Kcms.Class.ConvertValue.ToString("NRCHEQUE", dataSet);
                                 string baixado = Kcms.Class.ConvertValue.ToString("BAIXADO", dataSet);
                                 string historico = Kcms.Class.ConvertValue.ToString("HISTORICO", dataSet);
                                 string tipoTrans = Kcms.Class.ConvertValue.ToString("TIPOTRANS", dataSet);
@@ -275,7 +274,7 @@ namespace WELRARIO.Contas.LancamentoFinanceiro {
                                     Global.Dados.sa.AddField("SALDO", saldo);
                                     // The account balance is overwritten with the value from
                                     // Lancar. The result of this update is not checked.
-                                    bool atualizado = Global.Dados.sa.Update("WHERE CODCONTA = " + codConta);
+                                    Global.Dados.sa.Update("WHERE CODCONTA = " + codConta);
                                 }
                             }
                             // This runs even when no account entry was found, so the title is
