@@ -233,9 +233,7 @@ namespace WELRARIO
                     diferenca = DataServidor.Subtract(Vencimento);
                 
                 // Partial days are dropped. For example, 2.9 days counts as 2.
-                decimal dc = decimal.Truncate(Convert.ToDecimal(diferenca.TotalDays));
-
-                int intQtdDias = ConvertValue.ToInt(dc.ToString());
+                int intQtdDias = ConvertValue.ToInt(decimal.Truncate(Convert.ToDecimal(diferenca.TotalDays)).ToString());
 
                 // "D" (payables) uses the payables grace period. Any other value uses the
                 // receivables grace period.
@@ -373,8 +371,7 @@ namespace WELRARIO
         /// </summary>
         public static void BloqueioClienteLote()
         {
-            string xMsg = "Confirma o bloqueio automático de clientes pelo sistema ?";
-            if (Kcms.Dialog.Msg.Question(xMsg))
+            if (Kcms.Dialog.Msg.Question("Confirma o bloqueio automático de clientes pelo sistema ?"))
             {
                 DateTime Hoje = Global.Dados.db.DateTimeServer();
                 DateTime DataBloqueio = Hoje;
@@ -428,8 +425,7 @@ namespace WELRARIO
         /// </summary>
         public static void BloqueioCartaoClienteLote()
         {
-            string xMsg = "Confirma o bloqueio automático de cartões de clientes pelo sistema ?";
-            if (Kcms.Dialog.Msg.Question(xMsg))
+            if (Kcms.Dialog.Msg.Question("Confirma o bloqueio automático de cartões de clientes pelo sistema ?"))
             {
                 DateTime Hoje = Global.Dados.db.DateTimeServer();
                 DateTime DataBloqueio = Hoje;

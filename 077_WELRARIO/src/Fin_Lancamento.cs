@@ -50,8 +50,7 @@ namespace WELRARIO
             }
             else
             {
-                string strMensagem = "Só é permitido o cancelamento de títulos abertos. Operação cancelada!";
-                Kcms.Dialog.Msg.Information(strMensagem);
+                Kcms.Dialog.Msg.Information("Só é permitido o cancelamento de títulos abertos. Operação cancelada!");
             }
 
         }

@@ -625,8 +625,7 @@ namespace WELRARIO
 
                 if (cmbPesquisaPor.SelectedIndex == 2)
                 {
-                    string strSql = MontaSqlPesquisaTitulosPorTipoCliente(CodCliForn);
-                    this.CarregarTitulos(0, enmTipoLista.PRINCIPAL, strSql);
+                    this.CarregarTitulos(0, enmTipoLista.PRINCIPAL, MontaSqlPesquisaTitulosPorTipoCliente(CodCliForn));
                 }
                 else
                 {
@@ -1880,8 +1879,7 @@ namespace WELRARIO
 
         private void lstTitulos_ItemCheck(object sender, ItemCheckEventArgs e)
         {
-            int i = e.Index;
-            this.SomarTitulos(i);
+            this.SomarTitulos(e.Index);
         }
 
         private void btnBaixar_Click(object sender, EventArgs e)
@@ -1987,8 +1985,7 @@ namespace WELRARIO
 
         private void lstDependentes_ItemCheck(object sender, ItemCheckEventArgs e)
         {
-            int i = e.Index;
-            this.SomarTitulos(i);
+            this.SomarTitulos(e.Index);
         }
 
         private void cmbPesquisaPor_SelectedValueChanged(object sender, EventArgs e)

@@ -58,9 +58,7 @@ namespace WELRARIO
 
                         // The company name on the splash is always read from store 1, whatever
                         // store the user later logs into.
-                        String empresa = Global.Dados.db.SQL("SELECT RAZAOSOCIAL FROM EMPRESA WHERE CODLOJA = 1").ToString();
-                        
-                        Global.SplashWELRARIO.Empresa(empresa);
+                        Global.SplashWELRARIO.Empresa(Global.Dados.db.SQL("SELECT RAZAOSOCIAL FROM EMPRESA WHERE CODLOJA = 1").ToString());
 
                         Login loginWELRARIO = new Login(Global.Dados.db, Global.Dados.dbu);
 

@@ -52,8 +52,7 @@ namespace WELRARIO
                     bs.Tab.INATIVO = chkInativo.Checked;
                     bs.Tab.WEBSITE = txtWebSite.Text;
                     // Any text other than "Física" is stored as "J".
-                    string rbtn=cbPessoa.Text == "Física" ? "F" : "J";
-                    bs.Tab.TIPOJURFIS =rbtn ;
+                    bs.Tab.TIPOJURFIS = cbPessoa.Text == "Física" ? "F" : "J";
                     Boolean boOk= bs.Save(CrudTipo);
                     // The key is handed to the caller after Save.
                     ID.CentralObject = bs.Tab.CODPESSOA;
@@ -70,8 +69,7 @@ namespace WELRARIO
             }
             catch (Exception erro)
             {
-                String erroc = erro.Message;            
-                Msg.Error(erroc);
+                Msg.Error(erro.Message);
             }
         }
 

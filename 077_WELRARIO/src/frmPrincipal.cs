@@ -1064,8 +1064,7 @@ namespace WELRARIO
 
         private void GetFormTermosPrivacidade()
         {
-            Kcms.Help.frmAutorizacao frmPrivacidade = new Kcms.Help.frmAutorizacao(Global.Dados.db);
-            frmPrivacidade.ShowDialog();
+            new Kcms.Help.frmAutorizacao(Global.Dados.db).ShowDialog();
         }
 
         private void InformarTermosDePrivacidade()
@@ -1081,8 +1080,7 @@ namespace WELRARIO
             }
             catch (Exception ex)
             {
-                Kcms.Log_Events.LogEvents le = new Kcms.Log_Events.LogEvents();
-                le.Save("Erro ao informar os Termos de Utilização! Exception: " + ex.ToString(), ex);
+                new Kcms.Log_Events.LogEvents().Save("Erro ao informar os Termos de Utilização! Exception: " + ex.ToString(), ex);
             }
         }
 
@@ -1094,8 +1092,7 @@ namespace WELRARIO
         /// </summary>
         private void frmPrincipal_Load(object sender, System.EventArgs e)
         {
-            AssemblyInfo ai = new AssemblyInfo();
-            this.Text = this.Text + " - " + ai.Version + " - [ " + DadosLogin.DescrLoja + " ]";
+            this.Text = this.Text + " - " + new AssemblyInfo().Version + " - [ " + DadosLogin.DescrLoja + " ]";
             Global.SplashWELRARIO.AddProgress("Carregando configurações do usuário ... ");
             //Carregando configurações ... 
             UserLogged(DadosLogin.Usuario);
@@ -1274,8 +1271,7 @@ namespace WELRARIO
             }
             catch (Exception ex)
             {
-                Kcms.Log_Events.LogEvents le = new Kcms.Log_Events.LogEvents();
-                le.Save(ex);
+                new Kcms.Log_Events.LogEvents().Save(ex);
             }
         }
 
@@ -1347,8 +1343,7 @@ namespace WELRARIO
                     {
                         if (MostraMensagem)
                         {
-                            string resposta = "Não há títulos descontados com a data de vencimento menor ou igual à de hoje!";
-                            Kcms.Dialog.Msg.Information(resposta);
+                            Kcms.Dialog.Msg.Information("Não há títulos descontados com a data de vencimento menor ou igual à de hoje!");
                         }
                     }
                 }
@@ -1356,8 +1351,7 @@ namespace WELRARIO
                 {
                     if (MostraMensagem)
                     {
-                        string resposta = "Não há títulos descontados com a data de vencimento menor ou igual à de hoje!";
-                        Kcms.Dialog.Msg.Information(resposta);
+                        Kcms.Dialog.Msg.Information("Não há títulos descontados com a data de vencimento menor ou igual à de hoje!");
                     }
                 }
             }
@@ -1373,13 +1367,11 @@ namespace WELRARIO
         {
             try
             {
-                WELRARIO.Contas.TransferenciaConta frm = new WELRARIO.Contas.TransferenciaConta();
-                frm.ShowDialog();
+                new WELRARIO.Contas.TransferenciaConta().ShowDialog();
             }
             catch (Exception ex)
             {
-                Kcms.Log_Events.LogEvents le = new Kcms.Log_Events.LogEvents();
-                le.Save(ex);
+                new Kcms.Log_Events.LogEvents().Save(ex);
             }
         }
 
@@ -1611,8 +1603,7 @@ namespace WELRARIO
 
         private void mnRenegociacao_Click(object sender, EventArgs e)
         {
-            var frmRenegociacao = new frmRenegociarTitulos();
-            frmRenegociacao.ShowDialog();
+            new frmRenegociarTitulos().ShowDialog();
         }
 
         private bool Verifica_Clientes_AvisoCobranca()
@@ -1640,8 +1631,7 @@ namespace WELRARIO
 
         private void resultadoFinanceiroPorPlanoDeContasToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            RelatorioPlanoContas.RelatorioPlanoContas frm = new RelatorioPlanoContas.RelatorioPlanoContas(Global.Dados.db);
-            frm.setVisible();
+            new RelatorioPlanoContas.RelatorioPlanoContas(Global.Dados.db).setVisible();
         }
 
         /// <summary>

@@ -861,9 +861,7 @@ namespace WELRARIO
                 sqlWhere += " AND N.ID_FIS_DOC_ICMS <> " + Global.Dados.dbu.QuotedStr(codFormModeloNota.ToString()) + " AND SERIE <> " + Global.Dados.dbu.QuotedStr(numSerieNota.ToString());
             }
 
-            string sqlFinal = sql + sqlWhere;
-
-            return (Global.Dados.db.SQL(sqlFinal).ToInt() != 0);
+            return (Global.Dados.db.SQL(sql + sqlWhere).ToInt() != 0);
         }
 
         private bool FormatoTitulo()

@@ -165,9 +165,7 @@ namespace WELRARIO.CRUD
             oLancFin.addForma(Global.Dados.par.Geral.CodFormaPgtoCheque,CodCondicao,isCartao,c.vlrTotal,0,0,DadosCheque,out outMsg);
             oLancFin.gravarLancamento(0,out outMsg);
 
-            int ret = oLancFin.getIdLancGravado();
-
-            return ret;
+            return oLancFin.getIdLancGravado();
         }
 
         /// <summary>

@@ -256,8 +256,7 @@ namespace WELRARIO.Plano_de_Contas
 
             // Refreshes only the text of the edited node. Its position and children are left as
             // they are.
-            string strPlano = ConvertValue.ToString("PLANO", ds) +  (ConvertValue.ToBool("GERA_MOVTO", ds)?" *":"");
-            tvPlanosContas.SelectedNode.Text = strPlano;
+            tvPlanosContas.SelectedNode.Text = ConvertValue.ToString("PLANO", ds) +  (ConvertValue.ToBool("GERA_MOVTO", ds)?" *":"");
         }
 
 
@@ -291,9 +290,8 @@ namespace WELRARIO.Plano_de_Contas
                          " FROM PLANO_CONTAS WHERE IDPLANOCONTAS = " +
                          CodID.ToString();
             ds = Global.Dados.db.AsDataset(sql);
-            string strPlano = ConvertValue.ToString("PLANO", ds) + (ConvertValue.ToBool("GERA_MOVTO", ds)?" *":"");
             // Needs a selected node. The new child goes last under it.
-            tvPlanosContas.SelectedNode.Nodes.Add(strPlano);
+            tvPlanosContas.SelectedNode.Nodes.Add(ConvertValue.ToString("PLANO", ds) + (ConvertValue.ToBool("GERA_MOVTO", ds)?" *":""));
             tvPlanosContas.SelectedNode.Nodes[tvPlanosContas.SelectedNode.Nodes.Count - 1].Tag = CodID;
 
         }

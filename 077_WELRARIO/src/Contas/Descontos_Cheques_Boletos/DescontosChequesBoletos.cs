@@ -1447,8 +1447,7 @@ namespace WELRARIO.Contas.Descontos_Cheques_Boletos
 				{
 					tcEdit.SelectedTab = tbPasso1;
 					btnVoltar.Enabled = false;
-					string strMsg = "Selecione pelo menos 1 item antes de avançar!";
-					Msg.Information(strMsg);
+					Msg.Information("Selecione pelo menos 1 item antes de avançar!");
 				}
 				else
 				{
@@ -1465,8 +1464,7 @@ namespace WELRARIO.Contas.Descontos_Cheques_Boletos
 				{
 					tcEdit.SelectedTab = tbPasso2;
 					btnVoltar.Enabled = true;
-					string strMsg = "Selecione pelo menos 1 banco antes de avançar!";
-					Msg.Information(strMsg);
+					Msg.Information("Selecione pelo menos 1 banco antes de avançar!");
 				}
 				else
 				{
@@ -1508,8 +1506,7 @@ namespace WELRARIO.Contas.Descontos_Cheques_Boletos
 
 			if (!Global.Dados.sa.Insert())
 			{
-				string Msg2 = "Não foi possível gravar no banco as informações sobre o desconto";
-				Msg.Information(Msg2);
+				Msg.Information("Não foi possível gravar no banco as informações sobre o desconto");
 				return;
 			}
 
@@ -1794,8 +1791,7 @@ namespace WELRARIO.Contas.Descontos_Cheques_Boletos
 				if(dtTerminoV < dtNow)
 				{
 					blnOk = false;
-					string strMsg = "A data de vencimento não pode ser menor que a data atual!";
-					Msg.Information(strMsg);
+					Msg.Information("A data de vencimento não pode ser menor que a data atual!");
 					// An end date before today is reset to today and the search is refused.
 					dtTermino.Value = dtNow;
 					dtInicio.Select();
@@ -1806,8 +1802,7 @@ namespace WELRARIO.Contas.Descontos_Cheques_Boletos
 				if(dtTerminoV < dtInicioV)
 				{
 					blnOk = false;
-					string strMsg = "A data de inicio deve ser menor ou igual à data de término!";
-					Msg.Information(strMsg);
+					Msg.Information("A data de inicio deve ser menor ou igual à data de término!");
 					dtInicio.Value =dtInicioV;
 					dtTermino.Value =dtInicioV;
 					dtInicio.Select();
@@ -1818,8 +1813,7 @@ namespace WELRARIO.Contas.Descontos_Cheques_Boletos
 
 		private void btnCancelar_Click(object sender, System.EventArgs e)
 		{
-			string txt = "Confirma sair dos \"Descontos de Cheques e Boletos\"?";
-			if(Msg.Question(txt))
+			if(Msg.Question("Confirma sair dos \"Descontos de Cheques e Boletos\"?"))
 			{
 				this.Close();
 			}

@@ -430,8 +430,7 @@ namespace WELRARIO.Contas.Descontos_Cheques_Boletos
                 }
                 else
                 {
-                    string Msg = "Operação realizada com sucesso!";
-                    Kcms.Dialog.Msg.Information(Msg);
+                    Kcms.Dialog.Msg.Information("Operação realizada com sucesso!");
                 }
                 // Reloading drops the settled titles, because they now have status BT and
                 // LIQUIDADO = 'S'.
@@ -556,8 +555,7 @@ namespace WELRARIO.Contas.Descontos_Cheques_Boletos
                 }
                 else
                 {
-                    string Msg = "Operação realizada com sucesso!";
-                    Kcms.Dialog.Msg.Information(Msg);
+                    Kcms.Dialog.Msg.Information("Operação realizada com sucesso!");
                 }
                 // Reloading drops the reversed titles, because their status is no longer DC.
                 this.PesquisaDescontos();

@@ -151,8 +151,7 @@ namespace WELRARIO.Contas.LancamentoFinanceiro {
         /// </summary>
         private void LiberaSaldoCliente(int nrLanc) {
             try {
-                int codCli = Global.Dados.db.SQL("SELECT CODCLI FROM LANC_FIN WHERE IDLANCFIN = " + nrLanc).ToInt();
-                FinanceiroBL.Atualiza_Saldo_Cliente(Global.Dados.db, codCli);
+                FinanceiroBL.Atualiza_Saldo_Cliente(Global.Dados.db, Global.Dados.db.SQL("SELECT CODCLI FROM LANC_FIN WHERE IDLANCFIN = " + nrLanc).ToInt());
             }
             catch (Exception ex) {
                 FNC.Log.Save(ex);
@@ -303,8 +302,7 @@ namespace WELRARIO.Contas.LancamentoFinanceiro {
                 }
             }
             else {
-                string mensagem = "Selecione primeiro um título antes de estornar";
-                Msg.Information(mensagem);
+                Msg.Information("Selecione primeiro um título antes de estornar");
             }
         }
         protected override void TextBox_MouseDown(object sender, MouseEventArgs e) {

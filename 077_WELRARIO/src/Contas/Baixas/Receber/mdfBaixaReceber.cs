@@ -62,8 +62,7 @@ namespace WELRARIO.Contas.Baixas.Receber
                 // passes.
                 if (this.ValorBaixado + ConvertValue.ToDecimal(txtVlrDesc.Text) - ConvertValue.ToDecimal(txtVlrAcres.Text) > this.Total_A_Pagar)
                 {
-                    string mensagem = "O valor a ser baixado deve ser menor ou igual ao valor da baixa sugerido pelo sistema";
-                    Msg.Information(mensagem);
+                    Msg.Information("O valor a ser baixado deve ser menor ou igual ao valor da baixa sugerido pelo sistema");
                     // On rejection the amount goes back to the full total and both adjustments are
                     // zeroed, so the user starts again from the suggested value.
                     txtValorBaixa.Text = Total_A_Pagar.ToString();
@@ -504,8 +503,7 @@ namespace WELRARIO.Contas.Baixas.Receber
             if (!JaMostrouAlertaPagarTerceiros)
             {
                 JaMostrouAlertaPagarTerceiros = true;
-                string AlertForm = "Só serão apresentados os cheques cujos valores sejam menores ou igual ao valor do lançamento!";
-                Msg.Information(AlertForm);
+                Msg.Information("Só serão apresentados os cheques cujos valores sejam menores ou igual ao valor do lançamento!");
             }
         }
 
