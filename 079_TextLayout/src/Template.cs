@@ -115,13 +115,11 @@ namespace TextLayout
                 // must not contain them or the value goes through ToDateTime instead.
                 if (PossuiChars(itm.Formato, "dMy/Hms"))
                 {
-                    DateTime DtHr = ConvertValue.ToDateTime(Valor);
-                    Valor = DtHr.ToString(itm.Formato);
+                    Valor = ConvertValue.ToDateTime(Valor).ToString(itm.Formato);
                 }
                 else
                 {
-                    decimal Dec = ConvertValue.ToDecimal(Valor);
-                    Valor = Dec.ToString(itm.Formato);
+                    Valor = ConvertValue.ToDecimal(Valor).ToString(itm.Formato);
                 }
             }
 
@@ -276,8 +274,7 @@ namespace TextLayout
             string Linha = "";
             for (int iLoop = 0; iLoop < Items.Count; iLoop++)
             {
-                string Ret = getItem(Items[iLoop], ConvertValue.ToString(Items[iLoop].Campo, D));
-                Linha = Linha + Ret + Delimitador;
+                Linha = Linha + getItem(Items[iLoop], ConvertValue.ToString(Items[iLoop].Campo, D)) + Delimitador;
             }
 
             if (Linha != "" && Delimitador != "")
