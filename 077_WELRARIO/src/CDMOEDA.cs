@@ -57,16 +57,16 @@ public class bsCDMOEDA : mdlCrud
     }
     public override void Open(int id)
     {
-        System.Data.DataSet wd = base.db.AsDataset(" Select * from CDMOEDA where CODMOEDA = " + id.ToString());
-        if (wd.Tables.Count > 0)
+        System.Data.DataSet ds = base.db.AsDataset(" Select * from CDMOEDA where CODMOEDA = " + id.ToString());
+        if (ds.Tables.Count > 0)
         {
-            if (wd.Tables[0].Rows.Count > 0)
+            if (ds.Tables[0].Rows.Count > 0)
             {
-                _Tab.CODMOEDA = ConvertValue.ToInt("CODMOEDA", wd);
-                _Tab.DESCRICAO = ConvertValue.ToString("DESCRICAO", wd);
-                _Tab.CIFRAOMOEDA = ConvertValue.ToString("CIFRAOMOEDA", wd);
-                _Tab.VLRMOEDA = ConvertValue.ToDecimal("VLRMOEDA", wd);
-                _Tab.INATIVO = ConvertValue.ToBool("INATIVO", wd);
+                _Tab.CODMOEDA = ConvertValue.ToInt("CODMOEDA", ds);
+                _Tab.DESCRICAO = ConvertValue.ToString("DESCRICAO", ds);
+                _Tab.CIFRAOMOEDA = ConvertValue.ToString("CIFRAOMOEDA", ds);
+                _Tab.VLRMOEDA = ConvertValue.ToDecimal("VLRMOEDA", ds);
+                _Tab.INATIVO = ConvertValue.ToBool("INATIVO", ds);
 
             }
         }

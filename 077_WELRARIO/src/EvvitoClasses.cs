@@ -237,11 +237,11 @@ namespace WELRARIO
 
                 // "D" (payables) uses the payables grace period. Any other value uses the
                 // receivables grace period.
-                int zxDiaCobrarJuros = (TipoTransacao == "D") ? Global.Dados.par.Financeiro.DiasCarenciaCobrarJurosPagar : Global.Dados.par.Financeiro.DiasCarenciaCobrarJurosReceber;   
+                int DiasCarencia = (TipoTransacao == "D") ? Global.Dados.par.Financeiro.DiasCarenciaCobrarJurosPagar : Global.Dados.par.Financeiro.DiasCarenciaCobrarJurosReceber;   
 
                 // Interest applies only once the due date plus the grace days is earlier than the
                 // reference date. On the last grace day no interest is charged.
-                if (Vencimento.AddDays(zxDiaCobrarJuros) < DataServidor)
+                if (Vencimento.AddDays(DiasCarencia) < DataServidor)
                 {
                     if (Perc_Juros != 0)
                     {

@@ -522,16 +522,16 @@ namespace WELRARIO
         /// <summary>A new rateio takes, and is capped at, the value not yet split.</summary>
         private void btnIncluirRateio_Click(object sender, EventArgs e)
         {
-            using (Kcms.Solus.Financeiro.UI.DadosRateios newto = new Kcms.Solus.Financeiro.UI.DadosRateios())
+            using (Kcms.Solus.Financeiro.UI.DadosRateios dadosRateio = new Kcms.Solus.Financeiro.UI.DadosRateios())
             {
-                newto.tp = rbDebito.Checked ? Kcms.Solus.Financeiro.DO.TipoTransEnum.Pagar : Kcms.Solus.Financeiro.DO.TipoTransEnum.Receber;
-                newto.Tb.VLRRATEIO = Restante();
-                newto.VlrMaximo = Restante();
-                if (newto.Confirmed())
+                dadosRateio.tp = rbDebito.Checked ? Kcms.Solus.Financeiro.DO.TipoTransEnum.Pagar : Kcms.Solus.Financeiro.DO.TipoTransEnum.Receber;
+                dadosRateio.Tb.VLRRATEIO = Restante();
+                dadosRateio.VlrMaximo = Restante();
+                if (dadosRateio.Confirmed())
                 {
                     bsLANC_CONTAS_RATEIOS rateio = new bsLANC_CONTAS_RATEIOS(Global.Dados.db, Global.Dados.sa);
-                    rateio.Tab.IDPLANOCONTAS = newto.Tb.IDPLANOCONTAS;
-                    rateio.Tab.VLRRATEIO = newto.Tb.VLRRATEIO;
+                    rateio.Tab.IDPLANOCONTAS = dadosRateio.Tb.IDPLANOCONTAS;
+                    rateio.Tab.VLRRATEIO = dadosRateio.Tb.VLRRATEIO;
                     Rateios.Add(rateio);
                     ExibeRateios();
                 }

@@ -610,19 +610,19 @@ namespace WELRARIO
                 if (cbPago.Checked)
                 {
                     // pega o id do lancamento em conta corrente
-                    using (mdfLancCtaCorrente newto = new mdfLancCtaCorrente())
+                    using (mdfLancCtaCorrente frmLancConta = new mdfLancCtaCorrente())
                     {
-                        newto.QuemChamou = mdfLancCtaCorrente.Proprietario.prBaixaContas;
-                        newto.StatusForm = enmStatusForm.Insert;
-                        newto.DtMovto = txtDtVencimento.AsDateTime;
-                        newto.JaPago = true;
-                        newto.TipoTrans = (rbTpPagar.Checked) ? "D" : "C";
-                        newto.Valor = txtVlrTitulo.AsDecimal;
-                        newto.dtPgto = now;
-                        newto.ShowDialog();
-                        if (newto.blnConfirmou)
+                        frmLancConta.QuemChamou = mdfLancCtaCorrente.Proprietario.prBaixaContas;
+                        frmLancConta.StatusForm = enmStatusForm.Insert;
+                        frmLancConta.DtMovto = txtDtVencimento.AsDateTime;
+                        frmLancConta.JaPago = true;
+                        frmLancConta.TipoTrans = (rbTpPagar.Checked) ? "D" : "C";
+                        frmLancConta.Valor = txtVlrTitulo.AsDecimal;
+                        frmLancConta.dtPgto = now;
+                        frmLancConta.ShowDialog();
+                        if (frmLancConta.blnConfirmou)
                         {
-                            idLancCtaCorrente = newto.ID.ToInt();
+                            idLancCtaCorrente = frmLancConta.ID.ToInt();
                         }
                         else
                         {
@@ -1034,37 +1034,37 @@ namespace WELRARIO
                 return; // return igual exit function
             }
             // passa os paramentros para o form de rateios
-            Kcms.Solus.Financeiro.UI.DadosRateios newto = new Kcms.Solus.Financeiro.UI.DadosRateios();
-            newto.tp = (rbTpReceber.Checked) ? Kcms.Solus.Financeiro.DO.TipoTransEnum.Receber : Kcms.Solus.Financeiro.DO.TipoTransEnum.Pagar;
+            Kcms.Solus.Financeiro.UI.DadosRateios dadosRateio = new Kcms.Solus.Financeiro.UI.DadosRateios();
+            dadosRateio.tp = (rbTpReceber.Checked) ? Kcms.Solus.Financeiro.DO.TipoTransEnum.Receber : Kcms.Solus.Financeiro.DO.TipoTransEnum.Pagar;
             if (Add)
             {
                 // A new split defaults to, and is capped at, the amount still unallocated.
-                newto.Tb.VLRRATEIO = txtRestante.AsDecimal;
-                newto.VlrMaximo = txtRestante.AsDecimal;
+                dadosRateio.Tb.VLRRATEIO = txtRestante.AsDecimal;
+                dadosRateio.VlrMaximo = txtRestante.AsDecimal;
             }
             else
             {
                 // When editing, the split's own value is added back. For example, with 20,00
                 // remaining and a split of 30,00, the cap is 50,00.
-                newto.Tb.VLRRATEIO = txtRestante.AsDecimal + Rateios[Posicao].VlrRateio;
-                newto.VlrMaximo = txtRestante.AsDecimal + Rateios[Posicao].VlrRateio;
-                newto.Tb.IDCUSTO = Rateios[Posicao].CodCusto;
-                newto.Tb.IDPLANOCONTAS = Rateios[Posicao].CodPlano;
+                dadosRateio.Tb.VLRRATEIO = txtRestante.AsDecimal + Rateios[Posicao].VlrRateio;
+                dadosRateio.VlrMaximo = txtRestante.AsDecimal + Rateios[Posicao].VlrRateio;
+                dadosRateio.Tb.IDCUSTO = Rateios[Posicao].CodCusto;
+                dadosRateio.Tb.IDPLANOCONTAS = Rateios[Posicao].CodPlano;
             }
             // abre o form
-            if (newto.Confirmed())
+            if (dadosRateio.Confirmed())
             {
                 if (Add)
                 {
-                    Rateios.Add(new _Rateio(newto.Tb.IDCUSTO, newto.Tb.IDPLANOCONTAS, newto.Tb.VLRRATEIO));
+                    Rateios.Add(new _Rateio(dadosRateio.Tb.IDCUSTO, dadosRateio.Tb.IDPLANOCONTAS, dadosRateio.Tb.VLRRATEIO));
                 }
                 else
                 {
                     // Setting the codes again runs the property setters, which reload the
                     // descriptions from the database.
-                    Rateios[Posicao].CodPlano = newto.Tb.IDPLANOCONTAS;
-                    Rateios[Posicao].CodCusto = newto.Tb.IDCUSTO;
-                    Rateios[Posicao].VlrRateio = newto.Tb.VLRRATEIO;
+                    Rateios[Posicao].CodPlano = dadosRateio.Tb.IDPLANOCONTAS;
+                    Rateios[Posicao].CodCusto = dadosRateio.Tb.IDCUSTO;
+                    Rateios[Posicao].VlrRateio = dadosRateio.Tb.VLRRATEIO;
                 }
                 ExibeRateios();
                 CalculaRateios();

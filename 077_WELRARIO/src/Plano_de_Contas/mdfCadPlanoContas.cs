@@ -666,12 +666,12 @@ namespace WELRARIO.Plano_de_Contas
         {
             // An id of 0 or an unknown id yields no row. The text and label are then filled from
             // an empty result, and the Tag still stores the id.
-            DataSet dstt = Global.Dados.db.AsDataset("SELECT CODPLANOCONTAS, DESCRICAO FROM PLANO_CTA_CONTABIL WHERE IDPLANO_CTA_CONTABIL = " + IdPlanoContabil);
+            DataSet ds = Global.Dados.db.AsDataset("SELECT CODPLANOCONTAS, DESCRICAO FROM PLANO_CTA_CONTABIL WHERE IDPLANO_CTA_CONTABIL = " + IdPlanoContabil);
 
             if (Tipo == Kcms.Solus.Financeiro.DO.TipoTransEnum.Creditar)
             {
-                this.txtCodContabilCred.Text = ConvertValue.ToString("CODPLANOCONTAS", dstt);
-                this.lblDescrContabilCred.Text = ConvertValue.ToString("DESCRICAO", dstt);
+                this.txtCodContabilCred.Text = ConvertValue.ToString("CODPLANOCONTAS", ds);
+                this.lblDescrContabilCred.Text = ConvertValue.ToString("DESCRICAO", ds);
                 // Gravar reads the Tag rather than the text. A Tag of 0 means no linked ledger
                 // account.
                 this.txtCodContabilCred.Tag = IdPlanoContabil;
@@ -680,8 +680,8 @@ namespace WELRARIO.Plano_de_Contas
             {
                 if (Tipo == Kcms.Solus.Financeiro.DO.TipoTransEnum.Debitar)
                 {
-                    this.txtCodContabilDeb.Text = ConvertValue.ToString("CODPLANOCONTAS", dstt);
-                    this.lblDescrContabilDeb.Text = ConvertValue.ToString("DESCRICAO", dstt);
+                    this.txtCodContabilDeb.Text = ConvertValue.ToString("CODPLANOCONTAS", ds);
+                    this.lblDescrContabilDeb.Text = ConvertValue.ToString("DESCRICAO", ds);
                     this.txtCodContabilDeb.Tag = IdPlanoContabil;
                 }
             }
