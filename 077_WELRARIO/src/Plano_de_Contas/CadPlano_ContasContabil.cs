@@ -658,6 +658,7 @@ namespace WELRARIO.Plano_de_Contas
 		{
 			try
 			{
+				Point p = ((TreeView) sender).PointToClient(new Point(e.X, e.Y));				
 			}
 			catch(Exception err)
 			{
