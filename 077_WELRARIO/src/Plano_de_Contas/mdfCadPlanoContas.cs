@@ -506,8 +506,6 @@ namespace WELRARIO.Plano_de_Contas
                     this.Nivel = ConvertValue.ToInt(dst.Tables[0].Rows[0]["NIVEL"].ToString());
                     this.IndPlanoContas = dst.Tables[0].Rows[0]["INDPLANOCONTAS"].ToString();
                     this.Sup_ID = ConvertValue.ToInt(dst.Tables[0].Rows[0]["SUP_ID"].ToString());
-                    // sup_id duplicates this.Sup_ID and is not read afterwards.
-                    int sup_id = ConvertValue.ToInt(dst.Tables[0].Rows[0]["SUP_ID"].ToString());
                     this.cbGeraMovto.Checked = ConvertValue.ToBool(dst.Tables[0].Rows[0]["GERA_MOVTO"].ToString());
                     
                     string codnaturezalconta = ConvertValue.ToString("COD_NATUREZA", dst);
@@ -668,12 +666,12 @@ namespace WELRARIO.Plano_de_Contas
         {
             // An id of 0 or an unknown id yields no row. The text and label are then filled from
             // an empty result, and the Tag still stores the id.
-            DataSet dstt = Global.Dados.db.AsDataset("SELECT CODPLANOCONTAS, DESCRICAO FROM PLANO_CTA_CONTABIL WHERE IDPLANO_CTA_CONTABIL = " + IdPlanoContabil);
+            DataSet ds = Global.Dados.db.AsDataset("SELECT CODPLANOCONTAS, DESCRICAO FROM PLANO_CTA_CONTABIL WHERE IDPLANO_CTA_CONTABIL = " + IdPlanoContabil);
 
             if (Tipo == Kcms.Solus.Financeiro.DO.TipoTransEnum.Creditar)
             {
-                this.txtCodContabilCred.Text = ConvertValue.ToString("CODPLANOCONTAS", dstt);
-                this.lblDescrContabilCred.Text = ConvertValue.ToString("DESCRICAO", dstt);
+                this.txtCodContabilCred.Text = ConvertValue.ToString("CODPLANOCONTAS", ds);
+                this.lblDescrContabilCred.Text = ConvertValue.ToString("DESCRICAO", ds);
                 // Gravar reads the Tag rather than the text. A Tag of 0 means no linked ledger
                 // account.
                 this.txtCodContabilCred.Tag = IdPlanoContabil;
@@ -682,8 +680,8 @@ namespace WELRARIO.Plano_de_Contas
             {
                 if (Tipo == Kcms.Solus.Financeiro.DO.TipoTransEnum.Debitar)
                 {
-                    this.txtCodContabilDeb.Text = ConvertValue.ToString("CODPLANOCONTAS", dstt);
-                    this.lblDescrContabilDeb.Text = ConvertValue.ToString("DESCRICAO", dstt);
+                    this.txtCodContabilDeb.Text = ConvertValue.ToString("CODPLANOCONTAS", ds);
+                    this.lblDescrContabilDeb.Text = ConvertValue.ToString("DESCRICAO", ds);
                     this.txtCodContabilDeb.Tag = IdPlanoContabil;
                 }
             }
