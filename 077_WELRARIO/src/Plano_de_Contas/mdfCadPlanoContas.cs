@@ -829,7 +829,7 @@ namespace WELRARIO.Plano_de_Contas
         #region Teclas Disponiveis para txtCodigoPlanoConta
 
         /// <summary>
-        /// Only digits, the dot and backspace ((char)8) are accepted. Every other key is swallowed.
+        /// Only digits, the dot and backspace are accepted. Every other key is swallowed.
         /// No handler in this class is wired to this method.
         /// </summary>
         private void txtCodigoPlanoConta_KeyPress(object sender, KeyPressEventArgs e)
@@ -880,7 +880,7 @@ namespace WELRARIO.Plano_de_Contas
                     e.Handled = false;
                     break;
 
-                case (char)8:
+                case (char)Keys.Back:
                     e.Handled = false;
                     break;
 

@@ -1404,22 +1404,22 @@ namespace WELRARIO.Contas.Descontos_Cheques_Boletos
 		{
 			// The keys are compared through WParam, the virtual-key code of the message, rather
 			// than keyData.
-			if(msg.WParam.ToInt32() == Keys.F4.GetHashCode())
+			if(msg.WParam.ToInt32() == (int)Keys.F4)
 			{
 				this.btnCancelar_Click(this, new System.EventArgs());
 				return true;
 			}
-			else if (msg.WParam.ToInt32() == Keys.F3.GetHashCode())
+			else if (msg.WParam.ToInt32() == (int)Keys.F3)
 			{
 				btnConfirmar.PerformClick();
 				return true;
 			}
-			else if (msg.WParam.ToInt32() == Keys.F2.GetHashCode())
+			else if (msg.WParam.ToInt32() == (int)Keys.F2)
 			{
 				this.btnVoltar_Click(this, new System.EventArgs());
 				return true;
 			}
-			else if (msg.WParam.ToInt32() == Keys.F7.GetHashCode())
+			else if (msg.WParam.ToInt32() == (int)Keys.F7)
 			{
 				this.btnPesquisar_Click(this, new System.EventArgs());
 				return true;
