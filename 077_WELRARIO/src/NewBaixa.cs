@@ -204,17 +204,17 @@ namespace WELRARIO
             {
                 return;
             }
-            DataSet Query = Global.Dados.db.AsDataset("SELECT TIPOCLI, DESCRICAO FROM TIPOCLIENTE WHERE TIPOCLI = " + Convert.ToInt32(cod).ToString());
+            DataSet Query = Global.Dados.db.AsDataset("SELECT TIPOCLI, DESCRICAO FROM TIPOCLIENTE WHERE TIPOCLI = " + codTipo.ToString());
 
             if (Query.Tables.Count > 0)
             {
-                txtCodCliForn.AsInt = Convert.ToInt32(cod);
+                txtCodCliForn.AsInt = codTipo;
                 lblRazaoSocial.Text = Kcms.Class.ConvertValue.ToString("TIPOCLI", Query);
                 lblFantasia.Text = Kcms.Class.ConvertValue.ToString("DESCRICAO", Query);
             }
 
             // Titles are searched whether or not a client type matched.
-            string strSql = MontaSqlPesquisaTitulosPorTipoCliente(Convert.ToInt32(cod));
+            string strSql = MontaSqlPesquisaTitulosPorTipoCliente(codTipo);
             Lancamentos.Clear();
             this.lstTitulos.Clear();
             this.montaColunasList(enmTipoLista.PRINCIPAL);
