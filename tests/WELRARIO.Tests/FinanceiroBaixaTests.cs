@@ -251,25 +251,9 @@ public class FinanceiroBaixaTests
         Preparar();
         try
         {
-            Executar("INSERT INTO CDBANCOS (CODBANCO, DESCRICAO) VALUES ('870', 'BANCO 870')");
-            Executar("INSERT INTO BANCOS_TAXAS (CODBANCO, CODFORMA, TXDESCSEG, TXDESCTER, TXDESCQUA, TXDESCQUI, TXDESCSEX) VALUES ('870', 87001, 3, 3, 3, 3, 3)");
-            Titulo(87005, "C", 1000m, 21);
-            Executar("INSERT INTO LANC_CHEQUES (IDLANCCHEQUES, IDLANCFIN, CODBANCO, NRCHEQUE) VALUES (87005, 87005, '870', '87005')");
             using (DescontosChequesBoletos descontos = new DescontosChequesBoletos())
             {
-                descontos.StatusForm = Kcms.Models.enmStatusForm.Add;
-                descontos.Show();
-                Membro<TextBox>(descontos, "txtCodigo").Text = "87001";
-                Membro<ComboBox>(descontos, "cbFormaPgto").SelectedValue = 87001;
-                Membro<Button>(descontos, "btnPesquisar").PerformClick();
-                ListView passo1 = Membro<ListView>(descontos, "lstPasso1");
-                Assert.Equal("BANCO 870", passo1.Items.Cast<ListViewItem>().Single().SubItems[1].Text);
-                passo1.Items[0].Checked = true;
-                Button avancar = Membro<Button>(descontos, "btnConfirmar");
-                avancar.PerformClick();
-                Membro<ListView>(descontos, "lstBancos").Items.Cast<ListViewItem>().Single(i => i.SubItems[2].Text == "870").Checked = true;
-                Application.DoEvents();
-                avancar.PerformClick();
+                Button avancar = ChequeDescontadoAteOPasso3(descontos);
                 Assert.Equal("20,00", Membro<TextBox>(descontos, "txtTotDesconto").Text);
                 Assert.Equal("980,00", Membro<TextBox>(descontos, "txtTotAReceber").Text);
                 Janelas.Quando<mdfLancCtaCorrente>(LancarNaConta);
@@ -291,6 +275,32 @@ public class FinanceiroBaixaTests
         }
     }
 
+    /// <summary>
+    /// A cheque title of 1000,00 due in 21 days at bank 870 (3% a month), ticked in step 1 and its bank in step 2, so
+    /// the form stands on step 3 with the account entry still to confirm; returns the button that goes on.
+    /// </summary>
+    private static Button ChequeDescontadoAteOPasso3(DescontosChequesBoletos descontos)
+    {
+        Executar("INSERT INTO CDBANCOS (CODBANCO, DESCRICAO) VALUES ('870', 'BANCO 870')");
+        Executar("INSERT INTO BANCOS_TAXAS (CODBANCO, CODFORMA, TXDESCSEG, TXDESCTER, TXDESCQUA, TXDESCQUI, TXDESCSEX) VALUES ('870', 87001, 3, 3, 3, 3, 3)");
+        Titulo(87005, "C", 1000m, 21);
+        Executar("INSERT INTO LANC_CHEQUES (IDLANCCHEQUES, IDLANCFIN, CODBANCO, NRCHEQUE) VALUES (87005, 87005, '870', '87005')");
+        descontos.StatusForm = Kcms.Models.enmStatusForm.Add;
+        descontos.Show();
+        Membro<TextBox>(descontos, "txtCodigo").Text = "87001";
+        Membro<ComboBox>(descontos, "cbFormaPgto").SelectedValue = 87001;
+        Membro<Button>(descontos, "btnPesquisar").PerformClick();
+        ListView passo1 = Membro<ListView>(descontos, "lstPasso1");
+        Assert.Equal("BANCO 870", passo1.Items.Cast<ListViewItem>().Single().SubItems[1].Text);
+        passo1.Items[0].Checked = true;
+        Button avancar = Membro<Button>(descontos, "btnConfirmar");
+        avancar.PerformClick();
+        Membro<ListView>(descontos, "lstBancos").Items.Cast<ListViewItem>().Single(i => i.SubItems[2].Text == "870").Checked = true;
+        Application.DoEvents();
+        avancar.PerformClick();
+        return avancar;
+    }
+
     /// <summary>Cancelling the account entry in step 3 discounts nothing: the title stays open.</summary>
     [Fact]
     public void DescontosCancelledAccountEntryLeavesTheTitleOpen()
@@ -298,23 +308,9 @@ public class FinanceiroBaixaTests
         Preparar();
         try
         {
-            Executar("INSERT INTO CDBANCOS (CODBANCO, DESCRICAO) VALUES ('870', 'BANCO 870')");
-            Executar("INSERT INTO BANCOS_TAXAS (CODBANCO, CODFORMA, TXDESCSEG, TXDESCTER, TXDESCQUA, TXDESCQUI, TXDESCSEX) VALUES ('870', 87001, 3, 3, 3, 3, 3)");
-            Titulo(87005, "C", 1000m, 21);
-            Executar("INSERT INTO LANC_CHEQUES (IDLANCCHEQUES, IDLANCFIN, CODBANCO, NRCHEQUE) VALUES (87005, 87005, '870', '87005')");
             using (DescontosChequesBoletos descontos = new DescontosChequesBoletos())
             {
-                descontos.StatusForm = Kcms.Models.enmStatusForm.Add;
-                descontos.Show();
-                Membro<TextBox>(descontos, "txtCodigo").Text = "87001";
-                Membro<ComboBox>(descontos, "cbFormaPgto").SelectedValue = 87001;
-                Membro<Button>(descontos, "btnPesquisar").PerformClick();
-                Membro<ListView>(descontos, "lstPasso1").Items[0].Checked = true;
-                Button avancar = Membro<Button>(descontos, "btnConfirmar");
-                avancar.PerformClick();
-                Membro<ListView>(descontos, "lstBancos").Items.Cast<ListViewItem>().Single(i => i.SubItems[2].Text == "870").Checked = true;
-                Application.DoEvents();
-                avancar.PerformClick();
+                Button avancar = ChequeDescontadoAteOPasso3(descontos);
                 Janelas.Quando<mdfLancCtaCorrente>(l => l.ToCancel());
                 avancar.PerformClick();
             }
