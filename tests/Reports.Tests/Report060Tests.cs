@@ -50,4 +50,34 @@ public partial class ReportsTests
         Assert.Contains(lines, line => line.Contains("Total Qtde   Total Custo   Total Venda   %Desc Promo"));
         Assert.Contains(lines, line => line.Contains("PROMO 060 A   3,00   30,00   45,00   10,00"));
     }
+
+    [Fact]
+    public void Report060VdaProdPromocaoCountsOnlyThePackageSalesOfTheChosenTerminals()
+    {
+        Row("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO, EMBALAGEM) VALUES ('T060Q', 'CAIXA 060 Q', 'S')", "DELETE FROM CDPRODUTOS WHERE CODBARRA = 'T060Q'");
+        Row("INSERT INTO CDPROMOCAOITEM (CODBARRA, DESCRICAO, DATADE, DATAATE, PRECOPROMO, PERCENTUAL, PROMO_SEM_VENC) VALUES " +
+            "('T060Q', 'PROMO 060 Q', '2060-04-01', '2060-04-30', 60, 20, 'N')", "DELETE FROM CDPROMOCAOITEM WHERE CODBARRA = 'T060Q'");
+        Row("INSERT INTO CDEMBALAGEM (CODBARRA_EMBAL, QTDE) VALUES ('T060Q', 6)", "DELETE FROM CDEMBALAGEM WHERE CODBARRA_EMBAL = 'T060Q'");
+        // One box sold at terminal 60, another at terminal 61.
+        Row("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, CODMOVIMENTO, DTMOVTO, TIPO, CANCELADO) VALUES " +
+            "(960011, 60, 100, '2060-04-10', 0, 'N'), (960012, 61, 100, '2060-04-10', 0, 'N')",
+            "DELETE FROM VDAPDV WHERE IDVDAPDV IN (960011, 960012)");
+        Row("INSERT INTO VDAPDVITEM (IDVDAPDV, CODBARRA, CODBARRA_EMBALAGEM, DTEMISSAO, QTDE, PRECOCUSTO, TOTALITEM) VALUES " +
+            "(960011, 'T060Y', 'T060Q', '2060-04-10', 6, 5, 60), (960012, 'T060Y', 'T060Q', '2060-04-10', 6, 5, 60)",
+            "DELETE FROM VDAPDVITEM WHERE IDVDAPDV IN (960011, 960012)");
+
+        StiReport report = Reports.Load("PDV_Vda_ProdPromocao.dll", new string[0], new object[0]);
+        Set(report, "DtMovtoDe", new DateTime(2060, 4, 10));
+        Set(report, "DtMovtoAte", new DateTime(2060, 4, 10));
+        Set(report, "CodBarraDe", "T060Q");
+        Set(report, "CodBarraAte", "T060Q");
+        Set(report, "txtPdvDe", "60");
+        Set(report, "txtPdvAte", "60");
+        ((StiForm)report.Pages["Form1"]).InvokeLoadForm(EventArgs.Empty);
+        Control<StiButtonControl>(report, "btLeftAll").InvokeClick(EventArgs.Empty);
+        Ok(report, "ButtonControl1");
+
+        Assert.Equal(new[] { "1,00" }, Printed(report, "Text22"));
+        Assert.Equal(new[] { "60,00" }, Printed(report, "Text31"));
+    }
 }
