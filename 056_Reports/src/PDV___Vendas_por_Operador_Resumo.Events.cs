@@ -251,8 +251,8 @@ namespace Reports {
 
         public void GroupHeaderBand2__Rendering(object sender, System.EventArgs e)
         {
-    // This runs once per header render, not per data row. Text17 therefore adds TOTALCUPOM from
-    // whichever row is current when the header renders.
+    // The engine raises a group header's Rendering once for every data row of the group, so
+    // Text17 adds the TOTALCUPOM of each row of the payment method.
     this.Text17_Sum.CalcItem(this.VendasPdv.TOTALCUPOM);
         }
 
