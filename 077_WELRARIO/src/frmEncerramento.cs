@@ -190,7 +190,8 @@ namespace WELRARIO
                 // 4 decimals per item before summing; a null item total counts as 0.
                 return Global.Dados.db.SQL(" SELECT SUM(CAST(ISNULL(I.TOTALITEMLIQ,0)* V.PERCICMS /100 AS NUMERIC(15,4))) " +
                     " FROM VDAPDVITEM I INNER JOIN VDAPDV V ON I.IDVDAPDV = V.IDVDAPDV " +
-                " WHERE I.CANCELADO = 'N' AND V.DTEMISSAO >= " + DtDe + " AND V.DTEMISSAO <= " + DtAte).ToDecimal();
+                " WHERE I.CANCELADO = 'N' AND V.DTEMISSAO >= " + DtDe + " AND V.DTEMISSAO <= " + DtAte +
+                " AND V.CANCELADO = 'N' AND V.CODMOVIMENTO = 100 ").ToDecimal();
             }
             public decimal IPI()
             {

@@ -109,6 +109,30 @@ public class GerencialAjudaTests
         }
     }
 
+    /// <summary>Sales tax is counted only on the sales that count as revenue (not cancelled, movement code 100).</summary>
+    [Fact]
+    public void EncerramentoCountsSalesTaxOnlyOnTheSalesInRevenue()
+    {
+        Programa.Iniciar();
+        Janelas.Iniciar();
+        string dia = "'" + Ano + "-02-10'";
+        Apagar();
+        try
+        {
+            Executar("INSERT INTO VDAPDV (IDVDAPDV, DTEMISSAO, CANCELADO, CODMOVIMENTO, VLRTOTAL, PERCICMS) VALUES " +
+                "(88001, " + dia + ", 'N', 100, 1000, 18), (88002, " + dia + ", 'S', 100, 500, 18), (88003, " + dia + ", 'N', 200, 300, 18)",
+                "INSERT INTO VDAPDVITEM (IDVDAPDV, CANCELADO, TOTALITEMLIQ) VALUES (88001, 'N', 1000), (88002, 'N', 500), (88003, 'N', 300)");
+
+            Encerrar();
+
+            Assert.Equal(new decimal[] { 1000, 180 }, new[] { "RB_PDV", "IV_ICMS" }.Select(Dre));
+        }
+        finally
+        {
+            Apagar();
+        }
+    }
+
     [Fact]
     public void ResultadoFinanceiroShowsThePlansResultInTheBrowser()
     {
