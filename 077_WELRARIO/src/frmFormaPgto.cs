@@ -100,11 +100,9 @@ namespace WELRARIO
                     {
                         if(Kcms.Class.ConvertValue.ToString("DESCRICAO", i, dsFormasPgto).ToUpper() == txtDescricaoForma.Text.ToUpper())
                         {
-                            // Stores the position one before the matching row, so the preselected
-                            // entry sits one place earlier than the row index; if a DINHEIRO row
-                            // came earlier, that skip also shifts the item list by one. A match at
-                            // row 0 gives -1, which leaves nothing preselected.
-                            indexSelect = i - 1;
+                            // The position the matching row takes in the list, which skips the
+                            // DINHEIRO rows.
+                            indexSelect = cbxFormaPgto.Items.Count;
                         }
                         cbxFormaPgto.Items.Add(Kcms.Class.ConvertValue.ToString("DESCRICAO", i, dsFormasPgto));
                         // Runs for every item added, so after the loop codForma holds the code of

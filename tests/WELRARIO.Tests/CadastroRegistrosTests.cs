@@ -15,7 +15,7 @@ using static Acoes;
 /// </summary>
 public class CadastroRegistrosTests
 {
-    /// <summary>Removes the rows of these tests (keys 81000–81002, codes and names beginning with 81).</summary>
+    /// <summary>Removes the rows of these tests (keys 81000–81003, codes and names beginning with 81).</summary>
     private static void Limpar()
     {
         Executar("DELETE FROM CDADMINISTRADORAS WHERE CODADMINISTRADORA = 81000 OR NOME LIKE 'ADM 81%'");
@@ -28,6 +28,8 @@ public class CadastroRegistrosTests
         Executar("DELETE FROM CDTEF WHERE IDTEF = 81001");
         Executar("DELETE FROM CDBANCOS WHERE CODBANCO = '810'");
         Executar("DELETE FROM PLANO_CTA_CONTABIL WHERE IDPLANO_CTA_CONTABIL = 81001");
+        Executar("DELETE FROM CDCONDFORMA WHERE CODFORMA BETWEEN 81001 AND 81003");
+        Executar("DELETE FROM CDFORMAPGTO WHERE CODFORMA BETWEEN 81001 AND 81003");
     }
 
     /// <summary>The list window the job opened, narrowed to the rows holding texto.</summary>
@@ -276,6 +278,51 @@ public class CadastroRegistrosTests
         finally
         {
             Executar("DELETE FROM CDBANCOS WHERE CODBANCO = '081'");
+            Limpar();
+        }
+    }
+
+    /// <summary>
+    /// Opens the payment method window on the methods formas, stored as 81001 on with one condition each
+    /// (a name ending in * without), runs passo on it and confirms; the window is returned.
+    /// </summary>
+    private static frmFormaPgto FormaPgto(string descricao, Action<frmFormaPgto> passo, params string[] formas)
+    {
+        for (int i = 0; i < formas.Length; i++)
+        {
+            Executar("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO) VALUES (" + (81001 + i) + ", '" + formas[i].TrimEnd('*').Replace("'", "''") + "')");
+            if (!formas[i].EndsWith("*"))
+                Executar("INSERT INTO CDCONDFORMA (CODFORMA, CODCOND) VALUES (" + (81001 + i) + ", 1)");
+        }
+        frmFormaPgto form = new frmFormaPgto(descricao, 10, "Valor Informado");
+        Janelas.Quando<frmFormaPgto>(f =>
+        {
+            passo(f);
+            Clicar(f, "btnConfirmar");
+            if (f.DialogResult != DialogResult.OK)
+                Clicar(f, "btnCancelar");
+        });
+        form.Confirmed();
+        return form;
+    }
+
+    /// <summary>The payment method named by the caller is the one preselected, and its code is returned.</summary>
+    [Fact]
+    public void FormaPgtoPreselectsTheNamedMethod()
+    {
+        Programa.Iniciar();
+        Janelas.Iniciar();
+        Limpar();
+        try
+        {
+            string mostrado = null;
+            frmFormaPgto form = FormaPgto("FORMA 81002", f => mostrado = Campo<ComboBox>(f, "cbxFormaPgto").Text, "FORMA 81001", "FORMA 81002");
+            Assert.Equal("FORMA 81002", mostrado);
+            Assert.Equal(81002, form.codForma);
+            Assert.Empty(Janelas.Mensagens);
+        }
+        finally
+        {
             Limpar();
         }
     }
