@@ -150,7 +150,7 @@ namespace WELRARIO
                 else
                 {
                     // With no administrators the description is just the method name, and codAdmin
-                    // keeps its previous value.
+                    // stays 0, as the change of method cleared it.
                     cbxAdmin.Enabled = false;
                     txtDescricaoForma.Text = cbxFormaPgto.Text;
                     
@@ -229,6 +229,7 @@ namespace WELRARIO
         private void cbxFormaPgto_SelectedIndexChanged(object sender, EventArgs e)
         {
             cbxAdmin.Items.Clear();
+            codAdmin = 0;
             string Where = "DESCRICAO = '" + cbxFormaPgto.Text + "'";
             // The name is matched exactly against the DataSet, so a name holding a quote breaks
             // the filter expression, and no match throws at dsRow[0].

@@ -327,6 +327,32 @@ public class CadastroRegistrosTests
         }
     }
 
+    /// <summary>An administrator picked for one method is not returned once the user switches to a method without administrators.</summary>
+    [Fact]
+    public void FormaPgtoForgetsTheAdministratorOfTheEarlierMethod()
+    {
+        Programa.Iniciar();
+        Janelas.Iniciar();
+        Limpar();
+        Executar("INSERT INTO CDADMINISTRADORAS (CODADMINISTRADORA, NOME, CODFORMAPGTO, INATIVO) VALUES (81000, 'ADM 81000', 81001, 'N')");
+        try
+        {
+            frmFormaPgto form = FormaPgto("", f =>
+            {
+                ComboBox formas = Campo<ComboBox>(f, "cbxFormaPgto");
+                formas.SelectedIndex = formas.Items.IndexOf("FORMA 81001");
+                Campo<ComboBox>(f, "cbxAdmin").SelectedIndex = 0;
+                formas.SelectedIndex = formas.Items.IndexOf("FORMA 81002");
+            }, "FORMA 81001", "FORMA 81002");
+            Assert.Equal("FORMA 81002|81002|0", form.DescricaoForma + "|" + form.codForma + "|" + form.codAdmin);
+            Assert.Empty(Janelas.Mensagens);
+        }
+        finally
+        {
+            Limpar();
+        }
+    }
+
     /// <summary>Cadastro › Moedas: Incluir names the required fields, then writes the currency; Alterar shows it and writes the change.</summary>
     [Fact]
     public void MoedasListsIncludesAndAlters()
