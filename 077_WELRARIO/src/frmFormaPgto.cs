@@ -71,12 +71,13 @@ namespace WELRARIO
         {
             try
             {
-                // The inner join keeps only methods that have at least one condition in
-                // CDCONDFORMA.
+                // Keeps only methods that have at least one condition in CDCONDFORMA, and the
+                // cash method with or without, as ToConfirm takes its code from here.
                 dsFormas = Global.Dados.db.AsDataset(" SELECT DISTINCT F.CODFORMA,F.DESCRICAO " +
                                                             "FROM CDFORMAPGTO F " +
-                                                            " INNER JOIN CDCONDFORMA CF ON F.CODFORMA = CF.CODFORMA "+
+                                                            " LEFT JOIN CDCONDFORMA CF ON F.CODFORMA = CF.CODFORMA "+
                                                             "WHERE F.HABILITADO = 'S' AND F.INATIVO = 'N' " +
+                                                            "AND (CF.CODFORMA IS NOT NULL OR UPPER(TRIM(F.DESCRICAO)) = 'DINHEIRO') " +
                                                             "  ORDER BY F.CODFORMA");
                 PreencheCbxFormasPgto(dsFormas);
             }
@@ -176,11 +177,11 @@ namespace WELRARIO
                     string Where = "";
                     if (txtDescricaoForma.Text.ToUpper() == "DINHEIRO")
                     {
-                        Where = "DESCRICAO = 'DINHEIRO'";
+                        Where = "TRIM(DESCRICAO) = 'DINHEIRO'";
                         DataRow[] dsRow = dsFormas.Tables[0].Select(Where);
-                        // Assumes the query returned a row whose DESCRICAO is exactly 'DINHEIRO';
-                        // with none, dsRow[0] throws. The combo box skips that row, so the code
-                        // comes only from dsFormas here.
+                        // Assumes the query returned the enabled cash row; with none, dsRow[0]
+                        // throws. The combo box skips that row, so the code comes only from
+                        // dsFormas here.
                         codForma = Convert.ToInt32(dsRow[0][0]);
                     }
                     else if (cbxFormaPgto.SelectedIndex > -1)

@@ -353,6 +353,27 @@ public class CadastroRegistrosTests
         }
     }
 
+    /// <summary>Cash is confirmed with its code, also when it has no conditions or its stored name has spaces around it.</summary>
+    [Theory]
+    [InlineData("DINHEIRO*")]
+    [InlineData(" DINHEIRO ")]
+    public void FormaPgtoConfirmsCash(string dinheiro)
+    {
+        Programa.Iniciar();
+        Janelas.Iniciar();
+        Limpar();
+        try
+        {
+            frmFormaPgto form = FormaPgto("DINHEIRO", f => { }, "FORMA 81001", dinheiro);
+            Assert.Equal(81002, form.codForma);
+            Assert.Empty(Janelas.Mensagens);
+        }
+        finally
+        {
+            Limpar();
+        }
+    }
+
     /// <summary>Cadastro › Moedas: Incluir names the required fields, then writes the currency; Alterar shows it and writes the change.</summary>
     [Fact]
     public void MoedasListsIncludesAndAlters()
