@@ -104,11 +104,10 @@ namespace WELRARIO
                             // The position the matching row takes in the list, which skips the
                             // DINHEIRO rows.
                             indexSelect = cbxFormaPgto.Items.Count;
+                            // Only the matching method's code; with no match codForma stays 0.
+                            codForma = Kcms.Class.ConvertValue.ToInt("CODFORMA", i, dsFormasPgto);
                         }
                         cbxFormaPgto.Items.Add(Kcms.Class.ConvertValue.ToString("DESCRICAO", i, dsFormasPgto));
-                        // Runs for every item added, so after the loop codForma holds the code of
-                        // the last listed method, not of the selected one.
-                        codForma = Kcms.Class.ConvertValue.ToInt("CODFORMA", i, dsFormasPgto);
                     }
                 }
 

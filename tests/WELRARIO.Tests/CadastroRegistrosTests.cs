@@ -374,6 +374,25 @@ public class CadastroRegistrosTests
         }
     }
 
+    /// <summary>A method that is not in the list (it has no conditions) is confirmed without the code of another method.</summary>
+    [Fact]
+    public void FormaPgtoReturnsNoOtherCodeForAnUnlistedMethod()
+    {
+        Programa.Iniciar();
+        Janelas.Iniciar();
+        Limpar();
+        try
+        {
+            frmFormaPgto form = FormaPgto("FORMA 81002", f => { }, "FORMA 81001", "FORMA 81002*");
+            Assert.Equal("FORMA 81002|0", form.DescricaoForma + "|" + form.codForma);
+            Assert.Empty(Janelas.Mensagens);
+        }
+        finally
+        {
+            Limpar();
+        }
+    }
+
     /// <summary>Cadastro › Moedas: Incluir names the required fields, then writes the currency; Alterar shows it and writes the change.</summary>
     [Fact]
     public void MoedasListsIncludesAndAlters()
