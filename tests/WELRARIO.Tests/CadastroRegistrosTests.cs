@@ -290,7 +290,7 @@ public class CadastroRegistrosTests
     {
         for (int i = 0; i < formas.Length; i++)
         {
-            Executar("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO) VALUES (" + (81001 + i) + ", '" + formas[i].TrimEnd('*').Replace("'", "''") + "')");
+            Executar("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO) VALUES (" + (81001 + i) + ", '" + formas[i].TrimEnd('*') + "')");
             if (!formas[i].EndsWith("*"))
                 Executar("INSERT INTO CDCONDFORMA (CODFORMA, CODCOND) VALUES (" + (81001 + i) + ", 1)");
         }
