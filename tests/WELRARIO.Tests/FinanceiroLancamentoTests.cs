@@ -488,12 +488,13 @@ public class FinanceiroLancamentoTests
 
     /// <summary>
     /// Estornar reopens the title: a partly settled one ('BP') gets back its value before the settlement (paid +
-    /// discount - surcharge) and its bank entry reversed by what was paid; a cancelled one has no bank entry to reverse.
+    /// discount - surcharge - interest) and its bank entry reversed by what was paid; a cancelled one has no bank entry to reverse.
     /// </summary>
     [Theory]
-    [InlineData("BP", 60, 95, 10, 5, 100, 405)]
-    [InlineData("CA", 100, 0, 0, 0, 100, 500)]
-    public void EstornoReabreOTitulo(string status, decimal vlrTitulo, decimal vlrPago, decimal vlrDesc, decimal vlrAcres, decimal vlrReaberto, decimal saldoConta)
+    [InlineData("BP", 60, 95, 10, 5, 0, 100, 405)]
+    [InlineData("BP", 60, 97, 10, 5, 2, 100, 403)]
+    [InlineData("CA", 100, 0, 0, 0, 0, 100, 500)]
+    public void EstornoReabreOTitulo(string status, decimal vlrTitulo, decimal vlrPago, decimal vlrDesc, decimal vlrAcres, decimal vlrJuros, decimal vlrReaberto, decimal saldoConta)
     {
         Programa.Iniciar();
         Janelas.Iniciar();
@@ -502,7 +503,7 @@ public class FinanceiroLancamentoTests
         {
             Executar("INSERT INTO LANC_CONTAS (IDLANCCONTAS, CODCONTA, CODFORMA, TIPOTRANS, BAIXADO, HISTORICO, VLRTOTAL, DTMOVTO) VALUES (86111, 86001, 86001, 'C', 'S', 'RECEBIDO 86111', " + vlrPago + ", '2026-11-20')");
             Titulo(86111, "C", status, vlrTitulo, 86111);
-            Executar("UPDATE LANC_FIN SET VLRPAGO = " + vlrPago + ", VLRDESC = " + vlrDesc + ", VLRACRES = " + vlrAcres + " WHERE IDLANCFIN = 86111");
+            Executar("UPDATE LANC_FIN SET VLRPAGO = " + vlrPago + ", VLRDESC = " + vlrDesc + ", VLRACRES = " + vlrAcres + ", VLRJUROS = " + vlrJuros + " WHERE IDLANCFIN = 86111");
             Janelas.Quando<EstornoFin>(f =>
             {
                 Membro<ComboBox>(f, "cbCampo1").SelectedIndex = 0;

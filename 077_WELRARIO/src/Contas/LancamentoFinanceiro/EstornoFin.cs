@@ -203,12 +203,13 @@ namespace WELRARIO.Contas.LancamentoFinanceiro {
             Global.Dados.sa.AddField("VLRACRES", (string)null);
             Global.Dados.sa.AddField("VLRPAGO", (string)null);
             // Only for status BP, the title value is rebuilt from what was settled as paid plus
-            // discount minus surcharge. For example, paid 95 + discount 10 − surcharge 5 gives
-            // 100.
+            // discount minus surcharge and interest. For example, paid 97 + discount 10 − surcharge
+            // 5 − interest 2 gives 100.
             if (sqlStr == "BP") {
                 Global.Dados.sa.AddField("VLRTITULO", Kcms.Class.ConvertValue.ToDecimal("VLRPAGO", dataSet)
                 + Kcms.Class.ConvertValue.ToDecimal("VLRDESC", dataSet)
-                - Kcms.Class.ConvertValue.ToDecimal("VLRACRES", dataSet));
+                - Kcms.Class.ConvertValue.ToDecimal("VLRACRES", dataSet)
+                - Kcms.Class.ConvertValue.ToDecimal("VLRJUROS", dataSet));
             }
             result = Global.Dados.sa.Update("WHERE IDLANCFIN = " + nrLanc);
             // The customer balance and the reversal history are updated only after the title
