@@ -526,6 +526,39 @@ public class FinanceiroLancamentoTests
         }
     }
 
+    /// <summary>Estornar on a title cancelled while open (no payment date) reopens it with its own due date.</summary>
+    [Fact]
+    public void EstornoDeTituloCanceladoGuardaOVencimento()
+    {
+        Programa.Iniciar();
+        Janelas.Iniciar();
+        Cadastros();
+        try
+        {
+            Titulo(86112, "C", "AB", 70);
+            int codigo = 86112;
+            Janelas.Responder(DialogResult.Yes);
+            Fin_Lancamento.Cancel(ref codigo);
+            Janelas.Quando<EstornoFin>(f =>
+            {
+                Membro<ComboBox>(f, "cbCampo1").SelectedIndex = 0;
+                Membro<TextBox>(f, "txtCriterio1").Text = "86112";
+                Clicar(f, "btnBuscar");
+                Janelas.Responder(DialogResult.Yes);
+                Clicar(f, "btnExcluir");
+                f.Close();
+            });
+            using (EstornoFin estorno = new EstornoFin())
+                estorno.ShowDialog();
+            Assert.Equal(new[] { "Confirma cancelar o título selecionado ?", "Confirma estornar o título?", "Estorno realizado com sucesso!" }, Janelas.Mensagens);
+            Assert.Equal("AB|2026-11-30", Valor("SELECT STATUS || '|' || CAST(DTVENC AS DATE) FROM LANC_FIN WHERE IDLANCFIN = 86112"));
+        }
+        finally
+        {
+            Limpar();
+        }
+    }
+
     /// <summary>Confirmar on the renegotiation needs titles ticked and installments that add up to their total.</summary>
     [Theory]
     [InlineData(false, "Selecione os títulos a renegociar.")]

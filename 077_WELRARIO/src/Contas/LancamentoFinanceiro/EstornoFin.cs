@@ -179,7 +179,7 @@ namespace WELRARIO.Contas.LancamentoFinanceiro {
         /// <summary>
         /// Reopens the title: status becomes AB, the link to the account entry is cleared, and the
         /// payment, interest, discount and surcharge values are cleared. The due date is set to the
-        /// old payment date.
+        /// old payment date, when there is one.
         /// </summary>
         private bool EstornaTitulo(int nrLanc) {
             DateTime dataAtual = Global.Dados.db.DateTimeServer();
@@ -192,7 +192,10 @@ namespace WELRARIO.Contas.LancamentoFinanceiro {
             Global.Dados.sa.Table = "LANC_FIN";
             Global.Dados.sa.AddField("DTALTER", enmTypeDateField.Date, dataAtual);
             Global.Dados.sa.AddField("HRALTER", enmTypeDateField.Time, dataAtual);
-            Global.Dados.sa.AddField("DTVENC", enmTypeDateField.Date, Kcms.Class.ConvertValue.ToDateTime("DTPGTO", dataSet));
+            // A title with no payment date (cancelled while open, or never settled) keeps its due date.
+            if (Kcms.Class.ConvertValue.ToDateTime("DTPGTO", dataSet) != DateTime.MinValue) {
+                Global.Dados.sa.AddField("DTVENC", enmTypeDateField.Date, Kcms.Class.ConvertValue.ToDateTime("DTPGTO", dataSet));
+            }
             Global.Dados.sa.AddField("STATUS", "AB");
             Global.Dados.sa.AddField("IDLANCCONTAS", (string)null);
             Global.Dados.sa.AddField("PERJUROS", (string)null);
