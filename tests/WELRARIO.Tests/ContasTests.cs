@@ -280,6 +280,40 @@ public class ContasTests
         }
     }
 
+    /// <summary>Searched with no account, entries of two accounts are settled, each on its own account's balance.</summary>
+    [Fact]
+    public void CompensarSemContaAtualizaOSaldoDaContaDeCadaLancamento()
+    {
+        Programa.Iniciar();
+        Janelas.Iniciar();
+        Criar();
+        try
+        {
+            Lancamento(84001, "D", "N");
+            Lancamento(84002, "D", "N");
+            Global.Dados.db.ToModify("UPDATE LANC_CONTAS SET CODCONTA = 84002 WHERE IDLANCCONTAS = 84002");
+            Janelas.Quando<CompensarConta>(f =>
+            {
+                Campo<TextBox>(f, "txtCodFormaPGTO").Text = "84001";
+                Campo<Button>(f, "btnPesquisar").PerformClick();
+                Campo<Button>(f, "btnConfirmar").PerformClick();
+                f.Close();
+            });
+            Janelas.Responder(DialogResult.Yes);
+            using (CompensarConta frm = new CompensarConta())
+                frm.ShowDialog();
+
+            Assert.Equal(new[] { "Tem certeza que deseja realizar uma baixa em lote no valor de R$ 200,00" }, Janelas.Mensagens);
+            Assert.Equal(900m, Valor("SELECT SALDO FROM CDCONTACORR WHERE CODCONTA = 84001"));
+            Assert.Equal(-50m, Valor("SELECT SALDO FROM CDCONTACORR WHERE CODCONTA = 84002"));
+            Assert.Equal(-50m, Valor("SELECT SALDO FROM LANC_CONTAS WHERE IDLANCCONTAS = 84002"));
+        }
+        finally
+        {
+            Limpar();
+        }
+    }
+
     private static void Transferir(int origem, decimal valor)
     {
         Janelas.Quando<TransferenciaConta>(f =>

@@ -482,6 +482,9 @@ namespace WELRARIO.Contas
                             Linha.idLancConta = Kcms.Class.ConvertValue.ToInt(D.Tables[0].Rows[l][D.Tables[0].Columns[c].ColumnName].ToString());
                             Desc[0] = Linha.idLancConta.ToString();
                             break;
+                        case "CODCONTA":
+                            Linha.idConta = Kcms.Class.ConvertValue.ToInt(D.Tables[0].Rows[l][D.Tables[0].Columns[c].ColumnName].ToString());
+                            break;
                         case "DTMOVTO":
                             Desc[1] = Kcms.Class.ConvertValue.ToDateTime(D.Tables[0].Rows[l][D.Tables[0].Columns[c].ColumnName].ToString()).ToString("dd/MM/yy");
                             break;
@@ -544,6 +547,7 @@ namespace WELRARIO.Contas
         private void btnPesquisar_Click(object sender, System.EventArgs e)
         {
             String Qry = " SELECT L.IDLANCCONTAS," +
+                        " L.CODCONTA," +
                         " L.DTMOVTO," +
                         " L.HISTORICO," +
                         " L.VLRTOTAL," +
@@ -555,7 +559,7 @@ namespace WELRARIO.Contas
                         " AND L.TIPOTRANS = " + ((rbCredito.Checked == true) ? "'C'" : "'D'");
             
             // An empty or zero account code lists entries of every account. Each row's idConta is
-            // still taken from this box, so it is 0 in that case.
+            // the entry's own CODCONTA.
             if (Kcms.Class.ConvertValue.ToInt(txtCodConta.Text) != 0)
             {
                 Qry = Qry + " AND L.CODCONTA = " + Kcms.Class.ConvertValue.ToInt(txtCodConta.Text).ToString();
