@@ -51,6 +51,22 @@ public class FinanceiroLancamentoTests
             (status == "AB" ? "NULL" : "'2026-11-20'") + ", " + (idLancContas == 0 ? "NULL" : idLancContas.ToString()) + ", 'L')");
     }
 
+    /// <summary>On the Estorno window, finds the title by its number and reverses it, answering Yes.</summary>
+    private static void Estornar(int id)
+    {
+        Janelas.Quando<EstornoFin>(f =>
+        {
+            Membro<ComboBox>(f, "cbCampo1").SelectedIndex = 0;
+            Membro<TextBox>(f, "txtCriterio1").Text = id.ToString();
+            Clicar(f, "btnBuscar");
+            Janelas.Responder(DialogResult.Yes);
+            Clicar(f, "btnExcluir");
+            f.Close();
+        });
+        using (EstornoFin estorno = new EstornoFin())
+            estorno.ShowDialog();
+    }
+
     private static void Limpar()
     {
         Global.Dados.db.ToModify("DELETE FROM LANC_CTA_CONTABIL WHERE IDREF IN (" + Titulos + ")");
@@ -140,17 +156,7 @@ public class FinanceiroLancamentoTests
         {
             Executar("INSERT INTO LANC_CONTAS (IDLANCCONTAS, CODCONTA, CODFORMA, TIPOTRANS, BAIXADO, HISTORICO, VLRTOTAL, DTMOVTO) VALUES (86101, 86001, 86001, 'C', 'S', 'RECEBIDO 86101', 100, '2026-11-20')");
             Titulo(86101, "C", "BT", 100, 86101);
-            Janelas.Quando<EstornoFin>(f =>
-            {
-                Membro<ComboBox>(f, "cbCampo1").SelectedIndex = 0;
-                Membro<TextBox>(f, "txtCriterio1").Text = "86101";
-                Clicar(f, "btnBuscar");
-                Janelas.Responder(DialogResult.Yes);
-                Clicar(f, "btnExcluir");
-                f.Close();
-            });
-            using (EstornoFin estorno = new EstornoFin())
-                estorno.ShowDialog();
+            Estornar(86101);
             Assert.Equal(new[] { "Confirma estornar o título?", "Estorno realizado com sucesso!" }, Janelas.Mensagens);
             Assert.Equal("AB", Valor("SELECT STATUS FROM LANC_FIN WHERE IDLANCFIN = 86101"));
             Assert.Equal(400m, Convert.ToDecimal(Valor("SELECT SALDO FROM CDCONTACORR WHERE CODCONTA = 86001")));
@@ -504,17 +510,7 @@ public class FinanceiroLancamentoTests
             Executar("INSERT INTO LANC_CONTAS (IDLANCCONTAS, CODCONTA, CODFORMA, TIPOTRANS, BAIXADO, HISTORICO, VLRTOTAL, DTMOVTO) VALUES (86111, 86001, 86001, 'C', 'S', 'RECEBIDO 86111', " + vlrPago + ", '2026-11-20')");
             Titulo(86111, "C", status, vlrTitulo, 86111);
             Executar("UPDATE LANC_FIN SET VLRPAGO = " + vlrPago + ", VLRDESC = " + vlrDesc + ", VLRACRES = " + vlrAcres + ", VLRJUROS = " + vlrJuros + " WHERE IDLANCFIN = 86111");
-            Janelas.Quando<EstornoFin>(f =>
-            {
-                Membro<ComboBox>(f, "cbCampo1").SelectedIndex = 0;
-                Membro<TextBox>(f, "txtCriterio1").Text = "86111";
-                Clicar(f, "btnBuscar");
-                Janelas.Responder(DialogResult.Yes);
-                Clicar(f, "btnExcluir");
-                f.Close();
-            });
-            using (EstornoFin estorno = new EstornoFin())
-                estorno.ShowDialog();
+            Estornar(86111);
             Assert.Equal(new[] { "Confirma estornar o título?", "Estorno realizado com sucesso!" }, Janelas.Mensagens);
             Assert.Equal("AB", Valor("SELECT STATUS FROM LANC_FIN WHERE IDLANCFIN = 86111 AND VLRPAGO IS NULL AND IDLANCCONTAS IS NULL"));
             Assert.Equal(vlrReaberto, Convert.ToDecimal(Valor("SELECT VLRTITULO FROM LANC_FIN WHERE IDLANCFIN = 86111")));
@@ -539,17 +535,7 @@ public class FinanceiroLancamentoTests
             int codigo = 86112;
             Janelas.Responder(DialogResult.Yes);
             Fin_Lancamento.Cancel(ref codigo);
-            Janelas.Quando<EstornoFin>(f =>
-            {
-                Membro<ComboBox>(f, "cbCampo1").SelectedIndex = 0;
-                Membro<TextBox>(f, "txtCriterio1").Text = "86112";
-                Clicar(f, "btnBuscar");
-                Janelas.Responder(DialogResult.Yes);
-                Clicar(f, "btnExcluir");
-                f.Close();
-            });
-            using (EstornoFin estorno = new EstornoFin())
-                estorno.ShowDialog();
+            Estornar(86112);
             Assert.Equal(new[] { "Confirma cancelar o título selecionado ?", "Confirma estornar o título?", "Estorno realizado com sucesso!" }, Janelas.Mensagens);
             Assert.Equal("AB|2026-11-30", Valor("SELECT STATUS || '|' || CAST(DTVENC AS DATE) FROM LANC_FIN WHERE IDLANCFIN = 86112"));
         }
