@@ -299,8 +299,8 @@ namespace WELRARIO
             public _ImpostoVenda ImpostoVenda = new _ImpostoVenda();
             public _CusProdVendido CusProdVendido = new _CusProdVendido();
             /// <summary>
-            /// Net revenue subtracts only sales taxes; gross margin below starts from gross
-            /// revenue, not net revenue, so sales taxes do not reduce the margin or the profits.
+            /// Net revenue subtracts only sales taxes; gross margin below starts from it, so sales
+            /// taxes reduce the margin and the profits.
             /// </summary>
             public decimal ReceitaLiquida()
             {
@@ -308,7 +308,7 @@ namespace WELRARIO
             }
             public decimal MargemBruta()
             {
-                return ReceitaBruta.Total() - CusProdVendido.Total();
+                return ReceitaLiquida() - CusProdVendido.Total();
             }
             public decimal DespesasFixas = 0;
             public decimal DespesasVariaveis = 0;

@@ -314,7 +314,8 @@ public class ContasTests
         }
     }
 
-    private static void Transferir(int origem, decimal valor)
+    /// <summary>Contas › Transferência from origem to the other account; antes runs once both balances are shown.</summary>
+    private static void Transferir(int origem, decimal valor, Action antes = null)
     {
         Janelas.Quando<TransferenciaConta>(f =>
         {
@@ -325,6 +326,7 @@ public class ContasTests
             Campo<TextBox>(f, "txtCodFormaPGTO").Text = "84001";
             Sair(f, "txtCodFormaPGTO");
             Campo<TextBox>(f, "txtVlrTransferencia").Text = valor.ToString("#,##0.00");
+            antes?.Invoke();
             Campo<Button>(f, "btnConfirmar").PerformClick();
             f.Close();
         });
@@ -338,13 +340,14 @@ public class ContasTests
         Criar();
         try
         {
-            Transferir(84001, 300);
+            // Another user's entry moves both balances after the window has shown them.
+            Transferir(84001, 300, () => Global.Dados.db.ToModify("UPDATE CDCONTACORR SET SALDO = SALDO + 100 WHERE CODCONTA IN (84001, 84002)"));
             using (TransferenciaConta frm = new TransferenciaConta())
                 frm.ShowDialog();
 
             Assert.Equal(new[] { "Processo de transferência realizado com sucesso" }, Janelas.Mensagens);
-            Assert.Equal(700m, Valor("SELECT SALDO FROM CDCONTACORR WHERE CODCONTA = 84001"));
-            Assert.Equal(350m, Valor("SELECT SALDO FROM CDCONTACORR WHERE CODCONTA = 84002"));
+            Assert.Equal(800m, Valor("SELECT SALDO FROM CDCONTACORR WHERE CODCONTA = 84001"));
+            Assert.Equal(450m, Valor("SELECT SALDO FROM CDCONTACORR WHERE CODCONTA = 84002"));
             Assert.Equal("D", Valor("SELECT TIPOTRANS FROM LANC_CONTAS WHERE CODCONTA = 84001 AND VLRTOTAL = 300 AND BAIXADO = 'S'"));
             Assert.Equal("C", Valor("SELECT TIPOTRANS FROM LANC_CONTAS WHERE CODCONTA = 84002 AND VLRTOTAL = 300 AND BAIXADO = 'S'"));
         }

@@ -93,7 +93,7 @@ public class GerencialAjudaTests
             Encerrar();
 
             Assert.Contains("Processo concluido com sucesso", Janelas.Mensagens);
-            Assert.Equal(new decimal[] { 1000, 400, 250, 1650, 180, 1470, 100, 1550, 100, 1450 },
+            Assert.Equal(new decimal[] { 1000, 400, 250, 1650, 180, 1470, 100, 1370, 100, 1270 },
                 new[] { "RB_PDV", "RB_PEDIDO", "RB_FINANCEIRO", "RECEITA_BRUTA", "IV_ICMS", "RECEITA_LIQUIDA", "CP_MATERIA_PRIMA",
                         "MARGEM_BRUTA", "DESPESAS_FIXAS", "LUCRO_APOS_IR" }.Select(Dre));
 

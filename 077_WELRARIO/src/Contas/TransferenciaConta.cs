@@ -750,7 +750,7 @@ namespace WELRARIO.Contas
 					  ConvertValue.ToDecimal(txtVlrTransferencia.Text));
 			
 			// Atualiza saldo da conta de origem
-			AtualizaSaldo(ConvertValue.ToDecimal(lblSaldoOrigem.Text) - ConvertValue.ToDecimal(txtVlrTransferencia.Text), 
+			AtualizaSaldo(PesquisaSaldo(ConvertValue.ToInt(txtCodContaOrigem.Text)) - ConvertValue.ToDecimal(txtVlrTransferencia.Text), 
 						  ConvertValue.ToInt(txtCodContaOrigem.Text));
 
 			// Lança credito na conta destino
@@ -761,7 +761,7 @@ namespace WELRARIO.Contas
 					  ConvertValue.ToDecimal(txtVlrTransferencia.Text));
 			
 			// Atualiza saldo da conta destino
-			AtualizaSaldo(ConvertValue.ToDecimal(lblSaldoContaDestino.Text) + ConvertValue.ToDecimal(txtVlrTransferencia.Text), 
+			AtualizaSaldo(PesquisaSaldo(ConvertValue.ToInt(txtCodContaDestino.Text)) + ConvertValue.ToDecimal(txtVlrTransferencia.Text), 
 						  ConvertValue.ToInt(txtCodContaDestino.Text));
 
 			// Re-running the Leave handlers re-reads descriptions and balances, so the labels show
